@@ -1,0 +1,12 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace PRIVEDEX.Generic {
+	public interface IAdmin011 {
+		IEntity2 RunFormAdd();
+		void RunFormModify(IEntity2 recEntity);
+		void RunFormRemove(IEntity2 recEntity);
+		void RunFormResetPassword(IEntity2 recEntity);
+		void RunFormViewHierarchy(IEntity2 recIndividual);
+		void RunFormReportTo(IEntity2 recIndividual);
+	}
+}

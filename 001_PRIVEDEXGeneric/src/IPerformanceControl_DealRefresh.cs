@@ -1,0 +1,7 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace PRIVEDEX.Generic {
+	public interface IPerformanceControl_DealRefresh {
+		void CTLDealRefresh();
+	}
+}

@@ -1,0 +1,42 @@
+/*
+ * Runs the add-deal flow in order: add dialog, then on OK a modify dialog bound to the new deal,
+ * then cube reprocessing off the UI thread.
+ */
+using System;
+
+namespace PRIVEDEX.Forecasting.Windows.Forms
+{
+	public class clsDeal_Add
+	{
+		public clsDeal_Add()
+		{
+		}
+
+		private void ProcessCubes()
+		{
+			global::PRIVEDEX.Engine.Cubes.CubeManager.ProcessAllCubes();
+		}
+
+		public void RunCode()
+		{
+			try
+			{
+				frmDeal_Add frmAdd = new frmDeal_Add();
+				if (frmAdd.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
+				{
+					frmDeal_Modify frmModify = new frmDeal_Modify();
+					frmModify.CTLDealID = frmAdd.CTLAddedEntity.DealID;
+					frmModify.CTLIsDealOpen = true;
+					frmModify.ShowDialog();
+					// ShowDialog blocks, so this starts after the modify dialog closes; the thread
+					// is never joined, and exceptions in ProcessCubes escape this catch.
+					new global::System.Threading.Thread(new global::System.Threading.ThreadStart(this.ProcessCubes)).Start();
+				}
+			}
+			catch (global::System.Exception ex)
+			{
+				throw new global::System.Exception("clsDeal_Add:RunCode Method" + ex.Message);
+			}
+		}
+	}
+}

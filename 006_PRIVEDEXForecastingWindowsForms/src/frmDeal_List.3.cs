@@ -1,0 +1,545 @@
+/*
+ * Lists deals by the checked status option and the es date, shows the current deal's items and
+ * values, and runs the dialogs that add, edit, close, restage or redate a deal. DealSearch builds
+ * a key with DealRecordsChangedFlag and queries only when that key differs from the one stored in
+ * gq, putting the result in gp and binding it to ft; DealCarriageSearch then fills fu and the
+ * value labels for ft's current row. Every action that saves a change sets gq to "REFRESHSEARCH"
+ * to force the next DealSearch to query again, and most also start unjoined threads for
+ * ProcessCubes and LoadObjectCountsAndValues. Each dialog action calls CTLSetReturnRowID before
+ * its dialog and CTLHighlightReturnRow afterwards.
+ */
+using System;
+using System.Threading;
+using System.Windows.Forms;
+
+using PRIVEDEX.Generic.Windows.Controls;
+using PRIVEDEX.Generic.Windows.Forms;
+using PRIVEDEX.Generic;
+using PRIVEDEX.Engine;
+using PRIVEDEX.Engine.EntityClasses;
+using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
+using PRIVEDEX.Engine.FactoryClasses;
+using PRIVEDEX.Engine.Cubes;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+
+namespace PRIVEDEX.Forecasting.Windows.Forms
+{
+	public partial class frmDeal_List : ctlBaseForm, IDealList
+	{
+		#region DealSearch
+		/// <summary>
+		/// Runs the query only when DealRecordsChangedFlag differs from the key in gq; with
+		/// unchanged options the call does nothing, not even refreshing the item display.
+		/// </summary>
+		private void DealSearch()
+		{
+			if(DealRecordsChangedFlag() != gq)
+			{
+				// Orders results by Priority, then by CloseDate within equal priority, both
+				// ascending.
+				ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(DealFieldIndex.Priority, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+				sortExpression.Add(SortClauseFactory.Create(DealFieldIndex.CloseDate, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+
+				// Each checked option replaces gp and gq, so if more than one were checked the
+				// last block would win; only the ex query passes ez's selected value, unboxed to
+				// int, which throws if that value is null or not an int.
+				if(ds.Checked)
+				{
+					// The open query takes no date, matching the date-free "OPEN" key.
+					gp = DealManager.MGRGetCollectionOpenWithM1Entities(sortExpression);
+					gq = DealRecordsChangedFlag();
+				}
+				if(eq.Checked)
+				{
+					gp = DealManager.MGRGetCollectionWonWithM1Entities(sortExpression, this.es.Value);
+					gq = DealRecordsChangedFlag();
+				}
+				if(ep.Checked)
+				{
+					gp = DealManager.MGRGetCollectionLostCWithM1Entities(sortExpression, this.es.Value);
+					gq = DealRecordsChangedFlag();
+				}
+				if(eo.Checked)
+				{
+					gp = DealManager.MGRGetCollectionLostOWithM1Entities(sortExpression, this.es.Value);
+					gq = DealRecordsChangedFlag();
+				}
+				if(en.Checked)
+				{
+					gp = DealManager.MGRGetCollectionQualifiedWithM1Entities(sortExpression, this.es.Value);
+					gq = DealRecordsChangedFlag();
+				}
+				if(ex.Checked)
+				{
+					gp = DealManager.MGRGetCollectionOpenWhereWithM1Entities((int)ez.SelectedValue, this.es.Value, sortExpression);
+					gq = DealRecordsChangedFlag();
+				}
+				// Rebinds ft even when no option matched, then loads the items and values for
+				// whichever row is current.
+				ft.CTLDataSource = gp;
+				DealCarriageSearch();
+			}
+		}
+		#endregion
+
+
+		#region DealSearchFlag
+		/// <summary>
+		/// Builds the key from the checked option and, except for ds, the date part of es, so a
+		/// change of time alone never counts as a change. Example: with ds checked, moving es
+		/// yields "OPEN" both times and DealSearch skips the query; with ex checked and ez at 3,
+		/// the key starts "WHERE3 " followed by the date.
+		/// </summary>
+		private string DealRecordsChangedFlag()
+		{
+			if(ds.Checked)
+			{return "OPEN";}
+			if(eq.Checked)
+			{return "WON" + es.Value.Date;}
+			if(ep.Checked)
+			{return "LOSTC" + es.Value.Date;}
+			if(eo.Checked)
+			{return "LOSTO" + es.Value.Date;}
+			if(en.Checked)
+			{return "QUALIFIED" + es.Value.Date;}
+			if(ex.Checked)
+			{return "WHERE" + ez.SelectedValue.ToString() + " " + es.Value.Date;}
+
+			return "";
+		}
+		#endregion
+		
+
+
+		#region DealCarriageSearch
+		/// <summary>
+		/// Clears fu before loading so that, if any step throws, the empty catch leaves fu empty
+		/// while W, X, V and Y keep their previous text.
+		/// </summary>
+		private void DealCarriageSearch()
+		{
+			try
+			{
+				fu.CTLDataSource = null;
+				DealEntity dealEntity = DealManager.MGRGetEntityWithM1Entities(ft.CTLRowID);
+				fu.CTLDataSource = DealItemManager.MGRGetCollectionForDeal(dealEntity.DealID, null);
+				
+				// The "#,##0" format rounds to whole numbers with group separators, so 12345.6
+				// shows as 12,346; "p" shows a fraction such as 0.25 as 25 percent with two
+				// decimals.
+				W.Text = dealEntity.DealSaleValue.ToString("#,##0");
+				X.Text = dealEntity.DealCostValue.ToString("#,##0");		
+				V.Text = dealEntity.DealProfitValue.ToString  ("#,##0");
+				Y .Text = dealEntity.Margin.ToString  ("p");
+			}
+			catch{}
+		}
+		#endregion
+
+
+
+		#region AddForm
+		/// <summary>
+		/// CTLSetReturnRowID is called before the dialog and again with the new DealID on OK, so
+		/// the highlight after the forced re-query targets the added deal, and ModifyForm then
+		/// opens straight away on it.
+		/// </summary>
+		private void AddForm()
+		{
+			try
+			{
+				ft.CTLSetReturnRowID();
+
+				frmDeal_Add frm = new frmDeal_Add();
+				DialogResult result = frm.ShowDialog();
+				if(result == DialogResult.OK)
+				{
+					ft.CTLSetReturnRowID(frm.CTLAddedEntity.DealID);
+					gq = "REFRESHSEARCH";
+					DealSearch();
+					ft.CTLHighlightReturnRow();
+					ModifyForm();
+				}
+				ft.CTLHighlightReturnRow();
+
+			}
+			catch(Exception ex)
+			{
+				// The rethrown exception keeps only the message, prefixed with the method name;
+				// the other dialog methods follow the same pattern.
+				throw new Exception("An error occurred in frmDealList.AddForm:\n" + ex.Message);
+			}
+		}
+		#endregion
+
+
+		#region ModifyForm
+		/// <summary>
+		/// Only re-highlights when ft is not on a record row. The dialog result is ignored, so
+		/// cubes, summaries and the list are refreshed after every close, including a cancel.
+		/// </summary>
+		private void ModifyForm()
+		{
+			try
+			{
+				if(ft.CTLIsRecordRow)
+				{
+					ft.CTLSetReturnRowID();
+					
+					frmDeal_Modify frm = new frmDeal_Modify();
+					frm.CTLDealID = ft.CTLRowID;
+					// The edit dialog treats the deal as open when ds or ex is checked, the two
+					// options whose lists come from open-deal queries.
+					if(ds.Checked | ex.Checked )
+					{
+						frm.CTLIsDealOpen = true;
+					}
+					else
+					{
+						frm.CTLIsDealOpen = false;
+					}
+
+					frm.ShowDialog();
+					
+					
+					//update cubes
+					Thread myUpdateCubesThread = new Thread(new ThreadStart(ProcessCubes)); //create a new thread to update cubes
+					// Neither thread is joined, so cube processing and the summary reload run
+					// alongside the re-query below and may finish after it.
+					myUpdateCubesThread.Start();
+					Thread myUpdateStatsThread = new Thread(new ThreadStart(LoadObjectCountsAndValues));
+					myUpdateStatsThread.Start(); // thread will call the method contained in it 
+
+					// No key built by DealRecordsChangedFlag equals "REFRESHSEARCH", so this
+					// guarantees DealSearch queries again.
+					gq = "REFRESHSEARCH";
+					DealSearch();
+				}
+				ft.CTLHighlightReturnRow();
+			}
+			catch(Exception ex)
+			{
+				throw new Exception("An error occurred in frmDealList.ModifyForm:\n" + ex.Message);
+			}
+		}
+		#endregion
+
+
+		#region HistoricChangesForm
+		/// <summary>
+		/// Passes column 2 of the selected row as the deal name; the cast throws if that cell holds
+		/// a non-string value, and the exception is rewrapped below.
+		/// </summary>
+		private void HistoricChangesForm()
+		{
+			try
+			{
+				if(ft.CTLIsRecordRow)
+				{
+					ft.CTLSetReturnRowID();
+					
+					frmDeal_Changes frm = new frmDeal_Changes();
+					frm.CTLDealID = ft.CTLRowID;
+					frm.CTLDealName = (string)ft.CTLSelectedRowValue(2);
+					frm.ShowDialog();
+				}
+				ft.CTLHighlightReturnRow();
+			}
+			catch(Exception ex)
+			{
+				throw new Exception("An error occurred in frmDealList.HistoricChangesForm:\n" + ex.Message);
+			}
+		}
+		#endregion
+
+		#region CloseDealForm
+		/// <summary>
+		/// Unlike ModifyForm, refreshes cubes, summaries and the list only when the close dialog
+		/// returns OK.
+		/// </summary>
+		private void CloseDealForm()
+		{
+			try
+			{
+				if(ft.CTLIsRecordRow)
+				{
+					ft.CTLSetReturnRowID();
+					
+					frmDeal_Close frm = new frmDeal_Close();
+					frm.CTLDealID = ft.CTLRowID;
+
+					DialogResult result = frm.ShowDialog();
+					if(result == DialogResult.OK)
+					{
+						//update cubes
+						Thread myUpdateCubesThread = new Thread(new ThreadStart(ProcessCubes)); //create a new thread to update cubes
+						myUpdateCubesThread.Start();
+						Thread myUpdateStatsThread = new Thread(new ThreadStart(LoadObjectCountsAndValues));
+						myUpdateStatsThread.Start(); // thread will call the method contained in it 
+
+						gq = "REFRESHSEARCH";
+						DealSearch();
+					}
+				}
+				ft.CTLHighlightReturnRow();
+			}
+			catch(Exception ex)
+			{
+				throw new Exception("An error occurred in frmDealList.CloseForm:\n" + ex.Message);
+			}
+		}
+		#endregion
+
+		#region CloseDealItemsForm
+		/// <summary>
+		/// Changes the selected deal's stage through a dynamic dialog whose combo lists active
+		/// stages in SortOrder, starts on the deal's current StageID and is read back under the key
+		/// "NewStageID".
+		/// </summary>
+		private void CloseDealItemsForm()
+		{
+			try
+			{
+				if(ft.CTLIsRecordRow)
+				{
+					ft.CTLSetReturnRowID();
+					DealEntity dealEntity = (DealEntity)ft.CTLRow;
+					// A DealStateID of 200 leaves the method at once, before the return row is
+					// highlighted again.
+					if(dealEntity.DealStateID == 200)
+					{return;}
+
+					ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortOrder, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+					PRIVEDEX.Engine.HelperClasses.EntityCollection stageCollection = StageManager.MGRGetCollectionActive(sortExpression);
+
+					ctlDynamicDialog ctlDD = new ctlDynamicDialog();
+					ctlDD.CTLTitle = "Update Stage - " + dealEntity.Name;
+					ctlDD.CTLAddComboBox("Select A Stage", stageCollection, "Name", "Stage", dealEntity.StageID, "NewStageID");
+					
+					DialogResult result = ctlDD.ShowDialog();
+
+					if (result == DialogResult.OK) 
+					{
+						try
+						{
+							// Choosing the current stage again saves nothing and triggers no
+							// refresh.
+							if(dealEntity.StageID != (int)ctlDD.CTLGetControlValue("NewStageID")) // only update if there has been a change
+							{
+								StageEntity newStageEntity = StageManager.MGRGetEntity((int)ctlDD.CTLGetControlValue("NewStageID"));
+								dealEntity.Stage = newStageEntity;
+
+								// CubeRecalcRequired and LastChanged are set before the save so
+								// MGRUpdate stores them together with the new stage.
+								dealEntity.CubeRecalcRequired = 1;
+								dealEntity.LastChanged = DateTime.Now;
+								DealManager.MGRUpdate(dealEntity);
+
+
+								//update cubes
+								Thread myUpdateCubesThread = new Thread(new ThreadStart(ProcessCubes)); //create a new thread to update cubes
+								myUpdateCubesThread.Start();
+								Thread myUpdateStatsThread = new Thread(new ThreadStart(LoadObjectCountsAndValues));
+								myUpdateStatsThread.Start(); // thread will call the method contained in it 
+
+								gq = "REFRESHSEARCH";
+								DealSearch();
+								ft.CTLHighlightReturnRow();
+
+							}
+						}
+						catch(Exception ex)
+						{
+							// Failures while saving are shown to the user here rather than
+							// rethrown, so the outer wrapper only sees errors from loading stages
+							// or building and showing the dialog.
+							ctlMessageBox ctlMB = new ctlMessageBox();
+							ctlMB.CTLShowMessage(ex.Message);
+						}
+					}
+				}
+			}
+			catch(Exception ex)
+			{
+				throw new Exception("An error occurred in frmDealList.CloseDealItemsForm:\n" + ex.Message);
+			}
+		}
+		#endregion
+
+		#region CloseDealItemsDateForm
+		/// <summary>
+		/// Changes the selected deal's DealDate; the date input gets DateTime.Now as its fourth
+		/// argument for an open deal (state 100) and a fixed value for any other state.
+		/// </summary>
+		private void CloseDealItemsDateForm()
+		{
+			try
+			{
+				if(ft.CTLIsRecordRow)
+				{
+					ft.CTLSetReturnRowID();
+					DealEntity dealEntity = (DealEntity)ft.CTLRow;
+					ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortOrder, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+					PRIVEDEX.Engine.HelperClasses.EntityCollection stageCollection = StageManager.MGRGetCollectionActive(sortExpression);
+
+					ctlDynamicDialog ctlDD = new ctlDynamicDialog();
+					ctlDD.CTLTitle = "Update Stage - " + dealEntity.Name;
+
+					if(dealEntity.DealStateID == 100) //open
+					{
+						ctlDD.CTLAddInputDate("Select A Date", dealEntity.DealDate, "NewDealDate", System.DateTime.Now, Convert.ToDateTime("2003-Nov-18"));
+					}
+					else
+					{
+						ctlDD.CTLAddInputDate("Select A Date", dealEntity.DealDate, "NewDealDate", Convert.ToDateTime("1999-JUN-30"), Convert.ToDateTime("2003-Nov-18"));
+					}
+
+					DialogResult result = ctlDD.ShowDialog();
+
+					if (result == DialogResult.OK) 
+					{
+						//update the date and month
+						try
+						{
+							// The picked value is truncated to its date before comparing and
+							// storing, so picking the same day with a different time counts as no
+							// change.
+							if(dealEntity.DealDate != Convert.ToDateTime(ctlDD.CTLGetControlValue("NewDealDate")).Date ) // only update if there has been a change
+							{
+								dealEntity.DealDate = Convert.ToDateTime(ctlDD.CTLGetControlValue("NewDealDate")).Date ;
+								// DealMonth is recomputed from the new date so both fields are
+								// saved together in one update.
+								dealEntity.DealMonth = PRIVEDEXFunction.GetMonthStartFromDate(dealEntity.DealDate);
+
+								dealEntity.CubeRecalcRequired = 1;
+								dealEntity.LastChanged = DateTime.Now;
+								DealManager.MGRUpdate(dealEntity);
+
+								//update cubes
+								Thread myUpdateCubesThread = new Thread(new ThreadStart(ProcessCubes)); //create a new thread to update cubes
+								myUpdateCubesThread.Start();
+								Thread myUpdateStatsThread = new Thread(new ThreadStart(LoadObjectCountsAndValues));
+								myUpdateStatsThread.Start(); // thread will call the method contained in it 
+
+								gq = "REFRESHSEARCH";
+								DealSearch();
+								ft.CTLHighlightReturnRow();
+
+							}
+						}
+						catch(Exception ex)
+						{
+							ctlMessageBox ctlMB = new ctlMessageBox();
+							ctlMB.CTLShowMessage(ex.Message);
+						}
+					}
+				}
+			}
+			catch(Exception ex)
+			{
+				throw new Exception("An error occurred in frmDealList.CloseDealItemsForm:\n" + ex.Message);
+			}
+		}
+		#endregion
+
+		#region ProcessCubes
+		/// <summary>
+		/// Parameterless wrapper so CubeManager.ProcessAllCubes can be started as a ThreadStart on
+		/// its own thread.
+		/// </summary>
+		private void ProcessCubes()
+		{
+			CubeManager.ProcessAllCubes();
+		}
+		#endregion 
+
+
+
+		#region LoadPerformanceObjectCountsAndValues
+		/// <summary>
+		/// Fills the summary labels with a count and GetTotal for each status as at es, the open
+		/// set taking no date; it runs on the threads started by the edit actions.
+		/// </summary>
+		private void LoadObjectCountsAndValues()
+		{
+			//total won
+			PRIVEDEX.Engine.HelperClasses.EntityCollection tempDealCollection = new PRIVEDEX.Engine.HelperClasses.EntityCollection(new DealEntityFactory());
+			tempDealCollection = DealManager.MGRGetCollectionWonSummary(this.es.Value);
+			ee.Text = tempDealCollection.Count.ToString("#,##0");
+			ed.Text = GetTotal(tempDealCollection).ToString("#,##0");
+
+			//total lostc
+			tempDealCollection = DealManager.MGRGetCollectionLostCSummary(this.es.Value);
+			ec.Text = tempDealCollection.Count.ToString("#,##0");
+			eb.Text = GetTotal(tempDealCollection).ToString("#,##0");
+
+			//total losto
+			tempDealCollection = DealManager.MGRGetCollectionLostOSummary(this.es.Value);
+			ea.Text = tempDealCollection.Count.ToString("#,##0");
+			dz.Text = GetTotal(tempDealCollection).ToString("#,##0");
+
+			//total qualified
+			tempDealCollection = DealManager.MGRGetCollectionQualifiedSummary(this.es.Value);
+			dy.Text = tempDealCollection.Count.ToString("#,##0");
+			dx.Text = GetTotal(tempDealCollection).ToString("#,##0");
+
+			//total open
+			tempDealCollection = DealManager.MGRGetCollectionOpenSummary();
+			du.Text = tempDealCollection.Count.ToString("#,##0");
+			dt.Text = GetTotal(tempDealCollection).ToString("#,##0");
+
+			//total close
+			aj.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			// The nine calls below differ only in the first argument, 1 to 9, each filling its own
+			// count, GetTotal and GetTotalCloseValue labels.
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(1, this.es.Value);
+			fn.Text =  tempDealCollection.Count.ToString("#,##0");
+			fm.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			ah.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(2, this.es.Value);
+			fl.Text =  tempDealCollection.Count.ToString("#,##0");
+			fk.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			ag.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(3, this.es.Value);
+			fj.Text =  tempDealCollection.Count.ToString("#,##0");
+			fi.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			af.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(4, this.es.Value);
+			fh.Text =  tempDealCollection.Count.ToString("#,##0");
+			fg.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			ae.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(5, this.es.Value);
+			ff.Text =  tempDealCollection.Count.ToString("#,##0");
+			fe.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			ad.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(6, this.es.Value);
+			fd.Text =  tempDealCollection.Count.ToString("#,##0");
+			fc.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			ac.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(7, this.es.Value);
+			fb.Text =  tempDealCollection.Count.ToString("#,##0");
+			fa.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			ab.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(8, this.es.Value);
+			Q.Text =  tempDealCollection.Count.ToString("#,##0");
+			P.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			aa.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(9, this.es.Value);
+			T.Text =  tempDealCollection.Count.ToString("#,##0");
+			S.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			Z.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+		}
+		#endregion
+	}
+
+}

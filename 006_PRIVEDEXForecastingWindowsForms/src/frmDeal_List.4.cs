@@ -1,0 +1,491 @@
+/*
+ * Lists deals in a grid held by ft, which is rebuilt to match the checked filter option and
+ * refreshed by timers, menu items and filter changes, and lets a user reweight one deal.
+ * Reweighting reads the selected row from ft and asks for a new weighting in a dialog. It then
+ * recomputes the weighted sale, cost and profit, saves the deal, starts region and business
+ * refreshes on new threads and reloads the list. Filter controls all call CTLRefreshFilter, while
+ * layout changes go through ctlButton_Click, which clears ft's columns before adding the set for
+ * whichever options are checked. Two helpers sum sale or weighted sale values over a collection of
+ * deals.
+ */
+using System;
+using System.Windows.Forms;
+using PRIVEDEX.Generic.Windows.Controls;
+using PRIVEDEX.Generic.Windows.Forms;
+using PRIVEDEX.Engine;
+using PRIVEDEX.Engine.EntityClasses;
+using PRIVEDEX.Engine.HelperClasses;
+using PRIVEDEX.Engine.BusinessObjects;
+using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+namespace PRIVEDEX.Forecasting.Windows.Forms
+{
+	/// <summary>
+	///Deal listing form
+	/// </summary>
+	public partial class frmDeal_List : ctlBaseForm, PRIVEDEX.Forecasting.Windows.Forms.IDealList
+	{
+		/// <summary>
+		/// Acts only when ft reports a record row and the deal's DealStateID is 100; otherwise it
+		/// returns without showing a dialog. The weighting and weighted values are written onto the
+		/// entity before MGRUpdate runs, so they stay on that entity even if the save throws.
+		/// </summary>
+		void CTLChangeWeighting()
+		{
+			try
+			{
+				if (ft.CTLIsRecordRow)
+				{
+					// Called before ft.CTLRow is read; CTLHighlightReturnRow is called on ft after
+					// the list reloads below.
+					ft.CTLSetReturnRowID();
+					DealEntity dealEntity = (DealEntity)ft.CTLRow;
+					if (dealEntity.DealStateID == 100)
+					{
+						// Only active weightings are offered, sorted by WeightingID ascending.
+						ISortExpression sortExpression = new SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(WeightingFieldIndex.WeightingID, SortOperator.Ascending));
+						EntityCollection weightingCollection = WeightingManager.MGRGetCollectionActive(sortExpression);
+						ctlDynamicDialog ctlDynamicDialog = new ctlDynamicDialog();
+						ctlDynamicDialog.CTLTitle = a.km("ᒶᓘᓍᓒᓏᓢᒉᓀᓎᓒᓐᓑᓝᓒᓗᓐᒉᒖᒉᑦ") + dealEntity.Name;
+						// The combo box preselects the deal's current WeightingID, and its last
+						// argument is the same key read back with CTLGetControlValue below.
+						ctlDynamicDialog.CTLAddComboBox(a.km("ᒾᓙᓍᓊᓝᓎᒉᓠᓎᓒᓐᓑᓝᓒᓗᓐᒉᓝᓘᑦ"), weightingCollection, a.km("ᒭᓒᓜᓙᓕᓊᓢᑦ"), a.km("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒲᒭᑦ"), dealEntity.WeightingID, a.km("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"));
+						DialogResult dialogResult = ctlDynamicDialog.ShowDialog();
+						if (dialogResult == DialogResult.OK)
+						{
+							try
+							{
+								// Choosing the weighting the deal already has skips the save and
+								// all refreshes. The value is cast to int, so a value of another
+								// type throws into the inner catch.
+								if (dealEntity.WeightingID != (int)ctlDynamicDialog.CTLGetControlValue(a.km("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")))
+								{
+									WeightingEntity weighting = WeightingManager.MGRGetEntity((int)ctlDynamicDialog.CTLGetControlValue(a.km("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")));
+									dealEntity.Weighting = weighting;
+									// Each weighted figure is the deal figure times the weighting
+									// factor. For example, a sale of 10000 with a Weighting of
+									// 0.25 gives a WeightedSaleValue of 2500, and cost and profit
+									// scale the same way.
+									dealEntity.WeightedSaleValue = dealEntity.DealSaleValue * weighting.Weighting;
+									dealEntity.WeightedCostValue = dealEntity.DealCostValue * weighting.Weighting;
+									dealEntity.WeightedProfitValue = dealEntity.DealProfitValue * weighting.Weighting;
+									// CubeRecalcRequired and LastChanged are set before MGRUpdate
+									// so they are saved together with the new values.
+									dealEntity.CubeRecalcRequired = true;
+									dealEntity.LastChanged = System.DateTime.Now;
+									DealManager.MGRUpdate(dealEntity);
+									// The handler does not wait for these threads, so the list
+									// reloads while they may still be running. They are foreground
+									// threads, so the process stays alive until both finish.
+									System.Threading.Thread UpdateRegionsThread = new System.Threading.Thread(CTLRefreshRegion);
+									UpdateRegionsThread.Start();
+									System.Threading.Thread UpdateBusinessesThread = new System.Threading.Thread(CTLRefreshBusiness);
+									UpdateBusinessesThread.Start();
+									// gq is set before the list reload, the same order that
+									// miRefreshBusinesses_Click uses.
+									gq = a.km("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
+									CTLRefreshDealList();
+									ft.CTLHighlightReturnRow();
+								}
+							}
+							catch (System.Exception exception)
+							{
+								// Errors from the lookup, save or refresh after OK are shown in a
+								// message box instead of being thrown.
+								ctlMessageBox ctlMessageBox = new ctlMessageBox();
+								ctlMessageBox.CTLShowMessage(exception.Message);
+							}
+						}
+					}
+				}
+			}
+			catch (System.Exception genericException)
+			{
+				// Anything thrown outside the inner block, including by the dialog, is rethrown as
+				// a new Exception whose message is a fixed prefix followed by the original
+				// message.
+				throw new System.Exception(a.km("ᒮᓛᓛᓘᓛᒉᓛᓞᓗᓗᓒᓗᓐᒉᓖᓘᓍᓒᓏᓢᒉᓠᓎᓒᓐᓑᓝᓒᓗᓐᒉᓍᓒᓊᓕᓘᓐᒉᒖᒉᑦ") + genericException.Message);
+			}
+		}
+
+		/// <summary>
+		/// Sums DealSaleValue over every item rather than counting them: deals of 1000 and 2500
+		/// give 3500, and an empty collection gives 0. Each item is cast to DealEntity, so an item
+		/// of another type throws InvalidCastException.
+		/// </summary>
+		double CTLGetDealGridCountTotal(EntityCollection DealGrid)
+		{
+			double SaleValue = 0;
+			foreach (DealEntity record in DealGrid.Items)
+			{
+				SaleValue += record.DealSaleValue;
+			}
+			return SaleValue;
+		}
+
+		/// <summary>
+		/// Same pass as CTLGetDealGridCountTotal but over WeightedSaleValue; deals weighted at 2500
+		/// and 500 give 3000.
+		/// </summary>
+		double CTLGetDealGridWeightedTotal(EntityCollection DealGrid)
+		{
+			double WeightedValue = 0;
+			foreach (DealEntity record in DealGrid.Items)
+			{
+				WeightedValue += record.WeightedSaleValue;
+
+			}
+			return WeightedValue;
+		}
+
+		//************************ EVENTS 
+
+		private void frmDeal_List_Load(object sender, System.EventArgs e)
+		{
+			// Columns on fu are added once, at load. CTLAddSortKey(5, ...) counts from the ID
+			// column at 0, so it refers to the fifth column added after the ID column.
+			fu.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓢᒉᒲᓝᓎᓖᓜᑦ"));
+			fu.CTLAddTextColumn(a.km("ᒹᓛᓘᓍᓞᓌᓝᑦ"), a.km("ᒹᓛᓘᓍᓞᓌᓝᓈᒷᓊᓖᓎᑦ"), 200, true);
+			fu.CTLAddNumberColumn(a.km("ᒾᓗᓒᓝᒉᓌᓘᓜᓝᑦ"), a.km("ᒹᓛᓘᓍᓞᓌᓝᓈᒾᓗᓒᓝᒬᓘᓜᓝᑦ"), 100, true, a.km("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
+			fu.CTLAddNumberColumn(a.km("ᒾᓗᓒᓝᒉᒹᓛᓒᓌᓎᑦ"), a.km("ᒾᓗᓒᓝᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 100, true, a.km("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
+			fu.CTLAddNumberColumn(a.km("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), a.km("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), 80, true ,a.km("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
+			fu.CTLAddNumberColumn(a.km("ᒼᓊᓕᓎᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 100, true,a.km("ᒌᒕᒌᒌᒙᑦ"));
+			fu.CTLAddNumberColumn(a.km("ᒶᓊᓛᓐᓒᓗᑦ"), a.km("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), 80, true,a.km("ᓙᑦ"));
+			fu.CTLAddSortKey(5, false);
+
+			// Initial selections are set only after fu's columns exist.
+			dn.SelectedIndex = 1;
+			ez.SelectedValue = 1;
+			ds.Checked = true;
+			// es starts one month before the current time.
+			es.Value = System.DateTime.Now.AddMonths(-1);
+
+		}
+
+		private void ctlGrid_RowFormatStyle(object sender, System.EventArgs e)
+		{
+			// CTLSetReturnRowID also runs on every row format event, not only before a
+			// reweighting.
+			ft.CTLSetReturnRowID();
+
+		}
+
+		private void miFileClose_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void miRefresh_Click(object sender, System.EventArgs e)
+		{
+			CTLRefreshAll();
+		}
+
+		private void ctlDatePicker_ValueChanged(object sender, System.EventArgs e)
+		{
+			CTLRefreshFilter();
+		}
+
+		private void miRefreshSummary_Click(object sender, System.EventArgs e)
+		{
+			CTLRefreshSummary();
+		}
+
+		private void miShowSummary_Click(object sender, System.EventArgs e)
+		{
+			CTLShowSummary();
+		}
+
+		/// <summary>
+		/// Rebuilds ft's columns on every click. ez is enabled only while ex is checked, and fr and
+		/// fz are visible only while ds or ex is checked. The checked options then choose the
+		/// column set, and the list is reloaded.
+		/// </summary>
+		private void ctlButton_Click(object sender, System.EventArgs e)
+		{
+			if (ex.Checked)
+			{
+				ez.Enabled = true;
+			}
+			else
+			{
+				ez.Enabled = false;
+			}
+			if (ds.Checked | ex.Checked)
+			{
+				fr.Visible = true;
+				fz.Visible = true;
+			}
+			else
+			{
+				fr.Visible = false;
+				fz.Visible = false;
+			}
+
+			// Clearing must come first, because each block below adds its own ID column and group
+			// totals.
+			ft.RootTable.Columns.Clear();
+		
+			if (ds.Checked | ex.Checked)
+			{
+				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddTextColumn(a.km("ᒼᓝᓊᓐᓎᑦ"), a.km("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				ft.CTLAddTextColumn(a.km("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), a.km("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 90, true);
+				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				ft.CTLAddNumberColumn(a.km("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				// Group total indexes count from the ID column at 0. The ID, month and four text
+				// columns take 0 to 5, so indexes 6 and 7 are the two number columns.
+				ft.CTLAddGroupHeaderTotal(6, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				ft.CTLAddGroupHeaderTotal(7, a.km("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᒣᑦ"));
+			}
+
+			if (eq.Checked)
+			{
+				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				// Only two text columns follow the month column here, so the single number column
+				// sits at index 4.
+				ft.CTLAddGroupHeaderTotal(4, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+
+			}
+
+			if (ep.Checked)
+			{
+				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddTextColumn(a.km("ᒼᓝᓊᓐᓎᑦ"), a.km("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓎᓝᓒᓝᓘᓛᑦ"), a.km("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
+				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				// The ID, month and four text columns again place the number column at index 6.
+				ft.CTLAddGroupHeaderTotal(6, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+			
+			}
+
+			// eo and en share one layout, which differs from the ep layout only in the field bound
+			// to the sixth column.
+			if (eo.Checked | en.Checked)
+			{
+				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddTextColumn(a.km("ᒼᓝᓊᓐᓎᑦ"), a.km("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				ft.CTLAddTextColumn(a.km("ᒻᓎᓊᓜᓘᓗᑦ"), a.km("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
+				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				ft.CTLAddGroupHeaderTotal(6, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+			
+			}
+			CTLRefreshDealList();
+		}
+
+		/// <summary>
+		/// Timer ticks call the same refresh methods as the menu items.
+		/// </summary>
+		private void trrRefreshGrids_Tick(object sender, System.EventArgs e)
+		{
+			CTLRefreshAll();
+		}
+
+		private void trrRefreshSummary_Tick(object sender, System.EventArgs e)
+		{
+			CTLRefreshSummary();
+		}
+
+		/// <summary>
+		/// Radio changes, the date picker and the value control only call CTLRefreshFilter; column
+		/// layouts change only in ctlButton_Click.
+		/// </summary>
+		private void ctlRadio_CheckedChanged(object sender, System.EventArgs e)
+		{
+			CTLRefreshFilter();
+		}
+
+		private void tbShowSummary_Click(object sender, System.EventArgs e)
+		{
+			CTLShowSummary();
+		}
+
+		private void ctlcContractValue_ValueChanged(object sender, System.EventArgs e)
+		{
+			CTLRefreshFilter();
+		}
+
+		private void miExport_Click(object sender, System.EventArgs e)
+		{
+			CTLExportGrid();
+		}
+
+		/// <summary>
+		/// Each title link checks one option and sets dn to index 0, whereas load sets dn to index
+		/// 1.
+		/// </summary>
+		private void llTitle_LinkClicked(object sender, System.EventArgs e)
+		{
+			ds.Checked = true;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle1_LinkClicked(object sender, System.EventArgs e)
+		{
+			eq.Checked = true;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle2_LinkClicked(object sender, System.EventArgs e)
+		{
+			ep.Checked = true;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle3_LinkClicked(object sender, System.EventArgs e)
+		{
+			eo.Checked = true;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle4_LinkClicked(object sender, System.EventArgs e)
+		{
+			en.Checked = true;
+			dn.SelectedIndex = 0;
+		}
+
+		/// <summary>
+		/// All the llTitle5 links check ex and differ only in the value given to ez, from 1 to 9.
+		/// </summary>
+		private void llTitle5_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 1;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5a_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 2;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5b_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 3;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5c_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 4;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5d_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 5;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5e_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 6;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5f_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 7;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5g_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 8;
+			dn.SelectedIndex = 0;
+		}
+
+		private void llTitle5h_LinkClicked(object sender, System.EventArgs e)
+		{
+			ex.Checked = true;
+			ez.SelectedValue = 9;
+			dn.SelectedIndex = 0;
+		}
+
+		private void ctlGrid_AddingRecord(object sender, System.EventArgs e)
+		{
+			CTLRefreshDealList();
+		}
+
+		/// <summary>
+		/// The list is reloaded only when ds is not checked, but the business refresh always starts
+		/// on a new thread.
+		/// </summary>
+		private void ctlGrid_UpdatingRecord(object sender, System.EventArgs e)
+		{
+			if (!ds.Checked)
+			{
+				CTLRefreshDealList();
+			}
+			System.Threading.Thread UpdateSummaryThread = new System.Threading.Thread(CTLRefreshBusiness);
+			UpdateSummaryThread.Start();
+		}
+
+		private void miProperties_Click(object sender, System.EventArgs e)
+		{
+			CTLShowDealProperties();
+		}
+
+		private void miChangeWeighting_Click(object sender, EventArgs e)
+		{
+			CTLChangeWeighting();
+		}
+
+		private void miReports_Click(object sender, System.EventArgs e)
+		{
+			 CTLShowDealFile();
+		}
+
+		#region IDealList Members
+
+		/// <summary>
+		/// Callers that hold this form through IDealList reload it through CTLRefreshGrids.
+		/// </summary>
+		public void CTLRefreshDealList()
+		{
+			CTLRefreshGrids();
+		}
+
+		#endregion
+
+		private void miRefreshBusinesses_Click(object sender, EventArgs e)
+		{
+			// Sets gq, refreshes the grids on the UI thread, then runs the business refresh on a
+			// new thread so the click returns without waiting for it.
+			gq = a.km("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
+			CTLRefreshGrids();
+			System.Threading.Thread UpdateSummaryThread = new System.Threading.Thread(CTLRefreshBusiness);
+			UpdateSummaryThread.Start();
+		}
+
+		private void miPipeline_Click(object sender, EventArgs e)
+		{
+			// The generator gets its options and this form's ParentForm as its MDI parent before
+			// ReportView is called.
+			PRIVEDEX.Analysis.Reports.Generators.genPipeline Generator = new PRIVEDEX.Analysis.Reports.Generators.genPipeline();
+			Generator.ReportOptions = (a.km("ᑦ"));
+			Generator.ReportViewerMDIparent = this.ParentForm;
+			Generator.ReportView();
+		}
+	}
+}

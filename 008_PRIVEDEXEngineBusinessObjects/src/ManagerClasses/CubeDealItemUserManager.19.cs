@@ -1,0 +1,320 @@
+/*
+ * Builds three grouped, read-only reports over deal items using LLBLGen adapter queries, returning
+ * a DataTable with one row per product: ProductID, product Title and a summed Value. All three
+ * methods build the query the same way. They choose the summed column from the two flags, join the
+ * product table, and keep non-deleted rows of either business unit through two OR-ed predicate
+ * groups. They then group by product and sort by the sum, descending. They differ only in the
+ * extra restriction: none, one CompanyID, or one GroupID reached through the company group map. No
+ * state is shared between calls; each opens and disposes its own adapter.
+ */
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIVEDEX.Engine;
+using PRIVEDEX.Engine.DatabaseSpecific;
+using PRIVEDEX.Engine.EntityClasses;
+using PRIVEDEX.Engine.FactoryClasses;
+using PRIVEDEX.Engine.CollectionClasses;
+using PRIVEDEX.Engine.RelationClasses;
+using PRIVEDEX.Engine.HelperClasses;
+using PRIVEDEX.Engine.BusinessObjects.Utilities;
+using PRIVEDEX.Engine.BusinessObjects.CollectionClasses;
+using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
+using PRIVEDEX.Generic;
+using PRIVEDEX.Generic.Utilities;
+namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
+{
+	/// <summary>
+	/// ManagerClass for the CubeDealItemUserEntity.
+	/// </summary>
+	public sealed class CubeDealItemUserManager : CubeDealItemUserManagerBase
+	{
+
+        /// <summary>
+        /// Returns per-product totals over all companies, or null if the period check or the query
+        /// throws. The flags choose the summed column. With newDeal true, actual picks ActualValue
+        /// and otherwise FinancialValue. With newDeal false, actual picks ImportedActualValue and
+        /// otherwise ImportedForecastValue. A period with no matching rows yields an empty table,
+        /// not null.
+        /// </summary>
+        public static DataTable MGRGetMonthProductValueForecastTable(DateTime periodStart, DateTime periodEnd, bool actual, bool newDeal)
+        {
+            try
+            {
+                // The single bar evaluates both comparisons; either date equal to the 1900
+                // sentinel throws, and the catch below turns that into a null result.
+                if (periodStart == Convert.ToDateTime("01/01/1900") | periodEnd == Convert.ToDateTime("01/01/1900"))
+                {
+                    throw new Exception("بازه زمانی انتخاب نشده است");
+                }
+                // The using block disposes the adapter on every exit path, including the early
+                // return of the table and an exception inside the fetch.
+                using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
+                {
+
+                    // Field positions matter. Indexes 0 and 1 are reused as the GROUP BY columns
+                    // and index 2 as the sort column, so reordering these definitions changes
+                    // both.
+                    ResultsetFields fields = new ResultsetFields(3);
+                    fields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductID", string.Empty);
+                    fields.DefineField(ProductFieldIndex.Title, 1, "Title", string.Empty);
+                    // Only the column at index 2 varies. Its alias stays "Value", so callers read
+                    // the same column name whichever flag combination was passed.
+                    if (newDeal)
+                    {
+                        if (actual)
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                        else
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.FinancialValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                    }
+                    else
+                    {
+                        if (actual)
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                        else
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedForecastValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                    }
+
+
+                    IRelationPredicateBucket ipredicateBucket = new RelationPredicateBucket();
+                    // The inner join to the product table supplies Title. A deal item whose
+                    // ProductID has no product row drops out of the totals.
+                    ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
+
+                    IPredicateExpression filter = new PredicateExpression();
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    // This first group keeps only BUID 200 rows; the second group below repeats
+                    // every condition but with BUID 100.
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    ipredicateBucket.PredicateExpression.Add(filter);
+
+
+                    IPredicateExpression filter2 = new PredicateExpression();
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 100));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    // AddWithOr joins the two groups as (first) OR (second). The date and Deleted
+                    // conditions therefore apply to both units, and a row matching neither BUID
+                    // value is never counted.
+                    ipredicateBucket.PredicateExpression.AddWithOr(filter2);
+
+                    // Grouping by both ProductID and Title is needed because both are selected as
+                    // non-aggregated columns next to the Sum.
+                    GroupByCollection groupBys = new GroupByCollection();
+                    groupBys.Add(fields[0]);
+                    groupBys.Add(fields[1]);
+
+                    // Sorting on the summed field puts the largest total first. For example,
+                    // product 7 with values 10 and 5 in BUID 200 and 3 in BUID 100 gives one row,
+                    // Value 18. That row sorts ahead of a product totalling 12.
+                    SortExpression sorter = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
+
+                    DataTable resultTable = new DataTable();
+                    // Passing 0 as the row limit returns every group, and true for allowDuplicates
+                    // means no DISTINCT is added. The adapter fills resultTable's columns from the
+                    // field aliases.
+                    adapter.FetchTypedList(fields, resultTable, ipredicateBucket, 0, sorter, true, groupBys);
+                    return resultTable;
+                }
+
+            }
+            catch
+            {
+                // Every failure, from the sentinel check, connection, or SQL, collapses to null,
+                // so callers must test for null before reading rows.
+                return null;
+            }
+        }
+        /// <summary>
+        /// Same report as the all-company version, restricted to deal items whose own CompanyID
+        /// equals companyId. A companyId with no deal items in range yields an empty table.
+        /// </summary>
+        public static DataTable MGRGetMonthProductValueForecastTable_Company(int companyId, DateTime periodStart, DateTime periodEnd, bool actual, bool newDeal)
+        {
+            try
+            {
+                if (periodStart == Convert.ToDateTime("01/01/1900") | periodEnd == Convert.ToDateTime("01/01/1900"))
+                {
+                    throw new Exception("بازه زمانی انتخاب نشده است");
+                }
+                using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
+                {
+
+                    ResultsetFields fields = new ResultsetFields(3);
+                    fields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductID", string.Empty);
+                    fields.DefineField(ProductFieldIndex.Title, 1, "Title", string.Empty);
+                    if (newDeal)
+                    {
+                        if (actual)
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                        else
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.FinancialValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                    }
+                    else
+                    {
+                        if (actual)
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                        else
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedForecastValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                    }
+
+                    IRelationPredicateBucket ipredicateBucket = new RelationPredicateBucket();
+                    ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
+
+                    IPredicateExpression filter = new PredicateExpression();
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    // The company condition has to appear in both OR-ed groups. Placed in only
+                    // one, the other business unit's rows would be counted for every company.
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, companyId));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    ipredicateBucket.PredicateExpression.Add(filter);
+
+
+                    IPredicateExpression filter2 = new PredicateExpression();
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, companyId));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 100));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    ipredicateBucket.PredicateExpression.AddWithOr(filter2);
+
+
+                    GroupByCollection groupBys = new GroupByCollection();
+                    groupBys.Add(fields[0]);
+                    groupBys.Add(fields[1]);
+
+                    SortExpression sorter = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
+
+                    DataTable resultTable = new DataTable();
+                    // Same fetch as above: no row limit, no DISTINCT, grouped by product and
+                    // ordered by the summed Value.
+                    adapter.FetchTypedList(fields, resultTable, ipredicateBucket, 0, sorter, true, groupBys);
+                    return resultTable;
+                }
+
+            }
+            catch
+            {
+                // As in the other methods, any exception becomes a null return instead of
+                // propagating.
+                return null;
+            }
+        }
+        /// <summary>
+        /// Same report, restricted to companies mapped to the group whose GroupID equals
+        /// groupMemberId. The deal item is joined to its company and from there to the company's
+        /// group-map rows.
+        /// </summary>
+        public static DataTable MGRGetMonthProductValueForecastTable_CompanyGroupMember(int groupMemberId, DateTime periodStart, DateTime periodEnd, bool actual, bool newDeal)
+        {
+            try
+            {
+                if (periodStart == Convert.ToDateTime("01/01/1900") | periodEnd == Convert.ToDateTime("01/01/1900"))
+                {
+                    throw new Exception("بازه زمانی انتخاب نشده است");
+                }
+                using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
+                {
+
+                    ResultsetFields fields = new ResultsetFields(3);
+                    fields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductID", string.Empty);
+                    fields.DefineField(ProductFieldIndex.Title, 1, "Title", string.Empty);
+                    if (newDeal)
+                    {
+                        if (actual)
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                        else
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.FinancialValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                    }
+                    else
+                    {
+                        if (actual)
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                        else
+                        {
+                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedForecastValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                        }
+                    }
+
+                    IRelationPredicateBucket ipredicateBucket = new RelationPredicateBucket();
+                    ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
+                    // These two joins chain deal item to company to map. The map rows are what the
+                    // GroupID condition filters on, so both joins are required for that predicate
+                    // to resolve.
+                    ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
+                    // A deal item is joined to every map row of its company. Only rows whose
+                    // GroupID matches survive, so an item counts once per matching map row.
+                    // Companies without a map row drop out.
+                    ipredicateBucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
+
+                    IPredicateExpression filter = new PredicateExpression();
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    // As with CompanyID in the previous method, the GroupID condition is repeated
+                    // in both OR-ed groups so it limits both business units.
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.GroupID, ComparisonOperator.Equal, groupMemberId));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    ipredicateBucket.PredicateExpression.Add(filter);
+
+
+                    IPredicateExpression filter2 = new PredicateExpression();
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.GroupID, ComparisonOperator.Equal, groupMemberId));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 100));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    ipredicateBucket.PredicateExpression.AddWithOr(filter2);
+
+                    GroupByCollection groupBys = new GroupByCollection();
+                    groupBys.Add(fields[0]);
+                    groupBys.Add(fields[1]);
+
+                    SortExpression sorter = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
+
+                    DataTable resultTable = new DataTable();
+                    // Grouping stays on ProductID and Title only, so totals from every company in
+                    // the group merge into one row per product.
+                    adapter.FetchTypedList(fields, resultTable, ipredicateBucket, 0, sorter, true, groupBys);
+                    return resultTable;
+                }
+
+            }
+            catch
+            {
+                // A failure in the joins or the group filter also yields null rather than an
+                // exception.
+                return null;
+            }
+        }
+	}
+}

@@ -1,0 +1,333 @@
+/*
+ * Four static queries on a partial manager class each return a three-column table: deal level, a
+ * group member ID, and a summed amount. The sum covers cube rows at time level 200 inside an
+ * inclusive fiscal date range, excluding rows flagged as no-deal. Each method opens its own
+ * adapter, joins the cube rows to company or product group tables through a relation bucket, and
+ * adds an AND-ed filter set. It then groups by the first two columns, sorts by the sum in
+ * descending order, and fetches into a new DataTable. The methods share no state. Any exception,
+ * including the date check, yields null instead of a table.
+ */
+using System;
+using System.Data;
+using PRIVEDEX.Generic;
+using PRIVEDEX.Engine.DatabaseSpecific;
+using PRIVEDEX.Engine.EntityClasses;
+using PRIVEDEX.Engine.HelperClasses;
+using PRIVEDEX.Engine.FactoryClasses;
+using PRIVEDEX.Engine.BusinessObjects.Utilities;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+#region Blank Codes
+namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
+{
+	public sealed partial class CubeDealItemUserManager : PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses.CubeDealItemUserManagerBase
+	{
+		/// <summary>
+		/// Returns the actual (Table) for a specific time range based on month level data
+		/// </summary>
+		/// <returns>DataTable</returns>
+		public static DataTable MGRGetMonthCompanyGroupValueActualTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		{
+			// The date check sits inside the try as well, so every failure returns null rather
+			// than throwing, and callers must test for null.
+			try
+			{
+				// Check If The Fields Are Empty 
+				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				{
+					// This is thrown when either date equals DateTime.MinValue, the value of an
+					// unset DateTime, and the catch turns it into null. A start date later than
+					// the end date is not rejected here; the range filter then matches nothing and
+					// an empty table is returned.
+					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
+				}
+				// create the adapter for fetching the data
+				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
+				{
+					// Column 0 and column 1 are the grouping keys and column 2 is the aggregate.
+					// The group-by and sort below refer to the columns by these indexes, so
+					// reordering the definitions changes what is grouped and sorted.
+					ResultsetFields fields = new ResultsetFields(3);
+					//declare the fields for the select statement using type safe values
+					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
+					// The member ID comes from the joined company group member table. A company
+					// mapped to two members of the chosen group therefore has its rows counted
+					// under both members.
+					fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, 1, "CompanyGroupMemberID");
+					// Both branches give the sum the alias BalanceValueAmount. For example, with
+					// ApplyPayoutBalance false, CalculateValueAmount is summed but the column is
+					// still read as BalanceValueAmount.
+					if (ApplyPayoutBalance) 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					else 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					//relations
+					IRelationPredicateBucket bucket = new RelationPredicateBucket();
+					// The join path runs from cube row to company, then company-to-member map,
+					// then member, then group. Without these joins the CompanyGroupID filter and
+					// the selected member ID have no table to come from.
+					bucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
+					bucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
+					bucket.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
+					bucket.Relations.Add(CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID);
+					//relations2
+					IRelationCollection relations = new RelationCollection();
+					// This separate relation set serves only the subquery in the IN predicate. It
+					// stops at the member table because the subquery filters on member ID alone.
+					relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
+					relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
+					relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
+					//filters
+					IPredicateExpression filters = new PredicateExpression();
+					// Both date bounds are inclusive, so a row whose FiscalDateIndex equals
+					// DateStart or DateEnd is counted.
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					// The level parameter is compared with the company group ID, so it selects
+					// which company group's members form the result rows.
+					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					// Only cube rows with TimeLevelID equal to 200 are summed; rows at any other
+					// time level are ignored.
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false));//avoid nodeal Product 
+					// This subquery keeps cube rows whose PassDealCalculation value appears among
+					// the PassDealCalculation values of rows joined to the given member. The final
+					// false means IN, not NOT IN. Rows of other members that share such a value
+					// also pass, and they stay grouped under their own member ID.
+					filters.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.PassDealCalculation), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.PassDealCalculation), null, SetOperator.In, PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal,CompanyGroupMemberID),relations,false));
+					// All conditions form one AND-ed expression attached to the bucket, so they
+					// are applied over the joined rows.
+					bucket.PredicateExpression.Add(filters);
+					//groupby
+					IGroupByCollection groupby = new GroupByCollection();
+					// The sum is taken per (level, member) pair. For example, rows (L1,M1,10),
+					// (L1,M1,5) and (L1,M2,7) yield (L1,M1,15) and (L1,M2,7), with M1 sorted first
+					// because its sum is larger.
+					groupby.Add(fields[0]);
+					groupby.Add(fields[1]);
+					//sortby
+					ISortExpression sortby = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
+					//perform the query
+					DataTable dataToCreate = new DataTable();
+					// A row limit of 0 means no limit, and true allows duplicate rows, so no
+					// DISTINCT is applied. The table's columns take the alias names given above.
+					adapter.FetchTypedList(fields, dataToCreate, bucket, 0, sortby, true ,groupby );
+					// An empty table means no rows matched, which callers must not confuse with
+					// null, which signals failure.
+					return dataToCreate;
+				}
+			} catch 
+			{ 
+				// The bare catch discards the exception, so its cause is not available to the
+				// caller.
+				return null;
+			}
+		}
+
+
+		/// <summary>
+		/// Groups the same way as the method above but narrows the rows directly by product group
+		/// member through a product join, rather than through a subquery.
+		/// </summary>
+		public static DataTable MGRGetMonthCompanyGroupValueActualTable_ProductGroupMember(int ProductGroupMemberID,  DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		{
+			try
+			{
+				// Check If The Fields Are Empty 
+				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				{
+					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
+				}
+				// create the adapter for fetching the data
+				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
+				{
+					ResultsetFields fields = new ResultsetFields(3);
+					//declare the fields for the select statement using type safe values
+					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
+					fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, 1, "CompanyGroupMemberID");
+					if (ApplyPayoutBalance) 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					else 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					//relations
+					IRelationPredicateBucket bucket = new RelationPredicateBucket();
+					bucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
+					bucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
+					bucket.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
+					bucket.Relations.Add(CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID);
+					bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
+					bucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
+					//filters
+					IPredicateExpression filters = new PredicateExpression();
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					// Rows whose product is not mapped to the given product group member drop out.
+					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal,ProductGroupMemberID));
+					// As before, the level parameter selects the company group whose members
+					// become the grouping keys.
+					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false)); //avoid nodeal Product
+					bucket.PredicateExpression.Add(filters);
+					//groupby
+					IGroupByCollection groupby = new GroupByCollection();
+					groupby.Add(fields[0]);
+					groupby.Add(fields[1]);
+					//sortby
+					ISortExpression sortby = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
+					//perform the query
+					DataTable dataToCreate = new DataTable();
+					// The fetch uses the same settings as the first method: no row limit,
+					// duplicates allowed, grouped and sorted by the sum in descending order.
+					adapter.FetchTypedList(fields, dataToCreate, bucket, 0, sortby, true ,groupby );
+					return dataToCreate;
+				}
+			} catch 
+			{ 
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// This is the product-side query: it groups by product group member within the product
+		/// group given by the level parameter, with no company or member narrowing.
+		/// </summary>
+		public static DataTable MGRGetMonthProductGroupValueActualTable(DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		{
+			try
+			{
+				// Check If The Fields Are Empty 
+				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				{
+					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
+				}
+				// create the adapter for fetching the data
+				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
+				{
+					ResultsetFields fields = new ResultsetFields(3);
+					//declare the fields for the select statement using type safe values
+					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
+					// A product mapped to several members of the same product group has its rows
+					// summed under each of those members.
+					fields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberID, 1, "ProductGroupMemberID");
+					if (ApplyPayoutBalance) 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					else 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					//relations
+					IRelationPredicateBucket bucket = new RelationPredicateBucket();
+					// The join path runs from cube row to product, then product-to-member map,
+					// then member, then product group, which the ProductGroupID filter needs.
+					bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
+					bucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
+					bucket.Relations.Add(ProductGroupMemberProductMapEntity.Relations.ProductGroupMemberEntityUsingProductGroupMemberID);
+					bucket.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
+					//filters
+					IPredicateExpression filters = new PredicateExpression();
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					// Here the level parameter is compared with ProductGroupID, not with a company
+					// group.
+					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false));//avoid nodeal Product 
+					bucket.PredicateExpression.Add(filters);
+					//groupby
+					IGroupByCollection groupby = new GroupByCollection();
+					groupby.Add(fields[0]);
+					groupby.Add(fields[1]);
+					//sortby
+					ISortExpression sortby = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
+					//perform the query
+					DataTable dataToCreate = new DataTable();
+					// Returns an empty table when no product rows fall in the range at time level
+					// 200.
+					adapter.FetchTypedList(fields, dataToCreate, bucket, 0, sortby, true ,groupby );
+					return dataToCreate;
+				}
+			} catch 
+			{ 
+				return null;
+			}
+		}
+
+
+		/// <summary>
+		/// Matches the product-side query above and adds a filter on the cube row's own company.
+		/// </summary>
+		public static DataTable MGRGetMonthProductGroupValueActualTable_Company(int CompanyID,  DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		{
+			try
+			{
+				// Check If The Fields Are Empty 
+				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				{
+					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
+				}
+				// create the adapter for fetching the data
+				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
+				{
+					ResultsetFields fields = new ResultsetFields(3);
+					//declare the fields for the select statement using type safe values
+					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
+					// The grouping key again comes from the product group member, so the company
+					// narrows the rows but is not part of the output.
+					fields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberID, 1, "ProductGroupMemberID");
+					if (ApplyPayoutBalance) 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					else 
+					{
+						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+					}
+					//relations
+					IRelationPredicateBucket bucket = new RelationPredicateBucket();
+					bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
+					bucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
+					bucket.Relations.Add(ProductGroupMemberProductMapEntity.Relations.ProductGroupMemberEntityUsingProductGroupMemberID);
+					bucket.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
+					//filters
+					IPredicateExpression filters = new PredicateExpression();
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					// The filter uses CompanyID stored on the cube row itself, so no company join
+					// is added to the bucket.
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal,CompanyID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false));//avoid nodeal Product 
+					bucket.PredicateExpression.Add(filters);
+					//groupby
+					IGroupByCollection groupby = new GroupByCollection();
+					groupby.Add(fields[0]);
+					groupby.Add(fields[1]);
+					//sortby
+					ISortExpression sortby = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
+					//perform the query
+					DataTable dataToCreate = new DataTable();
+					// The same fetch settings apply; a CompanyID with no matching rows gives an
+					// empty table, not null.
+					adapter.FetchTypedList(fields, dataToCreate, bucket, 0, sortby, true ,groupby );
+					return dataToCreate;
+				}
+			} catch 
+			{ 
+				// Any failure, including an invalid date, ends here and returns null.
+				return null;
+			}
+		}
+	}
+}
+#endregion

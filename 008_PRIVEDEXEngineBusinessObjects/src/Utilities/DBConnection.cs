@@ -1,0 +1,69 @@
+/*
+ * Builds the string that every DataAccessAdapter in the data layer is created with. It first picks
+ * a relative folder two or three levels above the application's startup folder, depending on
+ * whether the startup file reports the type "testing". It then appends that folder to one of two
+ * fixed literals, chosen by the EncryptConnectionStrings setting.
+ */
+using System;
+
+namespace PRIVEDEX.Engine.BusinessObjects.Utilities
+{
+	/// <summary>
+	/// This class provide functionality for retrieving database connection string
+	/// </summary>
+	public class DBConnection
+	{
+		#region Private Ctor
+
+		private DBConnection()
+		{
+		}
+
+		#endregion
+
+		/// <summary>
+		/// This method provides connection string to connect to server database.
+		/// </summary>
+		public static string GetConnectionString()
+		{
+			// initialize variable to store connection string
+			string sConnectin = "";
+
+            PRIVEDEX.Generic.PRIVEDEXStartupFile myStartup = new PRIVEDEX.Generic.PRIVEDEXStartupFile();
+            string sPath = "";
+
+            if (myStartup.GetFileType() == "testing")
+            {
+                // For example, a startup folder of C:\App\bin gives C:\App\bin\..\..\ here, and
+                // the same folder gives one more ..\ in the other branch.
+                sPath = System.Windows.Forms.Application.StartupPath + @"\..\..\";
+            }
+            else
+            {
+                sPath = System.Windows.Forms.Application.StartupPath + @"\..\..\..\";
+            } 
+            
+			try
+			{
+                // Only the exact value "Y" selects the first literal. Any other value selects the
+                // second.
+                if (PRIVEDEX.Generic.PRIVEDEXConfigSetting.GetSetting("EncryptConnectionStrings") == "Y")
+                {
+                    sConnectin = @"aQBkAF8AcABlAHIAcwBvAG4AIABTAGUAeABmAEkAbgBkAGkAdgBpAGQAdQBhAGwAcwAgAGQAZQBmAHMALgAgAFEAcABxAGoAaADQAIABTAGUAeABmAEkAbgBkAGkAdgBpAGQAdQBhAGwAcwAgAGEAZABhAGMANwB2AHIAagBzAGQAZABpAGoAdgBoAHEALwBqADMARABKAFcARABEAFIA\\" + sPath;
+                }
+                else
+                {
+				    sConnectin = @"PRIVEDEX.Engine.DatabaseSpecific.dll\\APD PC3131\Innovations Core Tests\PRIVEDEX.Engine.BusinessObjects.ManagerClasses.dll" + sPath;
+                }
+
+				return sConnectin;
+			}
+			catch (Exception ex)
+			{
+				// The path is worked out before the try block, so failures there propagate without
+				// this method tag.
+				throw new Exception(@"PRIVEDEX.Engine.BusinessObjects.Utilities [GetConnectionString]  -> " + ex.Message);
+			}
+		}
+	}
+}
