@@ -5,4 +5,4 @@ cd "$(dirname "$0")"
 dotnet build pipeline.slnx -nologo -v q
 dotnet build tests/PRIVEDEX.Tests.csproj -nologo -v q
 cd bin
-MONO_IOMAP=all mono --debug "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" PRIVEDEX.Tests.dll
+MONO_IOMAP=all mono --debug xunit.console.exe PRIVEDEX.Tests.dll

@@ -11,6 +11,9 @@ namespace PRIVEDEX.Generic {
 		private PRIVEDEXConfigSetting() {
 		}
 
+		/// <summary>The key of the web site that the splash screen shows.</summary>
+		public const string WEBSITE = "WEBSITE";
+
 		/// <summary>
 		/// Retrieve the value of a setting.
 		/// </summary>

@@ -10,6 +10,8 @@ using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine;
+using ManagerClasses = PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
+using ManagerBaseClasses = PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
 
 namespace PRIVEDEX.Engine.Cubes
 {

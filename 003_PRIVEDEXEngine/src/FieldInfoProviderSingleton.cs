@@ -5,7 +5,7 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX.Engine;
 
-namespace PRIVEDEX.Engine
+namespace PRIVEDEX.Engine.HelperClasses
 {
 	/// <summary>Singleton holder of the field info provider.</summary>
 	internal sealed class FieldInfoProviderSingleton

@@ -7,12 +7,49 @@ internal static class Const
     {
         char[] decode = text.ToCharArray();
 
-        // Every character is lowered by the same fixed offset, so the result is as long as the
-        // input; walking backward gives the same result as walking forward.
+        // Every character is lowered by the same fixed offset and the closing character is
+        // dropped; walking backward gives the same result as walking forward.
         for (int i = decode.Length - 1; 0 <= i; i--)
             decode[i] = (char)(decode[i] - 5225);
 
         // Equal decoded results share one instance.
-        return string.Intern(new string(decode));                    // return interned string version of array
+        return string.Intern(new string(decode, 0, decode.Length - 1));                    // return interned string version of array
     } // decode
+}
+
+/// <summary>The name xsd_Pipeline calls the project's string decoder by; it hands on to StringDecoder.DecodeString (001).</summary>
+internal static class a
+{
+    internal static string bz(string text)
+    {
+        return StringDecoder.DecodeString(text);
+    }
+}
+
+namespace PRIVEDEX.Analysis.Reports
+{
+    /// <summary>
+    /// The delimiters and option tokens of the report option strings, as 013's forms append them
+    /// (the same hidden literals, through the project's decoder); the generators read them.
+    /// </summary>
+    public static class Constants
+    {
+        /// <summary>Between option fields.</summary>
+        public static readonly string FIELDDELIMITDEFAULT = StringDecoder.DecodeString("ᔕᑦ");
+        /// <summary>Between the ids of one field (the comparison's ticked subjects).</summary>
+        public static readonly string ITEMDELIMITDEFAULT = StringDecoder.DecodeString("ᒌᑦ");
+        /// <summary>Report on the whole business (frmHome's first field), or unweighted forecast.</summary>
+        public static readonly string TOTAL = StringDecoder.DecodeString("ᒽᒸᒽᒪᒵᑦ");
+        public static readonly string ACTUAL = StringDecoder.DecodeString("ᒪᒬᒽᒾᒪᒵᑦ");
+        public static readonly string WEIGHTED = StringDecoder.DecodeString("ᓀᒮᒲᒰᒱᒽᒮᒭᑦ");
+        public static readonly string FORECAST = StringDecoder.DecodeString("ᒯᒸᒻᒮᒬᒪᒼᒽᑦ");
+        /// <summary>Sales values (otherwise profit).</summary>
+        public static readonly string SALES = StringDecoder.DecodeString("ᒼᒪᒵᒮᒼᑦ");
+        public static readonly string PRODUCT = StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᑦ");
+        public static readonly string PRODUCTGROUP = StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᑦ");
+        public static readonly string COMPANY = StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᑦ");
+        public static readonly string COMPANYGROUP = StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᑦ");
+        /// <summary>frmHome's summary (top slices) overview.</summary>
+        public static readonly string SUMMARY = StringDecoder.DecodeString("ᒼᒾᒶᒶᒪᒻᓂᑦ");
+    }
 }

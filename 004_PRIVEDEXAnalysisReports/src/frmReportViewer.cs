@@ -490,17 +490,16 @@ namespace PRIVEDEX.Analysis.Reports {
 		/// </summary>
 		public void CTLViewReport(){
 			try{
-				// A null data set or one with no tables also throws here, and it ends in the same
-				// catch below.
-				if (reportDataSet.Tables[0].Rows.Count == 0) {
+				// A null data set also throws here, and it ends in the same catch below.
+				if (System.Linq.Enumerable.All(System.Linq.Enumerable.Cast<System.Data.DataTable>(reportDataSet.Tables), table => table.Rows.Count == 0)) {
 					throw new System.Exception("There is no data available for this report. This Report will not be generated.");
 				}
 				System.Type reportType;
-				// The template must be a bare class name, e.g. "SalesSummary" gives
-				// "PRIVEDEX.Reports.SalesSummary"; Type.GetType without an assembly name searches
-				// only the calling assembly and mscorlib, and a null result makes CreateInstance
-				// throw.
-				string typeName = "PRIVEDEX.Reports." + reportTemplate;
+				// The template must be a bare class name, e.g. "rpt_Performance" gives
+				// "PRIVEDEX.Analysis.Reports.Reports.rpt_Performance"; Type.GetType without an assembly
+				// name searches only the calling assembly and mscorlib, and a null result makes
+				// CreateInstance throw.
+				string typeName = "PRIVEDEX.Analysis.Reports.Reports." + reportTemplate;
 				reportType = System.Type.GetType(typeName);
 				reportInstance = System.Activator.CreateInstance(reportType);
 				report = (CrystalDecisions.CrystalReports.Engine.ReportClass) reportInstance;

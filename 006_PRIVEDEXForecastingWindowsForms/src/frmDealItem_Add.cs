@@ -17,7 +17,6 @@ using PRIVEDEX.Generic;
 using PRIVEDEX.Generic.Windows.Forms;
 using PRIVEDEX.Generic.Windows.Controls;  
 using PRIVEDEX.Engine.EntityClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -31,7 +30,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 	{           
         private PRIVEDEX.Generic.Windows.Controls.ctlButton ctlButton_Cancel;
         private PRIVEDEX.Generic.Windows.Controls.ctlButton ctlButton_OK;
-        private PRIVEDEX.Generic.Windows.Controls.ctlCombo ctlCombo_ProductID;
+        protected PRIVEDEX.Generic.Windows.Controls.ctlCombo ctlCombo_ProductID;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel ctlLabel3;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel ctlLabel10;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel ctlLabel9;
@@ -40,7 +39,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         private PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder ctlLabel_UnitCost;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel ctlLabel1;
         private System.Windows.Forms.ErrorProvider errorProvider;    
-        private PRIVEDEX.Generic.Windows.Controls.ctlDoubleBox ctlTextBox_Quantity;
+        protected PRIVEDEX.Generic.Windows.Controls.ctlDoubleBox ctlTextBox_Quantity;
         private PRIVEDEX.Generic.Windows.Controls.ctlRadioButton ctlRadioButton_Margin;
         private PRIVEDEX.Generic.Windows.Controls.ctlRadioButton ctlRadioButton_Price;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder ctlLabel_Margin;
@@ -392,7 +391,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         /// Created once when the form is constructed; OK fills it and adds it, so the caller can
         /// read it through CTLAddedEntity after the dialog closes.
         /// </summary>
-        private PRIVEDEX.Engine.EntityClasses.DealItemEntity addedEntity = DealItemManager.MGRCreateNew();
+        protected PRIVEDEX.Engine.EntityClasses.DealItemEntity addedEntity = DealItemManager.MGRCreateNew();
         public PRIVEDEX.Engine.EntityClasses.DealItemEntity CTLAddedEntity
         {
             get { return addedEntity; }
@@ -452,7 +451,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         /// its label, for example 0.25 shown as 25.00. It then writes the clamped price back to the
         /// price box and the price label.
         /// </summary>
-        private void CalculateUnitMargin(double price)
+        protected void CalculateUnitMargin(double price)
         {
             // The cost used here is the two-decimal display text, parsed in the current culture,
             // not the product's stored UnitCost.
@@ -545,12 +544,12 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             try
             {                
                 // get all products (only active)
-                ISortExpression sort = new SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductFieldIndex.ProductCode, SortOperator.Ascending));
+                ISortExpression sort = new SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductFieldIndex.Code, SortOperator.Ascending));
                 EntityCollection tempEntityCollection = ProductManager.MGRGetCollectionActive(sort);
 
                 // bind combobox
                 ctlCombo_ProductID.DataSource = tempEntityCollection;
-                ctlCombo_ProductID.DisplayMember = "ProductName";
+                ctlCombo_ProductID.DisplayMember = "Name";
                 ctlCombo_ProductID.ValueMember = "ProductID";
                 // Selecting index 0 assumes at least one active product was returned.
                 ctlCombo_ProductID.SelectedIndex = 0;
@@ -632,8 +631,16 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             // The line margin is the displayed percentage turned back into a fraction, so it is
             // also capped at 0.9999 when it comes from margin mode.
             addedEntity.LineMargin = Convert.ToDouble(ctlTextBox_Margin.Value, System.Globalization.CultureInfo.CurrentCulture) / 100;
-            DealItemManager.MGRAdd(addedEntity);
+            SaveItem();
 		}
+
+        /// <summary>
+        /// Stores the filled item as a new line of the deal; MGRAdd moves the deal totals by it.
+        /// </summary>
+        protected virtual void SaveItem()
+        {
+            DealItemManager.MGRAdd(addedEntity);
+        }
 
         /// <summary>
         /// Both radio handlers call the same method, which reads only the price button's state.

@@ -656,6 +656,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                 // so its source can be traced.
                 PRIVEDEX.Generic.Windows.Forms.ctlMessageBox E = new PRIVEDEX.Generic.Windows.Forms.ctlMessageBox();
                 E.CTLShowMessage("Error In Sales/Check_Fields\n" + ex.Message);
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
             }
         }
         
@@ -676,12 +677,12 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             }                       
 
             //Load Combo for stages - only active ones
-            SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorterstage = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.StageFieldIndex.StageNo, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
-            // Stages are ordered by StageNo and weightings below by WeightingNumber, not by their
+            SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorterstage = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.StageFieldIndex.SortIndex, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+            // Stages and weightings below are ordered by their SortIndex, not by their
             // display text.
             PRIVEDEX.Engine.HelperClasses.EntityCollection d = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.StageManager.MGRGetCollectionActive(sorterstage);
             cboStage.DataSource = d;
-            cboStage.DisplayMember = "Stage";
+            cboStage.DisplayMember = "Name";
             cboStage.ValueMember = "StageID";
             if (cboStage.Items.Count != 0)
             {
@@ -689,10 +690,10 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             }
 
             //Load Combo for Weightings - only active ones
-            SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorterweighting = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.WeightingFieldIndex.WeightingNumber, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+            SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorterweighting = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.WeightingFieldIndex.SortIndex, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
             PRIVEDEX.Engine.HelperClasses.EntityCollection dw = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.WeightingManager.MGRGetCollectionActive(sorterweighting);
             cboWeighting.DataSource = dw;
-            cboWeighting.DisplayMember = "WeightingName";
+            cboWeighting.DisplayMember = "Display";
             cboWeighting.ValueMember = "WeightingID";
             if (cboWeighting.Items.Count != 0)
             {

@@ -258,14 +258,14 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         // Columns are added in this order, so Notes ends up sixth (index 5), which the row-change
         // handler reads; reordering these lines shifts that index.
         this.grid.CTLAddIDColumn("DealID", false, "Deal ID");
-        this.grid.CTLAddDateColumn("Date", "Revision Date", 100, true);
-        this.grid.CTLAddTextColumn("Revision", "Revision Type", 180, true);
-        this.grid.CTLAddNumberColumn("OldValue", "Old Price", 110, true, "#,##0.00000");
-        this.grid.CTLAddNumberColumn("NewValue", "New Price", 110, true, "#.00");
-        this.grid.CTLAddTextColumn("Notes", "Revision Notes", 10, false);
+        this.grid.CTLAddDateColumn("Date", "ActionDate", 100, true);
+        this.grid.CTLAddTextColumn("Revision", "LogActionType_Name", 180, true);
+        this.grid.CTLAddNumberColumn("OldValue", "BeforeSaleValue", 110, true, "#,##0.00000");
+        this.grid.CTLAddNumberColumn("NewValue", "AfterSaleValue", 110, true, "#.00");
+        this.grid.CTLAddTextColumn("Notes", "ActionDetails", 10, false);
 
-        // Ascending SubmissionDate puts the earliest revision in the first row.
-        ISortExpression expression = new SortExpression(SortClauseFactory.Create(LogActionFieldIndex.SubmissionDate, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+        // Ascending ActionDate puts the earliest revision in the first row.
+        ISortExpression expression = new SortExpression(SortClauseFactory.Create(LogActionFieldIndex.ActionDate, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
         logActions  = LogActionManager.MGRGetCollectionForDeal( dealID, expression );
         this.grid.CTLDataSource = logActions;
 

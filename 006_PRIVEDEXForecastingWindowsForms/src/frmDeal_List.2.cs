@@ -10,8 +10,8 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Tab;
 
-using PRIVEDEX.Engine.Business.EntityClasses;
-using PRIVEDEX.Engine.Business.HelperClasses;
+using PRIVEDEX.Engine.EntityClasses;
+using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.BusinessObjects;
 using PRIVEDEX.Engine.Utilities;
 using PRIVEDEX.Generic.Windows;
@@ -57,7 +57,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlTab = new PRIVEDEX.Generic.Windows.Controls.ctlTab();
             this.ctlTabPage1 = new Janus.Windows.UI.Tab.UITabPage();
             this._ctlButton_Process = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
-            this._ctlGrid_GroupList = new PRIVEDEX.Generic.Windows.Controls.ctlGrid();
+            this.ft = new PRIVEDEX.Generic.Windows.Controls.ctlGrid();
             this.TheDataSetListGroupsContextMenu = new System.Windows.Forms.ContextMenu();
             this.TheMenuItemNewGroup = new System.Windows.Forms.MenuItem();
             this.TheMenuItemEditGroup = new System.Windows.Forms.MenuItem();
@@ -79,7 +79,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlGrid_GroupItemList = new PRIVEDEX.Generic.Windows.Controls.ctlGrid();
             this._ctlCombo_ITM_APP = new PRIVEDEX.Generic.Windows.Controls.ctlCombo();
             this._ctlLabel_ITM_APP = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this._ctlRadioButton_RadioButtonOption2 = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
+            this.ex = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
             this._ctlButton_AssignDefaultGroup = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this._ctlButton_Add = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this._ctlButton_Remove = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
@@ -163,7 +163,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             ((System.ComponentModel.ISupportInitialize)(this._ctlTab)).BeginInit();
             this._ctlTab.SuspendLayout();
             this.ctlTabPage1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_GroupList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ft)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this._ctlGroupBox1)).BeginInit();
             this._ctlGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_GroupItemList)).BeginInit();
@@ -205,11 +205,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             // 
             // ctlTabPage1
             // 
-            this.ctlTabPage1.Controls.Add(this._ctlGrid_GroupList);
+            this.ctlTabPage1.Controls.Add(this.ft);
             this.ctlTabPage1.Controls.Add(this._ctlGroupBox1);
             this.ctlTabPage1.Controls.Add(this._ctlCombo_ITM_APP);
             this.ctlTabPage1.Controls.Add(this._ctlLabel_ITM_APP);
-            this.ctlTabPage1.Controls.Add(this._ctlRadioButton_RadioButtonOption2);
+            this.ctlTabPage1.Controls.Add(this.ex);
             this.ctlTabPage1.Controls.Add(this._ctlButton_AssignDefaultGroup);
             this.ctlTabPage1.Controls.Add(this._ctlButton_Add);
             this.ctlTabPage1.Controls.Add(this._ctlButton_Remove);
@@ -263,46 +263,46 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_Process.TabStop = false;
             this._ctlButton_Process.Text = "Calculate Deals";
             this._ctlButton_Process.UseThemes = false;
-            this._ctlButton_Process.Click += new System.EventHandler(this._ctlButton_Process_Click);
+            this._ctlButton_Process.Click += new System.EventHandler(this.miRefreshBusinesses_Click);
             // 
-            // _ctlGrid_GroupList
+            // ft
             // 
-            this._ctlGrid_GroupList.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.False;
-            this._ctlGrid_GroupList.AlternatingColors = true;
-            this._ctlGrid_GroupList.AlternatingRowFormatStyle.BackColor = System.Drawing.Color.AliceBlue;
-            this._ctlGrid_GroupList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.ft.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.False;
+            this.ft.AlternatingColors = true;
+            this.ft.AlternatingRowFormatStyle.BackColor = System.Drawing.Color.AliceBlue;
+            this.ft.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left) 
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this._ctlGrid_GroupList.BackColor = System.Drawing.Color.Gainsboro;
-            this._ctlGrid_GroupList.ContextMenu = this.TheDataSetListGroupsContextMenu;
-            this._ctlGrid_GroupList.ControlStyle.ControlColor = System.Drawing.Color.LightGray;
-            this._ctlGrid_GroupList.ControlStyle.ScrollBarColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlGrid_GroupList.CTLAllowColumnGrouping = true;
-            this._ctlGrid_GroupList.CTLDataSource = null;
+            this.ft.BackColor = System.Drawing.Color.Gainsboro;
+            this.ft.ContextMenu = this.TheDataSetListGroupsContextMenu;
+            this.ft.ControlStyle.ControlColor = System.Drawing.Color.LightGray;
+            this.ft.ControlStyle.ScrollBarColor = System.Drawing.Color.WhiteSmoke;
+            this.ft.CTLAllowColumnGrouping = true;
+            this.ft.CTLDataSource = null;
             grdGroupList_Layout_0.LayoutString = resources.GetString("grdGroupList_Layout_0.LayoutString");
-            this._ctlGrid_GroupList.DesignTimeLayout = grdGroupList_Layout_0;
-            this._ctlGrid_GroupList.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlGrid_GroupList.GridLines = Janus.Windows.GridEX.GridLines.Horizontal;
-            this._ctlGrid_GroupList.GroupByBoxFormatStyle.BackColor = System.Drawing.Color.Silver;
-            this._ctlGrid_GroupList.GroupByBoxFormatStyle.BackColorGradient = System.Drawing.Color.WhiteSmoke;
-            this._ctlGrid_GroupList.GroupByBoxFormatStyle.BackgroundGradientMode = Janus.Windows.GridEX.BackgroundGradientMode.Vertical;
-            this._ctlGrid_GroupList.GroupByBoxInfoFormatStyle.BackColor = System.Drawing.Color.Transparent;
-            this._ctlGrid_GroupList.GroupByBoxInfoFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlGrid_GroupList.GroupMode = Janus.Windows.GridEX.GroupMode.Collapsed;
-            this._ctlGrid_GroupList.GroupRowFormatStyle.BackColor = System.Drawing.Color.LightGray;
-            this._ctlGrid_GroupList.Location = new System.Drawing.Point(8, 56);
-            this._ctlGrid_GroupList.Name = "_ctlGrid_GroupList";
-            this._ctlGrid_GroupList.RowFormatStyle.BackColor = System.Drawing.Color.White;
-            this._ctlGrid_GroupList.Size = new System.Drawing.Size(696, 240);
-            this._ctlGrid_GroupList.TabIndex = 22;
-            this._ctlGrid_GroupList.ThemedAreas = Janus.Windows.GridEX.ThemedArea.None;
-            this._ctlGrid_GroupList.TreeLineColor = System.Drawing.Color.DimGray;
-            this._ctlGrid_GroupList.VisualStyleAreas.CheckBoxStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this._ctlGrid_GroupList.VisualStyleAreas.ControlBorderStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this._ctlGrid_GroupList.VisualStyleAreas.HeadersStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this._ctlGrid_GroupList.VisualStyleAreas.ScrollBarsStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this._ctlGrid_GroupList.CTLOnRowSelected += new System.EventHandler(this.TheDataSetListGroups_CTLOnRowSelected);
-            this._ctlGrid_GroupList.CTLOnRowChanged += new System.EventHandler(this.TheDataSetListGroups_CTLOnRowChanged);
+            this.ft.DesignTimeLayout = grdGroupList_Layout_0;
+            this.ft.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.ft.GridLines = Janus.Windows.GridEX.GridLines.Horizontal;
+            this.ft.GroupByBoxFormatStyle.BackColor = System.Drawing.Color.Silver;
+            this.ft.GroupByBoxFormatStyle.BackColorGradient = System.Drawing.Color.WhiteSmoke;
+            this.ft.GroupByBoxFormatStyle.BackgroundGradientMode = Janus.Windows.GridEX.BackgroundGradientMode.Vertical;
+            this.ft.GroupByBoxInfoFormatStyle.BackColor = System.Drawing.Color.Transparent;
+            this.ft.GroupByBoxInfoFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this.ft.GroupMode = Janus.Windows.GridEX.GroupMode.Collapsed;
+            this.ft.GroupRowFormatStyle.BackColor = System.Drawing.Color.LightGray;
+            this.ft.Location = new System.Drawing.Point(8, 56);
+            this.ft.Name = "ft";
+            this.ft.RowFormatStyle.BackColor = System.Drawing.Color.White;
+            this.ft.Size = new System.Drawing.Size(696, 240);
+            this.ft.TabIndex = 22;
+            this.ft.ThemedAreas = Janus.Windows.GridEX.ThemedArea.None;
+            this.ft.TreeLineColor = System.Drawing.Color.DimGray;
+            this.ft.VisualStyleAreas.CheckBoxStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this.ft.VisualStyleAreas.ControlBorderStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this.ft.VisualStyleAreas.HeadersStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this.ft.VisualStyleAreas.ScrollBarsStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this.ft.CTLOnRowSelected += new System.EventHandler(this.miProperties_Click);
+            this.ft.CTLOnRowChanged += new System.EventHandler(this.TheDataSetListGroups_CTLOnRowChanged);
             // 
             // TheDataSetListGroupsContextMenu
             // 
@@ -326,13 +326,13 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             // 
             this.TheMenuItemEditGroup.Index = 1;
             this.TheMenuItemEditGroup.Text = "Edit";
-            this.TheMenuItemEditGroup.Click += new System.EventHandler(this.TheMenuItemEditGroup_Click);
+            this.TheMenuItemEditGroup.Click += new System.EventHandler(this.miProperties_Click);
             // 
             // TheMenuItemCopyGroup
             // 
             this.TheMenuItemCopyGroup.Index = 2;
             this.TheMenuItemCopyGroup.Text = "Copy";
-            this.TheMenuItemCopyGroup.Click += new System.EventHandler(this.TheMenuItemCopyGroup_Click);
+            this.TheMenuItemCopyGroup.Click += new System.EventHandler(this.miChangeWeighting_Click);
             // 
             // TheMenuItemDeleteGroup
             // 
@@ -361,7 +361,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             // 
             this.TheMenuItemExportToExcel.Index = 7;
             this.TheMenuItemExportToExcel.Text = "Export To Excel";
-            this.TheMenuItemExportToExcel.Click += new System.EventHandler(this.TheMenuItemExportGroupsToExcel_Click);
+            this.TheMenuItemExportToExcel.Click += new System.EventHandler(this.miExport_Click);
             // 
             // _ctlGroupBox1
             // 
@@ -577,7 +577,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlCombo_ITM_APP.TabIndex = 14;
             this._ctlCombo_ITM_APP.UseThemes = false;
             this._ctlCombo_ITM_APP.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
-            this._ctlCombo_ITM_APP.SelectedIndexChanged += new System.EventHandler(this._ctlCombo_ITM_APP_SelectedIndexChanged);
+            this._ctlCombo_ITM_APP.SelectedIndexChanged += new System.EventHandler(this.ctlcContractValue_ValueChanged);
             // 
             // _ctlLabel_ITM_APP
             // 
@@ -590,19 +590,19 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabel_ITM_APP.Text = "Application Manager To Use:";
             this._ctlLabel_ITM_APP.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // _ctlRadioButton_RadioButtonOption2
+            // ex
             // 
-            this._ctlRadioButton_RadioButtonOption2.BackColor = System.Drawing.Color.Transparent;
-            this._ctlRadioButton_RadioButtonOption2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlRadioButton_RadioButtonOption2.Location = new System.Drawing.Point(8, 32);
-            this._ctlRadioButton_RadioButtonOption2.Name = "_ctlRadioButton_RadioButtonOption2";
-            this._ctlRadioButton_RadioButtonOption2.ShowFocusRectangle = false;
-            this._ctlRadioButton_RadioButtonOption2.Size = new System.Drawing.Size(104, 23);
-            this._ctlRadioButton_RadioButtonOption2.TabIndex = 12;
-            this._ctlRadioButton_RadioButtonOption2.Text = "Offline Mode";
-            this._ctlRadioButton_RadioButtonOption2.UseThemes = false;
-            this._ctlRadioButton_RadioButtonOption2.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
-            this._ctlRadioButton_RadioButtonOption2.CheckedChanged += new System.EventHandler(this.TheRadionButton_CheckedChanged);
+            this.ex.BackColor = System.Drawing.Color.Transparent;
+            this.ex.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.ex.Location = new System.Drawing.Point(8, 32);
+            this.ex.Name = "ex";
+            this.ex.ShowFocusRectangle = false;
+            this.ex.Size = new System.Drawing.Size(104, 23);
+            this.ex.TabIndex = 12;
+            this.ex.Text = "Offline Mode";
+            this.ex.UseThemes = false;
+            this.ex.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
+            this.ex.CheckedChanged += new System.EventHandler(this.TheRadionButton_CheckedChanged);
             // 
             // _ctlButton_AssignDefaultGroup
             // 
@@ -641,7 +641,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_AssignDefaultGroup.TabStop = false;
             this._ctlButton_AssignDefaultGroup.Text = "Mark as Default";
             this._ctlButton_AssignDefaultGroup.UseThemes = false;
-            this._ctlButton_AssignDefaultGroup.Click += new System.EventHandler(this.TheButton_2_Click);
+            this._ctlButton_AssignDefaultGroup.Click += new System.EventHandler(this.miReports_Click);
             // 
             // _ctlButton_Add
             // 
@@ -680,7 +680,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_Add.TabStop = false;
             this._ctlButton_Add.Text = "Add New Group";
             this._ctlButton_Add.UseThemes = false;
-            this._ctlButton_Add.Click += new System.EventHandler(this.TheButton_New_Click);
+            this._ctlButton_Add.Click += new System.EventHandler(this.TheMenuItemNewGroup_Click);
             // 
             // _ctlButton_Remove
             // 
@@ -719,7 +719,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_Remove.TabStop = false;
             this._ctlButton_Remove.Text = "Remove Group";
             this._ctlButton_Remove.UseThemes = false;
-            this._ctlButton_Remove.Click += new System.EventHandler(this.TheButton_Delete_Click);
+            this._ctlButton_Remove.Click += new System.EventHandler(this.TheMenuItemDeleteGroup_Click);
             // 
             // _ctlRadioButton_RadioButtonOption7
             // 
@@ -828,7 +828,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_Help.TabStop = false;
             this._ctlButton_Help.Text = "Assign All Group Items";
             this._ctlButton_Help.UseThemes = false;
-            this._ctlButton_Help.Click += new System.EventHandler(this.TheButton_3_Click);
+            this._ctlButton_Help.Click += new System.EventHandler(this.miChangeWeighting_Click);
             // 
             // ctlTabPage2
             // 
@@ -1860,7 +1860,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_Help2.TabStop = false;
             this._ctlButton_Help2.Text = "Help";
             this._ctlButton_Help2.UseThemes = false;
-            this._ctlButton_Help2.Click += new System.EventHandler(this.TheButton_1_Click);
+            this._ctlButton_Help2.Click += new System.EventHandler(this.miPipeline_Click);
             // 
             // _ctlLabel_Date
             // 
@@ -1894,7 +1894,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.TheDatePicker.TabIndex = 1;
             this.TheDatePicker.ThemedAreas = Janus.Windows.CalendarCombo.ThemedArea.None;
             this.TheDatePicker.VisualStyle = Janus.Windows.CalendarCombo.VisualStyle.Office2003;
-            this.TheDatePicker.ValueChanged += new System.EventHandler(this.TheDatePicker_ValueChanged);
+            this.TheDatePicker.ValueChanged += new System.EventHandler(this.ctlDatePicker_ValueChanged);
             // 
             // _ctlButton_ExportToExcel_GroupItemList
             // 
@@ -1933,7 +1933,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_ExportToExcel_GroupItemList.TabStop = false;
             this._ctlButton_ExportToExcel_GroupItemList.Text = "Export Group To Excel";
             this._ctlButton_ExportToExcel_GroupItemList.UseThemes = false;
-            this._ctlButton_ExportToExcel_GroupItemList.Click += new System.EventHandler(this.ExportToExcel_Click);
+            this._ctlButton_ExportToExcel_GroupItemList.Click += new System.EventHandler(this.miExport_Click);
             // 
             // frmDeal_List
             // 
@@ -1948,12 +1948,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.MinimumSize = new System.Drawing.Size(736, 648);
             this.Name = "frmDeal_List";
             this.Text = "Forecaster Deals Manager";
-            this.Leave += new System.EventHandler(this.TheFormIsLeaving);
-            this.Load += new System.EventHandler(this.TheFormIsLoading);
+            this.Load += new System.EventHandler(this.frmDeal_List_Load);
             ((System.ComponentModel.ISupportInitialize)(this._ctlTab)).EndInit();
             this._ctlTab.ResumeLayout(false);
             this.ctlTabPage1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_GroupList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ft)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this._ctlGroupBox1)).EndInit();
             this._ctlGroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_GroupItemList)).EndInit();

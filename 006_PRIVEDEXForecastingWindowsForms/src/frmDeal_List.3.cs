@@ -38,41 +38,41 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			{
 				// Orders results by Priority, then by CloseDate within equal priority, both
 				// ascending.
-				ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(DealFieldIndex.Priority, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
-				sortExpression.Add(SortClauseFactory.Create(DealFieldIndex.CloseDate, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+				ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(DealFieldIndex.DealMonth, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+				sortExpression.Add(SortClauseFactory.Create(DealFieldIndex.DealDate, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 
 				// Each checked option replaces gp and gq, so if more than one were checked the
 				// last block would win; only the ex query passes ez's selected value, unboxed to
 				// int, which throws if that value is null or not an int.
-				if(ds.Checked)
+				if(_ctlRadioButton_RadioButtonOption1.Checked)
 				{
 					// The open query takes no date, matching the date-free "OPEN" key.
 					gp = DealManager.MGRGetCollectionOpenWithM1Entities(sortExpression);
 					gq = DealRecordsChangedFlag();
 				}
-				if(eq.Checked)
+				if(_ctlRadioButton_RadioButtonOption3.Checked)
 				{
-					gp = DealManager.MGRGetCollectionWonWithM1Entities(sortExpression, this.es.Value);
+					gp = DealManager.MGRGetCollectionWonWithM1Entities(sortExpression, this.TheDatePicker.Value);
 					gq = DealRecordsChangedFlag();
 				}
-				if(ep.Checked)
+				if(_ctlRadioButton_RadioButtonOption5.Checked)
 				{
-					gp = DealManager.MGRGetCollectionLostCWithM1Entities(sortExpression, this.es.Value);
+					gp = DealManager.MGRGetCollectionLostCWithM1Entities(sortExpression, this.TheDatePicker.Value);
 					gq = DealRecordsChangedFlag();
 				}
-				if(eo.Checked)
+				if(_ctlRadioButton_RadioButtonOption6.Checked)
 				{
-					gp = DealManager.MGRGetCollectionLostOWithM1Entities(sortExpression, this.es.Value);
+					gp = DealManager.MGRGetCollectionLostOWithM1Entities(sortExpression, this.TheDatePicker.Value);
 					gq = DealRecordsChangedFlag();
 				}
-				if(en.Checked)
+				if(_ctlRadioButton_RadioButtonOption7.Checked)
 				{
-					gp = DealManager.MGRGetCollectionQualifiedWithM1Entities(sortExpression, this.es.Value);
+					gp = DealManager.MGRGetCollectionQualifiedWithM1Entities(sortExpression, this.TheDatePicker.Value);
 					gq = DealRecordsChangedFlag();
 				}
 				if(ex.Checked)
 				{
-					gp = DealManager.MGRGetCollectionOpenWhereWithM1Entities((int)ez.SelectedValue, this.es.Value, sortExpression);
+					gp = DealManager.MGRGetCollectionOpenWhereWithM1Entities((int)_ctlCombo_ITM_APP.SelectedValue, this.TheDatePicker.Value, sortExpression);
 					gq = DealRecordsChangedFlag();
 				}
 				// Rebinds ft even when no option matched, then loads the items and values for
@@ -93,18 +93,18 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		/// </summary>
 		private string DealRecordsChangedFlag()
 		{
-			if(ds.Checked)
+			if(_ctlRadioButton_RadioButtonOption1.Checked)
 			{return "OPEN";}
-			if(eq.Checked)
-			{return "WON" + es.Value.Date;}
-			if(ep.Checked)
-			{return "LOSTC" + es.Value.Date;}
-			if(eo.Checked)
-			{return "LOSTO" + es.Value.Date;}
-			if(en.Checked)
-			{return "QUALIFIED" + es.Value.Date;}
+			if(_ctlRadioButton_RadioButtonOption3.Checked)
+			{return "WON" + TheDatePicker.Value.Date;}
+			if(_ctlRadioButton_RadioButtonOption5.Checked)
+			{return "LOSTC" + TheDatePicker.Value.Date;}
+			if(_ctlRadioButton_RadioButtonOption6.Checked)
+			{return "LOSTO" + TheDatePicker.Value.Date;}
+			if(_ctlRadioButton_RadioButtonOption7.Checked)
+			{return "QUALIFIED" + TheDatePicker.Value.Date;}
 			if(ex.Checked)
-			{return "WHERE" + ez.SelectedValue.ToString() + " " + es.Value.Date;}
+			{return "WHERE" + _ctlCombo_ITM_APP.SelectedValue.ToString() + " " + TheDatePicker.Value.Date;}
 
 			return "";
 		}
@@ -121,17 +121,17 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			try
 			{
-				fu.CTLDataSource = null;
+				_ctlGrid_GroupItemList.CTLDataSource = null;
 				DealEntity dealEntity = DealManager.MGRGetEntityWithM1Entities(ft.CTLRowID);
-				fu.CTLDataSource = DealItemManager.MGRGetCollectionForDeal(dealEntity.DealID, null);
+				_ctlGrid_GroupItemList.CTLDataSource = DealItemManager.MGRGetCollectionForDeal(dealEntity.DealID, null);
 				
 				// The "#,##0" format rounds to whole numbers with group separators, so 12345.6
 				// shows as 12,346; "p" shows a fraction such as 0.25 as 25 percent with two
 				// decimals.
-				W.Text = dealEntity.DealSaleValue.ToString("#,##0");
-				X.Text = dealEntity.DealCostValue.ToString("#,##0");		
-				V.Text = dealEntity.DealProfitValue.ToString  ("#,##0");
-				Y .Text = dealEntity.Margin.ToString  ("p");
+				_ctlLabelBlueBorder_ModifiedBy.Text = dealEntity.DealSaleValue.ToString("#,##0");
+				_ctlLabelBlueBorder_CreatedDate.Text = dealEntity.DealCostValue.ToString("#,##0");		
+				_ctlLabelBlueBorder_ModifiedDate.Text = dealEntity.DealProfitValue.ToString  ("#,##0");
+				_ctlLabelBlueBorder_CreatedBy .Text = dealEntity.Margin.ToString  ("p");
 			}
 			catch{}
 		}
@@ -191,7 +191,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 					frm.CTLDealID = ft.CTLRowID;
 					// The edit dialog treats the deal as open when ds or ex is checked, the two
 					// options whose lists come from open-deal queries.
-					if(ds.Checked | ex.Checked )
+					if(_ctlRadioButton_RadioButtonOption1.Checked | ex.Checked )
 					{
 						frm.CTLIsDealOpen = true;
 					}
@@ -310,12 +310,12 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 					if(dealEntity.DealStateID == 200)
 					{return;}
 
-					ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortOrder, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+					ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortIndex, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 					PRIVEDEX.Engine.HelperClasses.EntityCollection stageCollection = StageManager.MGRGetCollectionActive(sortExpression);
 
 					ctlDynamicDialog ctlDD = new ctlDynamicDialog();
 					ctlDD.CTLTitle = "Update Stage - " + dealEntity.Name;
-					ctlDD.CTLAddComboBox("Select A Stage", stageCollection, "Name", "Stage", dealEntity.StageID, "NewStageID");
+					ctlDD.CTLAddComboBox("Select A Stage", stageCollection, "Name", "StageID", dealEntity.StageID, "NewStageID");
 					
 					DialogResult result = ctlDD.ShowDialog();
 
@@ -380,7 +380,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 				{
 					ft.CTLSetReturnRowID();
 					DealEntity dealEntity = (DealEntity)ft.CTLRow;
-					ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortOrder, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+					ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortIndex, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 					PRIVEDEX.Engine.HelperClasses.EntityCollection stageCollection = StageManager.MGRGetCollectionActive(sortExpression);
 
 					ctlDynamicDialog ctlDD = new ctlDynamicDialog();
@@ -388,11 +388,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 					if(dealEntity.DealStateID == 100) //open
 					{
-						ctlDD.CTLAddInputDate("Select A Date", dealEntity.DealDate, "NewDealDate", System.DateTime.Now, Convert.ToDateTime("2003-Nov-18"));
+						ctlDD.CTLAddInputDate("Select A Date", dealEntity.DealDate, "NewDealDate", System.DateTime.Now, DateTime.MaxValue);
 					}
 					else
 					{
-						ctlDD.CTLAddInputDate("Select A Date", dealEntity.DealDate, "NewDealDate", Convert.ToDateTime("1999-JUN-30"), Convert.ToDateTime("2003-Nov-18"));
+						ctlDD.CTLAddInputDate("Select A Date", dealEntity.DealDate, "NewDealDate", Convert.ToDateTime("1999-JUN-30"), DateTime.MaxValue);
 					}
 
 					DialogResult result = ctlDD.ShowDialog();
@@ -459,85 +459,91 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		#region LoadPerformanceObjectCountsAndValues
 		/// <summary>
 		/// Fills the summary labels with a count and GetTotal for each status as at es, the open
-		/// set taking no date; it runs on the threads started by the edit actions.
+		/// set taking no date; the edit actions start it on threads of their own.
 		/// </summary>
 		private void LoadObjectCountsAndValues()
 		{
+			// Labels belong to the form's thread: a worker thread hands the whole job to it.
+			if(this.InvokeRequired)
+			{
+				this.BeginInvoke(new MethodInvoker(LoadObjectCountsAndValues));
+				return;
+			}
 			//total won
 			PRIVEDEX.Engine.HelperClasses.EntityCollection tempDealCollection = new PRIVEDEX.Engine.HelperClasses.EntityCollection(new DealEntityFactory());
-			tempDealCollection = DealManager.MGRGetCollectionWonSummary(this.es.Value);
-			ee.Text = tempDealCollection.Count.ToString("#,##0");
-			ed.Text = GetTotal(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionWonSummary(this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_TopRow1Col1.Text = tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_TopRow2Col1.Text = GetTotal(tempDealCollection).ToString("#,##0");
 
 			//total lostc
-			tempDealCollection = DealManager.MGRGetCollectionLostCSummary(this.es.Value);
-			ec.Text = tempDealCollection.Count.ToString("#,##0");
-			eb.Text = GetTotal(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionLostCSummary(this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_TopRow1Col2.Text = tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_TopRow2Col2.Text = GetTotal(tempDealCollection).ToString("#,##0");
 
 			//total losto
-			tempDealCollection = DealManager.MGRGetCollectionLostOSummary(this.es.Value);
-			ea.Text = tempDealCollection.Count.ToString("#,##0");
-			dz.Text = GetTotal(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionLostOSummary(this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_TopRow1Col3.Text = tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_TopRow2Col3.Text = GetTotal(tempDealCollection).ToString("#,##0");
 
 			//total qualified
-			tempDealCollection = DealManager.MGRGetCollectionQualifiedSummary(this.es.Value);
-			dy.Text = tempDealCollection.Count.ToString("#,##0");
-			dx.Text = GetTotal(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionQualifiedSummary(this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_TopRow1Col4.Text = tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_TopRow2Col4.Text = GetTotal(tempDealCollection).ToString("#,##0");
 
 			//total open
 			tempDealCollection = DealManager.MGRGetCollectionOpenSummary();
-			du.Text = tempDealCollection.Count.ToString("#,##0");
-			dt.Text = GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Option1Value.Text = tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Option2Value.Text = GetTotal(tempDealCollection).ToString("#,##0");
 
 			//total close
-			aj.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_FromUsers.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			// The nine calls below differ only in the first argument, 1 to 9, each filling its own
 			// count, GetTotal and GetTotalCloseValue labels.
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(1, this.es.Value);
-			fn.Text =  tempDealCollection.Count.ToString("#,##0");
-			fm.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			ah.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(1, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_Row1Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row1Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder11.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(2, this.es.Value);
-			fl.Text =  tempDealCollection.Count.ToString("#,##0");
-			fk.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			ag.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(2, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_Row2Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row2Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder10.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(3, this.es.Value);
-			fj.Text =  tempDealCollection.Count.ToString("#,##0");
-			fi.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			af.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(3, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_Row3Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row3Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder9.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(4, this.es.Value);
-			fh.Text =  tempDealCollection.Count.ToString("#,##0");
-			fg.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			ae.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(4, this.TheDatePicker.Value);
+			_ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row4Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder8.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(5, this.es.Value);
-			ff.Text =  tempDealCollection.Count.ToString("#,##0");
-			fe.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			ad.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(5, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_FromReferences.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_ToVariance.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder7.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(6, this.es.Value);
-			fd.Text =  tempDealCollection.Count.ToString("#,##0");
-			fc.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			ac.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(6, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_ToPercentage.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_ToInterval.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder6.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(7, this.es.Value);
-			fb.Text =  tempDealCollection.Count.ToString("#,##0");
-			fa.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			ab.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(7, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_FromValue.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_ChangeValue.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder5.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(8, this.es.Value);
-			Q.Text =  tempDealCollection.Count.ToString("#,##0");
-			P.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			aa.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(8, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_ToValue.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_ChangeFromValue.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder4.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
-			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(9, this.es.Value);
-			T.Text =  tempDealCollection.Count.ToString("#,##0");
-			S.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			Z.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(9, this.TheDatePicker.Value);
+			_ctlLabelBlueBorder_FromUserFieldReferences.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_ToSchedules.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 		}
 		#endregion
 	}

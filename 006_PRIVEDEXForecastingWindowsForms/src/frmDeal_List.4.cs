@@ -46,10 +46,10 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 						ISortExpression sortExpression = new SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(WeightingFieldIndex.WeightingID, SortOperator.Ascending));
 						EntityCollection weightingCollection = WeightingManager.MGRGetCollectionActive(sortExpression);
 						ctlDynamicDialog ctlDynamicDialog = new ctlDynamicDialog();
-						ctlDynamicDialog.CTLTitle = a.km("ᒶᓘᓍᓒᓏᓢᒉᓀᓎᓒᓐᓑᓝᓒᓗᓐᒉᒖᒉᑦ") + dealEntity.Name;
+						ctlDynamicDialog.CTLTitle = StringDecoder.DecodeString("ᒶᓘᓍᓒᓏᓢᒉᓀᓎᓒᓐᓑᓝᓒᓗᓐᒉᒖᒉᑦ") + dealEntity.Name;
 						// The combo box preselects the deal's current WeightingID, and its last
 						// argument is the same key read back with CTLGetControlValue below.
-						ctlDynamicDialog.CTLAddComboBox(a.km("ᒾᓙᓍᓊᓝᓎᒉᓠᓎᓒᓐᓑᓝᓒᓗᓐᒉᓝᓘᑦ"), weightingCollection, a.km("ᒭᓒᓜᓙᓕᓊᓢᑦ"), a.km("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒲᒭᑦ"), dealEntity.WeightingID, a.km("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"));
+						ctlDynamicDialog.CTLAddComboBox(StringDecoder.DecodeString("ᒾᓙᓍᓊᓝᓎᒉᓠᓎᓒᓐᓑᓝᓒᓗᓐᒉᓝᓘᑦ"), weightingCollection, StringDecoder.DecodeString("ᒭᓒᓜᓙᓕᓊᓢᑦ"), StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒲᒭᑦ"), dealEntity.WeightingID, StringDecoder.DecodeString("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"));
 						DialogResult dialogResult = ctlDynamicDialog.ShowDialog();
 						if (dialogResult == DialogResult.OK)
 						{
@@ -58,9 +58,9 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 								// Choosing the weighting the deal already has skips the save and
 								// all refreshes. The value is cast to int, so a value of another
 								// type throws into the inner catch.
-								if (dealEntity.WeightingID != (int)ctlDynamicDialog.CTLGetControlValue(a.km("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")))
+								if (dealEntity.WeightingID != (int)ctlDynamicDialog.CTLGetControlValue(StringDecoder.DecodeString("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")))
 								{
-									WeightingEntity weighting = WeightingManager.MGRGetEntity((int)ctlDynamicDialog.CTLGetControlValue(a.km("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")));
+									WeightingEntity weighting = WeightingManager.MGRGetEntity((int)ctlDynamicDialog.CTLGetControlValue(StringDecoder.DecodeString("ᓒᓗᓙᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")));
 									dealEntity.Weighting = weighting;
 									// Each weighted figure is the deal figure times the weighting
 									// factor. For example, a sale of 10000 with a Weighting of
@@ -71,7 +71,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 									dealEntity.WeightedProfitValue = dealEntity.DealProfitValue * weighting.Weighting;
 									// CubeRecalcRequired and LastChanged are set before MGRUpdate
 									// so they are saved together with the new values.
-									dealEntity.CubeRecalcRequired = true;
+									dealEntity.CubeRecalcRequired = 1;
 									dealEntity.LastChanged = System.DateTime.Now;
 									DealManager.MGRUpdate(dealEntity);
 									// The handler does not wait for these threads, so the list
@@ -83,7 +83,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 									UpdateBusinessesThread.Start();
 									// gq is set before the list reload, the same order that
 									// miRefreshBusinesses_Click uses.
-									gq = a.km("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
+									gq = StringDecoder.DecodeString("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
 									CTLRefreshDealList();
 									ft.CTLHighlightReturnRow();
 								}
@@ -104,7 +104,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 				// Anything thrown outside the inner block, including by the dialog, is rethrown as
 				// a new Exception whose message is a fixed prefix followed by the original
 				// message.
-				throw new System.Exception(a.km("ᒮᓛᓛᓘᓛᒉᓛᓞᓗᓗᓒᓗᓐᒉᓖᓘᓍᓒᓏᓢᒉᓠᓎᓒᓐᓑᓝᓒᓗᓐᒉᓍᓒᓊᓕᓘᓐᒉᒖᒉᑦ") + genericException.Message);
+				throw new System.Exception(StringDecoder.DecodeString("ᒮᓛᓛᓘᓛᒉᓛᓞᓗᓗᓒᓗᓐᒉᓖᓘᓍᓒᓏᓢᒉᓠᓎᓒᓐᓑᓝᓒᓗᓐᒉᓍᓒᓊᓕᓘᓐᒉᒖᒉᑦ") + genericException.Message);
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		/// give 3500, and an empty collection gives 0. Each item is cast to DealEntity, so an item
 		/// of another type throws InvalidCastException.
 		/// </summary>
-		double CTLGetDealGridCountTotal(EntityCollection DealGrid)
+		double GetTotal(EntityCollection DealGrid)
 		{
 			double SaleValue = 0;
 			foreach (DealEntity record in DealGrid.Items)
@@ -127,7 +127,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		/// Same pass as CTLGetDealGridCountTotal but over WeightedSaleValue; deals weighted at 2500
 		/// and 500 give 3000.
 		/// </summary>
-		double CTLGetDealGridWeightedTotal(EntityCollection DealGrid)
+		double GetTotalCloseValue(EntityCollection DealGrid)
 		{
 			double WeightedValue = 0;
 			foreach (DealEntity record in DealGrid.Items)
@@ -144,21 +144,21 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			// Columns on fu are added once, at load. CTLAddSortKey(5, ...) counts from the ID
 			// column at 0, so it refers to the fifth column added after the ID column.
-			fu.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓢᒉᒲᓝᓎᓖᓜᑦ"));
-			fu.CTLAddTextColumn(a.km("ᒹᓛᓘᓍᓞᓌᓝᑦ"), a.km("ᒹᓛᓘᓍᓞᓌᓝᓈᒷᓊᓖᓎᑦ"), 200, true);
-			fu.CTLAddNumberColumn(a.km("ᒾᓗᓒᓝᒉᓌᓘᓜᓝᑦ"), a.km("ᒹᓛᓘᓍᓞᓌᓝᓈᒾᓗᓒᓝᒬᓘᓜᓝᑦ"), 100, true, a.km("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
-			fu.CTLAddNumberColumn(a.km("ᒾᓗᓒᓝᒉᒹᓛᓒᓌᓎᑦ"), a.km("ᒾᓗᓒᓝᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 100, true, a.km("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
-			fu.CTLAddNumberColumn(a.km("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), a.km("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), 80, true ,a.km("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
-			fu.CTLAddNumberColumn(a.km("ᒼᓊᓕᓎᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 100, true,a.km("ᒌᒕᒌᒌᒙᑦ"));
-			fu.CTLAddNumberColumn(a.km("ᒶᓊᓛᓐᓒᓗᑦ"), a.km("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), 80, true,a.km("ᓙᑦ"));
-			fu.CTLAddSortKey(5, false);
+			_ctlGrid_GroupItemList.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓢᒉᒲᓝᓎᓖᓜᑦ"));
+			_ctlGrid_GroupItemList.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᓈᒷᓊᓖᓎᑦ"), 200, true);
+			_ctlGrid_GroupItemList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒾᓗᓒᓝᒉᓌᓘᓜᓝᑦ"), StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᓈᒾᓗᓒᓝᒬᓘᓜᓝᑦ"), 100, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
+			_ctlGrid_GroupItemList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒾᓗᓒᓝᒉᒹᓛᓒᓌᓎᑦ"), StringDecoder.DecodeString("ᒾᓗᓒᓝᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 100, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
+			_ctlGrid_GroupItemList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), StringDecoder.DecodeString("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), 80, true ,StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᒗᒙᒙᑦ"));
+			_ctlGrid_GroupItemList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒼᓊᓕᓎᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 100, true,StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+			_ctlGrid_GroupItemList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒶᓊᓛᓐᓒᓗᑦ"), StringDecoder.DecodeString("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), 80, true,StringDecoder.DecodeString("ᓙᑦ"));
+			_ctlGrid_GroupItemList.CTLAddSortKey(5, false);
 
 			// Initial selections are set only after fu's columns exist.
-			dn.SelectedIndex = 1;
-			ez.SelectedValue = 1;
-			ds.Checked = true;
+			_ctlTab.SelectedIndex = 1;
+			_ctlCombo_ITM_APP.SelectedValue = 1;
+			_ctlRadioButton_RadioButtonOption1.Checked = true;
 			// es starts one month before the current time.
-			es.Value = System.DateTime.Now.AddMonths(-1);
+			TheDatePicker.Value = System.DateTime.Now.AddMonths(-1);
 
 		}
 
@@ -200,86 +200,86 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		/// fz are visible only while ds or ex is checked. The checked options then choose the
 		/// column set, and the list is reloaded.
 		/// </summary>
-		private void ctlButton_Click(object sender, System.EventArgs e)
+		private void TheRadionButton_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (ex.Checked)
 			{
-				ez.Enabled = true;
+				_ctlCombo_ITM_APP.Enabled = true;
 			}
 			else
 			{
-				ez.Enabled = false;
+				_ctlCombo_ITM_APP.Enabled = false;
 			}
-			if (ds.Checked | ex.Checked)
+			if (_ctlRadioButton_RadioButtonOption1.Checked | ex.Checked)
 			{
-				fr.Visible = true;
-				fz.Visible = true;
+				_ctlButton_Remove.Visible = true;
+				_ctlButton_Help.Visible = true;
 			}
 			else
 			{
-				fr.Visible = false;
-				fz.Visible = false;
+				_ctlButton_Remove.Visible = false;
+				_ctlButton_Help.Visible = false;
 			}
 
 			// Clearing must come first, because each block below adds its own ID column and group
 			// totals.
 			ft.RootTable.Columns.Clear();
 		
-			if (ds.Checked | ex.Checked)
+			if (_ctlRadioButton_RadioButtonOption1.Checked | ex.Checked)
 			{
-				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddTextColumn(a.km("ᒼᓝᓊᓐᓎᑦ"), a.km("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
-				ft.CTLAddTextColumn(a.km("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), a.km("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 90, true);
-				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
-				ft.CTLAddNumberColumn(a.km("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 90, true);
+				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
 				// Group total indexes count from the ID column at 0. The ID, month and four text
 				// columns take 0 to 5, so indexes 6 and 7 are the two number columns.
-				ft.CTLAddGroupHeaderTotal(6, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
-				ft.CTLAddGroupHeaderTotal(7, a.km("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				ft.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				ft.CTLAddGroupHeaderTotal(7, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᒣᑦ"));
 			}
 
-			if (eq.Checked)
+			if (_ctlRadioButton_RadioButtonOption3.Checked)
 			{
-				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
 				// Only two text columns follow the month column here, so the single number column
 				// sits at index 4.
-				ft.CTLAddGroupHeaderTotal(4, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				ft.CTLAddGroupHeaderTotal(4, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
 
 			}
 
-			if (ep.Checked)
+			if (_ctlRadioButton_RadioButtonOption5.Checked)
 			{
-				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddTextColumn(a.km("ᒼᓝᓊᓐᓎᑦ"), a.km("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
-				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓎᓝᓒᓝᓘᓛᑦ"), a.km("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
-				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
+				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓎᓝᓒᓝᓘᓛᑦ"), StringDecoder.DecodeString("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
+				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
 				// The ID, month and four text columns again place the number column at index 6.
-				ft.CTLAddGroupHeaderTotal(6, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				ft.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
 			
 			}
 
 			// eo and en share one layout, which differs from the ep layout only in the field bound
 			// to the sixth column.
-			if (eo.Checked | en.Checked)
+			if (_ctlRadioButton_RadioButtonOption6.Checked | _ctlRadioButton_RadioButtonOption7.Checked)
 			{
-				ft.CTLAddIDColumn(a.km("ᒭᓎᓊᓕᒲᒭᑦ"), false,a.km("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(a.km("ᒶᓘᓗᓝᓑᑦ"), a.km("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(a.km("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), a.km("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(a.km("ᒬᓘᓖᓙᓊᓗᓢᑦ"), a.km("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddTextColumn(a.km("ᒼᓝᓊᓐᓎᑦ"), a.km("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
-				ft.CTLAddTextColumn(a.km("ᒻᓎᓊᓜᓘᓗᑦ"), a.km("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
-				ft.CTLAddNumberColumn(a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), a.km("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, a.km("ᒌᒕᒌᒌᒙᑦ"));
-				ft.CTLAddGroupHeaderTotal(6, a.km("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒻᓎᓊᓜᓘᓗᑦ"), StringDecoder.DecodeString("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
+				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+				ft.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
 			
 			}
 			CTLRefreshDealList();
@@ -326,100 +326,100 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		/// Each title link checks one option and sets dn to index 0, whereas load sets dn to index
 		/// 1.
 		/// </summary>
-		private void llTitle_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click(object sender, System.EventArgs e)
 		{
-			ds.Checked = true;
-			dn.SelectedIndex = 0;
+			_ctlRadioButton_RadioButtonOption1.Checked = true;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle1_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_89(object sender, System.EventArgs e)
 		{
-			eq.Checked = true;
-			dn.SelectedIndex = 0;
+			_ctlRadioButton_RadioButtonOption3.Checked = true;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle2_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_90(object sender, System.EventArgs e)
 		{
-			ep.Checked = true;
-			dn.SelectedIndex = 0;
+			_ctlRadioButton_RadioButtonOption5.Checked = true;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle3_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_91(object sender, System.EventArgs e)
 		{
-			eo.Checked = true;
-			dn.SelectedIndex = 0;
+			_ctlRadioButton_RadioButtonOption6.Checked = true;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle4_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_92(object sender, System.EventArgs e)
 		{
-			en.Checked = true;
-			dn.SelectedIndex = 0;
+			_ctlRadioButton_RadioButtonOption7.Checked = true;
+			_ctlTab.SelectedIndex = 0;
 		}
 
 		/// <summary>
 		/// All the llTitle5 links check ex and differ only in the value given to ez, from 1 to 9.
 		/// </summary>
-		private void llTitle5_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_93(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 1;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 1;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5a_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_94(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 2;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 2;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5b_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_95(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 3;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 3;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5c_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_96(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 4;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 4;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5d_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_97(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 5;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 5;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5e_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_98(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 6;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 6;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5f_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_99(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 7;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 7;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5g_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_100(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 8;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 8;
+			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void llTitle5h_LinkClicked(object sender, System.EventArgs e)
+		private void TheComponent_Click_101(object sender, System.EventArgs e)
 		{
 			ex.Checked = true;
-			ez.SelectedValue = 9;
-			dn.SelectedIndex = 0;
+			_ctlCombo_ITM_APP.SelectedValue = 9;
+			_ctlTab.SelectedIndex = 0;
 		}
 
 		private void ctlGrid_AddingRecord(object sender, System.EventArgs e)
@@ -433,7 +433,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		/// </summary>
 		private void ctlGrid_UpdatingRecord(object sender, System.EventArgs e)
 		{
-			if (!ds.Checked)
+			if (!_ctlRadioButton_RadioButtonOption1.Checked)
 			{
 				CTLRefreshDealList();
 			}
@@ -468,11 +468,117 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		#endregion
 
+		private void TheDataSetListGroups_CTLOnRowChanged(object sender, System.EventArgs e)
+		{
+			DealCarriageSearch();
+		}
+
+		private void TheMenuItemNewGroup_Click(object sender, System.EventArgs e)
+		{
+			AddForm();
+		}
+
+		private void TheMenuItemDeleteGroup_Click(object sender, System.EventArgs e)
+		{
+			CloseDealForm();
+		}
+
+		private void TheMenuItemDeleteGroupItems_Click(object sender, System.EventArgs e)
+		{
+			CloseDealItemsForm();
+		}
+
+		private void CopyCellContents(object sender, System.EventArgs e)
+		{
+			CloseDealItemsDateForm();
+		}
+
+		/// <summary>
+		/// Runs the deal query again when the status or date options changed it, leaving the
+		/// selection alone otherwise.
+		/// </summary>
+		void CTLRefreshGrids()
+		{
+			DealSearch();
+		}
+
+		void CTLRefreshSummary()
+		{
+			LoadObjectCountsAndValues();
+		}
+
+		/// <summary>
+		/// The list follows the status options and the date, the summary the date alone.
+		/// </summary>
+		void CTLRefreshFilter()
+		{
+			CTLRefreshGrids();
+			CTLRefreshSummary();
+		}
+
+		void CTLRefreshAll()
+		{
+			gq = "REFRESHSEARCH";
+			CTLRefreshFilter();
+		}
+
+		/// <summary>
+		/// Thread entry points after a saved change: the cubes, then the summary.
+		/// </summary>
+		void CTLRefreshRegion()
+		{
+			ProcessCubes();
+		}
+
+		void CTLRefreshBusiness()
+		{
+			CTLRefreshSummary();
+		}
+
+		void CTLShowSummary()
+		{
+			_ctlTab.SelectedIndex = 1;
+		}
+
+		void CTLShowDealProperties()
+		{
+			ModifyForm();
+		}
+
+		void CTLShowDealFile()
+		{
+			HistoricChangesForm();
+		}
+
+		/// <summary>
+		/// Writes the deal grid, captions first, to a comma-separated file that Excel opens.
+		/// </summary>
+		void CTLExportGrid()
+		{
+			SaveFileDialog dialog = new SaveFileDialog();
+			dialog.DefaultExt = "csv";
+			dialog.Filter = "Comma-separated values (*.csv)|*.csv";
+			if (dialog.ShowDialog() == DialogResult.OK)
+			{
+				System.Text.StringBuilder text = new System.Text.StringBuilder();
+				for (int row = -1; row < ft.CTLRecordRowCount; row++)
+				{
+					for (int column = 0; column < ft.RootTable.Columns.Count; column++)
+					{
+						object value = row < 0 ? ft.CTLGetColumnCaption(column) : ft.CTLCellValue(row, column);
+						text.Append(column == 0 ? "\"" : ",\"").Append(Convert.ToString(value).Replace("\"", "\"\"")).Append("\"");
+					}
+					text.AppendLine();
+				}
+				System.IO.File.WriteAllText(dialog.FileName, text.ToString());
+			}
+		}
+
 		private void miRefreshBusinesses_Click(object sender, EventArgs e)
 		{
 			// Sets gq, refreshes the grids on the UI thread, then runs the business refresh on a
 			// new thread so the click returns without waiting for it.
-			gq = a.km("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
+			gq = StringDecoder.DecodeString("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
 			CTLRefreshGrids();
 			System.Threading.Thread UpdateSummaryThread = new System.Threading.Thread(CTLRefreshBusiness);
 			UpdateSummaryThread.Start();
@@ -483,7 +589,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			// The generator gets its options and this form's ParentForm as its MDI parent before
 			// ReportView is called.
 			PRIVEDEX.Analysis.Reports.Generators.genPipeline Generator = new PRIVEDEX.Analysis.Reports.Generators.genPipeline();
-			Generator.ReportOptions = (a.km("ᑦ"));
+			Generator.ReportOptions = (StringDecoder.DecodeString("ᑦ"));
 			Generator.ReportViewerMDIparent = this.ParentForm;
 			Generator.ReportView();
 		}

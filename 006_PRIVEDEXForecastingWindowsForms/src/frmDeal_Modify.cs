@@ -4,7 +4,7 @@
  * CTLIsDealOpen before showing the form, because the Load handler reads both. Load builds the grid
  * columns, shows or hides btnMarkLost, and then calls RefreshDealItems. RefreshDealItems reloads
  * the deal entity into the shared deal field, fills the labels and rebinds the grid. Each child
- * dialog that returns OK triggers one of these refreshes, and marking the deal lost saves the
+ * dialog that returns OK triggers one of these refreshes, and reopening the deal saves the
  * entity and closes the form.
  */
 #region Using Directives
@@ -764,7 +764,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnMarkLost.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
             this.btnMarkLost.TabIndex = 16;
             this.btnMarkLost.TabStop = false;
-            this.btnMarkLost.Text = "Won Order Details";
+            this.btnMarkLost.Text = "Reopen Deal";
             this.btnMarkLost.UseThemes = false;
             this.btnMarkLost.Click += new System.EventHandler(this.ButtonClick4);
             // 
@@ -947,7 +947,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             lblSaleValue.Text = deal.DealSaleValue.ToString("C");
             lblCostValue.Text = deal.DealCostValue.ToString("C");
             lblProfitValue.Text = deal.DealProfitValue.ToString("C");
-            lblMarginValue.Text = deal.Margin.ToString("%");
+            lblMarginValue.Text = deal.Margin.ToString("p");
         }
 
         /// <summary>
@@ -980,14 +980,14 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                 this.btnMarkLost.Visible = true;
             }
 
-            this.grdDealItems.CTLAddIDColumn("Record Id", false, "Record Id");
+            this.grdDealItems.CTLAddIDColumn("DealItemID", false, "Record Id");
 
-            this.grdDealItems.CTLAddTextColumn("Product", "Product Name", 200, true);
-            this.grdDealItems.CTLAddNumberColumn("Unit Price", "Unit Sale Price", 100, true, "C");
-            this.grdDealItems.CTLAddNumberColumn("Unit Cost", "Unit Cost Price", 100, true, "C");
+            this.grdDealItems.CTLAddTextColumn("Product", "Product_Name", 200, true);
+            this.grdDealItems.CTLAddNumberColumn("Unit Price", "UnitSaleValue", 100, true, "C");
+            this.grdDealItems.CTLAddNumberColumn("Unit Cost", "UnitCostValue", 100, true, "C");
             this.grdDealItems.CTLAddNumberColumn("Quantity", "Quantity", 80, true, "N");
-            this.grdDealItems.CTLAddNumberColumn("Total Value", "Total Deal Value", 100, true, "C");
-            this.grdDealItems.CTLAddNumberColumn("Margin", "Margin", 80, true, "%");
+            this.grdDealItems.CTLAddNumberColumn("Total Value", "LineSaleValue", 100, true, "C");
+            this.grdDealItems.CTLAddNumberColumn("Margin", "LineMargin", 80, true, "p");
 
             // The sort key is given by column position, so reordering the Add calls above changes
             // which column is sorted.
@@ -1014,7 +1014,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         {
             // Nothing on the deal changes unless the user confirms with OK.
             ctlOKCancelDialog d = new ctlOKCancelDialog();
-            d.CTLShowMessage("Mark Deal Lost", "Are you sure you wish to mark this deal as lost?");
+            d.CTLShowMessage("Reopen Deal", "Are you sure you wish to reopen this deal?");
             DialogResult r = d.ShowDialog();
             if (r == DialogResult.OK)
             {

@@ -653,16 +653,16 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 				this.ctlCompany.DisplayMember = "Name";
 				this.ctlCompany.ValueMember = "CompanyID";
 				
-				SortExpression mySortClauseStage = new SortExpression(SortClauseFactory.Create(StageFieldIndex.DisplayOrder, SortOperator.Ascending));
+				SortExpression mySortClauseStage = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortIndex, SortOperator.Ascending));
 				EntityCollection myEntityCollectionStage = StageManager.MGRGetCollectionActive(mySortClauseStage);
 				this.ctlStage.DataSource = myEntityCollectionStage;
-				this.ctlStage.DisplayMember = "Stage";
+				this.ctlStage.DisplayMember = "Name";
 				this.ctlStage.ValueMember = "StageID";
 				
 				SortExpression mySortClauseWeighting = new SortExpression(SortClauseFactory.Create(WeightingFieldIndex.Weighting, SortOperator.Ascending));
 				EntityCollection myEntityCollectionWeighting = WeightingManager.MGRGetCollectionActive(mySortClauseWeighting);
 				this.ctlWeighting.DataSource = myEntityCollectionWeighting;
-				this.ctlWeighting.DisplayMember = "Description";
+				this.ctlWeighting.DisplayMember = "Display";
 				this.ctlWeighting.ValueMember = "WeightingID";
 				
 				// Load and display data. The related Company, Stage and

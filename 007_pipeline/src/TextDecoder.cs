@@ -1,6 +1,6 @@
 /// <summary>
 /// Decodes a string by lowering each character code by a fixed offset, from the last character to
-/// the first, and returns the interned result.
+/// the first, drops the closing character and returns the interned result.
 /// </summary>
 internal static class TextDecoder {
 
@@ -19,7 +19,7 @@ internal static class TextDecoder {
             _chars = _source;
             _length = _index;
         }
-        return string.Intern(new string(_chars));
+        return string.Intern(new string(_chars, 0, _chars.Length - 1));
     }
 
     #endregion

@@ -27,10 +27,10 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		private ctlAdmin001 ctlAdmin001 = new ctlAdmin001();
 		private System.ComponentModel.Container components = null;
 		/// <summary>
-		/// Ascending by CompanyName; Load, Enter and RunFormModify all reuse this one expression,
+		/// Ascending by Name; Load, Enter and RunFormModify all reuse this one expression,
 		/// so every reload keeps the same order.
 		/// </summary>
-		private ISortExpression sortID = new SortExpression( SortClauseFactory.Create( CompanyFieldIndex.CompanyName , SortOperator.Ascending ) );
+		private ISortExpression sortID = new SortExpression( SortClauseFactory.Create( CompanyFieldIndex.Name , SortOperator.Ascending ) );
 
 		public frmCompany() { InitializeComponent(); }
 
@@ -74,23 +74,23 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			{
 				// Add columns.
 				ctlAdmin001.CTLGridAddIDColumn( "CompanyID" , false , "Company" );
-				// Column order matters: the format condition below picks the Vendor column by
+				// Column order matters: the format condition below picks the Deleted column by
 				// position, so adding a column ahead of it would shift which column gets
 				// highlighted.
-				ctlAdmin001.CTLGridAddCheckColumn( "Vendor" , "Vendor" , 80 , false );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyName" , "Company Name" , 180 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyCity" , "City" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyState" , "State" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyPostalCode" , "Postal Code" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyCountry" , "Country" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyPhone" , "Phone" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyPhoneExtension" , "Phone xt" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyFax" , "Fax" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyFaxExtension" , "Fax xt" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyEmail" , "Email" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyWeb" , "Web" , 100 , true );
-				ctlAdmin001.CTLGridAddTextColumn( "CompanyOther" , "Other" , 100 , true );
-				ctlAdmin001.CTLGridAddFormatCondition( 1 , 1 , Color.Blue , true , true ); // Vendor
+				ctlAdmin001.CTLGridAddCheckColumn( "Deleted" , "Deleted" , 80 , false );
+				ctlAdmin001.CTLGridAddTextColumn( "Name" , "Company Name" , 180 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Display" , "Display" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Contact" , "Contact" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Town" , "City" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "County" , "State" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Postcode" , "Postal Code" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Country" , "Country" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Phone" , "Phone" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Phone2" , "Phone 2" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Email" , "Email" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Addr1" , "Address" , 100 , true );
+				ctlAdmin001.CTLGridAddTextColumn( "Note" , "Other" , 100 , true );
+				ctlAdmin001.CTLGridAddFormatCondition( 1 , 1 , Color.Blue , true , true ); // Deleted
 				// Load data.
 				ctlAdmin001.CTLGridDataSource = CompanyManager.MGRGetCollectionAll( sortID );
 				ctlAdmin001.CTLItemsGroupText = "Companies Sorted by Name";

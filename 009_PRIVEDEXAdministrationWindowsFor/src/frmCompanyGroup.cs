@@ -353,9 +353,10 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			{
 				CompanyGroupMemberEntity item = (CompanyGroupMemberEntity)pInputEntity;
 				
-				// A member named exactly "SpecialBranchItem" cannot be edited; the method returns
+				// The "General" member, which CompanyGroupManager creates with each group and
+				// CompanyManager links every new company to, cannot be edited; the method returns
 				// without showing a dialog.
-				if(item.Name == "SpecialBranchItem")
+				if(item.Name == "General")
 				{
 					return;
 				}
@@ -403,8 +404,8 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			{
 				CompanyGroupMemberEntity item = (CompanyGroupMemberEntity)pInputEntity;
 
-				// Members named "SpecialBranchItem" are also protected from removal.
-				if(item.Name == "SpecialBranchItem")
+				// The "General" member is also protected from removal.
+				if(item.Name == "General")
 				{
 					return;
 				}

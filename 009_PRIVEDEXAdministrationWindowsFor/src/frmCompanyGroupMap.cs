@@ -10,7 +10,6 @@
 using PRIVEDEX.Generic.Windows.Controls;
 using PRIVEDEX.Generic.Windows.Forms;
 using PRIVEDEX.Administration.Windows.Controls;
-using PRIVEDEX.Administration.Windows.Controls.Common;
 
 using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
 using PRIVEDEX.Engine.HelperClasses;
@@ -32,7 +31,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
   /// <summary>
   /// Summary description for Company Group Companies Associations.
   /// </summary>
-  public class frmCompanyGroupMap : PRIVEDEX.Generic.Windows.Forms.ctlBaseForm, PRIVEDEX.Administration.Windows.Controls.Common.IAdmin003
+  public class frmCompanyGroupMap : PRIVEDEX.Generic.Windows.Forms.ctlBaseForm, IAdmin003
   {
     #region form variables
 
@@ -125,27 +124,26 @@ namespace PRIVEDEX.Administration.Windows.Forms
       {
         // Set Table Columns for groups
         this._ctlControl.CTLGridGroupsAddIDColumn(CompanyGroupFieldIndex.CompanyGroupID.ToString(), false, CompanyGroupFieldIndex.CompanyGroupID.ToString());
-        // The group grid shows the ID, the Active flag and the Description, by field index name;
+        // The group grid shows the ID, the Deleted flag and the Name, by field index name;
         // the last argument is false for the check column and true for the text column.
-        this._ctlControl.CTLGridGroupsAddCheckColumn(CompanyGroupFieldIndex.Active.ToString(), CompanyGroupFieldIndex.Active.ToString(), 80, false);
-        this._ctlControl.CTLGridGroupsAddTextColumn(CompanyGroupFieldIndex.Description.ToString(), CompanyGroupFieldIndex.Description.ToString(), 220, true);
+        this._ctlControl.CTLGridGroupsAddCheckColumn(CompanyGroupFieldIndex.Deleted.ToString(), CompanyGroupFieldIndex.Deleted.ToString(), 80, false);
+        this._ctlControl.CTLGridGroupsAddTextColumn(CompanyGroupFieldIndex.Name.ToString(), CompanyGroupFieldIndex.Name.ToString(), 220, true);
         // Set Highlight Colors for groups
         this._ctlControl.CTLGridGroupsAddFormatCondition(1, 1, System.Drawing.Color.Blue, true, true);
         // Initialize Combo and Grid Tables for groups
         this._ctlControl.CTLGridGroupsDataSource = CompanyGroupManager.MGRGetCollectionAll(null);
         // Set Table Columns for members
         this._ctlControl.CTLGridItemsAddIDColumn(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberCompanyMapID.ToString(), false, CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberCompanyMapID.ToString());
-        // The data member is a path made of the relation name, a ".", and then the field name, so
-        // this column is read through the related member entity.
-        this._ctlControl.CTLGridItemsAddCheckColumn(CompanyGroupMemberCompanyMapFieldIndex.Active.ToString(), CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID + "." + CompanyGroupMemberCompanyMapFieldIndex.Active.ToString(), 80, false);
-        this._ctlControl.CTLGridItemsAddTextColumn(CompanyGroupMemberCompanyMapFieldIndex.Company_Display.ToString(), CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID + "." + CompanyGroupMemberCompanyMapFieldIndex.Company_Display.ToString(), 200, true);
-        // Chains two relations, map to member to group, before Description, so this column shows
-        // the description of the group that owns the member.
-        this._ctlControl.CTLGridItemsAddTextColumn(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberEntity_CompanyGroup_Display.ToString(), CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID + "." + CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID + "." + CompanyGroupFieldIndex.Description.ToString(), 200, true);
+        // The company and member columns read the map entity's properties mapped onto its
+        // related company and member.
+        this._ctlControl.CTLGridItemsAddCheckColumn(CompanyGroupMemberCompanyMapFieldIndex.Deleted.ToString(), CompanyGroupMemberCompanyMapFieldIndex.Deleted.ToString(), 80, false);
+        this._ctlControl.CTLGridItemsAddTextColumn("Company_Display", "Company", 200, true);
+        // The member of the selected group that the company belongs to.
+        this._ctlControl.CTLGridItemsAddTextColumn("CompanyGroupMember_Name", "Company Group Member", 200, true);
         // Set Highlight Colors for members
         this._ctlControl.CTLGridItemsAddFormatCondition(1, 1, System.Drawing.Color.Blue, true, true);
         // Set Deleted Column
-        this._ctlControl.CTLGridItemsDeletedColumnName = CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID + "." + CompanyGroupMemberFieldIndex.Active.ToString();
+        this._ctlControl.CTLGridItemsDeletedColumnName = CompanyGroupMemberCompanyMapFieldIndex.Deleted.ToString();
         // Set Sorting
         this._ctlControl.CTLGridGroupsAddSortKey(2, true);
         // Both grids get the same sort key arguments.
@@ -192,12 +190,12 @@ namespace PRIVEDEX.Administration.Windows.Forms
       {
         // Get the Passed Entity Record
         var myCompanyGroupMemberCompanyMapEntity = (CompanyGroupMemberCompanyMapEntity)objCurrentData;
-        // The parent group limits the combo to that group's active members, sorted by Description
+        // The parent group limits the combo to that group's active members, sorted by Name
         // ascending, with the mapping's current CompanyGroupMemberID preselected.
         var myCompanyGroupEntity = (CompanyGroupEntity)objParentData;
 
         // Sort Dependencies
-        ISortExpression mySortExpression = new SortExpression(SortClauseFactory.Create(CompanyGroupMemberFieldIndex.Description, SortOperator.Ascending));
+        ISortExpression mySortExpression = new SortExpression(SortClauseFactory.Create(CompanyGroupMemberFieldIndex.Name, SortOperator.Ascending));
 
         // Fill Combo Box(es)
         var myCompanyGroupMembers = CompanyGroupMemberManager.MGRGetCollectionActive(mySortExpression,myCompanyGroupEntity);
@@ -209,9 +207,9 @@ namespace PRIVEDEX.Administration.Windows.Forms
         myDialog.CTLTitle = "Maintain Company Membership - Mapping:  " + myCompanyGroupMemberCompanyMapEntity.Company_Display;
 
         // Add UI Controls for Data Maintenance PopUp
-        myDialog.CTLAddComboBox(CompanyGroupFieldIndex.Description.ToString()
+        myDialog.CTLAddComboBox(CompanyGroupFieldIndex.Name.ToString()
                                   , myCompanyGroupMembers
-                                  , CompanyGroupMemberFieldIndex.Description.ToString()
+                                  , CompanyGroupMemberFieldIndex.Name.ToString()
                                   , CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID.ToString()
                                   , myCompanyGroupMemberCompanyMapEntity.CompanyGroupMemberID
                                   , CompanyGroupMemberFieldIndex.CompanyGroupMemberID.ToString()

@@ -443,7 +443,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			{
 				var iEntity = (ProductGroupMemberEntity) pEntity1;
 
-				if (iEntity.Name == "<none>")
+				if (iEntity.Name == "*")
 				{
 					return;
 				}
@@ -493,7 +493,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			{
 				var iEntity = (ProductGroupMemberEntity) pEntity1;
 
-				if (iEntity.Name == "<none>")
+				if (iEntity.Name == "*")
 				{
 					return;
 				}

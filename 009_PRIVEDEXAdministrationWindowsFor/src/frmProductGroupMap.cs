@@ -21,7 +21,6 @@ using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
 using PRIVEDEX.Administration.Windows.Controls;
 using PRIVEDEX.Generic.Windows.Controls;
 using PRIVEDEX.Generic.Windows.Forms;
-using PRIVEDEX.Generic.Controllers;
 
 
 namespace PRIVEDEX.Administration.Windows.Forms
@@ -124,21 +123,21 @@ namespace PRIVEDEX.Administration.Windows.Forms
                 // Columns, conditions and sort keys are added only here and not in the Enter
                 // handler, so that repeated visits do not add duplicate columns.
                 cAdmin003.CTLGridGroupsAddIDColumn("ProductGroupID", false, "ProductGroupID");
-                cAdmin003.CTLGridGroupsAddCheckColumn("Active", "Active", 80, false);
+                cAdmin003.CTLGridGroupsAddCheckColumn("Deleted", "Deleted", 80, false);
                 cAdmin003.CTLGridGroupsAddTextColumn("Name", "Name", 220, true);
-                // Group rows whose Status field equals 1 are drawn in blue.
-                cAdmin003.CTLGridGroupsAddFormatCondition((int)ProductGroupFieldIndex.Status, 1, Color.Blue, true, true);
+                // Group rows whose Deleted field equals 1 are drawn in blue.
+                cAdmin003.CTLGridGroupsAddFormatCondition((int)ProductGroupFieldIndex.Deleted, 1, Color.Blue, true, true);
                 // Binds every group regardless of status, after the group columns exist.
                 cAdmin003.CTLGridGroupsDataSource = ProductGroupManager.MGRGetCollectionAll(null);
 
                 cAdmin003.CTLGridItemsAddIDColumn("ProductGroupMemberProductMapID", false, "Dummy");
-                cAdmin003.CTLGridItemsAddCheckColumn("Active", "Active", 80, false);
-                cAdmin003.CTLGridItemsAddTextColumn("Product ID", "Product_ID", 200, true);
-                cAdmin003.CTLGridItemsAddTextColumn("Product Name", "Product Name", 200, true);
-                cAdmin003.CTLGridItemsAddFormatCondition((int)(ProductGroupMemberFieldIndex.ProductGroup_ID), 1, Color.Blue, true, true);
-                cAdmin003.CTLGridItemsDeletedColumnName = "Active";
-                cAdmin003.CTLGridGroupsAddSortKey((int)ProductGroupFieldIndex.Name, true);
-                cAdmin003.CTLGridItemsAddSortKey((int)ProductGroupMemberFieldIndex.ProductGroup_ID, true);
+                cAdmin003.CTLGridItemsAddCheckColumn("Deleted", "Deleted", 80, false);
+                cAdmin003.CTLGridItemsAddTextColumn("ProductID", "Product ID", 200, true);
+                cAdmin003.CTLGridItemsAddTextColumn("Product_Name", "Product Name", 200, true);
+                cAdmin003.CTLGridItemsAddFormatCondition((int)(ProductGroupMemberFieldIndex.Deleted), 1, Color.Blue, true, true);
+                cAdmin003.CTLGridItemsDeletedColumnName = "Deleted";
+                cAdmin003.CTLGridGroupsAddSortKey(2, true);
+                cAdmin003.CTLGridItemsAddSortKey(3, true);
                 // Replaces the designer caption until a group's items are fetched.
                 cAdmin003.CTLItemsGroupText = "Select a group to see the items:";
             }
@@ -191,7 +190,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
                 cDialog.CTLTitle = "Change existing '" + cEntityRecord.Product_Name;
                 // The combo box starts on the record's current member, so pressing OK unchanged
                 // saves the same value.
-                cDialog.CTLAddComboBox("ProductGroupMemberID", cCollectionNew, "Name", "ProductGroupMemberProductMapID", cEntityRecord.ProductGroupMemberID, "ProductGroupMemberID");
+                cDialog.CTLAddComboBox("ProductGroupMemberID", cCollectionNew, "Name", "ProductGroupMemberID", cEntityRecord.ProductGroupMemberID, "ProductGroupMemberID");
                 // Cancelling skips the save and the reload, so the record and the grid stay as
                 // they were.
                 DialogResult cResult = cDialog.ShowDialog();

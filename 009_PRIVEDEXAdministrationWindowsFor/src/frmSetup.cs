@@ -29,7 +29,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		private PRIVEDEX.Generic.Windows.Controls.ctlButton _cmdCompanyGroupMap;
 		private PRIVEDEX.Generic.Windows.Controls.ctlLabel _lblCompanyGroupMap;
 		/// <summary>
-		/// Its Click runs cmdCompanyGroup_Click, so it opens frmCompanyGroup.
+		/// Its Click runs cmdCompanyGroupMap_Click, so it opens frmCompanyGroupMap.
 		/// </summary>
 		private PRIVEDEX.Generic.Windows.Controls.ctlButton _cmdProductGroupMap;
 		private PRIVEDEX.Generic.Windows.Controls.ctlButton _cmdStage;
@@ -56,7 +56,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		private PRIVEDEX.Generic.Windows.Controls.ctlLabel _lblTarGrp;
 		private PRIVEDEX.Generic.Windows.Controls.ctlGroupBox grpWeighting;
 		/// <summary>
-		/// Its Click runs cmdProductGroup_Click, so it opens frmProductGroup.
+		/// Its Click runs cmdProductGroupMap_Click, so it opens frmProductGroupMap.
 		/// </summary>
 		private PRIVEDEX.Generic.Windows.Controls.ctlButton _cmdWeighting;
 		private PRIVEDEX.Generic.Windows.Controls.ctlLabel _lblWghDesc;
@@ -65,7 +65,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		private PRIVEDEX.Generic.Windows.Controls.ctlLabel _lblProdGrp;
 		private PRIVEDEX.Generic.Windows.Controls.ctlLabel _lblProdGrpDesc;
 		/// <summary>
-		/// Its Click runs cmdProductGroupMap_Click, so it opens frmProductGroupMap.
+		/// Its Click runs cmdProductGroup_Click, so it opens frmProductGroup.
 		/// </summary>
 		private PRIVEDEX.Generic.Windows.Controls.ctlButton _cmdProductGroup;
 		private PRIVEDEX.Generic.Windows.Controls.ctlGroupBox grpTargets;
@@ -321,7 +321,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			this._cmdCompanyGroupMap.TabStop = false;
 			this._cmdCompanyGroupMap.Text = "Company Group Table";
 			this._cmdCompanyGroupMap.UseThemes = false;
-			this._cmdCompanyGroupMap.Click += new System.EventHandler(this.cmdCompanyGroupMap_Click);
+			this._cmdCompanyGroupMap.Click += new System.EventHandler(this.cmdCompanyGroup_Click);
 			// 
 			// _lblCompanyGroupDet
 			// 
@@ -407,9 +407,9 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			this._cmdProductGroupMap.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this._cmdProductGroupMap.TabIndex = 23;
 			this._cmdProductGroupMap.TabStop = false;
-			this._cmdProductGroupMap.Text = "Product Group Table";
+			this._cmdProductGroupMap.Text = "Company Group Map Table";
 			this._cmdProductGroupMap.UseThemes = false;
-			this._cmdProductGroupMap.Click += new System.EventHandler(this.cmdCompanyGroup_Click);
+			this._cmdProductGroupMap.Click += new System.EventHandler(this.cmdCompanyGroupMap_Click);
 			// 
 			// _lblProdGroupMap
 			// 
@@ -591,7 +591,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			this._cmdProductGroup.TabStop = false;
 			this._cmdProductGroup.Text = "Product Group Table";
 			this._cmdProductGroup.UseThemes = false;
-			this._cmdProductGroup.Click += new System.EventHandler(this.cmdProductGroupMap_Click);
+			this._cmdProductGroup.Click += new System.EventHandler(this.cmdProductGroup_Click);
 			// 
 			// _lblProdGrp
 			// 
@@ -675,9 +675,9 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			this._cmdWeighting.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this._cmdWeighting.TabIndex = 23;
 			this._cmdWeighting.TabStop = false;
-			this._cmdWeighting.Text = "Product Weighting";
+			this._cmdWeighting.Text = "Product Group Map Table";
 			this._cmdWeighting.UseThemes = false;
-			this._cmdWeighting.Click += new System.EventHandler(this.cmdProductGroup_Click);
+			this._cmdWeighting.Click += new System.EventHandler(this.cmdProductGroupMap_Click);
 			// 
 			// _lblWghDesc
 			// 
@@ -790,7 +790,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			this._cmdTarget.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this._cmdTarget.TabIndex = 18;
 			this._cmdTarget.TabStop = false;
-			this._cmdTarget.Text = "Target";
+			this._cmdTarget.Text = "Product";
 			this._cmdTarget.UseThemes = false;
 			this._cmdTarget.Click += new System.EventHandler(this.cmdProduct_Click);
 			// 
@@ -1158,7 +1158,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 		private void cmdCompanyGroup_Click(object sender, System.EventArgs e)
 		{
-			// Reached from the Product Group Table button on the Company tab.
+			// Reached from the Company Group Table button.
 			frmCompanyGroup frmChild = new frmCompanyGroup();
 			// switch child window to max size
 			frmChild.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -1168,7 +1168,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 		private void cmdCompanyGroupMap_Click(object sender, System.EventArgs e)
 		{
-			// Reached from the Company Group Table button.
+			// Reached from the Company Group Map Table button.
 			frmCompanyGroupMap frmChild = new frmCompanyGroupMap();
 			// switch child window to max size
 			frmChild.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -1178,7 +1178,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 		private void cmdProduct_Click(object sender, System.EventArgs e)
 		{
-			// Reached from the Target button on the Products tab.
+			// Reached from the Product button on the Products tab.
 			frmProduct frmChild = new frmProduct();
 			// switch child window to max size
 			frmChild.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -1188,7 +1188,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 		private void cmdProductGroup_Click(object sender, System.EventArgs e)
 		{
-			// Reached from the Product Weighting button.
+			// Reached from the Product Group Table button on the Products tab.
 			frmProductGroup frmChild = new frmProductGroup();
 			// switch child window to max size
 			frmChild.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -1198,7 +1198,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 		private void cmdProductGroupMap_Click(object sender, System.EventArgs e)
 		{
-			// Reached from the Product Group Table button on the Products tab.
+			// Reached from the Product Group Map Table button.
 			frmProductGroupMap frmChild = new frmProductGroupMap();
 			// switch child window to max size
 			frmChild.WindowState = System.Windows.Forms.FormWindowState.Maximized;

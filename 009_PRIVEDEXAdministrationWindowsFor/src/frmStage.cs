@@ -15,11 +15,9 @@ using PRIVEDEX.Generic.Windows.Controls;
 using PRIVEDEX.Generic.Windows.Forms;
 using PRIVEDEX.Engine;
 using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
-using PRIVEDEX.Engine.BusinessObjects.TypedListClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.HelperClasses;
-using PRIVEDEX.Engine.InheritanceInfoProviderClasses;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Administration.Windows.Controls;
 
@@ -106,7 +104,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			{
 				// Each column is keyed by the name of a StageFieldIndex member, so renaming an
 				// entity field changes the column key as well.
-				this.ctlAdmin001.CTLGridAddIDColumn("ID", false, "ID");
+				this.ctlAdmin001.CTLGridAddIDColumn("StageID", false, "ID");
 				this.ctlAdmin001.CTLGridAddCheckColumn(StageFieldIndex.Deleted.ToString(), "Deleted", 80, false);
 				this.ctlAdmin001.CTLGridAddTextColumn(StageFieldIndex.Name.ToString(), "Name", 200, true);
 				// Format "#,#0" groups thousands and keeps one digit: 1234 shows as 1,234 and 0
@@ -114,7 +112,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				this.ctlAdmin001.CTLGridAddNumberColumn(StageFieldIndex.SortIndex.ToString(), "SortIndex", 100, true, "#,#0");
 				// The condition is set on the Deleted field with the value true and blue, so
 				// records marked deleted stay in the list but are set apart.
-				this.ctlAdmin001.CTLGridAddFormatCondition(PRIVEDEX.Engine.StageFieldIndex.Deleted, true, System.Drawing.Color.Blue, true, true);
+				this.ctlAdmin001.CTLGridAddFormatCondition((int)PRIVEDEX.Engine.StageFieldIndex.Deleted, true, System.Drawing.Color.Blue, true, true);
 			
 				// fieldExpression is a field initializer, so it is already set when Load runs even
 				// though it is declared at the end of the class.

@@ -16,11 +16,9 @@ using PRIVEDEX.Generic.Windows.Controls;
 using PRIVEDEX.Generic.Windows.Forms;
 using PRIVEDEX.Engine;
 using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
-using PRIVEDEX.Engine.BusinessObjects.TypedListClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.HelperClasses;
-using PRIVEDEX.Engine.InheritanceInfoProviderClasses;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Administration.Windows.Controls;
 
@@ -103,7 +101,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		{
 			try
 			{
-				this.ctlAdmin001.CTLGridAddIDColumn("ID", false, "كلود");
+				this.ctlAdmin001.CTLGridAddIDColumn("TargetID", false, "كلود");
 				this.ctlAdmin001.CTLGridAddCheckColumn(TargetFieldIndex.Deleted.ToString(), "Deleted", 80, false);
 				// The month column is filled when a target is created; later edits never touch it,
 				// because the edit dialog has no input for it.
@@ -114,7 +112,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				this.ctlAdmin001.CTLGridAddNumberColumn(TargetFieldIndex.ProfitValue.ToString(), "Profit Value", 120, true, "#,#0.00");
 				// Targets whose Deleted flag is true get the blue condition, so deleted records
 				// stay visible in the list.
-				this.ctlAdmin001.CTLGridAddFormatCondition(PRIVEDEX.Engine.TargetFieldIndex.Deleted, true, System.Drawing.Color.Blue, true, true);
+				this.ctlAdmin001.CTLGridAddFormatCondition((int)PRIVEDEX.Engine.TargetFieldIndex.Deleted, true, System.Drawing.Color.Blue, true, true);
 			
 				// fieldExpression comes from a field initializer, so the month ordering is ready
 				// before Load fires.
@@ -147,22 +145,24 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		/// <summary>
 		/// This method shows the add dialog.
 		/// </summary>
-		/// <returns>Always null; the grid is reloaded if OK was clicked. </returns>
+		/// <returns>The target of the first month added if OK was clicked, null otherwise. </returns>
 		public IEntity2 RunFormAdd()
 		{
 			try
 			{
-				// No entity is created in this method; on OK it only reloads the grid, and on
-				// cancel it does nothing.
+				// No entity is created in this method; on OK it reloads the grid and returns the
+				// reloaded target of the start month, so the grid highlights it.
 				frmTargetsAdd frmTargetsAdd = new frmTargetsAdd();
 		
 				DialogResult dialogResult = frmTargetsAdd.ShowDialog();
 				if(dialogResult == DialogResult.OK)
 				{
 					this.ctlAdmin001.CTLGridDataSource = TargetManager.MGRGetCollectionAll(this.fieldExpression);
+					foreach(TargetEntity target in this.ctlAdmin001.CTLGridDataSource)
+					{
+						if(target.ApplicableMonth == frmTargetsAdd.dtpStart.Value) { return target; }
+					}
 				}
-				// Null is returned on every path, OK included, so a caller cannot pick out the new
-				// row from the return value.
 				return null;
 			}
 			catch(Exception ex)

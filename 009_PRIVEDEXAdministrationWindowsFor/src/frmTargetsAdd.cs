@@ -29,7 +29,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel lblEnd;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel lblSaleTarget;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel lblValue;
-        private PRIVEDEX.Generic.Windows.Controls.ctlDatePicker dtpStart;
+        internal PRIVEDEX.Generic.Windows.Controls.ctlDatePicker dtpStart;
         private PRIVEDEX.Generic.Windows.Controls.ctlDatePicker dtpEnd;
         /// <summary>
         /// Holds the sale target; its label is lblSaleTarget, while lblValue is the label beside

@@ -18,7 +18,6 @@ using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
 using PRIVEDEX.Generic.Windows.Controls;
 using PRIVEDEX.Generic.Windows.Forms;
-using PRIVEDEX.Generic.Windows.Forms.Reports;
 using PRIVEDEX.Administration.Windows.Controls;
 
 namespace PRIVEDEX.Administration.Windows.Forms
@@ -190,7 +189,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
                 myForm.CTLAddInputText("الرسم", wEnt.Display, 50, "Display", true);
                 // Converts back to a percentage and truncates toward zero, so a stored 0.257
                 // displays as 25, and saving writes back 0.25.
-                myForm.CTLAddInputInteger("الوزن", (int)(wEnt.Weighting * 100.0), "Weighting", 0, 100);
+                myForm.CTLAddInputInteger("الوزن", (int)Math.Round(wEnt.Weighting * 100.0), "Weighting", 0, 100);
                 myForm.CTLAddInputInteger("الترتيب", wEnt.SortIndex, "SortIndex", 0, 99999);
                 myForm.CTLAddInputMultiLine("ملاحظة", wEnt.Note, "Note", false);
                 // Lets the user clear Deleted, so an entry marked deleted can be restored here.

@@ -163,6 +163,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnExit.TabIndex = 6;
 			this.btnExit.TabStop = false;
 			this.btnExit.Text = TextHelpers.OffsetChars("ᒯᓘᓛᓌᓎᒉᒭᓊᓝᓊᒉᒻᓎᓏᓛᓎᓜᓑᑦ");
+			this.btnExit.Click += new System.EventHandler(this.chkPercent_CheckedChanged);
 			this.btnExit.UseThemes = false;
 			// 
 			// btnOk

@@ -1803,7 +1803,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		{
 			dtpFrom.Value = PRIVEDEXFunction.GetMonthStartFromDate(System.DateTime.Now.AddMonths(-9));
 			dtpTo.Value = PRIVEDEXFunction.GetMonthEndFromDate(System.DateTime.Now.AddMonths(2));
-			chtMonthly.ChartAreas[TextHelpers.OffsetChars("ᒭᓎᓏᓊᓞᓕᓝᑦ")].AxisX.View.ZoomReset(0);
+			chtMonthly.ChartAreas[TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ")].AxisX.View.ZoomReset(0);
 		}
 		
 		/// <summary>

@@ -5,7 +5,7 @@
  * through handlers that call cmdInitiateGraph, which plots monthly actual and forecast amounts on
  * chtPeriods, and cmdInitiatePie, which splits one period's total into at most six slices on
  * chtPie. Both drawing routines read only control state, never the option fields. The context
- * menus turn the same control state into '$'-separated option strings for the overview and
+ * menus turn the same control state into delimited option strings for the overview and
  * performance report generators.
  */
 using System;
@@ -19,6 +19,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX_ENGINE = PRIVEDEX.Engine;
 
 using PRIVEDEX.Generic;
+using PRIVEDEX.Analysis.Reports;
 using PRIVEDEX.Generic.Windows.Forms;
 
 namespace PRIVEDEX.Analysis.Windows.Forms
@@ -1915,81 +1916,81 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		}
 
 		/// <summary>
-		/// Builds the '$'-separated option string for the overview report. The fields are analysis
+		/// Builds the delimited option string for the overview report. The fields are analysis
 		/// kind, item id, ACTUAL/WEIGHTED/FORECAST, SALES/VOLUME, pie segment kind, pie group id (0
-		/// for non-group segments), PreviewType, then the from and to dates. Example:
-		/// "COMPANY$42$ACTUAL$SALES$PRODUCT$0$NORMAL$" followed by the two dates.
+		/// for non-group segments), PreviewType, then the from and to dates, separated by
+		/// Constants.FIELDDELIMITDEFAULT.
 		/// </summary>
 		private string cmdAnalysisTransfer ( string PreviewType )
 		{
 			string OptionSelected = "";
 			if ( this.rbAnalyseCompany.Checked )
 			{
-				OptionSelected = OptionSelected + "COMPANY$";
+				OptionSelected = OptionSelected + Constants.COMPANY + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbAnalyseProduct.Checked )
 			{
-				OptionSelected = OptionSelected + "PRODUCT$";
+				OptionSelected = OptionSelected + Constants.PRODUCT + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbAnalyseCompanyGroup.Checked )
 			{
-				OptionSelected = OptionSelected + "COMPANYGROUP$";
+				OptionSelected = OptionSelected + Constants.COMPANYGROUP + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbAnalyseProductGroup.Checked )
 			{
-				OptionSelected = OptionSelected + "PRODUCTGROUP$";
+				OptionSelected = OptionSelected + Constants.PRODUCTGROUP + Constants.FIELDDELIMITDEFAULT;
 			}
 
 			// The method has no try block. A null SelectedValue on the item combo, or on a checked
 			// pie group combo below, throws a NullReferenceException out to the menu click
 			// handler.
-			OptionSelected = OptionSelected + (this.cmbAnalyseItem.SelectedValue).ToString ( ) + "$";
+			OptionSelected = OptionSelected + (this.cmbAnalyseItem.SelectedValue).ToString ( ) + Constants.FIELDDELIMITDEFAULT;
 
 			// Weighting is recorded only for forecasts. An actual analysis writes ACTUAL whatever
 			// chkWeighted says, whereas cmdPieTransfer always writes the weighting.
 			if ( this.rbActual.Checked )
 			{
-				OptionSelected = OptionSelected + "ACTUAL$";
+				OptionSelected = OptionSelected + Constants.ACTUAL + Constants.FIELDDELIMITDEFAULT;
 			}
 			else
 			{
 				if ( this.chkWeighted.Checked )
 				{
-					OptionSelected = OptionSelected + "WEIGHTED$";
+					OptionSelected = OptionSelected + Constants.WEIGHTED + Constants.FIELDDELIMITDEFAULT;
 				}
 				else
 				{
-					OptionSelected = OptionSelected + "FORECAST$";
+					OptionSelected = OptionSelected + Constants.FORECAST + Constants.FIELDDELIMITDEFAULT;
 				}
 			}
 			if ( this.rbSales.Checked )
 			{
-				OptionSelected = OptionSelected + "SALES$";
+				OptionSelected = OptionSelected + Constants.SALES + Constants.FIELDDELIMITDEFAULT;
 			}
 			else
 			{
-				OptionSelected = OptionSelected + "VOLUME$";
+				OptionSelected = OptionSelected + "VOLUME" + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbPieProduct.Checked )
 			{
-				OptionSelected = OptionSelected + "PRODUCT$0$";
+				OptionSelected = OptionSelected + Constants.PRODUCT + Constants.FIELDDELIMITDEFAULT + "0" + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbPieProductGroup.Checked )
 			{
-				OptionSelected = OptionSelected + "PRODUCTGROUP$" + (this.cmbPieProductGroup.SelectedValue).ToString ( ) + "$";
+				OptionSelected = OptionSelected + Constants.PRODUCTGROUP + Constants.FIELDDELIMITDEFAULT + (this.cmbPieProductGroup.SelectedValue).ToString ( ) + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbPieCompany.Checked )
 			{
-				OptionSelected = OptionSelected + "COMPANY$0$";
+				OptionSelected = OptionSelected + Constants.COMPANY + Constants.FIELDDELIMITDEFAULT + "0" + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbPieCompanyGroup.Checked )
 			{
-				OptionSelected = OptionSelected + "COMPANYGROUP$" + (this.cmbPieCompanyGroup.SelectedValue).ToString ( ) + "$";
+				OptionSelected = OptionSelected + Constants.COMPANYGROUP + Constants.FIELDDELIMITDEFAULT + (this.cmbPieCompanyGroup.SelectedValue).ToString ( ) + Constants.FIELDDELIMITDEFAULT;
 			}
 
 			// PreviewType comes from the menu handlers ("CUMULATIVE" or "NORMAL") and is written
 			// as given, followed by a separator.
-			OptionSelected = OptionSelected + PreviewType + "$";
+			OptionSelected = OptionSelected + PreviewType + Constants.FIELDDELIMITDEFAULT;
 
 			DateTime ActualFrom;
 			DateTime ActualTo;
@@ -2021,24 +2022,24 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 				ForecastTo = this.dtpTo.Value;
 			}
 
-			// Dates use the "yyyyMMMdd" pattern: a four-digit year, the abbreviated month name of
-			// the current culture, and a two-digit day. The last field has no trailing '$'.
+			// Dates use the "yyyy-MM-dd" pattern, which Convert.ToDateTime reads in any culture. The
+			// last field has no trailing delimiter.
 			if ( this.rbActual.Checked )
 			{
-				OptionSelected = OptionSelected + ActualFrom.ToString ( "yyyyMMMdd" ) + "$";
-				OptionSelected += ActualTo.ToString ( "yyyyMMMdd" );
+				OptionSelected = OptionSelected + ActualFrom.ToString ( "yyyy-MM-dd" ) + Constants.FIELDDELIMITDEFAULT;
+				OptionSelected += ActualTo.ToString ( "yyyy-MM-dd" );
 			}
 			else
 			{
-				OptionSelected = OptionSelected + ForecastFrom.ToString ( "yyyyMMMdd" ) + "$";
-				OptionSelected += ForecastTo.ToString ( "yyyyMMMdd" );
+				OptionSelected = OptionSelected + ForecastFrom.ToString ( "yyyy-MM-dd" ) + Constants.FIELDDELIMITDEFAULT;
+				OptionSelected += ForecastTo.ToString ( "yyyy-MM-dd" );
 			}
 
 			return OptionSelected;
 		}
 
 		/// <summary>
-		/// Builds the performance report string, with eight '$'-separated fields: analysis kind,
+		/// Builds the performance report string, with eight delimited fields: analysis kind,
 		/// item id, WEIGHTED or TOTAL, SALES or VOLUME, pie segment kind, pie group id, and the
 		/// picker range rounded out to whole months. Unlike cmdAnalysisTransfer, it has no
 		/// transaction type or preview field and does not split at today.
@@ -2048,64 +2049,64 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			string PieAnalysisOptions = "";
 			if ( this.rbAnalyseCompany.Checked )
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "COMPANY$";
+				PieAnalysisOptions = PieAnalysisOptions + Constants.COMPANY + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbAnalyseProduct.Checked )
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "PRODUCT$";
+				PieAnalysisOptions = PieAnalysisOptions + Constants.PRODUCT + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbAnalyseCompanyGroup.Checked )
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "COMPANYGROUP$";
+				PieAnalysisOptions = PieAnalysisOptions + Constants.COMPANYGROUP + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbAnalyseProductGroup.Checked )
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "PRODUCTGROUP$";
+				PieAnalysisOptions = PieAnalysisOptions + Constants.PRODUCTGROUP + Constants.FIELDDELIMITDEFAULT;
 			}
 
-			PieAnalysisOptions = PieAnalysisOptions + (this.cmbAnalyseItem.SelectedValue).ToString ( ) + "$";
+			PieAnalysisOptions = PieAnalysisOptions + (this.cmbAnalyseItem.SelectedValue).ToString ( ) + Constants.FIELDDELIMITDEFAULT;
 
 			// WEIGHTED or TOTAL is written from chkWeighted even when actual is chosen, because
 			// this string has no actual or forecast field.
 			if ( this.chkWeighted.Checked )
 			{
-				PieAnalysisOptions += "WEIGHTED$";
+				PieAnalysisOptions += Constants.WEIGHTED + Constants.FIELDDELIMITDEFAULT;
 			}
 			else
 			{
-				PieAnalysisOptions += "TOTAL$";
+				PieAnalysisOptions += Constants.TOTAL + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbSales.Checked )
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "SALES$";
+				PieAnalysisOptions = PieAnalysisOptions + Constants.SALES + Constants.FIELDDELIMITDEFAULT;
 			}
 			else
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "VOLUME$";
+				PieAnalysisOptions = PieAnalysisOptions + "VOLUME" + Constants.FIELDDELIMITDEFAULT;
 			}
 
 			if ( this.rbPieProduct.Checked )
 			{
-				PieAnalysisOptions += "PRODUCT$0$";
+				PieAnalysisOptions += Constants.PRODUCT + Constants.FIELDDELIMITDEFAULT + "0" + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbPieProductGroup.Checked )
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "PRODUCTGROUP$" + (this.cmbPieProductGroup.SelectedValue).ToString ( ) + "$";
+				PieAnalysisOptions = PieAnalysisOptions + Constants.PRODUCTGROUP + Constants.FIELDDELIMITDEFAULT + (this.cmbPieProductGroup.SelectedValue).ToString ( ) + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbPieCompany.Checked )
 			{
-				PieAnalysisOptions += "COMPANY$0$";
+				PieAnalysisOptions += Constants.COMPANY + Constants.FIELDDELIMITDEFAULT + "0" + Constants.FIELDDELIMITDEFAULT;
 			}
 			if ( this.rbPieCompanyGroup.Checked )
 			{
-				PieAnalysisOptions = PieAnalysisOptions + "COMPANYGROUP$" + (this.cmbPieCompanyGroup.SelectedValue).ToString ( ) + "$";
+				PieAnalysisOptions = PieAnalysisOptions + Constants.COMPANYGROUP + Constants.FIELDDELIMITDEFAULT + (this.cmbPieCompanyGroup.SelectedValue).ToString ( ) + Constants.FIELDDELIMITDEFAULT;
 			}
 
 			// The from date is pushed to its month start and the to date to its month end. The
 			// string therefore always covers whole months, even if a picker value was not yet
 			// aligned.
-			PieAnalysisOptions = PieAnalysisOptions + PRIVEDEXFunction.GetMonthStartFromDate ( this.dtpFrom.Value ).ToString ( "yyyyMMMdd" ) + "$";
-			PieAnalysisOptions = PieAnalysisOptions + PRIVEDEXFunction.GetMonthEndFromDate ( this.dtpTo.Value ).ToString ( "yyyyMMMdd" );
+			PieAnalysisOptions = PieAnalysisOptions + PRIVEDEXFunction.GetMonthStartFromDate ( this.dtpFrom.Value ).ToString ( "yyyy-MM-dd" ) + Constants.FIELDDELIMITDEFAULT;
+			PieAnalysisOptions = PieAnalysisOptions + PRIVEDEXFunction.GetMonthEndFromDate ( this.dtpTo.Value ).ToString ( "yyyy-MM-dd" );
 			return PieAnalysisOptions;
 		}
 

@@ -662,7 +662,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// </summary>
 		private void Source_SelectedValueChanged()
 		{
-            SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyGroupFieldIndex.GroupDescription, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+            SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyGroupFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 			PRIVEDEX.Engine.HelperClasses.EntityCollection ds = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyGroupManager.MGRGetCollectionActive(srt);
 			cbFilterSourceID.DataSource = ds;
 			cbFilterSourceID.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
@@ -674,7 +674,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                 cbFilterSourceID.SelectedIndex = 0;
             }
 
-            SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srtpg = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductGroupFieldIndex.GroupDescription, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+            SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srtpg = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductGroupFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
             PRIVEDEX.Engine.HelperClasses.EntityCollection dspg = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupManager.MGRGetCollectionActive(srtpg);
 			cbSource.DataSource = dspg;
 			cbSource.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
@@ -709,7 +709,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                 UIComboBox1.Enabled = true;
                 if (UIRadioButton6.Checked == true)
                 {
-                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyFieldIndex.CompanyName, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyFieldIndex.Display, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyManager.MGRGetCollectionActive(srt);
                     UIComboBox1.DataSource = res;
                     UIComboBox1.DisplayMember = TextHelpers.OffsetChars("ᒭᓒᓜᓙᓕᓊᓢᑦ");
@@ -721,7 +721,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                 }
                 if (UIRadioButton7.Checked == true)
                 {
-                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductFieldIndex.ProductName, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductManager.MGRGetCollectionActive(srt);
                     UIComboBox1.DataSource = res;
                     UIComboBox1.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
@@ -733,7 +733,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                 }
                 if (UIRadioButton4.Checked == true)
                 {
-                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.MemberName, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
                     // Members are fetched for the group chosen in cbFilterSourceID. The cast needs
                     // a selected group; if it fails, the catch below runs.
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyGroupMemberManager.MGRGetCollectionForGroup((int)cbFilterSourceID.SelectedValue, srt);
@@ -753,7 +753,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                 }
                 if (UIRadioButton10.Checked == true)
                 {
-                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductGroupMemberFieldIndex.MemberName, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+                    SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductGroupMemberFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
                     // Same as the company-group branch, but keyed on the product group chosen in
                     // cbSource.
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupMemberManager.MGRGetCollectionForGroup((int)cbSource.SelectedValue, srt);

@@ -21,7 +21,6 @@ using PRIVEDEX.Engine;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.HelperClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 
 namespace PRIVEDEX.Engine.EntityClasses
 {

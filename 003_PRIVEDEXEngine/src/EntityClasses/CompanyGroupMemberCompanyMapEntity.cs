@@ -12,7 +12,6 @@
 using System;
 using System.Runtime.Serialization;
 using PRIVEDEX.Engine.FactoryClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;

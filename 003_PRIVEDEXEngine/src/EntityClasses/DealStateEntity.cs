@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX.Engine;
+using PRIVEDEX.Engine.HelperClasses;
 
 namespace PRIVEDEX.Engine.EntityClasses
 {

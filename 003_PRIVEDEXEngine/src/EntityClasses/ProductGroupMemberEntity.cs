@@ -23,7 +23,6 @@ namespace PRIVEDEX.Engine.EntityClasses
 	using PRIVEDEX.Engine;
 	using PRIVEDEX.Engine.HelperClasses;
 	using PRIVEDEX.Engine.FactoryClasses;
-	using PRIVEDEX.Engine.CollectionClasses;
 	
 	/// <summary>
 	/// Entity class which represents the entity 'ProductGroupMember'.<br/><br/>

@@ -10,6 +10,7 @@
  */
 using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using PRIVEDEX.Engine.HelperClasses;
 
 namespace PRIVEDEX.Engine.FactoryClasses
 {
@@ -27,11 +28,11 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <returns>Fully initialized IEntityField object.</returns>
 		public static IEntityField2 Create(CompanyFieldIndex fieldIndex)
 		{
-			// Every overload reads the provider through this same Instance property, so all
+			// Every overload reads the provider through this same GetInstance call, so all
 			// lookups in the class go to one place. The entity and field name literals in the
 			// cases below are the only link between an enum member and its metadata, and they must
 			// name entries this provider knows.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			// toReturn starts as null and only a matching case replaces it. For example,
 			// (CompanyFieldIndex)999 matches no case, falls through to default, and the method
 			// returns null. Callers must therefore check the result before using it.
@@ -136,7 +137,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The lookup is the same as in the company overload, with "CompanyGroupEntity" as the
 			// entity string. The switch has five cases: ID, Deleted, ExternalRef, Name and Note.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -170,7 +171,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// This overload serves the member entity, which sits between a group and the companies
 			// mapped to it. Its six cases resolve against "CompanyGroupMemberEntity" only.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -208,7 +209,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The map entity has four cases and no Name, Note or ExternalRef. Any other index
 			// value falls to default and returns null.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -240,7 +241,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// This is the widest numeric set in the class. It holds IDs, dates, quantity, price
 			// and cost, and six user line values, all resolved against "CubeDealItemUserEntity".
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -323,7 +324,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 			// The deal overload has the most varied cases. It covers foreign-key-style IDs, dates,
 			// value totals, weighted totals, a change timestamp, a recalculation flag and notes,
 			// all under "DealEntity".
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -417,7 +418,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The deal-line overload resolves thirteen cases against "DealItemEntity". They
 			// include the parent DealID and ProductID alongside the unit and line values.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -476,7 +477,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// DealStateEntity has only three cases: ID, Deleted and Name. Any other index value,
 			// such as one cast from an integer, takes the default path and returns null.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -503,7 +504,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 			// The log overload has the most cases of any entity here. There are matched Before and
 			// After groups for stage, values, margin, date and weighting, followed by six increase
 			// and decrease flags.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -624,7 +625,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 			// LogActionTypeEntity matches DealStateEntity in shape, with ID, Deleted and Name. The
 			// LogActionTypeID case of the log overload uses the same field name under a different
 			// entity.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -650,7 +651,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The product overload resolves nine cases under "ProductEntity", including code, unit
 			// cost and price, note and ExpansionField.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -696,7 +697,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The product group overload has the same five-case shape as the company group
 			// overload, with "ProductGroupEntity" as the entity string.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -728,7 +729,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The product group member overload parallels the company group member overload. It
 			// adds a ProductGroupID case beside ID, Deleted, ExternalRef, Name and Note.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -763,7 +764,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The product map overload has four cases, mirroring the company map. It links a
 			// ProductGroupMemberID and a ProductID under "ProductGroupMemberProductMapEntity".
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -792,7 +793,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// StageEntity has a SortIndex case between Name and Note. The factory returns its
 			// descriptor but applies no ordering itself.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -827,7 +828,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The system overload has six cases under "SystemEntity", from SystemID through
 			// FilePassword. Like every overload here, it returns null for an unlisted value.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -862,7 +863,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// TargetEntity has no ExternalRef or Note. Its five cases are ID, Deleted,
 			// ApplicableMonth, SaleValue and ProfitValue.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -894,7 +895,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The weighting overload has seven cases. It has Display and SortIndex like other
 			// entities, plus a field named Weighting, the same as the entity.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			IEntityField2 toReturn = null;
 			switch(fieldIndex)
 			{
@@ -936,7 +937,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 			// This overload has no switch and no default, so it never returns null on its own
 			// account. Both strings go straight to GetFieldInfo without checks, including entity
 			// names that no typed overload lists.
-			IFieldInfoProvider fip = XmlConfigurationFieldInfoProvider.Instance;
+			IFieldInfoProvider fip = FieldInfoProviderSingleton.GetInstance();
 			// Create("DealEntity", "Name") makes the same provider call as
 			// Create(DealFieldIndex.Name), because that case passes exactly those two literals.
 			// Both calls return a new EntityField2.

@@ -21,7 +21,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.CompanyGroupMemberCompanyMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.CompanyGroupMemberCompanyMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// The enum type of field is what selects this overload among the entity-specific
 			// groups. A bare literal 0 as field is therefore ambiguous and will not compile, so
@@ -37,7 +37,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.CompanyGroupMemberCompanyMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.CompanyGroupMemberCompanyMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// The field is the left operand and the expression the right, so GreaterThan means
 			// field > expression, and setting not to true wraps that test in NOT. For example,
@@ -82,7 +82,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.CubeDealItemUserFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.CubeDealItemUserFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// The fully qualified parameter type here and the short name in the alias overloads
 			// denote the same enum through the using directive, so all four CubeDealItemUser
@@ -97,7 +97,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.CubeDealItemUserFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.CubeDealItemUserFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negation follows SQL three-valued logic. With Equal and not true, rows whose field
 			// differs from the expression match, but rows where the field or the expression is
@@ -139,7 +139,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.DealFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.DealFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// The expression need not be a constant. It can combine other fields and operators,
 			// for example another Deal field times 2, and the test is then evaluated per row in
@@ -154,7 +154,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.DealFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.DealFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated form for Deal fields. With LesserThan and not true, the condition keeps rows
 			// where the field is greater than or equal to the expression, since NOT (a < b) equals
@@ -196,7 +196,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.DealItemFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.DealItemFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// This method does no checking of its own: the DealItem field, the operator and the
 			// expression are forwarded to the constructor as given, with the persistence-info slot
@@ -210,7 +210,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.DealItemFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.DealItemFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// DealItem with negation. NotEqual with not true amounts to equality for non-NULL
 			// values, since the double negation cancels out. Passing Equal through the plain
@@ -252,7 +252,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.DealStateFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.DealStateFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// For DealState fields, overload resolution goes by the field's enum type, so a
 			// DealStateFieldIndex member can never produce a predicate on another entity's field.
@@ -266,7 +266,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.DealStateFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.DealStateFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated DealState comparison. With GreaterEqual and an expression worth 3, a field
 			// of 2 matches when not is true, while fields of 3 or 4 do not. A NULL field matches
@@ -308,7 +308,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.LogActionFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.LogActionFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// At the call site the order is field, operator, expression. The null inserted here is
 			// the persistence-info slot and has nothing to do with the caller's expression, which
@@ -322,7 +322,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.LogActionFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.LogActionFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated LogAction comparison. Setting not to true inverts the chosen operator's
 			// result: Equal becomes a test for difference, GreaterThan becomes at most, and
@@ -365,7 +365,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.LogActionTypeFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.LogActionTypeFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// Plain comparison for LogActionType fields. The enum type alone separates this method
 			// from the LogAction overloads above, so mixing up the two enums at a call site
@@ -379,7 +379,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.LogActionTypeFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.LogActionTypeFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated LogActionType comparison. Equal with not true keeps rows whose field is set
 			// and differs from the expression. To keep NULL rows too, combine this predicate with
@@ -421,7 +421,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// Plain Product comparison. The predicate is built in one step and returned, and the
 			// method holds no state, so concurrent callers each receive their own new object.
@@ -434,7 +434,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated Product comparison. With LesserEqual and an expression worth 10, a field of
 			// 11 matches when not is true, while fields of 10 or below do not. GreaterThan without
@@ -476,7 +476,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductGroupFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductGroupFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// Plain ProductGroup comparison. The return type is the concrete
 			// FieldCompareExpressionPredicate rather than an interface, so callers can reach its
@@ -490,7 +490,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductGroupFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductGroupFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated ProductGroup comparison. Equal with not true yields a
 			// field-not-equal-to-expression test, which for non-NULL values is identical to
@@ -531,7 +531,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductGroupMemberFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductGroupMemberFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// Plain ProductGroupMember comparison. Take care to use the
 			// ProductGroupMemberFieldIndex enum and not the ProductGroupMemberProductMapFieldIndex
@@ -545,7 +545,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductGroupMemberFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductGroupMemberFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated ProductGroupMember comparison. With GreaterThan and an expression worth 0,
 			// setting not to true keeps rows whose field is 0 or negative and drops positive ones.
@@ -586,7 +586,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductGroupMemberProductMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductGroupMemberProductMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// Plain comparison on a ProductGroupMemberProductMap field. The overload is chosen at
 			// compile time by the enum type, so no cast, entity name or runtime lookup is involved
@@ -600,7 +600,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.ProductGroupMemberProductMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.ProductGroupMemberProductMapFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated ProductGroupMemberProductMap comparison. Setting not to true flips the
 			// outcome for every row where both sides have values, while rows with a NULL on either
@@ -641,7 +641,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="comparisonOperator">Comparison Operator</param>
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.StageFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.StageFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression)
 		{
 			// Plain Stage comparison. For example, with Equal and an expression that reads another
 			// Stage field, the predicate keeps rows where both fields hold the same non-NULL
@@ -655,7 +655,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <param name="expression">Expression to compare the field with</param >
 		/// <param name="not">Comparison is negated</param>
 		/// <returns>Full ready to use FieldCompareExpression predicate</returns>
-		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.HelperClasses.StageFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
+		public static FieldCompareExpressionPredicate CompareExpression(PRIVEDEX.Engine.StageFieldIndex field, ComparisonOperator comparisonOperator, IExpression expression, bool not)
 		{
 			// Negated Stage comparison. NOT (field >= expression) keeps rows where the field is
 			// below the expression, so with GreaterEqual and an expression worth 5, a field of 4

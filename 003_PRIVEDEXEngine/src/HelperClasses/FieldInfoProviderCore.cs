@@ -4,7 +4,7 @@
  * position and size. The constructor runs Init. Init first sizes the base class's storage for
  * eighteen entities, then calls one method per entity that adds its fields in index order, and
  * finally builds the per-entity index objects with the shared inheritance information. Every
- * entity and field name comes from StringDecoder.Decode applied to a literal. The notes below
+ * entity and field name comes from StringDecoder.DecodeString applied to a literal. The notes below
  * point out where a reference field is passed the same literal as another entity's key field. The
  * class keeps no state of its own; everything it registers lives in the base class.
  */
@@ -64,40 +64,40 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos1()
 	{
-		string entityName = StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒮᓗᓝᓒᓝᓢᑦ");
+		string entityName = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒮᓗᓝᓒᓝᓢᑦ");
 		// Arguments in order: entity name, field name, CLR type, primary-key flag, reference flag,
 		// a flag that is false in every call in this class, nullable flag, field index, size, and
 		// two trailing values that are 0 throughout. This call therefore gives a required Int32
 		// primary key at index 0 with size 4.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
 		// Index 1 is a required Boolean of size 4 that is passed the same literal in all eighteen
 		// entities, so every entity carries this field; changing it in one method alone would make
 		// that entity differ from the rest.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
 		// For text fields the size argument is the maximum length: 50 here, 200 for the required
 		// field at index 3, and 1000 for the last two fields. All text fields in this entity
 		// except index 3 may be left empty.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓒᓜᓙᓕᓊᓢᑦ"), typeof(System.String), false, false, false, false, 3, 200, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, true, 4, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓗᓝᓊᓌᓝᑦ"), typeof(System.String), false, false, false, true, 5, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒳᓘᓋᒽᓒᓝᓕᓎᑦ"), typeof(System.String), false, false, false, true, 6, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓙᓊᓛᓝᓖᓎᓗᓝᑦ"), typeof(System.String), false, false, false, true, 7, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓑᓘᓗᓎᑦ"), typeof(System.String), false, false, false, true, 8, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓑᓘᓗᓎᒛᑦ"), typeof(System.String), false, false, false, true, 9, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓍᓍᓛᒚᑦ"), typeof(System.String), false, false, false, true, 10, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓍᓍᓛᒛᑦ"), typeof(System.String), false, false, false, true, 11, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓍᓍᓛᒜᑦ"), typeof(System.String), false, false, false, true, 12, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓍᓍᓛᒝᑦ"), typeof(System.String), false, false, false, true, 13, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒽᓘᓠᓗᑦ"), typeof(System.String), false, false, false, true, 14, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓞᓗᓝᓢᑦ"), typeof(System.String), false, false, false, true, 15, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓘᓜᓝᓌᓘᓍᓎᑦ"), typeof(System.String), false, false, false, true, 16, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓞᓗᓝᓛᓢᑦ"), typeof(System.String), false, false, false, true, 17, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓖᓊᓒᓕᑦ"), typeof(System.String), false, false, false, true, 18, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓒᓜᓙᓕᓊᓢᑦ"), typeof(System.String), false, false, false, false, 3, 200, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, true, 4, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓗᓝᓊᓌᓝᑦ"), typeof(System.String), false, false, false, true, 5, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒳᓘᓋᒽᓒᓝᓕᓎᑦ"), typeof(System.String), false, false, false, true, 6, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓙᓊᓛᓝᓖᓎᓗᓝᑦ"), typeof(System.String), false, false, false, true, 7, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓑᓘᓗᓎᑦ"), typeof(System.String), false, false, false, true, 8, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓑᓘᓗᓎᒛᑦ"), typeof(System.String), false, false, false, true, 9, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓍᓍᓛᒚᑦ"), typeof(System.String), false, false, false, true, 10, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓍᓍᓛᒛᑦ"), typeof(System.String), false, false, false, true, 11, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓍᓍᓛᒜᑦ"), typeof(System.String), false, false, false, true, 12, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓍᓍᓛᒝᑦ"), typeof(System.String), false, false, false, true, 13, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒽᓘᓠᓗᑦ"), typeof(System.String), false, false, false, true, 14, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓞᓗᓝᓢᑦ"), typeof(System.String), false, false, false, true, 15, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓘᓜᓝᓌᓘᓍᓎᑦ"), typeof(System.String), false, false, false, true, 16, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓞᓗᓝᓛᓢᑦ"), typeof(System.String), false, false, false, true, 17, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓖᓊᓒᓕᑦ"), typeof(System.String), false, false, false, true, 18, 50, 0, 0);
 		// The two final text fields allow up to 1000 characters each, the largest size in this
 		// entity, and both are nullable.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 19, 1000, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓙᓊᓗᓜᓒᓘᓗᒯᓒᓎᓕᓍᑦ"), typeof(System.String), false, false, false, true, 20, 1000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 19, 1000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓙᓊᓗᓜᓒᓘᓗᒯᓒᓎᓕᓍᑦ"), typeof(System.String), false, false, false, true, 20, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -107,12 +107,12 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos2()
 	{
-		string entityName = StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 4, 1000, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 4, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -121,16 +121,16 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos3()
 	{
-		string entityName = StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
 		// The reference flag is true and the key flag false. This Int32 is passed the same literal
 		// as the key field of InitEntityInfos2, and it is not nullable, so every record needs a
 		// value for it.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 4, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 5, 1000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 4, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 5, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -139,14 +139,14 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos4()
 	{
-		string entityName = StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒬᓘᓖᓙᓊᓗᓢᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒬᓘᓖᓙᓊᓗᓢᒶᓊᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒬᓘᓖᓙᓊᓗᓢᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒬᓘᓖᓙᓊᓗᓢᒶᓊᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
 		// This reference uses the same literal as the key of InitEntityInfos3, and the next one
 		// uses the key literal of InitEntityInfos1. Neither is nullable, so a record is only
 		// complete with both values.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 2, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 2, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
 	}
 
 	/// <summary>
@@ -156,34 +156,34 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos5()
 	{
-		string entityName = StringDecoder.Decode("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒲᒭᑦ"), typeof(System.Int32), false, false, false, false, 2, 4, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒲᒭᑦ"), typeof(System.Int32), false, false, false, false, 2, 4, 0, 0);
 		// These two references are the only nullable ones in the class, so a record may leave them
 		// empty. They match the key literals of InitEntityInfos6 and InitEntityInfos7.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), false, true, false, true, 3, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), typeof(System.Int32), false, true, false, true, 4, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), false, true, false, true, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), typeof(System.Int32), false, true, false, true, 4, 4, 0, 0);
 		// These two are required references whose literals match the keys of InitEntityInfos1 and
 		// InitEntityInfos11.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 5, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 6, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 5, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 6, 4, 0, 0);
 		// DateTime and Double both carry size 8. From here to the last field every value is
 		// required, since the nullable flag is false, so a save needs a number or date in each.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓞᓋᓎᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 7, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓞᓋᓎᒶᓘᓗᓝᓑᑦ"), typeof(System.DateTime), false, false, false, false, 8, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), typeof(System.Double), false, false, false, false, 9, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓗᓒᓝᒹᓛᓒᓌᓎᑦ"), typeof(System.Double), false, false, false, false, 11, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓗᓒᓝᒬᓘᓜᓝᑦ"), typeof(System.Double), false, false, false, false, 12, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 7, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓞᓋᓎᒶᓘᓗᓝᓑᑦ"), typeof(System.DateTime), false, false, false, false, 8, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), typeof(System.Double), false, false, false, false, 9, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓗᓒᓝᒹᓛᓒᓌᓎᑦ"), typeof(System.Double), false, false, false, false, 11, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓗᓒᓝᒬᓘᓜᓝᑦ"), typeof(System.Double), false, false, false, false, 12, 8, 0, 0);
 		// The last six Double fields form two groups of three in the same order of literal
 		// endings; the second group repeats the first with a longer common prefix.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓜᓎᓛᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 13, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓜᓎᓛᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 14, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓜᓎᓛᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 15, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓜᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 16, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓜᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 17, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓜᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 18, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓜᓎᓛᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 13, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓜᓎᓛᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 14, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓜᓎᓛᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 15, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓜᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 16, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓜᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 17, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓜᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 18, 8, 0, 0);
 	}
 
 	/// <summary>
@@ -192,36 +192,36 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos6()
 	{
-		string entityName = StringDecoder.Decode("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
 		// The four references at indexes 3 to 6 use, in order, the key literals of
 		// InitEntityInfos8, InitEntityInfos1, InitEntityInfos15 and InitEntityInfos18.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 4, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒼᓝᓊᓐᓎᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 5, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 6, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 4, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 5, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 6, 4, 0, 0);
 		// Unlike the entities that register this literal as required, here the 50-character text
 		// field at index 7 is nullable.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, true, 7, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 8, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), typeof(System.DateTime), false, false, false, false, 9, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 11, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 12, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 13, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 14, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓎᓍᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 15, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓎᓍᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 16, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓊᓜᓝᒬᓑᓊᓗᓐᓎᓍᑦ"), typeof(System.DateTime), false, false, false, false, 17, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, true, 7, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 8, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), typeof(System.DateTime), false, false, false, false, 9, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 11, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 12, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 13, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 14, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 15, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 16, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓊᓜᓝᒬᓑᓊᓗᓐᓎᓍᑦ"), typeof(System.DateTime), false, false, false, false, 17, 8, 0, 0);
 		// This Int32 is required and is not flagged as a key or reference, so it holds a plain
 		// number.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓞᓋᓎᒻᓎᓌᓊᓕᓌᒻᓎᓚᓞᓒᓛᓎᓍᑦ"), typeof(System.Int32), false, false, false, false, 18, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓞᓋᓎᒻᓎᓌᓊᓕᓌᒻᓎᓚᓞᓒᓛᓎᓍᑦ"), typeof(System.Int32), false, false, false, false, 18, 4, 0, 0);
 		// The three trailing text fields are nullable, with maximum lengths of 1000, 200 and 1000.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 19, 1000, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 20, 200, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓙᓊᓗᓜᓒᓘᓗᓏᓒᓎᓕᓍᑦ"), typeof(System.String), false, false, false, true, 21, 1000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 19, 1000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 20, 200, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓙᓊᓗᓜᓒᓘᓗᓏᓒᓎᓕᓍᑦ"), typeof(System.String), false, false, false, true, 21, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -231,20 +231,20 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos7()
 	{
-		string entityName = StringDecoder.Decode("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 4, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓗᓒᓝᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 5, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓗᓒᓝᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 6, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓗᓒᓝᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 7, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 8, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 9, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), typeof(System.Double), false, false, false, false, 11, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 12, 8, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 4, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓗᓒᓝᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 5, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓗᓒᓝᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 6, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓗᓒᓝᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 7, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 8, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 9, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), typeof(System.Double), false, false, false, false, 11, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 12, 8, 0, 0);
 	}
 
 	/// <summary>
@@ -253,10 +253,10 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos8()
 	{
-		string entityName = StringDecoder.Decode("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 2, 50, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 2, 50, 0, 0);
 	}
 
 	/// <summary>
@@ -265,49 +265,49 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos9()
 	{
-		string entityName = StringDecoder.Decode("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
 		// These are required references whose literals match the keys of InitEntityInfos6 and
 		// InitEntityInfos10.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 2, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓌᓝᓒᓘᓗᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 4, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 2, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓌᓝᓒᓘᓗᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 4, 8, 0, 0);
 		// At 2000 this is the largest text size in the class, and the field is required.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓌᓝᓒᓘᓗᒭᓎᓝᓊᓒᓕᓜᑦ"), typeof(System.String), false, false, false, false, 5, 2000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓌᓝᓒᓘᓗᒭᓎᓝᓊᓒᓕᓜᑦ"), typeof(System.String), false, false, false, false, 5, 2000, 0, 0);
 		// The first group runs: text of 50, four Double values, a DateTime, text of 50, then three
 		// Double values, all required.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᒼᓝᓊᓐᓎᑦ"), typeof(System.String), false, false, false, false, 6, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 7, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 8, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 9, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᒭᓎᓊᓕᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 11, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.String), false, false, false, false, 12, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 13, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓎᓍᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 14, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓎᓍᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 15, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᒼᓝᓊᓐᓎᑦ"), typeof(System.String), false, false, false, false, 6, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 7, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 8, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 9, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 10, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᒭᓎᓊᓕᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 11, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.String), false, false, false, false, 12, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 13, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓎᓍᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 14, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒫᓎᓏᓘᓛᓎᓀᓎᓒᓐᓑᓝᓎᓍᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 15, 8, 0, 0);
 		// The second group repeats the first group's types exactly, ten indexes further on. For
 		// example, the DateTime at index 11 corresponds to the one at index 21, and the Double at
 		// index 7 to the one at index 17.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᒼᓝᓊᓐᓎᑦ"), typeof(System.String), false, false, false, false, 16, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 17, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 18, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 19, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 20, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᒭᓎᓊᓕᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 21, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.String), false, false, false, false, 22, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 23, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 24, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 25, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᒼᓝᓊᓐᓎᑦ"), typeof(System.String), false, false, false, false, 16, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 17, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 18, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᒶᓊᓛᓐᓒᓗᑦ"), typeof(System.Double), false, false, false, false, 19, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 20, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᒭᓎᓊᓕᒭᓊᓝᓎᑦ"), typeof(System.DateTime), false, false, false, false, 21, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.String), false, false, false, false, 22, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 23, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 24, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓏᓝᓎᓛᓀᓎᓒᓐᓑᓝᓎᓍᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 25, 8, 0, 0);
 		// Six Boolean fields, each of size 4 like every Boolean in this class and each required,
 		// in three pairs whose literals differ only in their ending.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒼᓊᓕᓎᒿᓊᓕᓞᓎᒲᓗᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 26, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒼᓊᓕᓎᒿᓊᓕᓞᓎᒭᓎᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 27, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒶᓊᓛᓐᓒᓗᒲᓗᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 28, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒶᓊᓛᓐᓒᓗᒭᓎᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 29, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᒲᓗᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 30, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᒭᓎᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 31, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒼᓊᓕᓎᒿᓊᓕᓞᓎᒲᓗᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 26, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒼᓊᓕᓎᒿᓊᓕᓞᓎᒭᓎᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 27, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒶᓊᓛᓐᓒᓗᒲᓗᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 28, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒶᓊᓛᓐᓒᓗᒭᓎᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 29, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᒲᓗᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 30, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᒭᓎᓌᓛᓎᓊᓜᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 31, 4, 0, 0);
 	}
 
 	/// <summary>
@@ -316,10 +316,10 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos10()
 	{
-		string entityName = StringDecoder.Decode("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 2, 50, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 2, 50, 0, 0);
 	}
 
 	/// <summary>
@@ -328,18 +328,18 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos11()
 	{
-		string entityName = StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒬᓘᓍᓎᑦ"), typeof(System.String), false, false, false, true, 4, 50, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒬᓘᓍᓎᑦ"), typeof(System.String), false, false, false, true, 4, 50, 0, 0);
 		// These two Double fields are the only nullable Double values in the class, so records of
 		// this entity may leave them empty while every other Double must be set.
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓗᓒᓝᒬᓘᓜᓝᑦ"), typeof(System.Double), false, false, false, true, 5, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒾᓗᓒᓝᒹᓛᓒᓌᓎᑦ"), typeof(System.Double), false, false, false, true, 6, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 7, 1000, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓙᓊᓗᓜᓒᓘᓗᒯᓒᓎᓕᓍᑦ"), typeof(System.String), false, false, false, true, 8, 1000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓗᓒᓝᒬᓘᓜᓝᑦ"), typeof(System.Double), false, false, false, true, 5, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒾᓗᓒᓝᒹᓛᓒᓌᓎᑦ"), typeof(System.Double), false, false, false, true, 6, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 7, 1000, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓙᓊᓗᓜᓒᓘᓗᒯᓒᓎᓕᓍᑦ"), typeof(System.String), false, false, false, true, 8, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -348,12 +348,12 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos12()
 	{
-		string entityName = StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 4, 1000, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 4, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -362,13 +362,13 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos13()
 	{
-		string entityName = StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 4, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 5, 1000, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 4, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 5, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -377,11 +377,11 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos14()
 	{
-		string entityName = StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 2, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 2, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"), typeof(System.Int32), false, true, false, false, 3, 4, 0, 0);
 	}
 
 	/// <summary>
@@ -390,13 +390,13 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos15()
 	{
-		string entityName = StringDecoder.Decode("ᒼᓝᓊᓐᓎᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒼᓝᓊᓐᓎᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒼᓘᓛᓝᒲᓗᓍᓎᓡᑦ"), typeof(System.Int32), false, false, false, false, 4, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 5, 1000, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒼᓘᓛᓝᒲᓗᓍᓎᓡᑦ"), typeof(System.Int32), false, false, false, false, 4, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 5, 1000, 0, 0);
 	}
 
 	/// <summary>
@@ -406,13 +406,13 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos16()
 	{
-		string entityName = StringDecoder.Decode("ᒼᓢᓜᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒼᓢᓜᓝᓎᓖᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓊᓝᓊᓋᓊᓜᓎᒿᓎᓛᓜᓒᓘᓗᑦ"), typeof(System.String), false, false, false, false, 2, 10, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒯᓒᓛᓜᓝᒸᓙᓎᓗᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 3, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒲᓜᒭᓎᓖᓘᑦ"), typeof(System.Boolean), false, false, false, false, 4, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒯᓒᓕᓎᒹᓊᓜᓜᓠᓘᓛᓍᑦ"), typeof(System.String), false, false, false, true, 5, 20, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒼᓢᓜᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒼᓢᓜᓝᓎᓖᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓊᓝᓊᓋᓊᓜᓎᒿᓎᓛᓜᓒᓘᓗᑦ"), typeof(System.String), false, false, false, false, 2, 10, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒯᓒᓛᓜᓝᒸᓙᓎᓗᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 3, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒲᓜᒭᓎᓖᓘᑦ"), typeof(System.Boolean), false, false, false, false, 4, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒯᓒᓕᓎᒹᓊᓜᓜᓠᓘᓛᓍᑦ"), typeof(System.String), false, false, false, true, 5, 20, 0, 0);
 	}
 
 	/// <summary>
@@ -421,12 +421,12 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos17()
 	{
-		string entityName = StringDecoder.Decode("ᒽᓊᓛᓐᓎᓝᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒽᓊᓛᓐᓎᓝᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒪᓙᓙᓕᓒᓌᓊᓋᓕᓎᒶᓘᓗᓝᓑᑦ"), typeof(System.DateTime), false, false, false, false, 2, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 3, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 4, 8, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒪᓙᓙᓕᓒᓌᓊᓋᓕᓎᒶᓘᓗᓝᓑᑦ"), typeof(System.DateTime), false, false, false, false, 2, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 3, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), typeof(System.Double), false, false, false, false, 4, 8, 0, 0);
 	}
 
 	/// <summary>
@@ -435,13 +435,13 @@ internal class FieldInfoProviderCore : FieldInfoProviderBase
 	/// </summary>
 	private void InitEntityInfos18()
 	{
-		string entityName = StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒮᓗᓝᓒᓝᓢᑦ");
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒭᓒᓜᓙᓕᓊᓢᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒼᓘᓛᓝᒲᓗᓍᓎᓡᑦ"), typeof(System.Int32), false, false, false, false, 4, 4, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.Double), false, false, false, false, 5, 8, 0, 0);
-		AddElementFieldInfo(entityName, StringDecoder.Decode("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 6, 1000, 0, 0);
+		string entityName = StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒮᓗᓝᓒᓝᓢᑦ");
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒲᒭᑦ"), typeof(System.Int32), true, false, false, false, 0, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"), typeof(System.Boolean), false, false, false, false, 1, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"), typeof(System.String), false, false, false, true, 2, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒭᓒᓜᓙᓕᓊᓢᑦ"), typeof(System.String), false, false, false, false, 3, 50, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒼᓘᓛᓝᒲᓗᓍᓎᓡᑦ"), typeof(System.Int32), false, false, false, false, 4, 4, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof(System.Double), false, false, false, false, 5, 8, 0, 0);
+		AddElementFieldInfo(entityName, StringDecoder.DecodeString("ᒷᓘᓝᓎᑦ"), typeof(System.String), false, false, false, true, 6, 1000, 0, 0);
 	}
 }

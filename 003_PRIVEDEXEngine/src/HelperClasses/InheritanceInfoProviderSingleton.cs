@@ -58,7 +58,7 @@ namespace PRIVEDEX.Engine.HelperClasses
 		{
 			// The work is handed to EntityFieldsFactory by entity name; this provider adds no
 			// field logic of its own.
-			return PRIVEDEX.Engine.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(entityName);
+			return PRIVEDEX.Engine.FactoryClasses.EntityFieldsFactory.CreateFields(entityName);
 		}
 	}
 }

@@ -46,13 +46,13 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// field.
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealItemFieldIndex.DealItemID), EntityFieldFactory.Create(CubeDealItemUserFieldIndex.DealItemID));
 				// Each side's inheritance info is looked up by the string returned from
-				// StringDecryptor.Decrypt. Across these classes the flag is true for whichever
+				// StringDecoder.DecodeString. Across these classes the flag is true for whichever
 				// side is the start entity, so here it is false for the PK side and true for the
 				// FK side.
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"), false);
 				// This FK-side literal is the same one used in all four properties of this class,
 				// because CubeDealItemUser is the start entity of every relation here.
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -67,8 +67,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// CubeDealItemUser.DealID is matched against Deal.DealID. It is set up the same
 				// way as the deal item link, with Deal as the primary-key side.
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealFieldIndex.DealID), EntityFieldFactory.Create(CubeDealItemUserFieldIndex.DealID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -83,8 +83,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// This links the cube row's CompanyID to Company.CompanyID, again with the Company
 				// field first because Company holds the primary key.
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒬᓘᓖᓙᓊᓗᓢᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -100,8 +100,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// string here matches the one used for Product in DealItemRelations and
 				// ProductGroupMemberProductMapRelations.
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(ProductFieldIndex.ProductID), EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒹᓛᓘᓍᓞᓌᓝᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}

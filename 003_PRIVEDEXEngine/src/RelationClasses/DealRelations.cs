@@ -41,8 +41,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// and false in the four m:1 properties.
 				relation.StartEntityIsPkSide = true;
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealFieldIndex.DealID), EntityFieldFactory.Create(CubeDealItemUserFieldIndex.DealID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), false);
 				return relation;
 			}
 		}
@@ -57,8 +57,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				IEntityRelation relation = new EntityRelation(RelationType.OneToMany);
 				relation.StartEntityIsPkSide = true;
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealFieldIndex.DealID), EntityFieldFactory.Create(DealItemFieldIndex.DealID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"), false);
 				return relation;
 			}
 		}
@@ -75,8 +75,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// Deal.DealID is the PK field and LogAction.DealID is the FK field, the same pair
 				// used in LogActionRelations.DealEntityUsingDealID.
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealFieldIndex.DealID), EntityFieldFactory.Create(LogActionFieldIndex.DealID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ"), false);
 				return relation;
 			}
 		}
@@ -91,8 +91,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne);
 				relation.StartEntityIsPkSide = false;
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), EntityFieldFactory.Create(DealFieldIndex.CompanyID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒬᓘᓖᓙᓊᓗᓢᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -107,8 +107,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne);
 				relation.StartEntityIsPkSide = false;
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealStateFieldIndex.DealStateID), EntityFieldFactory.Create(DealFieldIndex.DealStateID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -122,8 +122,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne);
 				relation.StartEntityIsPkSide = false;
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(StageFieldIndex.StageID), EntityFieldFactory.Create(DealFieldIndex.StageID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒼᓝᓊᓐᓎᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -140,8 +140,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(WeightingFieldIndex.WeightingID), EntityFieldFactory.Create(DealFieldIndex.WeightingID));
 				// The Weighting side is the PK side and gets false, and Deal as the start entity
 				// gets true, following the same pattern as the other m:1 properties.
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}

@@ -37,8 +37,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealStateFieldIndex.DealStateID), EntityFieldFactory.Create(DealFieldIndex.DealStateID));
 				// True on the PK side because DealState is the start entity; in the mirrored
 				// relation in DealRelations the same lookup string is passed with false.
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒮᓗᓝᓒᓝᓢᑦ"), true);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓝᓊᓝᓎᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), false);
 				return relation;
 			}
 		}

@@ -35,8 +35,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne);
 				relation.StartEntityIsPkSide = false;
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(DealFieldIndex.DealID), EntityFieldFactory.Create(LogActionFieldIndex.DealID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒭᓎᓊᓕᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -54,8 +54,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// LogAction.LogActionTypeID the foreign-key field. LogActionTypeRelations uses the
 				// same pair for the reverse relation.
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(LogActionTypeFieldIndex.LogActionTypeID), EntityFieldFactory.Create(LogActionFieldIndex.LogActionTypeID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒽᓢᓙᓎᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒵᓘᓐᒪᓌᓝᓒᓘᓗᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}

@@ -40,8 +40,8 @@ namespace PRIVEDEX.Engine.RelationClasses
 				// The Product lookup string matches the one used in the cube and deal item
 				// classes.
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(ProductFieldIndex.ProductID), EntityFieldFactory.Create(ProductGroupMemberProductMapFieldIndex.ProductID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒹᓛᓘᓍᓞᓌᓝᒮᓗᓝᓒᓝᓢᑦ"), false);
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}
@@ -56,10 +56,10 @@ namespace PRIVEDEX.Engine.RelationClasses
 				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne);
 				relation.StartEntityIsPkSide = false;
 				relation.AddEntityFieldPair(EntityFieldFactory.Create(ProductGroupMemberFieldIndex.ProductGroupMemberID), EntityFieldFactory.Create(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID));
-				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), false);
+				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒮᓗᓝᓒᓝᓢᑦ"), false);
 				// The FK-side lookup string is the same as in the product relation above, because
 				// the map entity is the start entity in both relations.
-				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecryptor.Decrypt("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ"), true);
+				relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒹᓛᓘᓍᓞᓌᓝᒶᓊᓙᒮᓗᓝᓒᓝᓢᑦ"), true);
 				return relation;
 			}
 		}

@@ -1,5 +1,5 @@
 /*
- * Builds a comparison report from a pipe-delimited options string and hands it to the report
+ * Builds a comparison report from a delimited options string and hands it to the report
  * viewer. ReportView first runs ReportBuildDataSet, then ReportBuildTitle, then
  * ReportBuildTemplate, and passes their results to a new frmReportViewer. ReportBuildDataSet loads
  * a monthly value table for each member id, with the lookup chosen by report kind, and copies each
@@ -37,9 +37,10 @@ namespace PRIVEDEX.Analysis.Reports.Generators
     {
         #region Class Private Members
         /// <summary>
-        /// Pipe-delimited fields: 1 is the report kind ("Company", "Product", "Company Group
-        /// Member" or "Product Group Member"), 2 is a group id, 3 is "Total" or "Average", 4 is
-        /// member ids separated by "^", and 5 and 6 are the from and to dates as text.
+        /// Fields separated by Constants.FIELDDELIMITDEFAULT: 1 is the report kind (COMPANY,
+        /// PRODUCT, COMPANYGROUP or PRODUCTGROUP), 2 is a group id, 3 is the measure (SALES or
+        /// another), 4 is member ids separated by Constants.ITEMDELIMITDEFAULT, and 5 and 6 are
+        /// the from and to dates as text.
         /// </summary>
         private string reportOptions;
         private System.Windows.Forms.Form viewerMdiParent;
@@ -200,14 +201,14 @@ namespace PRIVEDEX.Analysis.Reports.Generators
         public void ReportBuildDataSet()
         {
             // get the parameters from the report options
-            string reportOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 1, "|");
-            string groupOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 2, "|");
-            string valueOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 3, "|");
-            string memberList = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 4, "|");
-            string fromDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 5, "|");
-            string toDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 6, "|");
+            string reportOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 1, Constants.FIELDDELIMITDEFAULT);
+            string groupOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+            string valueOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 3, Constants.FIELDDELIMITDEFAULT);
+            string memberList = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 4, Constants.FIELDDELIMITDEFAULT);
+            string fromDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 5, Constants.FIELDDELIMITDEFAULT);
+            string toDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 6, Constants.FIELDDELIMITDEFAULT);
             // count the number of company or product group members
-            int memberCount = PRIVEDEXFunction.GetDelimitedFieldCount(memberList, "^");
+            int memberCount = PRIVEDEXFunction.GetDelimitedFieldCount(memberList, Constants.ITEMDELIMITDEFAULT);
             // get the report value option value
             bool averageValues = false;
             // local datetime parameters for the SQL DataTable generation
@@ -217,10 +218,10 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             DateTime eToDate = Convert.ToDateTime(toDateText);
             // due to a limitation with the ValueEnum and the Janus UIComboSelect I have to
             // choose the value as a typed string and do the parameter evaluation myself
-            if (valueOption == "Average")
+            if (valueOption == Constants.SALES)
             {
-                // Only the exact text "Average" selects averages; "Total", an empty field or any
-                // other text gives totals.
+                // Only the SALES token selects sales values; an empty field or any other text
+                // gives profit values.
                 averageValues = true;
             }
             else
@@ -234,10 +235,10 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                 DataTable ReportDataTable = new DataTable();
                 // Positions start at 1, as with the option fields, so "12^15" gives a count of 2
                 // and ids 12 and 15. A non-numeric id makes Convert.ToInt32 throw.
-                int entity = Convert.ToInt32(PRIVEDEXFunction.GetDelimitedField(memberList, index, "^"));
+                int entity = Convert.ToInt32(PRIVEDEXFunction.GetDelimitedField(memberList, index, Constants.ITEMDELIMITDEFAULT));
                 string eReportEntityDescription = "";
                 // based on the report option determine which entity object should be retrieved
-                if (reportOption == "Company")
+                if (reportOption == Constants.COMPANY)
                 {
                     // The four kind checks are independent equality tests. An unrecognised kind
                     // leaves the empty table and blank description, so that member adds no rows.
@@ -247,19 +248,19 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                     // the lookup method change with the kind.
                     ReportDataTable = CubeDealItemUserManager.MGRGetMonthValueActualTable_Company(entity, eFromDate, eToDate, averageValues);
                 }
-                if (reportOption == "Product")
+                if (reportOption == Constants.PRODUCT)
                 {
                     ProductEntity eEntityObject = ProductManager.MGRGetEntity(entity);
                     eReportEntityDescription = eEntityObject.Name;
                     ReportDataTable = CubeDealItemUserManager.MGRGetMonthValueActualTable_Product(entity, eFromDate, eToDate, averageValues);
                 }
-                if (reportOption == "Company Group Member")
+                if (reportOption == Constants.COMPANYGROUP)
                 {
                     CompanyGroupMemberEntity eEntityObject = CompanyGroupMemberManager.MGRGetEntity(entity);
                     eReportEntityDescription = eEntityObject.Name;
                     ReportDataTable = CubeDealItemUserManager.MGRGetMonthValueActualTable_CompanyGroupMember(entity, eFromDate, eToDate, averageValues);
                 }
-                if (reportOption == "Product Group Member")
+                if (reportOption == Constants.PRODUCTGROUP)
                 {
                     ProductGroupMemberEntity eEntityObject = ProductGroupMemberManager.MGRGetEntity(entity);
                     eReportEntityDescription = eEntityObject.Name;
@@ -298,43 +299,43 @@ namespace PRIVEDEX.Analysis.Reports.Generators
         public void ReportBuildTitle()
         {
             // get the parameters from the report options
-            string reportOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 1, "|");
+            string reportOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 1, Constants.FIELDDELIMITDEFAULT);
             // Field 2 is only converted, as a group id, for the two group-member kinds. For
-            // "Company" and "Product" its content does not matter.
-            string groupOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 2, "|");
-            string valueOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 3, "|");
+            // COMPANY and PRODUCT its content does not matter.
+            string groupOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+            string valueOption = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 3, Constants.FIELDDELIMITDEFAULT);
             // throw away the actual member list it is not required here plus it can be long.
-            string memberList = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 4, "|");
-            string fromDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 5, "|");
-            string toDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 6, "|");
+            string memberList = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 4, Constants.FIELDDELIMITDEFAULT);
+            string fromDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 5, Constants.FIELDDELIMITDEFAULT);
+            string toDateText = PRIVEDEXFunction.GetDelimitedField(this.reportOptions, 6, Constants.FIELDDELIMITDEFAULT);
             // build title
             this.reportTitle = "";
             // The title is built up in a fixed order: the kind label or group name, then the value
             // label, then the period. Each piece ends with a space.
-            if (reportOption == "Product")
+            if (reportOption == Constants.PRODUCT)
             {
                 this.reportTitle = this.reportTitle + "Product ";
             }
-            if (reportOption == "Company")
+            if (reportOption == Constants.COMPANY)
             {
                 this.reportTitle = this.reportTitle + "Company ";
             }
             // evaluate the type of graph selection from the option to build the titles
-            if (reportOption == "Product Group Member")
+            if (reportOption == Constants.PRODUCTGROUP)
             {
                 // For group kinds the title names the parent group from field 2, not the members.
                 // A non-numeric field 2 makes Convert.ToInt32 throw.
                 ProductGroupEntity eEntityObject = ProductGroupManager.MGRGetEntity(Convert.ToInt32(groupOption));
                 this.reportTitle = this.reportTitle + eEntityObject.Name + " ";
             }
-            if (reportOption == "Company Group Member")
+            if (reportOption == Constants.COMPANYGROUP)
             {
                 CompanyGroupEntity eEntityObject = CompanyGroupManager.MGRGetEntity(Convert.ToInt32(groupOption));
                 this.reportTitle = this.reportTitle + eEntityObject.Name + " ";
             }
-            if (valueOption == "Total")
+            if (valueOption == Constants.SALES)
             {
-                // Only the exact text "Total" gives "Total Sales"; any other value text gives
+                // Only the SALES token gives "Total Sales"; any other value text gives
                 // "Average Sales".
                 this.reportTitle = this.reportTitle + "Total Sales ";
             }
@@ -352,7 +353,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
         {
             // A fixed template name that the viewer receives as CTLReportTemplate. It does not
             // depend on the report options.
-            this.reportTemplate = "Comparison";
+            this.reportTemplate = "rpt_Comparison";
         }
         #endregion
     }

@@ -1,5 +1,5 @@
 /*
- * Builds and opens an overview report from a semicolon-delimited option string held in
+ * Builds and opens an overview report from the option string held in
  * ReportOptions. The string is read by field number: report type, owner ID, display mode, view
  * criteria, object type, object ID, view type, start date and end date. ReportView runs three
  * builders in order. ReportBuildDataSet runs one CubeDealItemUserManager query and copies its rows
@@ -17,11 +17,8 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Resources;
 using System.Windows.Forms;
-using PRIVEDEX.Analysis.Reports.Codes;
-using PRIVEDEX.Analysis.Reports.Forms;
 using PRIVEDEX.Analysis.Reports.Schemas;
 using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
-using PRIVEDEX.Engine.DatabaseGeneric;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Generic;
 
@@ -142,74 +139,74 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 		/// throws FormatException.
 		/// </summary>
 		public void ReportBuildDataSet() {
-			string ReportType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 1, @";");
-			string DealContractID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, @";");
-			string DisplayBy = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 3, @";");
-			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 4, @";");
-			string ObjectType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 5, @";");
-			string ObjectID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 6, @";");
-			PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 7, @";");
-			string DateStart = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 8, @";");
-			string DateEnd = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 9, @";");
+			string ReportType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 1, Constants.FIELDDELIMITDEFAULT);
+			string DealContractID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+			string DisplayBy = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 3, Constants.FIELDDELIMITDEFAULT);
+			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 4, Constants.FIELDDELIMITDEFAULT);
+			string ObjectType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 5, Constants.FIELDDELIMITDEFAULT);
+			string ObjectID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 6, Constants.FIELDDELIMITDEFAULT);
+			PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 7, Constants.FIELDDELIMITDEFAULT);
+			string DateStart = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 8, Constants.FIELDDELIMITDEFAULT);
+			string DateEnd = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 9, Constants.FIELDDELIMITDEFAULT);
 			DataTable oDT = new DataTable();
-			// The flags are derived from the options. DisplayBy "F" gives ActualYN true and any
-			// other value gives false. ViewCriteria "N" gives AggregateYN true. For example,
-			// DisplayBy "C" with ViewCriteria "N" calls a Forecast query with AggregateYN true and
+			// The flags are derived from the options. DisplayBy WEIGHTED gives ActualYN true and any
+			// other value gives false. ViewCriteria SALES gives AggregateYN true. For example,
+			// DisplayBy FORECAST with ViewCriteria SALES calls a Forecast query with AggregateYN true and
 			// ActualYN false.
 			bool ActualYN = false;
 			bool AggregateYN = false;
-			if (DisplayBy == @"F") {
+			if (DisplayBy == Constants.WEIGHTED) {
 				ActualYN = true;
 			} else {
 				ActualYN = false;
 			}
-			if (ViewCriteria == @"N") {
+			if (ViewCriteria == Constants.SALES) {
 				AggregateYN = true;
 			} else {
 				AggregateYN = false;
 			}
 			// Each branch only assigns oDT and never returns early. A combination that matches no
 			// branch leaves the empty DataTable created above, so no rows are added. Within each
-			// object type, DisplayBy "M" selects the Actual query and every other value selects
+			// object type, DisplayBy ACTUAL selects the Actual query and every other value selects
 			// the Forecast query.
-			if (ReportType == @"D") {
-				if (ObjectType == @"P") {
-					if (DisplayBy == @"M") {
-						// Report type "D" never reads DealContractID. ObjectID is converted only
-						// for the group object types "PG" and "CG", so for "P" and "C" field 6 may
+			if (ReportType == Constants.TOTAL) {
+				if (ObjectType == Constants.PRODUCT) {
+					if (DisplayBy == Constants.ACTUAL) {
+						// Report type TOTAL never reads DealContractID. ObjectID is converted only
+						// for the group object types PRODUCTGROUP and COMPANYGROUP, so for PRODUCT and COMPANY field 6 may
 						// be blank.
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"C") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.COMPANY) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"PG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.PRODUCTGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
 					}
 				}
-				if (ObjectType == @"CG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.COMPANYGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
-			// Report type "C" handles only the object types "P" and "PG". With "C" or "CG" no
+			// Report type COMPANY handles only the object types PRODUCT and PRODUCTGROUP. With COMPANY or COMPANYGROUP no
 			// query runs and the table stays empty.
-			if (ReportType == @"C") {
-				if (ObjectType == @"P") {
-					if (DisplayBy == @"M") {
+			if (ReportType == Constants.COMPANY) {
+				if (ObjectType == Constants.PRODUCT) {
+					if (DisplayBy == Constants.ACTUAL) {
 						// DealContractID must hold an integer here. A non-numeric string throws
 						// FormatException before the query runs.
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
@@ -217,88 +214,88 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"PG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.PRODUCTGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
-			// Report type "P" handles only the object types "C" and "CG". With "P" or "PG" no
+			// Report type PRODUCT handles only the object types COMPANY and COMPANYGROUP. With PRODUCT or PRODUCTGROUP no
 			// query runs.
-			if (ReportType == @"P") {
-				if (ObjectType == @"C") {
-					if (DisplayBy == @"M") {
+			if (ReportType == Constants.PRODUCT) {
+				if (ObjectType == Constants.COMPANY) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"CG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.COMPANYGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
-			// The two group report types, "CG" and "PG", cover all four object types. In both,
+			// The two group report types, COMPANYGROUP and PRODUCTGROUP, cover all four object types. In both,
 			// DealContractID is passed as the group member's ID.
-			if (ReportType == @"CG") {
-				if (ObjectType == @"P") {
-					if (DisplayBy == @"M") {
+			if (ReportType == Constants.COMPANYGROUP) {
+				if (ObjectType == Constants.PRODUCT) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"C") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.COMPANY) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"PG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.PRODUCTGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
 					}
 				}
-				if (ObjectType == @"CG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.COMPANYGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
-			if (ReportType == @"PG") {
-				if (ObjectType == @"P") {
-					if (DisplayBy == @"M") {
+			if (ReportType == Constants.PRODUCTGROUP) {
+				if (ObjectType == Constants.PRODUCT) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"C") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.COMPANY) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
 					}
 				}
-				if (ObjectType == @"CG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.COMPANYGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
 					}
 				}
-				if (ObjectType == @"PG") {
-					if (DisplayBy == @"M") {
+				if (ObjectType == Constants.PRODUCTGROUP) {
+					if (DisplayBy == Constants.ACTUAL) {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
 					} else {
 						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
@@ -309,16 +306,16 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 			// DateFrom, DateTo and Value columns, and a missing column throws ArgumentException.
 			foreach (DataRow oDR in oDT.Rows) {
 				DataRow oRD = _ReportDataSet.Tables[@"RData"].NewRow();
-				// FromX gets only two values. "M" stays "M", while both "C" and "F" become "C", so
+				// FromX gets only two values. ACTUAL gives "M", while both FORECAST and WEIGHTED give "C", so
 				// the report cannot tell Total Forecast from Forecast by this column.
-				if (DisplayBy == @"M") {
+				if (DisplayBy == Constants.ACTUAL) {
 					oRD[@"FromX"] = @"M";
 				} else {
 					oRD[@"FromX"] = @"C";
 				}
-				oRD[@"DateFromC"] = Convert.ToDateTime(oDR[@"DateFrom"]);
-				oRD[@"DateToC"] = oDR[@"DateTo"];
-				oRD[@"ValueC"] = Convert.ToDouble(oDR[@"Value"]);
+				oRD[@"DateFromC"] = Convert.ToDateTime(oDR[@"CalendarDate"]);
+				oRD[@"DateToC"] = oDR[@"CubeItemText"];
+				oRD[@"ValueC"] = Convert.ToDouble(oDR[@"CubeItemValue"]);
 				_ReportDataSet.Tables[@"RData"].Rows.Add(oRD);
 			}
 		}
@@ -329,90 +326,90 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 		/// strings.
 		/// </summary>
 		public void ReportBuildTitle() {
-			string ReportType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 1, @";");
-			string DealContractID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, @";");
-			string DisplayBy = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 3, @";");
-			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 4, @";");
-			string ObjectType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 5, @";");
-			string ObjectID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 6, @";");
-			string ViewType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 7, @";");
-			string DateStart = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 8, @";");
-			string DateEnd = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 9, @";");
+			string ReportType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 1, Constants.FIELDDELIMITDEFAULT);
+			string DealContractID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+			string DisplayBy = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 3, Constants.FIELDDELIMITDEFAULT);
+			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 4, Constants.FIELDDELIMITDEFAULT);
+			string ObjectType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 5, Constants.FIELDDELIMITDEFAULT);
+			string ObjectID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 6, Constants.FIELDDELIMITDEFAULT);
+			string ViewType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 7, Constants.FIELDDELIMITDEFAULT);
+			string DateStart = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 8, Constants.FIELDDELIMITDEFAULT);
+			string DateEnd = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 9, Constants.FIELDDELIMITDEFAULT);
 			// Reset first, so calling this again does not stack a second title onto the first.
 			_ReportTitle = @"";
-			if (ReportType == @"P") {
+			if (ReportType == Constants.PRODUCT) {
 				// The owner is looked up by the ID in field 2, matched to the report type. Report
-				// type "D" adds no name, so the title then starts with the display-mode label.
+				// type TOTAL adds no name, so the title then starts with the display-mode label.
 				ProductEntity oPE = ProductManager.MGRGetEntity(Convert.ToInt32(DealContractID));
 				_ReportTitle = _ReportTitle + oPE.Name + @" - ";
 			}
-			if (ReportType == @"C") {
+			if (ReportType == Constants.COMPANY) {
 				CompanyEntity oCE = CompanyManager.MGRGetEntity(Convert.ToInt32(DealContractID));
 				_ReportTitle = _ReportTitle + oCE.Display + @" - ";
 			}
-			if (ReportType == @"PG") {
+			if (ReportType == Constants.PRODUCTGROUP) {
 				ProductGroupMemberEntity oPGME = ProductGroupMemberManager.MGRGetEntity(Convert.ToInt32(DealContractID));
 				_ReportTitle = _ReportTitle + oPGME.Name + @" - ";
 			}
-			if (ReportType == @"CG") {
+			if (ReportType == Constants.COMPANYGROUP) {
 				CompanyGroupMemberEntity oCGME = CompanyGroupMemberManager.MGRGetEntity(Convert.ToInt32(DealContractID));
 				_ReportTitle = _ReportTitle + oCGME.Name + @" - ";
 			}
 			// The three DisplayBy values have distinct labels. Any other value adds none, although
 			// ReportBuildDataSet would still run a Forecast query for it.
-			if (DisplayBy == @"M") {
+			if (DisplayBy == Constants.ACTUAL) {
 				_ReportTitle = _ReportTitle + @" (Actuals)";
 			}
-			if (DisplayBy == @"C") {
+			if (DisplayBy == Constants.FORECAST) {
 				_ReportTitle = _ReportTitle + @" (Total Forecast)";
 			}
-			if (DisplayBy == @"F") {
+			if (DisplayBy == Constants.WEIGHTED) {
 				_ReportTitle = _ReportTitle + @" (Forecast)";
 			}
-			// Any value other than "N" is labelled Margin, matching AggregateYN being false in
+			// Any value other than SALES is labelled Margin, matching AggregateYN being false in
 			// ReportBuildDataSet.
-			if (ViewCriteria == @"N") {
+			if (ViewCriteria == Constants.SALES) {
 				_ReportTitle = _ReportTitle + @" (Value)";
 			} else {
 				_ReportTitle = _ReportTitle + @" (Margin)";
 			}
-			if (ObjectType == @"P") {
+			if (ObjectType == Constants.PRODUCT) {
 				_ReportTitle = _ReportTitle + @" (Products)";
 			}
-			if (ObjectType == @"C") {
+			if (ObjectType == Constants.COMPANY) {
 				_ReportTitle = _ReportTitle + @" (Customers)";
 			}
-			// The group name opens a parenthesis. Only a ViewType of "Subset" closes it, with "
+			// The group name opens a parenthesis. Only a ViewType of SUMMARY closes it, with "
 			// subset)".
-			if (ObjectType == @"PG") {
+			if (ObjectType == Constants.PRODUCTGROUP) {
 				ProductGroupEntity oPGE = ProductGroupManager.MGRGetEntity(Convert.ToInt32(ObjectID));
 				_ReportTitle = _ReportTitle + @" (" + oPGE.Name;
 			}
-			if (ObjectType == @"CG") {
+			if (ObjectType == Constants.COMPANYGROUP) {
 				CompanyGroupEntity oCGE = CompanyGroupManager.MGRGetEntity(Convert.ToInt32(ObjectID));
 				_ReportTitle = _ReportTitle + @" (" + oCGE.Name;
 			}
-			if (ViewType == @"Subset") {
+			if (ViewType == Constants.SUMMARY) {
 				_ReportTitle = _ReportTitle + @" subset)";
 			}
 			// The dates are appended exactly as typed in the options, with no reformatting. For
-			// example, report type "C" with display name "X", DisplayBy "F", ViewCriteria "N",
-			// ObjectType "CG" for group "G", ViewType "Subset" and dates "a" and "b" gives "X -
+			// example, report type COMPANY with display name "X", DisplayBy WEIGHTED, ViewCriteria SALES,
+			// ObjectType COMPANYGROUP for group "G", ViewType SUMMARY and dates "a" and "b" gives "X -
 			// (Forecast) (Value) (G subset) a - b", with a double space after the dash.
 			_ReportTitle = _ReportTitle + @" " + DateStart + @" - " + DateEnd;
 		}
 
 		/// <summary>
 		/// Reads field 7, the same field ReportBuildTitle reads as ViewType, despite the local
-		/// name. Only the exact value "Subset" selects the subset template; any other value,
+		/// name. Only the value SUMMARY selects the subset template; any other value,
 		/// including an empty one, selects the full overview template.
 		/// </summary>
 		public void ReportBuildTemplate() {
-			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 7, @";");
-			if (ViewCriteria == @"Subset") {
-				_ReportTemplate = @"PRIVEDEX.Analysis.Reports.Templates.RProductOverviewSubset.rpt";
+			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 7, Constants.FIELDDELIMITDEFAULT);
+			if (ViewCriteria == Constants.SUMMARY) {
+				_ReportTemplate = @"rpt_OverviewTop5";
 			} else {
-				_ReportTemplate = @"PRIVEDEX.Analysis.Reports.Templates.RProductOverview.rpt";
+				_ReportTemplate = @"rpt_OverviewDetailed";
 			}
 		}
 	}

@@ -243,7 +243,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             bool bIncludeForecastValues = false;
             bool bIncludeActualValues = false;
 
-            if (SummarisationValue == "Weighted")
+            if (SummarisationValue == Constants.WEIGHTED)
             {
                 bIncludeForecastValues = true;
             }
@@ -252,7 +252,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                 bIncludeForecastValues = false;
             }
 
-            if (ValueType == "Combined")
+            if (ValueType == Constants.SALES)
             {
                 bIncludeActualValues = true;
             }
@@ -307,38 +307,37 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             CubePerformanceDataTable = new DataTable();
 
             // These are separate if statements, not an else chain, so a later match replaces an
-            // earlier result. For Company with Product or ProductGroup detail, both this
-            // unfiltered query and the company-filtered one below run, and only the filtered table
-            // is kept. Company and CompanyGroup detail keep this unfiltered result.
-            if (ReportType == "Company")
+            // earlier result. The whole-business report runs the unfiltered queries; the others
+            // filter by the reported item.
+            if (ReportType == Constants.TOTAL)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueActualTable(STDDateFrom, STDDateTo,bIncludeActualValues);
                 }
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable(STDDateFrom, STDDateTo,bIncludeActualValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     // DetailTypeID is converted only for group detail types, so it may be blank
                     // when the detail is plain Product or Company.
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable(STDDateFrom, STDDateTo,bIncludeActualValues,Convert.ToInt32(DetailTypeID));
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable(STDDateFrom, STDDateTo,bIncludeActualValues, Convert.ToInt32(DetailTypeID));
                 }
             }
 
-            if (ReportType == "Company")
+            if (ReportType == Constants.COMPANY)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_Company(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_Company(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues, Convert.ToInt32(DetailTypeID));
                 }
@@ -346,53 +345,53 @@ namespace PRIVEDEX.Analysis.Reports.Generators
 
             // Product reports have only Company and CompanyGroup detail branches; any other detail
             // type leaves the table empty.
-            if (ReportType == "Product")
+            if (ReportType == Constants.PRODUCT)
             {
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_Product(Convert.ToInt32(ReportTypeID), STDDateFrom,STDDateTo,bIncludeActualValues);
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_Product(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues, Convert.ToInt32(DetailTypeID));
                 }
             }
 
-            if (ReportType == "CompanyGroup")
+            if (ReportType == Constants.COMPANYGROUP)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues);
                 }
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues, Convert.ToInt32(DetailTypeID));
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues, Convert.ToInt32(DetailTypeID));
                 }
             }
 
-            if (ReportType == "ProductGroup")
+            if (ReportType == Constants.PRODUCTGROUP)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo, bIncludeActualValues);
                 }
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo, bIncludeActualValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues, Convert.ToInt32(DetailTypeID));
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDDateFrom, STDDateTo,bIncludeActualValues, Convert.ToInt32(DetailTypeID));
                 }
@@ -413,87 +412,87 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             // branch matches.
             CubePerformanceDataTable = new DataTable();
 
-            // The forecast dispatch mirrors the actual one above, including the Company overwrite,
-            // but it uses the forecast range and also passes the forecast flag.
-            if (ReportType == "Company")
+            // The forecast dispatch mirrors the actual one above, but it uses the forecast range and
+            // also passes the forecast flag.
+            if (ReportType == Constants.TOTAL)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable(STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable(STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable(STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable(STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
             }
 
-            if (ReportType == "Company")
+            if (ReportType == Constants.COMPANY)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_Company(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_Company(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues, bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
             }
 
-            if (ReportType == "Product")
+            if (ReportType == Constants.PRODUCT)
             {
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_Product(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_Product(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues, bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
             }
 
-            if (ReportType == "CompanyGroup")
+            if (ReportType == Constants.COMPANYGROUP)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues, bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
             }
 
-            if (ReportType == "ProductGroup")
+            if (ReportType == Constants.PRODUCTGROUP)
             {
-                if (DetailType == "Product")
+                if (DetailType == Constants.PRODUCT)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "Company")
+                if (DetailType == Constants.COMPANY)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues);
                 }
-                if (DetailType == "ProductGroup")
+                if (DetailType == Constants.PRODUCTGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
-                if (DetailType == "CompanyGroup")
+                if (DetailType == Constants.COMPANYGROUP)
                 {
                     CubePerformanceDataTable = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), STDForecastDateFrom, STDForecastDateTo, bIncludeActualValues,bIncludeForecastValues, Convert.ToInt32(DetailTypeID));
                 }
@@ -519,10 +518,10 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             // today. No report type or ID filter is passed.
             CubePerformanceDataTable = TargetManager.MGRGetMonthValueTargetTable(STDDateFrom, STDForecastDateTo, bIncludeActualValues);
 
-            // Only Company reports carry target amounts, labelled Target. Every other report type
+            // Only whole-business reports carry target amounts, labelled Target. Every other report type
             // still gets one TargetVR row per returned month, with TypeID ReportSelection and
             // value 0, so the target series keeps its dates but holds zeros.
-            if (ReportType == "Company")
+            if (ReportType == Constants.TOTAL)
             {
                 foreach (DataRow row in CubePerformanceDataTable.Rows)
                 {
@@ -575,28 +574,28 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             // property while the other types use Name. An unrecognised report type adds no prefix
             // at all.
             PRIVEDEX.Engine.EntityClasses.ProductEntity ReporttypeProduct;
-            if (ReportType == "Product")
+            if (ReportType == Constants.PRODUCT)
             {
                 ReporttypeProduct = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
                 this.reporttitle = this.reporttitle + ReporttypeProduct.Name  + " - ";
             }
 
             PRIVEDEX.Engine.EntityClasses.CompanyEntity ReporttypeCompany;
-            if (ReportType == "Company")
+            if (ReportType == Constants.COMPANY)
             {
                 ReporttypeCompany = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
                 this.reporttitle = this.reporttitle + ReporttypeCompany.Display  + " - "; 
             }
 
             PRIVEDEX.Engine.EntityClasses.ProductGroupMemberEntity ReporttypeProductGroup;
-            if (ReportType == "ProductGroup")
+            if (ReportType == Constants.PRODUCTGROUP)
             {
                 ReporttypeProductGroup = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupMemberManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
                 this.reporttitle = this.reporttitle + ReporttypeProductGroup.Name  + " - "; 
             }
 
             PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity ReporttypeCompanyGroup;
-            if (ReportType == "CompanyGroup")
+            if (ReportType == Constants.COMPANYGROUP)
             {
                 ReporttypeCompanyGroup = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyGroupMemberManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
                 this.reporttitle = this.reporttitle + ReporttypeCompanyGroup.Name  + " - "; 
@@ -604,7 +603,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
 
             // Any value type other than Combined is labelled Actual, in line with how the actual
             // flag is set in ReportBuildDataSet.
-            if (ValueType == "Combined")
+            if (ValueType == Constants.SALES)
             {
                 this.reporttitle = this.reporttitle + "Combined";
             }
@@ -613,12 +612,12 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                 this.reporttitle = this.reporttitle + "Actual";
             }
 
-            if (DetailType == "Product")
+            if (DetailType == Constants.PRODUCT)
             {
                 this.reporttitle = this.reporttitle + " Product";
             }
 
-            if (DetailType == "Company")
+            if (DetailType == Constants.COMPANY)
             {
                 this.reporttitle = this.reporttitle + " Company";
             }
@@ -626,20 +625,20 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             // Group detail types append the group's name, looked up by DetailTypeID, after the
             // Product or Company label.
             PRIVEDEX.Engine.EntityClasses.ProductGroupEntity DetailTypeProductGroup;
-            if (DetailType == "ProductGroup")
+            if (DetailType == Constants.PRODUCTGROUP)
             {
                 DetailTypeProductGroup = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupManager.MGRGetEntity(Convert.ToInt32(DetailTypeID));
                 this.reporttitle = this.reporttitle + " Product - " + DetailTypeProductGroup.Name; 
             }
 
             PRIVEDEX.Engine.EntityClasses.CompanyGroupEntity DetailTypeCompanyGroup;
-            if (DetailType == "CompanyGroup")
+            if (DetailType == Constants.COMPANYGROUP)
             {
                 DetailTypeCompanyGroup = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyGroupManager.MGRGetEntity(Convert.ToInt32(DetailTypeID));
                 this.reporttitle = this.reporttitle + " Company - " + DetailTypeCompanyGroup.Name; 
             }
 
-            if (SummarisationValue == "Weighted")
+            if (SummarisationValue == Constants.WEIGHTED)
             {
                 this.reporttitle = this.reporttitle + " with Weighted Report";             
             }
@@ -653,7 +652,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
         /// </summary>
         public void ReportBuildTemplate()
 		{
-            this.reporttemplate = "ReportPerformanceOverviewByCompany";
+            this.reporttemplate = "rpt_Performance";
 		}
 		#endregion Additional Functions
 	}

@@ -172,8 +172,8 @@ namespace PRIVEDEX.Analysis.Reports.Generators
         #region Additional Functions
 
         /// <summary>
-        /// Each open deal returned by the manager becomes one Overview row, with TypeID and Product
-        /// left blank.
+        /// Each open deal returned by the manager becomes one row of the pipeline table, with SP and
+        /// SM left blank.
         /// </summary>
         public void ReportBuildDataSet()
         {
@@ -182,21 +182,21 @@ namespace PRIVEDEX.Analysis.Reports.Generators
 
             foreach (DealEntity dealentity in DealEntities)
             {
-                DataRow newrow;
-                newrow = XSDpipeline.Tables["Overview"].NewRow();
-                newrow["Date"] = dealentity.DealMonth;
-                newrow["TypeID"] = "";
-                newrow["Product"] = "";
-                newrow["Opportunity"] = dealentity.Name;
-                newrow["Company"] = dealentity.Company_Name;
-                newrow["Stage"] = dealentity.Stage_Name;
-                newrow["Value"] = dealentity.DealSaleValue;
+                xsd_Pipeline._TableRow newrow;
+                newrow = XSDpipeline._Table.New_TableRow();
+                newrow.Date = dealentity.DealMonth;
+                newrow.SP = "";
+                newrow.SM = "";
+                newrow.Name = dealentity.Name;
+                newrow.Company = dealentity.Company_Name;
+                newrow.Stage = dealentity.Stage_Name;
+                newrow.Value = dealentity.DealSaleValue;
                 // Margin and weighting are multiplied by 100, so 0.25 is shown as 25.
-                // WeightedValue is copied from the entity as is, not recomputed here.
-                newrow["Margin"] = dealentity.Margin * 100;
-                newrow["Weighting"] = dealentity.Weighting_Weighting * 100;
-                newrow["WeightedValue"] = dealentity.WeightedSaleValue;
-                XSDpipeline.Tables["Overview"].Rows.Add(newrow);
+                // Weighted is copied from the entity as is, not recomputed here.
+                newrow.Margin = dealentity.Margin * 100;
+                newrow.Weighting = dealentity.Weighting_Weighting * 100;
+                newrow.Weighted = dealentity.WeightedSaleValue;
+                XSDpipeline._Table.Add_TableRow(newrow);
             }
         }
 
@@ -209,7 +209,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
         }
         public void ReportBuildTemplate()
         {
-            this.reporttemplate = "ReportPipeline";
+            this.reporttemplate = "rpt_Pipeline";
         }
 
         #endregion Additional Functions

@@ -1,6 +1,6 @@
 /*
  * Builds a trend data set for one company, product, company group member or product group member,
- * then opens it in a report viewer. Callers set ReportOptions, a comma-separated string, and may
+ * then opens it in a report viewer. Callers set ReportOptions, a delimited string, and may
  * set ReportViewerMDIparent, then call ReportView. ReportView fills the DETAIL table, composes the
  * title and names the template, in that order, and then hands all three to frmReportViewer.
  * ReportBuildDataSet fetches twelve months of actual figures for each period. It shifts each
@@ -181,16 +181,16 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             {
                 // Positions are 1-based; both builder methods read the same fields, so a change to
                 // the layout of ReportOptions must be made in both.
-                string a_DataSetType = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 1, ",");
-                string a_DataItemID  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 2, ",");
-                string a_DataOption  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 3, ",");
-                string a_CountFig    = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 4, ",");
-                string a_CountYear   = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 5, ",");
+                string a_DataSetType = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 1, Constants.FIELDDELIMITDEFAULT);
+                string a_DataItemID  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+                string a_DataOption  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 3, Constants.FIELDDELIMITDEFAULT);
+                string a_CountFig    = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 4, Constants.FIELDDELIMITDEFAULT);
+                string a_CountYear   = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 5, Constants.FIELDDELIMITDEFAULT);
 
                 bool v_OtherIncluded = false;
-                // Only the exact, case-sensitive text "Include" turns the option on; any other
+                // Only the SALES token turns the option on; any other
                 // value, including an empty field, leaves it off.
-                if (a_DataOption == "Include")
+                if (a_DataOption == Constants.SALES)
                 {
                     v_OtherIncluded = true;
                 } 
@@ -229,22 +229,22 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                     // A non-numeric field 4 makes Convert.ToInt32 throw here, on the first pass,
                     // before any rows are added.
                     int v_Object = Convert.ToInt32(a_CountFig);
-                    if (a_DataSetType == "Company")
+                    if (a_DataSetType == Constants.COMPANY)
                     {
                         dtResult = CubeDealItemUserManager.MGRGetMonthValueActualTable_Company(v_Object, v_DateBeg, v_DateEnd, v_OtherIncluded);
                     }
 
-                    if (a_DataSetType == "Product")
+                    if (a_DataSetType == Constants.PRODUCT)
                     {
                         dtResult = CubeDealItemUserManager.MGRGetMonthValueActualTable_Product(v_Object, v_DateBeg, v_DateEnd, v_OtherIncluded);
                     }
 
-                    if (a_DataSetType == "CompanyGroupMember")
+                    if (a_DataSetType == Constants.COMPANYGROUP)
                     {
                         dtResult = CubeDealItemUserManager.MGRGetMonthValueActualTable_CompanyGroupMember(v_Object, v_DateBeg, v_DateEnd, v_OtherIncluded);
                     }
 
-                    if (a_DataSetType == "ProductGroupMember")
+                    if (a_DataSetType == Constants.PRODUCTGROUP)
                     {
                         dtResult = CubeDealItemUserManager.MGRGetMonthValueActualTable_ProductGroupMember(v_Object, v_DateBeg, v_DateEnd, v_OtherIncluded);
                     }
@@ -259,7 +259,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                         // The label is built from the unshifted window, for example "Mar-13 to
                         // Feb-14", so the real period stays readable after DATE is moved.
                         a_NewDataRow["MONTH"] = v_DateBeg.ToString("MMM-yy") + " to " + v_DateEnd.ToString("MMM-yy");
-                        a_NewDataRow["FIGURE"] = Convert.ToDouble(a_DataRow["ACTUAL_FIGURE"]);
+                        a_NewDataRow["FIGURE"] = Convert.ToDouble(a_DataRow["MonthTotal"]);
                         this.dsTemplate_ReportDataSet.Tables["DETAIL"].Rows.Add(a_NewDataRow);
                     }
                 }
@@ -277,16 +277,16 @@ namespace PRIVEDEX.Analysis.Reports.Generators
         {
             try
             {
-                string a_DataSetType = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 1, ",");
-                string a_DataItemID  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 2, ",");
-                string a_DataOption  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 3, ",");
-                string a_CountFig    = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 4, ",");
-                string a_CountYear    = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 5, ",");
+                string a_DataSetType = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 1, Constants.FIELDDELIMITDEFAULT);
+                string a_DataItemID  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+                string a_DataOption  = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 3, Constants.FIELDDELIMITDEFAULT);
+                string a_CountFig    = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 4, Constants.FIELDDELIMITDEFAULT);
+                string a_CountYear    = PRIVEDEXFunction.GetDelimitedField(ReportOptions, 5, Constants.FIELDDELIMITDEFAULT);
 
                 m_Title = "";
 
                 int v_Object = Convert.ToInt32(a_CountFig);
-                if (a_DataSetType == "Product")
+                if (a_DataSetType == Constants.PRODUCT)
                 {
                     // Looks up the entity by the id in field 4; products and both kinds of group
                     // member supply Name, while companies supply Display.
@@ -294,19 +294,19 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                     m_Title = m_Title + a_ItemData.Name + " (";
                 }
 
-                if (a_DataSetType == "Company")
+                if (a_DataSetType == Constants.COMPANY)
                 {
                     CompanyEntity a_ItemData = CompanyManager.MGRGetEntity(v_Object);
                     m_Title = m_Title + a_ItemData.Display + " (";
                 }
 
-                if (a_DataSetType == "ProductGroupMember")
+                if (a_DataSetType == Constants.PRODUCTGROUP)
                 {
                     ProductGroupMemberEntity a_ItemData = ProductGroupMemberManager.MGRGetEntity(v_Object);
                     m_Title = m_Title + a_ItemData.Name + " (";
                 }
 
-                if (a_DataSetType == "CompanyGroupMember")
+                if (a_DataSetType == Constants.COMPANYGROUP)
                 {
                     CompanyGroupMemberEntity a_ItemData = CompanyGroupMemberManager.MGRGetEntity(v_Object);
                     m_Title = m_Title + a_ItemData.Name + " (";
@@ -315,7 +315,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                 // in "3 months wide) Exclusive trend".
                 m_Title = m_Title + a_CountYear + " months wide)";
 
-                if (a_DataOption == "Include")
+                if (a_DataOption == Constants.SALES)
                 {
                     m_Title += " Inclusive trend";
                 }

@@ -15,8 +15,6 @@ using System.Data.Common;
 using System.Security.Permissions;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.Validators;
-using SD.LLBLGen.Pro.ORMSupportClasses.HelperClasses;
 
 using ManagerEntities = PRIVEDEX.Engine.EntityClasses;
 using ManagerFactories = PRIVEDEX.Engine.FactoryClasses;

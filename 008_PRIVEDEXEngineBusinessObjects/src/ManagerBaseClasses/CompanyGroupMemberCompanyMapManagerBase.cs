@@ -346,10 +346,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// display "Main Office" match only a link whose member has CompanyGroupID 3 and that
 			// name, and whose company shows that display text.
 			filterBucket.PredicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companyGroupID));
-			filterBucket.PredicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, ComparisonOperator.Equal, companyGroupMemberName));
+			filterBucket.PredicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.Name, ComparisonOperator.Equal, companyGroupMemberName));
 			// This predicate targets a Company field rather than a map or member field, which is
 			// why a second relation is needed below.
-			filterBucket.PredicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyFieldIndex.CompanyDisplay, ComparisonOperator.Equal, companyDisplay));
+			filterBucket.PredicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyFieldIndex.Display, ComparisonOperator.Equal, companyDisplay));
 
 			// These relations join the map to CompanyGroupMember and to Company. The predicates
 			// name fields of those two tables, so without the joins the query would refer to

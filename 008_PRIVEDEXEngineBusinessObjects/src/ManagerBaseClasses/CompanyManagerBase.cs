@@ -36,7 +36,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// manager is instantiated, the related-collection fetches below pass a null sorter.
 			// Every later construction replaces it with an equal CompanyId-ascending expression,
 			// so the value only changes from null to set, never between different orders.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(CompanyFieldIndex.CompanyId, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(CompanyFieldIndex.CompanyID, SortOperator.Ascending));
 		}
 
 		#region Fetch methods
@@ -128,7 +128,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// GetRelationInfoCompanyGroupMemberCompanyMap supplies the bucket that ties the rows
 			// to this company's key. The shared defaultSorter is passed as the order, and it is
 			// still null if no manager instance has been created yet.
-			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(toFetch, companyEntity.GetRelationInfoCompanyGroupMemberCompanyMap(), (int)CommonEntityBase.CascadeDepth.AllDescendantsOnly, defaultSorter, adapter);
+			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(toFetch, companyEntity.GetRelationInfoCompanyGroupMemberCompanyMap(), 0, defaultSorter, adapter);
 		}
 
 		/// <summary>Fetches all related PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberCompanyMapEntity objects to the passed in PRIVEDEX.Engine.EntityClasses.CompanyEntity object.</summary>
@@ -188,7 +188,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// The relation info built from this company's key limits the rows to those referencing
 			// it. The rows are ordered by defaultSorter when a manager instance has already set
 			// it.
-			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(toFetch, companyEntity.GetRelationInfoCubeDealItemUser(), (int)CommonEntityBase.CascadeDepth.AllDescendantsOnly, defaultSorter, adapter);
+			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(toFetch, companyEntity.GetRelationInfoCubeDealItemUser(), 0, defaultSorter, adapter);
 		}
 
 		/// <summary>Fetches all related PRIVEDEX.Engine.EntityClasses.CubeDealItemUserEntity objects to the passed in PRIVEDEX.Engine.EntityClasses.CompanyEntity object.</summary>
@@ -244,7 +244,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			EntityCollection toFetch = companyEntity.Deal;
 			// The Deal rows are matched through GetRelationInfoDeal on the company's key, with the
 			// same cascade setting and shared sorter as the other related fetches in this class.
-			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(toFetch, companyEntity.GetRelationInfoDeal(), (int)CommonEntityBase.CascadeDepth.AllDescendantsOnly, defaultSorter, adapter);
+			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(toFetch, companyEntity.GetRelationInfoDeal(), 0, defaultSorter, adapter);
 		}
 
 		/// <summary>Fetches all related PRIVEDEX.Engine.EntityClasses.DealEntity objects to the passed in PRIVEDEX.Engine.EntityClasses.CompanyEntity object.</summary>
@@ -2715,7 +2715,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// never does, because every caller builds one. The same cascade setting as the
 			// related-collection fetches is passed, and the result is cast back to the helper
 			// EntityCollection.
-			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(entityCollectionToFill, filterBucket, (int)CommonEntityBase.CascadeDepth.AllDescendantsOnly, sorter, prefetchPathToUse, adapter);
+			return (PRIVEDEX.Engine.HelperClasses.EntityCollection)ManagerBase.FetchCollection(entityCollectionToFill, filterBucket, 0, sorter, prefetchPathToUse, adapter);
 		}
 		#endregion
 		#endregion

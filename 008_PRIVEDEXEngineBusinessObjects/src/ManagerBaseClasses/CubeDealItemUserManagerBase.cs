@@ -41,7 +41,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// derived-class instance is created, and each later construction replaces it with a
 			// new but equal expression. Nothing else in this class assigns it, so static methods
 			// that run before any construction see null.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(CubeDealItemUserFieldIndex.Id, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID, SortOperator.Ascending));
 		}
 		#endregion
 

@@ -31,7 +31,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		/// <summary>Creates a new DealItemManagerBase and sets the default sorter to an ascending sort on the first DealItem field.</summary>
 		protected DealItemManagerBase()
 		{
-			defaultSorter = new SortExpression(SortClauseFactory.Create(DealItemFieldIndex.Id, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(DealItemFieldIndex.DealItemID, SortOperator.Ascending));
 		}
 
 		#region Class Methods

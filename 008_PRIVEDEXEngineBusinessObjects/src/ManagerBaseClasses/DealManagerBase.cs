@@ -757,7 +757,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// No filter, no extra path elements and no sorter are passed down this chain, so every
 			// deal is requested together with its CubeDealItemUser rows.
-			return FetchCollectionWithCubeDealItemUser(null);
+			return FetchCollectionWithCubeDealItemUser((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -1007,7 +1007,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// Expands to no filter, no extras and no sorter, so the call asks for every deal with
 			// its company.
-			return FetchCollectionWithCompany(null);
+			return FetchCollectionWithCompany((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -1247,7 +1247,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithDealState()
 		{
 			// Requests all deals with their states, unfiltered and unsorted.
-			return FetchCollectionWithDealState(null);
+			return FetchCollectionWithDealState((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -1482,7 +1482,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithStage()
 		{
 			// Every deal with its stage, with no filter and no sort.
-			return FetchCollectionWithStage(null);
+			return FetchCollectionWithStage((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -1714,7 +1714,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithWeighting()
 		{
 			// All deals with their weightings, unfiltered and unsorted.
-			return FetchCollectionWithWeighting(null);
+			return FetchCollectionWithWeighting((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -1946,7 +1946,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithDealItem()
 		{
 			// All deals with their item collections, unfiltered and unsorted.
-			return FetchCollectionWithDealItem(null);
+			return FetchCollectionWithDealItem((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -2177,7 +2177,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithLogAction()
 		{
 			// All deals with their log entries, unfiltered and unsorted.
-			return FetchCollectionWithLogAction(null);
+			return FetchCollectionWithLogAction((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -2411,7 +2411,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithDealItemCollectionViaCubeDealItemUser()
 		{
 			// All deals with their linked items, unfiltered and unsorted.
-			return FetchCollectionWithDealItemCollectionViaCubeDealItemUser(null);
+			return FetchCollectionWithDealItemCollectionViaCubeDealItemUser((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -2644,7 +2644,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithCompanyCollectionViaCubeDealItemUser()
 		{
 			// All deals with their linked companies, unfiltered and unsorted.
-			return FetchCollectionWithCompanyCollectionViaCubeDealItemUser(null);
+			return FetchCollectionWithCompanyCollectionViaCubeDealItemUser((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -2877,7 +2877,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithProductCollectionViaCubeDealItemUser()
 		{
 			// All deals with their linked products, unfiltered and unsorted.
-			return FetchCollectionWithProductCollectionViaCubeDealItemUser(null);
+			return FetchCollectionWithProductCollectionViaCubeDealItemUser((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -3108,7 +3108,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithProduct()
 		{
 			// All deals with their Product relation, unfiltered and unsorted.
-			return FetchCollectionWithProduct(null);
+			return FetchCollectionWithProduct((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>
@@ -3340,7 +3340,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static EntityCollection FetchCollectionWithLogActionTypeCollectionViaLogAction()
 		{
 			// All deals with their action types, unfiltered and unsorted.
-			return FetchCollectionWithLogActionTypeCollectionViaLogAction(null);
+			return FetchCollectionWithLogActionTypeCollectionViaLogAction((RelationPredicateBucket)null);
 		}
 		
 		/// <summary>Fetch the entity collection filled with entities based on the values in the filter (if any), and sorted using the sorter expression (if not null).</summary>

@@ -37,7 +37,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// field, so Sequence values 3, 1, 2 are ordered 1, 2, 3. Because defaultSorter is
 			// static, each construction replaces the single value that every caller reads with an
 			// equal expression. Within this class only FetchDealCollection reads it.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(DealStateFieldIndex.Sequence, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(DealStateFieldIndex.DealStateID, SortOperator.Ascending));
 		}
 
 		#endregion

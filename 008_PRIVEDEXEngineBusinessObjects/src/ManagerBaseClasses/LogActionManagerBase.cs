@@ -32,7 +32,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		/// <summary>
 		/// Shared by the whole type, not per instance: it stays null until the protected
 		/// constructor first runs, and every later construction replaces it with a new expression
-		/// that sorts ascending on LogActionFieldIndex.Id. None of the collection fetches shown
+		/// that sorts ascending on LogActionFieldIndex.LogActionID. None of the collection fetches shown
 		/// here read it; they pass the caller's aSorter through unchanged.
 		/// </summary>
 		protected static SortExpression defaultSorter = null;
@@ -41,7 +41,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		protected LogActionManagerBase() : base()
 		{
 			// set our default sort
-			defaultSorter = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(SortClauseFactory.Create(LogActionFieldIndex.Id, SortOperator.Ascending));
+			defaultSorter = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(SortClauseFactory.Create(LogActionFieldIndex.LogActionID, SortOperator.Ascending));
 		}
 
 		#endregion

@@ -32,12 +32,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		/// </summary>
 		protected LogActionTypeManagerBase()
 		{
-			// Sets the shared static defaultSorter to ascending on LogActionTypeFieldIndex.Id, the
+			// Sets the shared static defaultSorter to ascending on LogActionTypeFieldIndex.LogActionTypeID, the
 			// sort that FetchLogActionCollection passes on. The field is static but assigned here
 			// rather than in its initializer, so every construction reassigns the same value, and
 			// any FetchLogActionCollection call made before the first construction sorts with null
 			// instead.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(LogActionTypeFieldIndex.Id, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(LogActionTypeFieldIndex.LogActionTypeID, SortOperator.Ascending));
 		}
 
 		/// <summary>

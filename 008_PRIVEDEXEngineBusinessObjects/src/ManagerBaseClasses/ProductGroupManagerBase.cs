@@ -34,7 +34,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
             // an ascending sort on AdmCode. Before the first construction it is still null, and
             // FetchProductGroupMemberCollection passes whatever value it holds at the moment of
             // the call.
-            defaultSorter = new SortExpression(SortClauseFactory.Create(ProductGroupFieldIndex.AdmCode, SortOperator.Ascending));
+            defaultSorter = new SortExpression(SortClauseFactory.Create(ProductGroupFieldIndex.Name, SortOperator.Ascending));
 		}
 		#endregion
 

@@ -32,7 +32,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		protected ProductManagerBase()
 		{
             // Setup the default sorter
-            defaultSorter = new SortExpression(SortClauseFactory.Create(ProductFieldIndex.Id, SortOperator.Ascending));
+            defaultSorter = new SortExpression(SortClauseFactory.Create(ProductFieldIndex.ProductID, SortOperator.Ascending));
 		}
 
         #region FetchMethods

@@ -15,7 +15,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.FactoryClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.EntityClasses;
@@ -39,7 +38,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// replaces it with a new but equal OrderNumber-ascending expression. Static callers
 			// such as FetchDealCollection read it directly, so before any construction they pass a
 			// null sorter.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(StageFieldIndex.OrderNumber, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortIndex, SortOperator.Ascending));
 
 		}
 		#endregion

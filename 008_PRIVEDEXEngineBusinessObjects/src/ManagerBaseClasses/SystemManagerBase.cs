@@ -28,7 +28,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// Runs each time a derived manager is constructed and overwrites the static field
 			// shared by all instances with an ascending sort on Id; until a first instance is
 			// built, defaultSorter stays null.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(SystemFieldIndex.Id, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(SystemFieldIndex.SystemID, SortOperator.Ascending));
 		}
 
 		/// <summary>Fetches the entity with the given PK</summary>

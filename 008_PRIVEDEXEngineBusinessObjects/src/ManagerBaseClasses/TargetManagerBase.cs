@@ -27,7 +27,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// Each new derived instance reassigns this class's static sorter to Id ascending; the
 			// field stays null before the first construction.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(TargetFieldIndex.Id, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(TargetFieldIndex.TargetID, SortOperator.Ascending));
 		}
 
 		/// <summary>Fetches the entity with the given PK</summary>

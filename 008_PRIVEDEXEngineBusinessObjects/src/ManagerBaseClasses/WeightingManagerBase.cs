@@ -36,13 +36,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		/// <summary>CTor</summary>
 		protected WeightingManagerBase() : base()
 		{
-			// The sorter orders by WeightingFieldIndex.Id ascending and lives in a static field,
+			// The sorter orders by WeightingFieldIndex.WeightingID ascending and lives in a static field,
 			// so every construction of a derived manager replaces the single instance that all
 			// callers share. Until some derived instance has been constructed, defaultSorter keeps
 			// its null initializer, and FetchDealCollection passes that null on as its sort
 			// expression. Because the constructor is protected, only subclasses ever run this
 			// line.
-			defaultSorter = new SortExpression(SortClauseFactory.Create(WeightingFieldIndex.Id, SortOperator.Ascending));
+			defaultSorter = new SortExpression(SortClauseFactory.Create(WeightingFieldIndex.WeightingID, SortOperator.Ascending));
 		}
 
 		/// <summary>Fetches the requested entity.</summary>

@@ -2,7 +2,7 @@
  * Persists and queries company groups through LLBLGen units of work. Each public write method
  * comes in two forms: one opens its own adapter and unit of work and commits at once, and the
  * other only queues its work into the caller's unit of work. Both forms route through a private
- * hook that may queue related work. Adding a group also queues an "ALL PRODUCTS" member and one
+ * hook that may queue related work. Adding a group also queues a "General" member and one
  * member-to-company map per company, so the group, member and maps are saved together. Groups are
  * removed either by a real row delete or by setting the Deleted flag, and the collection fetches
  * filter on that flag.
@@ -315,7 +315,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// The catch-all member starts active and is queued through
 				// CompanyGroupMemberManager, so that manager's own add logic runs against the same
 				// unit of work.
-				thisMember.Name = "ALL PRODUCTS";
+				thisMember.Name = "General";
 				// The member is linked by entity reference rather than by ID, because the group is
 				// only queued at this point and is not yet saved.
 				thisMember.CompanyGroup = entityToSave;

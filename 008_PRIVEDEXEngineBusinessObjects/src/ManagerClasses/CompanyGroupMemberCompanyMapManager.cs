@@ -1233,7 +1233,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		#region MGRGetCollectionAll that fetch with prefetched M1 related entities by Active/non-active status methods
 		/// <summary> Returns all Active (Deleted = false) and non-Active (Deleted = true) entity
 		/// objects selected by the active status passed in with the entity objects M:1 relations. No Transaction required.</summary>
-		/// <param name="MGRIsActive">The value the IsActive field of the related CompanyGroupMember must have.</param>
+		/// <param name="MGRIsActive">The CompanyGroupID the related CompanyGroupMember must have.</param>
 		/// <exception cref="System.Exception">Thrown when this method fails. The exception message will contain the actual error text.</exception>
 		public static EntityCollection MGRGetCollectionAllWithM1Entities(int MGRIsActive)
 		{
@@ -1274,9 +1274,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 						// table.
 						MGRPredicateBucket.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 						IPredicateExpression MGRFilter = new PredicateExpression();
-						// The int is compared as given with IsActive; for (true, true) this is the
+						// The int is compared as given with CompanyGroupID; for (true, true) this is the
 						// only condition.
-						MGRFilter.Add(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.IsActive, ComparisonOperator.Equal, MGRIsActive));
+						MGRFilter.Add(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, MGRIsActive));
 
 						MGRPredicateBucket.PredicateExpression.Add(MGRFilter);
 
@@ -1294,10 +1294,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 							IRelationPredicateBucket MGRPredicateBucket = new RelationPredicateBucket();
 							MGRPredicateBucket.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 							IPredicateExpression MGRFilter = new PredicateExpression();
-							// Deleted = false comes first, and the IsActive condition is ANDed
+							// Deleted = false comes first, and the CompanyGroupID condition is ANDed
 							// onto it.
 							MGRFilter.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.Deleted, ComparisonOperator.Equal, false));
-							MGRFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.IsActive, ComparisonOperator.Equal, MGRIsActive));
+							MGRFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, MGRIsActive));
 
 							MGRPredicateBucket.PredicateExpression.Add(MGRFilter);
 
@@ -1308,10 +1308,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 							IRelationPredicateBucket MGRPredicateBucket = new RelationPredicateBucket();
 							MGRPredicateBucket.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 							IPredicateExpression MGRFilter = new PredicateExpression();
-							// Deleted = true comes first, and the IsActive condition is ANDed onto
+							// Deleted = true comes first, and the CompanyGroupID condition is ANDed onto
 							// it.
 							MGRFilter.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.Deleted, ComparisonOperator.Equal, true));
-							MGRFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.IsActive, ComparisonOperator.Equal, MGRIsActive));
+							MGRFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, MGRIsActive));
 
 							MGRPredicateBucket.PredicateExpression.Add(MGRFilter);
 
@@ -1349,7 +1349,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// a CompanyGroupMember field.
 					predicates.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 					IPredicateExpression filter = new PredicateExpression();
-					filter.Add(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.IsActive, ComparisonOperator.Equal, MGRCompanyGroupMemberID));
+					filter.Add(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, MGRCompanyGroupMemberID));
 					// The CompanyID condition is ANDed with the first, so a row must satisfy both.
 					filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyID, ComparisonOperator.Equal, CompanyID));
 					predicates.PredicateExpression.Add(filter);

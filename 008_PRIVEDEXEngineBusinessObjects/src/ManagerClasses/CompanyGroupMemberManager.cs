@@ -504,7 +504,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			try
 			{
 				// (true, false) takes the first branch in MGRGetCollectionLogic and keeps only
-				// rows whose DeletedFlag equals false.
+				// rows whose Deleted equals false.
 				return MGRGetCollectionLogic(true, false, sortExpression);
 			}
 			catch(Exception ex)
@@ -523,7 +523,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			try
 			{
 				// (false, true) takes the nested branch in MGRGetCollectionLogic and keeps only
-				// rows whose DeletedFlag equals true.
+				// rows whose Deleted equals true.
 				return MGRGetCollectionLogic(false, true, sortExpression);
 			}
 			catch(Exception ex)
@@ -539,9 +539,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <returns>EntityCollection of type <b>CompanyGroupMemberCollection</b> if exists, otherwise null</returns>
 		private static PRIVEDEX.Engine.HelperClasses.EntityCollection MGRGetCollectionLogic(Boolean returnDeleted, Boolean returnActive, SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sortExpression)
 		{
-			// Each flag pair maps to a DeletedFlag test, traced through the two ifs below: (true,
-			// true) adds none, (true, false) adds DeletedFlag = false, (false, true) adds
-			// DeletedFlag = true, and (false, false) adds none. Callers must go by this table, not
+			// Each flag pair maps to a Deleted test, traced through the two ifs below: (true,
+			// true) adds none, (true, false) adds Deleted = false, (false, true) adds
+			// Deleted = true, and (false, false) adds none. Callers must go by this table, not
 			// by the parameter names.
 			try
 			{
@@ -551,21 +551,21 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// from the fetched rows.
 					PRIVEDEX.Engine.HelperClasses.EntityCollection collectionToReturn = new PRIVEDEX.Engine.HelperClasses.EntityCollection(new PRIVEDEX.Engine.FactoryClasses.CompanyGroupMemberEntityFactory());
 					IRelationPredicateBucket filter = new RelationPredicateBucket();
-					// Starts empty, and at most one DeletedFlag predicate is added, because the
+					// Starts empty, and at most one Deleted predicate is added, because the
 					// two if conditions cannot both hold.
 					IPredicateExpression deletedFilter = new PredicateExpression();
 
 					// Only the first flag set: the deleted flag has to be false
 					if(returnDeleted == true && returnActive == false)
 					{						
-						deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, false));
+						deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					}
 					// Only the second flag set: the deleted flag has to be true
 					if(returnDeleted == false)
 					{						
 						if(returnActive == true)
 						{
-							deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, true));
+							deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, true));
 						}
 					}
 
@@ -620,7 +620,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				// (true, false) again selects DeletedFlag = false, now within the given group.
+				// (true, false) again selects Deleted = false, now within the given group.
 				return MGRGetCollectionLogic(true, false, sortExpression, companyGroupEntity);
 			}
 			catch(Exception ex)
@@ -639,7 +639,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				// (false, true) again selects DeletedFlag = true, now within the given group.
+				// (false, true) again selects Deleted = true, now within the given group.
 				return MGRGetCollectionLogic(false, true, sortExpression, companyGroupEntity);
 			}
 			catch(Exception ex)
@@ -656,9 +656,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <returns>EntityCollection of type <b>CompanyGroupMemberCollection</b> if exists, otherwise null</returns>
 		private static PRIVEDEX.Engine.HelperClasses.EntityCollection MGRGetCollectionLogic(Boolean returnDeleted, Boolean returnActive, SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sortExpression, PRIVEDEX.Engine.EntityClasses.CompanyGroupEntity companyGroupEntity)
 		{
-			// Starts with a CompanyGroupID test on the given group's ID, then adds the DeletedFlag
+			// Starts with a CompanyGroupID test on the given group's ID, then adds the Deleted
 			// test chosen by the flag pair. For example, (true, false) with group 7 keeps only
-			// rows where CompanyGroupID = 7 AND DeletedFlag = false.
+			// rows where CompanyGroupID = 7 AND Deleted = false.
 			try
 			{
 				using (PRIVEDEX.Engine.DatabaseSpecific.DataAccessAdapter adapter = PRIVEDEX.Engine.BusinessObjects.Utilities.LLBLAdapter.GetNew())
@@ -676,14 +676,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					{						
 						// AddWithAnd joins the flag test to the group test, so a row must satisfy
 						// both.
-						deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, false));
+						deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					}
 					// Only the second flag set: the deleted flag has to be true
 					if(returnDeleted == false)
 					{						
 						if(returnActive == true)
 						{
-							deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, true));
+							deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, true));
 						}
 					}
 					// For (true, true) the bucket holds only the group test, so deleted and active
@@ -733,7 +733,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				// (true, false) keeps DeletedFlag = false rows and loads their groups.
+				// (true, false) keeps Deleted = false rows and loads their groups.
 				return MGRGetCollectionUsingPrefetchLogic(true, false, sortExpression);
 			}
 			catch(Exception ex)
@@ -751,7 +751,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				// (false, true) keeps DeletedFlag = true rows and loads their groups.
+				// (false, true) keeps Deleted = true rows and loads their groups.
 				return MGRGetCollectionUsingPrefetchLogic(false, true, sortExpression);
 			}
 			catch(Exception ex)
@@ -790,14 +790,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Only the first flag set: the deleted flag has to be false
 					if(returnDeleted == true && returnActive == false)
 					{						
-						deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, false));
+						deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					}
 					// Only the second flag set: the deleted flag has to be true
 					if(returnDeleted == false)
 					{						
 						if(returnActive == true)
 						{
-							deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, true));
+							deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, true));
 						}
 					}
 
@@ -903,15 +903,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					if(returnDeleted == true && returnActive == false)
 					{						
 						// The flag test is ANDed onto the group test, so for group 7 with (false,
-						// true) the query keeps only CompanyGroupID = 7 AND DeletedFlag = true.
-						deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, false));
+						// true) the query keeps only CompanyGroupID = 7 AND Deleted = true.
+						deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					}
 					// Only the second flag set: the deleted flag has to be true
 					if(returnDeleted == false)
 					{						
 						if(returnActive == true)
 						{
-							deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, true));
+							deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, true));
 						}
 					}
 
@@ -968,11 +968,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					PRIVEDEX.Engine.HelperClasses.EntityCollection collectionToReturn = new PRIVEDEX.Engine.HelperClasses.EntityCollection(new PRIVEDEX.Engine.FactoryClasses.CompanyGroupMemberEntityFactory());
 					IRelationPredicateBucket filter = new RelationPredicateBucket();
 					IPredicateExpression deletedFilter = new PredicateExpression();
-					// Fixed to DeletedFlag = false, with no flag pair, so this method never
+					// Fixed to Deleted = false, with no flag pair, so this method never
 					// returns soft-deleted members.
-					deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.DeletedFlag, ComparisonOperator.Equal, false));
+					deletedFilter.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					// The group test is ANDed onto the active test; for ID 7 the query keeps only
-					// rows where DeletedFlag = false AND CompanyGroupID = 7.
+					// rows where Deleted = false AND CompanyGroupID = 7.
 					deletedFilter.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(PRIVEDEX.Engine.CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupID));
 
 					filter.PredicateExpression.Add(deletedFilter);

@@ -1,24 +1,20 @@
 /*
- * Three static queries return forecast tables with one row per company website and the summed deal
- * value for that website, highest total first. Each method checks the dates, opens an LLBLGen
+ * Three static queries return forecast tables with one row per company and the summed deal
+ * value for that company, highest total first. Each method checks the dates, opens an LLBLGen
  * adapter and defines a two-column resultset whose value column is picked from four value fields
  * by two flags. It then joins the deal items to companies (and, for the group variants, to a
- * membership map) and filters by end date, selector id, colour index and archive state, before
- * grouping by website and sorting by the sum. The three differ only in which id column the
+ * membership map) and filters by cube date, selector id, deal state and Deleted flag, before
+ * grouping by company and sorting by the sum. The three differ only in which id column the
  * companyID argument is matched against and which joins supply that column. No state is shared
  * between calls, and every failure becomes a null return.
  */
 using System;
 using System.Data;
-using System.Data.SqlTypes;
-using System.Data.SqlClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.RelationClasses;
-using PRIVEDEX.Engine.CollectionClasses;
-using PRIVEDEX.Engine.DaoClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
@@ -34,7 +30,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             // another.
             try
             {
-                if (startDate == System.Convert.ToDateTime(string.Empty) || endDate == System.Convert.ToDateTime(string.Empty))
+                if (startDate == new DateTime(1900, 1, 1) || endDate == new DateTime(1900, 1, 1))
                 {
                     // This exception never reaches the caller, because the catch below turns it
                     // into a null return like any database error.
@@ -49,62 +45,60 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // sort clauses below refer to them by these indexes, so the order of
                     // definition matters.
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyFieldIndex.CompanyWebsite, 0, "CompanyWebsite", "");
-                    // The two flags select one of four source columns. Time-based with all shells
-                    // sums ProductValue, and time-based without them sums
-                    // ConsolidatedProductValue. Otherwise the sum is of ProductCompanyValue or
-                    // ConsolidatedProductCompanyValue. All four are aliased CompanyProductValue,
+                    fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
+                    // The two flags select one of four source columns. Time-based (weighted) with
+                    // all shells (sales) sums UserWeightedLineSaleValue, and time-based without
+                    // them sums UserWeightedLineProfitValue. Otherwise the sum is of
+                    // UserLineSaleValue or UserLineProfitValue. All four are aliased CompanyProductValue,
                     // so callers read the same column name whichever combination is asked for.
                     if (isTimeBased)
                     {
                         if (includeAllActiveShells)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ProductValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ConsolidatedProductValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (includeAllActiveShells)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ProductCompanyValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ConsolidatedProductCompanyValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                     }
                     // Relation Predicate Bucket
                     IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
-                    // The join to Company is needed because the grouping column, CompanyWebsite,
+                    // The join to Company is needed because the grouping column, company name,
                     // belongs to the company, not to the deal item.
                     relationPredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
 
-                    // pe1 and pe2 repeat the same date, id and archive conditions and differ only
-                    // in the colour index. The OR of the two therefore amounts to those shared
-                    // conditions with ColorIndex either 200 or 100.
+                    // pe1 and pe2 repeat the same date, id and Deleted conditions and differ only
+                    // in the deal state. The OR of the two therefore amounts to those shared
+                    // conditions with DealStateID either 200 or 100.
                     IPredicateExpression pe1 = new PredicateExpression();
-                    // Both bounds are strict, so an item whose EndDate equals startDate or endDate
-                    // exactly is left out of the range.
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.LessThan, endDate));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.GreaterThan, startDate));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
                     // Here the companyID argument is compared with the deal item's ProductID,
                     // which makes this the per-product variant.
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, companyID));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ColorIndex, ComparisonOperator.Equal, 200));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsArchived, ComparisonOperator.Equal, false));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     relationPredicateBucket.PredicateExpression.Add(pe1);
 
                     IPredicateExpression pe2 = new PredicateExpression();
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.LessThan, endDate));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.GreaterThan, startDate));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, companyID));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ColorIndex, ComparisonOperator.Equal, 100));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsArchived, ComparisonOperator.Equal, false));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     // AddWithOr joins pe2 to the already added pe1, giving (pe1) OR (pe2) as the
                     // whole filter.
@@ -112,8 +106,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     // Group By
                     IGroupByCollection groupBy = new GroupByCollection();
-                    // Grouping on the website field alone means the deal items of all companies
-                    // sharing one website value are summed into a single row.
+                    // Grouping on the display name means one row per company.
                     groupBy.Add(fields[0]);
 
                     // Sort Clause
@@ -143,7 +136,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             // Same contract as the product variant: validation and query errors alike yield null.
             try
             {
-                if (startDate == System.Convert.ToDateTime(string.Empty) || endDate == System.Convert.ToDateTime(string.Empty))
+                if (startDate == new DateTime(1900, 1, 1) || endDate == new DateTime(1900, 1, 1))
                 {
                     throw new Exception("Start/End date for forecast could not be empty");
                 }
@@ -154,27 +147,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // exactly, so all three methods return tables of the same shape and column
                     // names.
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyFieldIndex.CompanyWebsite, 0, "CompanyWebsite", "");
+                    fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
                     if (isTimeBased)
                     {
                         if (includeAllActiveShells)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ProductValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ConsolidatedProductValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (includeAllActiveShells)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ProductCompanyValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ConsolidatedProductCompanyValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                     }
                     // Relation Predicate Bucket
@@ -182,28 +175,28 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relationPredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
                     // The extra join through CompanyGroupMemberCompanyMap links each deal's
                     // company to its group memberships, which the filter below needs in order to
-                    // test CompanyGroupID.
+                    // test CompanyGroupMemberID.
                     relationPredicateBucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 
                     IPredicateExpression pe1 = new PredicateExpression();
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.LessThan, endDate));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.GreaterThan, startDate));
-                    // Here companyID is matched against the group id in the membership map, so the
-                    // deals of every company mapped to that group are included.
-                    pe1.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companyID));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ColorIndex, ComparisonOperator.Equal, 200));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsArchived, ComparisonOperator.Equal, false));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
+                    // Here companyID is matched against the member id in the membership map, so the
+                    // deals of every company mapped to that member are included.
+                    pe1.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     relationPredicateBucket.PredicateExpression.Add(pe1);
 
                     IPredicateExpression pe2 = new PredicateExpression();
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.LessThan, endDate));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.GreaterThan, startDate));
-                    pe2.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companyID));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ColorIndex, ComparisonOperator.Equal, 100));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsArchived, ComparisonOperator.Equal, false));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
+                    pe2.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
-                    // As in the product variant, the two colour categories are combined with OR at
+                    // As in the product variant, the two deal states are combined with OR at
                     // the top level of the filter.
                     relationPredicateBucket.PredicateExpression.AddWithOr(pe2);
 
@@ -215,7 +208,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ISortExpression sort = new SortExpression(new SortClause(fields[1], null, SortOperator.Descending));
 
                     DataTable table = new DataTable();
-                    // Rows come back one per website, with the largest summed value first.
+                    // Rows come back one per company, with the largest summed value first.
                     adapter.FetchTypedList(fields, table, relationPredicateBucket, 0, sort, true, groupBy);
 
                     return table;
@@ -237,7 +230,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             // yields null.
             try
             {
-                if (startDate == System.Convert.ToDateTime(string.Empty) || endDate == System.Convert.ToDateTime(string.Empty))
+                if (startDate == new DateTime(1900, 1, 1) || endDate == new DateTime(1900, 1, 1))
                 {
                     throw new Exception("Start/End date for forecast could not be empty");
                 }
@@ -245,27 +238,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 using (DataAccessAdapter adapter = PRIVEDEX.Engine.BusinessObjects.Utilities.LLBLAdapter.GetNew())
                 {
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyFieldIndex.CompanyWebsite, 0, "CompanyWebsite", "");
+                    fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
                     if (isTimeBased)
                     {
                         if (includeAllActiveShells)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ProductValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ConsolidatedProductValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (includeAllActiveShells)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ProductCompanyValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ConsolidatedProductCompanyValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
                     }
                     // Relation Predicate Bucket
@@ -273,29 +266,29 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relationPredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
                     // Deal items are joined to Product and then to ProductGroupMemberProductMap
                     // because group membership is recorded per product, while the Company join is
-                    // still needed for the website column.
+                    // still needed for the company name column.
                     relationPredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
                     relationPredicateBucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 
                     IPredicateExpression pe1 = new PredicateExpression();
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.LessThan, endDate));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.GreaterThan, startDate));
-                    // companyID is matched against ProductGroupID, so deals for any product in
-                    // that group count toward each website's total.
-                    pe1.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupID, ComparisonOperator.Equal, companyID));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ColorIndex, ComparisonOperator.Equal, 200));
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsArchived, ComparisonOperator.Equal, false));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
+                    // companyID is matched against ProductGroupMemberID, so deals for any product
+                    // of that member count toward each company's total.
+                    pe1.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     relationPredicateBucket.PredicateExpression.Add(pe1);
 
                     IPredicateExpression pe2 = new PredicateExpression();
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.LessThan, endDate));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndDate, ComparisonOperator.GreaterThan, startDate));
-                    pe2.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupID, ComparisonOperator.Equal, companyID));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ColorIndex, ComparisonOperator.Equal, 100));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsArchived, ComparisonOperator.Equal, false));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
+                    pe2.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
-                    // The same colour-index OR as in the other variants, with the product-group
+                    // The same deal state OR as in the other variants, with the product-group
                     // condition repeated inside each branch.
                     relationPredicateBucket.PredicateExpression.AddWithOr(pe2);
 
@@ -308,7 +301,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     DataTable table = new DataTable();
                     // As in the other variants, the result has no row limit, is grouped per
-                    // website and is sorted by summed value, highest first.
+                    // company and is sorted by summed value, highest first.
                     adapter.FetchTypedList(fields, table, relationPredicateBucket, 0, sort, true, groupBy);
 
                     return table;

@@ -1,8 +1,8 @@
 /*
- * Builds a two-column DataTable of a grouping name and a summed deal weight, for deals whose
- * DealDate lies in an inclusive range. Every method takes the same steps: reject the 01-01-1900
+ * Builds a two-column DataTable of a grouping name and a summed deal value, for deals whose
+ * CubeDate lies in an inclusive range. Every method takes the same steps: reject the 01-01-1900
  * date, choose the summed column from the two flags, join the entities that lead to the filtering
- * group, OR two predicate blocks that differ only in DealRecordType, then group by the name and
+ * group, OR two predicate blocks that differ only in DealStateID, then group by the name and
  * sort by the sum, largest first. Calls share no state, and each opens and disposes its own
  * adapter. Any exception, including the date check, ends in a null return instead of a table.
  */
@@ -20,12 +20,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	/// <summary>
 	/// CubeDealItemUserManager
 	/// </summary>
-	public sealed class CubeDealItemUserManager : BusinessObjects.ManagerBaseClasses.CubeDealItemUserManagerBase
+	public sealed partial class CubeDealItemUserManager : BusinessObjects.ManagerBaseClasses.CubeDealItemUserManagerBase
 	{
 		/// <summary>
-		/// Sums deal weight per product name for deals linked to prmProductGroupMemberID.
-		/// prmFirstDealSetting picks the first-deal columns over the current ones, and
-		/// prmConversionKgtoLt picks litres over kilograms, so there are four possible source
+		/// Sums deal value per product name for deals linked to prmProductGroupMemberID.
+		/// prmFirstDealSetting picks the weighted columns over the plain ones, and
+		/// prmConversionKgtoLt picks sale over profit, so there are four possible source
 		/// columns.
 		/// </summary>
 		public static System.Data.DataTable MGRGetProductValueForecastTable_ProductGroupMember(int prmProductGroupMemberID, System.DateTime prmStartDate, System.DateTime prmEndDate, bool prmConversionKgtoLt, bool prmFirstDealSetting)
@@ -41,39 +41,38 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Column 0 is the grouping name and column 1 is the sum. The group-by and the
 					// sort below refer to these by index, so the order must stay as it is.
 					ResultsetFields resultFields = new ResultsetFields(2);
-					resultFields.DefineField(ProductFieldIndex.ProductName, 0, "ProductName", "ProductName");
-					// Both branches give column 1 the same alias whatever the unit
-					// ("FACTDealFirstWeightLt" for first-deal, "FACTWeightLt" for current), so
-					// callers read the sum by one column name for kilograms and litres alike.
+					resultFields.DefineField(ProductFieldIndex.Name, 0, "ProductName", "");
+					// Every branch gives column 1 the alias "SUM", so callers read the sum by one
+					// column name whatever the flags.
 					if(prmFirstDealSetting == true)
 					{
 						if(prmConversionKgtoLt == true)
-							resultFields.DefineField(CubeDealItemUserFieldIndex.FACTDealFirstWeightLt, 1, "SUM", "FACTDealFirstWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
-							resultFields.DefineField(CubeDealItemUserFieldIndex.FACTDealFirstWeightKg, 1, "SUM", "FACTDealFirstWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					else
 					{
 						if(prmConversionKgtoLt == true)
-							resultFields.DefineField(CubeDealItemUserFieldIndex.Weight, 1, "SUM", "FACTWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
-							resultFields.DefineField(CubeDealItemUserFieldIndex.WeightKg, 1, "SUM", "FACTWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					// The relations join deal item to product and product to its group-member
 					// mapping, which puts ProductGroupMemberID within reach of the predicates.
 					IRelationPredicateBucket filter = new RelationPredicateBucket();
 					filter.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 					filter.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
-					// The first block requires DealDate between prmStartDate and prmEndDate
-					// inclusive, the matching member, DealRecordType 200 and a row that is not a
-					// subtotal.
-					IPredicateExpression andPredicate = new PredicateExpression();andPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, prmProductGroupMemberID));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealRecordType, ComparisonOperator.Equal, 200)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSubTotalRow, ComparisonOperator.Equal, false));
+					// The first block requires CubeDate between prmStartDate and prmEndDate
+					// inclusive, the matching member, DealStateID 200 and a row that is not
+					// deleted.
+					IPredicateExpression andPredicate = new PredicateExpression();andPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, prmProductGroupMemberID));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.Add(andPredicate);
-					// The second block repeats every condition with DealRecordType 100 and is ORed
+					// The second block repeats every condition with DealStateID 100 and is ORed
 					// with the first, so only rows of type 100 or 200 are kept. For example, a
-					// non-subtotal deal of type 100 dated on prmStartDate is counted, while a row
-					// of any other type, or a subtotal row, is not.
-					IPredicateExpression andPredicate2 = new PredicateExpression();andPredicate2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, prmProductGroupMemberID));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealRecordType, ComparisonOperator.Equal, 100)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSubTotalRow, ComparisonOperator.Equal, false));
+					// non-deleted deal of type 100 dated on prmStartDate is counted, while a row
+					// of any other type, or a deleted row, is not.
+					IPredicateExpression andPredicate2 = new PredicateExpression();andPredicate2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, prmProductGroupMemberID));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.AddWithOr(andPredicate2);
 					// Grouping by product name puts products that share a name into one row.
 					IGroupByCollection GroupBy = new GroupByCollection();
@@ -111,20 +110,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields resultFields = new ResultsetFields(2);
 					// Column 0 holds the company group member's name under the alias CompanyName,
 					// not a company's own name.
-					resultFields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 0, "CompanyName", "CompanyName");
+					resultFields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyName", "");
 					if(prmFirstDealSetting == true)
 					{
 						if(prmConversionKgtoLt == true)
-							resultFields.DefineField(CubeDealItemUserFieldIndex.FACTDealFirstWeightLt, 1, "SUM", "FACTDealFirstWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
-							resultFields.DefineField(CubeDealItemUserFieldIndex.FACTDealFirstWeightKg, 1, "SUM", "FACTDealFirstWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					else
 					{
 						if(prmConversionKgtoLt == true)
-							resultFields.DefineField(CubeDealItemUserFieldIndex.Weight, 1, "SUM", "FACTWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
-							resultFields.DefineField(CubeDealItemUserFieldIndex.WeightKg, 1, "SUM", "FACTWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					IRelationPredicateBucket filter = new RelationPredicateBucket();
 					// The chain from deal item to company, member mapping, group member and group
@@ -135,16 +134,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					filter.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 					filter.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 					filter.Relations.Add(CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID);
-					// As in the product table, the two blocks differ only in DealRecordType (200
+					// As in the product table, the two blocks differ only in DealStateID (200
 					// here, 100 in the next). Only those two types are summed, within the
-					// inclusive date range, for this group, and without subtotal rows.
-					IPredicateExpression andPredicate = new PredicateExpression();andPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealRecordType, ComparisonOperator.Equal, 200)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSubTotalRow, ComparisonOperator.Equal, false));
+					// inclusive date range, for this group, and without deleted row.
+					IPredicateExpression andPredicate = new PredicateExpression();andPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.Add(andPredicate);
-					IPredicateExpression andPredicate2 = new PredicateExpression();andPredicate2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealRecordType, ComparisonOperator.Equal, 100)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSubTotalRow, ComparisonOperator.Equal, false));
+					IPredicateExpression andPredicate2 = new PredicateExpression();andPredicate2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.AddWithOr(andPredicate2);
 					IGroupByCollection GroupBy = new GroupByCollection();
 					GroupBy.Add(resultFields[0]);
-					// Members are listed from the largest summed weight down.
+					// Members are listed from the largest summed value down.
 					ISortExpression mySorter = new SortExpression(new SortClause(resultFields[1],null, SortOperator.Descending));
 					DataTable dt = new DataTable();
 					// The name grouping merges any members of the group that share a name.
@@ -173,20 +172,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields resultFields = new ResultsetFields(2);
 					// Grouping stays on the member name, not on the product, so the product filter
 					// narrows the sums without adding rows.
-					resultFields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 0, "CompanyName", "CompanyName");
+					resultFields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyName", "");
 					if(prmFirstDealSetting == true)
 					{
 						if(prmConversionKgtoLt == true)
-							resultFields.DefineField(CubeDealItemUserFieldIndex.FACTDealFirstWeightLt, 1, "SUM", "FACTDealFirstWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
-							resultFields.DefineField(CubeDealItemUserFieldIndex.FACTDealFirstWeightKg, 1, "SUM", "FACTDealFirstWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					else
 					{
 						if(prmConversionKgtoLt == true)
-							resultFields.DefineField(CubeDealItemUserFieldIndex.Weight, 1, "SUM", "FACTWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
-							resultFields.DefineField(CubeDealItemUserFieldIndex.WeightKg, 1, "SUM", "FACTWeightLt", AggregateFunction.Sum);
+							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					IRelationPredicateBucket filter = new RelationPredicateBucket();
 					filter.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
@@ -196,9 +195,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// The ProductID test is on the deal item itself, so no product join is needed.
 					// It appears in both OR blocks, which keeps the restriction for types 200 and
 					// 100 alike.
-					IPredicateExpression andPredicate = new PredicateExpression();andPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, prmProductID));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealRecordType, ComparisonOperator.Equal, 200)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSubTotalRow, ComparisonOperator.Equal, false));
+					IPredicateExpression andPredicate = new PredicateExpression();andPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, prmProductID));andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200)); andPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.Add(andPredicate);
-					IPredicateExpression andPredicate2 = new PredicateExpression();andPredicate2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, prmProductID));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealRecordType, ComparisonOperator.Equal, 100)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSubTotalRow, ComparisonOperator.Equal, false));
+					IPredicateExpression andPredicate2 = new PredicateExpression();andPredicate2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, prmEndDate));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, prmStartDate)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, prmCompanyGroupID)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, prmProductID));andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100)); andPredicate2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.AddWithOr(andPredicate2);
 					IGroupByCollection GroupBy = new GroupByCollection();
 					GroupBy.Add(resultFields[0]);

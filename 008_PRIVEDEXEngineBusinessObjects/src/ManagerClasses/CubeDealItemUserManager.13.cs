@@ -1,17 +1,14 @@
 /*
  * Three static queries each return a two-column DataTable: a group-member name in column 0 and, in
  * column 1, the summed forecast of the matching deal-item rows. Each method first rejects a
- * sentinel date. It then picks one of four forecast fields from the finalized and DollarView
+ * sentinel date. It then picks one of four value fields from the finalized and DollarView
  * flags, joins the deal-item table to the grouping tables, and ORs two predicate blocks that
- * differ only in the CompanyID they require. The adapter groups by column 0 and sorts by column 1
+ * differ only in the DealStateID they require. The adapter groups by column 0 and sorts by column 1
  * in descending order. The methods share no state: each opens and disposes its own adapter, and
  * any exception yields null instead of a table.
  */
 using System;
-using System.Text.RegularExpressions;
 using System.Data;
-using System.Data.OleDb;
-using System.Data.SqlTypes;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.FactoryClasses;
@@ -20,7 +17,6 @@ using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
-using System.IO;
 
 namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
@@ -28,7 +24,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// Sealed, and every member shown is static, so callers use the methods without creating an
     /// instance.
     /// </summary>
-    public sealed class CubeDealItemUserManager:CubeDealItemUserManagerBase
+    public sealed partial class CubeDealItemUserManager :CubeDealItemUserManagerBase
     {
         /// <summary>
         /// Sums forecasts per company group member name for deal items whose ID is in the set of
@@ -59,33 +55,33 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // and the sort below refer to these indexes, so adding or reordering a field
                     // means updating both.
                     ResultsetFields columns = new ResultsetFields(2);
-                    columns.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName,0,"CompanyGroupMemberID","Company Group Member");
+                    columns.DefineField(CompanyGroupMemberFieldIndex.Name,0,"CompanyGroupMemberName","");
 
-                    // finalized only decides whether the adjusted or the current field is summed;
-                    // it does not change the row filter. DollarView then chooses the Value or
-                    // Units variant. For example, finalized true with DollarView false sums
-                    // DealItemAdjustedForecastUnits.
+                    // finalized (weighted) only decides whether the weighted or the plain field is
+                    // summed; it does not change the row filter. DollarView (sales) then chooses
+                    // the sale or the profit variant. For example, finalized true with DollarView
+                    // false sums UserWeightedLineProfitValue.
                     if (finalized)
                     {
                         
                         if (DollarView)
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemAdjustedForecastValue, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemAdjustedForecastUnits, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "Data", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (DollarView)
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemCurrentForecastValue, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemCurrentForecastUnits, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Data", "", AggregateFunction.Sum);
                         }
 
                     }
@@ -107,15 +103,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     rels.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
                     rels.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 
-                    // First OR branch: the week bounds, the member's status, CompanyID 200, the
-                    // no-forecast flag and the membership test must all hold together.
+                    // First OR branch: the date bounds, the member's group, DealStateID 200, the
+                    // Deleted flag and the membership test must all hold together.
                     IPredicateExpression subfilter = new PredicateExpression();
-                    subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.GreaterEqual, enddate));
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.LessEqual, startdate));
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.ConstraintValuePeriodStatusID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, 200));
-                    // Rows flagged as having no forecast are excluded in both branches.
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealItemNoForecastFlag, ComparisonOperator.Equal, false));
+                    subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    // Rows marked deleted are excluded in both branches.
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // Adds CubeDealItemUserID IN (CubeDealItemUserID over the rels joins where
                     // CompanyGroupMemberID equals the argument), and the final false leaves the IN
                     // un-negated. The outer joins still produce every member the item's company
@@ -130,15 +126,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         // OR, so a row passes when either complete branch holds.
                         filter.PredicateExpression.Add(subfilter);
 
-                        // Repeats the first branch with CompanyID 100. Each OR branch must carry
-                        // its own date, status, flag and membership tests, because none of them
+                        // Repeats the first branch with DealStateID 100. Each OR branch must carry
+                        // its own date, group, flag and membership tests, because none of them
                         // are factored out.
                         IPredicateExpression subfilterfinalized = new PredicateExpression();
-                        subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.GreaterEqual, enddate));
-                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.LessEqual, startdate));
-                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.ConstraintValuePeriodStatusID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
-                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, 100));
-                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealItemNoForecastFlag, ComparisonOperator.Equal, false));
+                        subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                         subfilterfinalized.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null,
                                                     EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null, SetOperator.In,
                                                     PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID,
@@ -202,34 +198,34 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 ResultsetFields columns = new ResultsetFields(2);
                 // The key is the company group member name, even though the membership filter is
                 // by product group member.
-                columns.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 0, "CompanyGroupMemberID", "Company Group Member");
+                columns.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyGroupMemberName", "");
 
                 if (finalized)
                 {
 
                     if (DollarView)
                     {
-                        columns.DefineField(CubeDealItemUserFieldIndex.DealItemAdjustedForecastValue, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                        columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        columns.DefineField(CubeDealItemUserFieldIndex.DealItemAdjustedForecastUnits, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                        columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "Data", "", AggregateFunction.Sum);
                     }
                 }
                 else
                 {
                     if (DollarView)
                     {
-                        columns.DefineField(CubeDealItemUserFieldIndex.DealItemCurrentForecastValue, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                        columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        columns.DefineField(CubeDealItemUserFieldIndex.DealItemCurrentForecastUnits, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                        columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Data", "", AggregateFunction.Sum);
                     }
 
                 }
 
-                // The company joins supply the grouping name and status. The product joins added
+                // The company joins supply the grouping name and group. The product joins added
                 // below let the predicates reach the product map.
                 IRelationPredicateBucket filter = new RelationPredicateBucket();
 
@@ -243,27 +239,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 filter.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 
                 IPredicateExpression subfilter = new PredicateExpression();
-                subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.GreaterEqual, enddate));
-                subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.LessEqual, startdate));
-                subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.ConstraintValuePeriodStatusID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
                 // An equality test on the joined map row keeps only the map entries for this
                 // member. A product mapped to the member once therefore contributes once per
                 // company group member of the item's company.
                 subfilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productgroupmemberid));
-                subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, 200));
-                subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealItemNoForecastFlag, ComparisonOperator.Equal, false));
+                subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
-                // Starts the expression; the CompanyID 100 branch below is ORed on.
+                // Starts the expression; the DealStateID 100 branch below is ORed on.
                 filter.PredicateExpression.Add(subfilter);
 
-                // Mirrors the first branch except for CompanyID 100.
+                // Mirrors the first branch except for DealStateID 100.
                 IPredicateExpression subfilterfinalized = new PredicateExpression();
-                subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.GreaterEqual, enddate));
-                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.LessEqual, startdate));
-                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.ConstraintValuePeriodStatusID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
                 subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productgroupmemberid));
-                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, 100));
-                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealItemNoForecastFlag, ComparisonOperator.Equal, false));
+                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                 filter.PredicateExpression.AddWithOr(subfilterfinalized);
 
@@ -297,8 +293,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
     /// <summary>
-    /// Totals per product group member name across all product groups. There is no member argument,
-    /// so every member that passes the status and week conditions gets a row.
+    /// Totals per product group member name within the product group given as the last argument.
     /// </summary>
     public static DataTable MGRGetProductGroupValueForecastTable(DateTime startdate,  DateTime enddate,
     bool DollarView, bool finalized, int constraintvalueperiodstatusid)
@@ -317,29 +312,29 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields columns = new ResultsetFields(2);
                     // The key is the product group member name, and members that share a name
                     // merge into one row.
-                    columns.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGroupMemberID", "Product Group Member");
+                    columns.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
                     if (finalized)
                     {
 
                         if (DollarView)
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemAdjustedForecastValue, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemAdjustedForecastUnits, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "Data", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (DollarView)
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemCurrentForecastValue, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            columns.DefineField(CubeDealItemUserFieldIndex.DealItemCurrentForecastUnits, 1, "Data", "Forecast $", AggregateFunction.Sum);
+                            columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Data", "", AggregateFunction.Sum);
                         }
 
                     }
@@ -354,24 +349,24 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 
                     IPredicateExpression subfilter = new PredicateExpression();
-                    subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.GreaterEqual, enddate));
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.LessEqual, startdate));
-                    // Here the status is read from ProductGroupMember, not from a company group
+                    subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                    // Here the group is read from ProductGroupMember, not from a company group
                     // member.
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ConstraintValuePeriodStatusID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, 200));
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealItemNoForecastFlag, ComparisonOperator.Equal, false));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
-                    // Starts the expression; the CompanyID 100 branch is ORed on below.
+                    // Starts the expression; the DealStateID 100 branch is ORed on below.
                     filter.PredicateExpression.Add(subfilter);
 
-                    // Same conditions as the first branch but with CompanyID 100.
+                    // Same conditions as the first branch but with DealStateID 100.
                     IPredicateExpression subfilterfinalized = new PredicateExpression();
-                    subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.GreaterEqual, enddate));
-                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.WeekStarting, ComparisonOperator.LessEqual, startdate));
-                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ConstraintValuePeriodStatusID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
-                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, 100));
-                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealItemNoForecastFlag, ComparisonOperator.Equal, false));
+                    subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     filter.PredicateExpression.AddWithOr(subfilterfinalized);
 

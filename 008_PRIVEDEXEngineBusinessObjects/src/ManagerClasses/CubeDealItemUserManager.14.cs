@@ -1,7 +1,7 @@
 /*
  * Builds and runs three grouped sales-total queries over CubeDealItemUser rows through LLBLGen
  * Pro. Each returns a DataTable with one row per product group member name and a summed value
- * column. Every method follows the same path: reject a sentinel date, pick the net value column to
+ * column. Every method follows the same path: reject a sentinel date, pick the value column to
  * sum from two flags, join deal items through product and product mapping to the product group,
  * filter, group by member name, and sort by total descending. The three differ only in how rows
  * are narrowed: by one company, by membership of a company group member, or by a product subquery
@@ -12,14 +12,12 @@ using System;
 using System.Linq;
 using System.Data;
 
-using PRIVEDEX.Engine.BusinessObjects.Classes;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.RelationClasses;
-using PRIVEDEX.Engine.SortClauses;
 using PRIVEDEX.Engine.EntityClasses;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -29,7 +27,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// <summary>
     /// Cube Manager for CubeDealItemUser entities.
     /// </summary>
-    public sealed class CubeDealItemUserManager : CubeDealItemUserManagerBase
+    public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
     {
 
         /// <summary>
@@ -41,10 +39,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // A start or end date equal to 1/1/1753 is treated as not supplied. The exception
+                // A start or end date equal to 1/1/1900 is treated as not supplied. The exception
                 // thrown here is caught by this method's own catch, so the caller only ever sees
                 // null and never the message.
-                if ((StartPeriodDate == Convert.ToDateTime("1/1/1753")) || (EndPeriodDate == Convert.ToDateTime("1/1/1753")))
+                if ((StartPeriodDate == new DateTime(1900, 1, 1)) || (EndPeriodDate == new DateTime(1900, 1, 1)))
                 {
                     throw new Exception("Please pass a Period start and End Date to GetProductGroupRebateValue");
                 }
@@ -56,23 +54,23 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // Field 0 is the grouping key and field 1 the aggregate. Grouping and sorting
                     // below refer to them by these indexes, so the order here matters.
                     ResultsetFields extFields = new ResultsetFields(2);
-                    extFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGroupMemberName", "");
+                    extFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    // The two flags choose the summed column. CompanySales true with
-                    // LessProductSales true sums NetValueBase, and true with false sums
-                    // NetValueBudgetRate. False with true sums NetValueGroupBase, and false with
-                    // false sums NetValueGroupBudgetRate. Whatever the choice, the column keeps
+                    // The two flags choose the summed column. CompanySales (weighted) true with
+                    // LessProductSales (sales) true sums UserWeightedLineSaleValue, and true with
+                    // false sums UserWeightedLineProfitValue. False with true sums
+                    // UserLineSaleValue, and false with false sums UserLineProfitValue. Whatever the choice, the column keeps
                     // the alias TotalValue, so callers read one column name.
                     if (CompanySales)
                         if (LessProductSales)
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueBase, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueBudgetRate, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     else
                         if (LessProductSales)
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueGroupBase, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueGroupBudgetRate, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     #endregion
                     #region defineRelationsAndPredicates
                     // The joins run from deal item to product, product to its member mapping,
@@ -91,29 +89,29 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // bucket as a nested expression, so it stays parenthesised when combined with
                     // the second group.
                     PredicateExpression filterPredicates = new PredicateExpression();
-                    filterPredicates.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.GreaterEqual, EndPeriodDate));
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.LessEqual, StartPeriodDate));
+                    filterPredicates.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartPeriodDate));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndPeriodDate));
                     filterPredicates.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
                     filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, CompanyID));
-                    // Requires NderegistrationBase to equal 200; the second group below differs
+                    // Requires DealStateID to equal 200; the second group below differs
                     // only in requiring 100.
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.NderegistrationBase, ComparisonOperator.Equal, 200));
-                    // Rows flagged as sample or consumer are excluded in both groups.
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSampleOrConsumer, ComparisonOperator.Equal, false));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    // Rows marked deleted are excluded in both groups.
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relations.PredicateExpression.Add(filterPredicates);
 
-                    // Second filter group, a copy of the first except for the NderegistrationBase
+                    // Second filter group, a copy of the first except for the DealStateID
                     // value. The date, product group and company conditions are repeated, so a
                     // change to one group must be mirrored in the other.
                     PredicateExpression filterPredicates2 = new PredicateExpression();
-                    filterPredicates2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.GreaterEqual, EndPeriodDate));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.LessEqual, StartPeriodDate));
+                    filterPredicates2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartPeriodDate));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndPeriodDate));
                     filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
                     filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, CompanyID));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.NderegistrationBase, ComparisonOperator.Equal, 100));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSampleOrConsumer, ComparisonOperator.Equal, false));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // The bucket predicate becomes (first group) OR (second group). A row is
-                    // counted when it meets all the shared conditions and its NderegistrationBase
+                    // counted when it meets all the shared conditions and its DealStateID
                     // is either 200 or 100.
                     relations.PredicateExpression.AddWithOr(filterPredicates2);
                     #endregion
@@ -153,7 +151,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             {
                 // Same sentinel check as above; the throw again ends in this method's catch and
                 // yields null.
-                if ((StartPeriodDate == Convert.ToDateTime("1/1/1753")) || (EndPeriodDate == Convert.ToDateTime("1/1/1753")))
+                if ((StartPeriodDate == new DateTime(1900, 1, 1)) || (EndPeriodDate == new DateTime(1900, 1, 1)))
                 {
                     throw new Exception("Please pass a Period start and End Date to GetProductGroupRebateValue");
                 }
@@ -161,18 +159,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     #region defineResultsetFields
                     ResultsetFields extFields = new ResultsetFields(2);
-                    extFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGroupMemberName", "");
+                    extFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
                     if (CompanySales)
                         if (LessProductSales)
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueBase, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueBudgetRate, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     else
                         if (LessProductSales)
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueGroupBase, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueGroupBudgetRate, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     #endregion
                     #region defineRelationsAndPredicates
                     RelationPredicateBucket relations = new RelationPredicateBucket();
@@ -189,25 +187,25 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relations.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 
                     PredicateExpression filterPredicates = new PredicateExpression();
-                    filterPredicates.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.GreaterEqual, EndPeriodDate));
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.LessEqual, StartPeriodDate));
+                    filterPredicates.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartPeriodDate));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndPeriodDate));
                     filterPredicates.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
                     // Takes the place of the single-company condition and must appear again in the
                     // second group below.
                     filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.NderegistrationBase, ComparisonOperator.Equal, 200));
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSampleOrConsumer, ComparisonOperator.Equal, false));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relations.PredicateExpression.Add(filterPredicates);
 
                     PredicateExpression filterPredicates2 = new PredicateExpression();
-                    filterPredicates2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.GreaterEqual, EndPeriodDate));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.LessEqual, StartPeriodDate));
+                    filterPredicates2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartPeriodDate));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndPeriodDate));
                     filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
                     filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.NderegistrationBase, ComparisonOperator.Equal, 100));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSampleOrConsumer, ComparisonOperator.Equal, false));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // As in the company version, the two groups are ORed and differ only in the
-                    // NderegistrationBase value.
+                    // DealStateID value.
                     relations.PredicateExpression.AddWithOr(filterPredicates2);
                     #endregion
                     #region defineGroupAndSorts
@@ -238,7 +236,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                if ((StartPeriodDate == Convert.ToDateTime("1/1/1753")) || (EndPeriodDate == Convert.ToDateTime("1/1/1753")))
+                if ((StartPeriodDate == new DateTime(1900, 1, 1)) || (EndPeriodDate == new DateTime(1900, 1, 1)))
                 {
                     throw new Exception("Please pass a Period start and End Date to GetProductGroupRebateValue");
                 }
@@ -246,18 +244,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     #region defineResultsetFields
                     ResultsetFields extFields = new ResultsetFields(2);
-                    extFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGroupMemberName", "");
+                    extFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
                     if (CompanySales)
                         if (LessProductSales)
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueBase, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueBudgetRate, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     else
                         if (LessProductSales)
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueGroupBase, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
-                            extFields.DefineField(CubeDealItemUserFieldIndex.NetValueGroupBudgetRate, 1, "TotalValue", "", AggregateFunction.Sum);
+                            extFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     #endregion
                     #region defineRelationsAndPredicates
                     RelationPredicateBucket relations = new RelationPredicateBucket();
@@ -275,11 +273,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     rt.Add(ProductGroupMemberProductMapEntity.Relations.ProductGroupMemberEntityUsingProductGroupMemberID);
 
                     PredicateExpression filterPredicates = new PredicateExpression();
-                    filterPredicates.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.GreaterEqual, EndPeriodDate));
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.LessEqual, StartPeriodDate));
+                    filterPredicates.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartPeriodDate));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndPeriodDate));
                     filterPredicates.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.NderegistrationBase, ComparisonOperator.Equal, 200));
-                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSampleOrConsumer, ComparisonOperator.Equal, false));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filterPredicates.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // Adds ProductID IN (ProductID of deal item rows joined to a member whose
                     // ProductGroupMemberID equals the argument); the final false keeps this as IN
                     // rather than NOT IN. The outer join still reaches every member of the group
@@ -289,11 +287,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relations.PredicateExpression.Add(filterPredicates);
 
                     PredicateExpression filterPredicates2 = new PredicateExpression();
-                    filterPredicates2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.GreaterEqual, EndPeriodDate));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PostingDate, ComparisonOperator.LessEqual, StartPeriodDate));
+                    filterPredicates2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartPeriodDate));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndPeriodDate));
                     filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.NderegistrationBase, ComparisonOperator.Equal, 100));
-                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsSampleOrConsumer, ComparisonOperator.Equal, false));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    filterPredicates2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // Same subquery condition as in the first group, reusing the rt relations.
                     filterPredicates2.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, SetOperator.In, PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupMemberID), rt, false));
                     relations.PredicateExpression.AddWithOr(filterPredicates2);

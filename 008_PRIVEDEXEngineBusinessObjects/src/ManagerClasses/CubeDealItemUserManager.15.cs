@@ -1,10 +1,10 @@
 /*
- * Sums either UnitPrice or ActualCost over CubeDealItemUser rows within a DealDate window and
+ * Sums either UserLineSaleValue or UserLineProfitValue over CubeDealItemUser rows within a CubeDate window and
  * returns one DataTable row per group, largest sum first. Every method runs the same steps: reject
  * a default date, open an adapter, define three result fields, join the entities needed to select
  * and filter, AND the predicates together, group by the two non-summed fields, then fetch. The
  * three filtered company methods differ from the plain one only in an extra join and predicate
- * that narrow rows to one product, company group or product group, and the last method selects
+ * that narrow rows to one product, company group member or product group member, and the last method selects
  * product name in place of company name. The plain company method throws on bad dates or failure,
  * while all the others return null. No state is shared, since each call creates and disposes its
  * own adapter.
@@ -27,18 +27,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
 	{
         /// <summary>
-        /// Returns per-company sums for every product, with isincome choosing UnitPrice (true) or
-        /// ActualCost (false) as the summed column. Unlike the other methods here, it throws
+        /// Returns per-month, per-company sums for every product, with isincome choosing the sale
+        /// value (true) or the profit value (false) as the summed column. Unlike the other methods here, it throws
         /// instead of returning null, so callers must catch rather than test for null.
         /// </summary>
         static public DataTable MGRGetMonthCompanyValueActualTable(DateTime startdate, DateTime enddate, Boolean isincome)
         {
             try
             {
-                // An unset DateTime equals the value parsed here (the default 1/1/0001 midnight),
-                // so a caller that never assigned either date gets an error before any database
+                // A date equal to the unset sentinel 1900-01-01 gets an error before any database
                 // work is done.
-                if (startdate == Convert.ToDateTime("1/1/0001 12:00:00 AM") || enddate == Convert.ToDateTime("1/1/0001 12:00:00 AM"))
+                if (startdate == new DateTime(1900, 1, 1) || enddate == new DateTime(1900, 1, 1))
                 {
                      throw (new Exception("Valid date structures are required for data manipulation"));
                 }
@@ -52,47 +51,46 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // group-by and sort below refer to these slots by index, so the order must
                     // stay in step with them.
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.CompanyID, 0, "parent_cdi_value", "");
-                    // CompanyName belongs to the Company entity, so selecting it depends on the
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    // Display belongs to the Company entity, so selecting it depends on the
                     // Company relation added to the bucket below.
-                    fields.DefineField(CompanyFieldIndex.CompanyName, 1, "parent_cdi_value", "");
+                    fields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
 
                     // Only the summed column changes with isincome, so the result always has the
                     // same three columns whichever flag is passed.
                     if (isincome == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.UnitPrice, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.ActualCost, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
 
 
                     IRelationPredicateBucket filterBucket = new RelationPredicateBucket();
-                    // The Company join is what lets CompanyName be selected, and a deal item row
+                    // The Company join is what lets Display be selected, and a deal item row
                     // with no matching company will not show up in the totals.
                     filterBucket.Relations
                         .Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
 
                     // All four predicates are chained with AddWithAnd, so a row is counted only
-                    // when it passes the date, Quantity and IsPRCode tests together.
+                    // when it passes the date, DealStateID and Deleted tests together.
                     IPredicateExpression filter = new PredicateExpression();
 
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, enddate));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, startdate));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Quantity, ComparisonOperator.Equal, 200));
-                    // IsPRCode must be false, so rows flagged with that code never add to any
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    // Deleted must be false, so rows marked deleted never add to any
                     // total.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsPRCode, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     // The combined expression goes into the bucket as a single unit, so it is
                     // applied as one WHERE clause together with the joins above.
                     filterBucket.PredicateExpression.Add(filter);
 
                     // Both non-aggregated columns have to be grouped for the SQL Sum to be valid.
-                    // Grouping on id and name gives one row per company, so two companies with the
-                    // same name stay separate.
+                    // Grouping on month and name gives one row per company and month.
                     IGroupByCollection groupbys = new GroupByCollection();
                     groupbys.Add(fields[0]);
                     groupbys.Add(fields[1]);
@@ -130,7 +128,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             {
                 // A default date gives null here instead of an exception, so callers must check
                 // the result for null before use.
-                if (startdate == Convert.ToDateTime("1/1/0001 12:00:00 AM") || enddate == Convert.ToDateTime("1/1/0001 12:00:00 AM"))
+                if (startdate == new DateTime(1900, 1, 1) || enddate == new DateTime(1900, 1, 1))
                 {
                     return null;
                 }
@@ -139,16 +137,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
 
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.CompanyID, 0, "parent_cdi_value", "");
-                    fields.DefineField(CompanyFieldIndex.CompanyName, 1, "parent_cdi_value", "");
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    fields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
 
                     if (isincome == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.UnitPrice, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.ActualCost, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
 
 
@@ -160,11 +158,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // variant needs no join beyond the Company one.
                     IPredicateExpression filter = new PredicateExpression();
 
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, enddate));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, startdate));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, productid));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Quantity, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsPRCode, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     filterBucket.PredicateExpression.Add(filter);
 
@@ -187,14 +185,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         }
 
         /// <summary>
-        /// Per-company sums limited to companies that are mapped into the company group given by
+        /// Per-company sums limited to companies that are mapped to the company group member given by
         /// companygroupid, with the same null-on-failure contract as the product variant.
         /// </summary>
         static public DataTable MGRGetMonthCompanyValueActualTable_CompanyGroupMember(int companygroupid, DateTime startdate, DateTime enddate, Boolean isincome)
         {
             try
             {
-                if (startdate == Convert.ToDateTime("1/1/0001 12:00:00 AM") || enddate == Convert.ToDateTime("1/1/0001 12:00:00 AM"))
+                if (startdate == new DateTime(1900, 1, 1) || enddate == new DateTime(1900, 1, 1))
                 {
                     return null;
                 }
@@ -203,16 +201,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
 
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.CompanyID, 0, "parent_cdi_value", "");
-                    fields.DefineField(CompanyFieldIndex.CompanyName, 1, "parent_cdi_value", "");
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    fields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
 
                     if (isincome == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.UnitPrice, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.ActualCost, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
 
 
@@ -220,19 +218,19 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filterBucket.Relations
                         .Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
                     // This second join goes from Company to its group-member map rows, so the
-                    // CompanyGroupID predicate can test the map rows of each company being summed.
+                    // CompanyGroupMemberID predicate can test the map rows of each company being summed.
                     filterBucket.Relations
                         .Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 
                     IPredicateExpression filter = new PredicateExpression();
 
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, enddate));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, startdate));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
                     // The group test reads the joined map table, so it only works while the join
                     // above stays in the bucket.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companygroupid));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Quantity, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsPRCode, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companygroupid));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     filterBucket.PredicateExpression.Add(filter);
 
@@ -254,14 +252,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         }
 
         /// <summary>
-        /// Per-company sums counting only deal items whose product belongs to the product group
+        /// Per-company sums counting only deal items whose product belongs to the product group member
         /// given by productgroupid, again returning null on default dates or any error.
         /// </summary>
         static public DataTable MGRGetMonthCompanyValueActualTable_ProductGroupMember(int productgroupid, DateTime startdate, DateTime enddate, Boolean isincome)
         {
             try
             {
-                if (startdate == Convert.ToDateTime("1/1/0001 12:00:00 AM") || enddate == Convert.ToDateTime("1/1/0001 12:00:00 AM"))
+                if (startdate == new DateTime(1900, 1, 1) || enddate == new DateTime(1900, 1, 1))
                 {
                     return null;
                 }
@@ -270,16 +268,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
 
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.CompanyID, 0, "parent_cdi_value", "");
-                    fields.DefineField(CompanyFieldIndex.CompanyName, 1, "parent_cdi_value", "");
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    fields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
 
                     if (isincome == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.UnitPrice, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.ActualCost, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
 
 
@@ -295,13 +293,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     IPredicateExpression filter = new PredicateExpression();
 
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, enddate));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, startdate));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
                     // Group membership is checked through the map row reached by way of Product,
                     // so both Product joins must stay for this predicate to resolve.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupID, ComparisonOperator.Equal, productgroupid));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Quantity, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsPRCode, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productgroupid));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     filterBucket.PredicateExpression.Add(filter);
 
@@ -325,13 +323,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
         /// <summary>
         /// The product-name variant joins only Product, so no Company join is made and the result
-        /// holds the company id, the product name and the sum.
+        /// holds the month, the product name and the sum.
         /// </summary>
         static public DataTable MGRGetMonthProductValueActualTable(DateTime startdate, DateTime enddate, Boolean isincome)
         {
             try
             {
-                if (startdate == Convert.ToDateTime("1/1/0001 12:00:00 AM") || enddate == Convert.ToDateTime("1/1/0001 12:00:00 AM"))
+                if (startdate == new DateTime(1900, 1, 1) || enddate == new DateTime(1900, 1, 1))
                 {
                     return null;
                 }
@@ -340,18 +338,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
 
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.CompanyID, 0, "parent_cdi_value", "");
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                     // ProductName comes from the Product entity, so this field depends on the
                     // Product relation added below.
-                    fields.DefineField(ProductFieldIndex.ProductName, 1, "parent_cdi_value", "");
+                    fields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", "");
 
                     if (isincome == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.UnitPrice, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.ActualCost, 2, "parent_cdi_value", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
 
                     
@@ -361,16 +359,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                    
                     IPredicateExpression filter = new PredicateExpression();
 
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, enddate));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, startdate));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Quantity, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsPRCode, ComparisonOperator.Equal, false));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     filterBucket.PredicateExpression.Add(filter);
 
-                    // Grouping on CompanyID and ProductName gives one row per pairing of company
-                    // and product name, so a product name can appear once for each company that
-                    // has matching rows.
+                    // Grouping on CubeMonth and the product name gives one row per month and
+                    // product.
                     IGroupByCollection groupbys = new GroupByCollection();
                     groupbys.Add(fields[0]);
                     groupbys.Add(fields[1]);

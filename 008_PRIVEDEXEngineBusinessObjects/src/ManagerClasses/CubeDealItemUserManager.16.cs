@@ -1,10 +1,10 @@
 /*
  * Five static report queries on the deal-item cube each build one LLBLGen typed-list fetch with
  * three columns: a month, a label, and a sum. The label is a product name or a company group
- * member name. The summed column is LocalName or LocalNameNet, chosen by the gross flag. Each
+ * member name. The summed column is UserLineSaleValue or UserLineProfitValue, chosen by the gross flag. Each
  * method checks both month bounds against a 1900-01-01 sentinel and opens its own adapter. It
  * joins only the tables its filter or label needs, then applies the same date window, deal stage
- * 200 and AutoDelete false conditions, groups by month and label, and sorts by the sum descending.
+ * 200 and Deleted false conditions, groups by month and label, and sorts by the sum descending.
  * The methods share no state and can be called in any order. Any failure, including a sentinel
  * bound, yields null, while a query that matches nothing yields an empty table.
  */
@@ -30,7 +30,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Sums one company's deal items per month and product name within the date window; filters
         /// directly on the item's CompanyID, so only the product join is needed.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthProductValueActualTable_Company(int CompanyId, DateTime monthEnd, DateTime monthStart, bool gross)
+        public static System.Data.DataTable MGRGetMonthProductValueActualTable_Company(int CompanyId, DateTime monthStart, DateTime monthEnd, bool gross)
         {
             try
             {
@@ -49,17 +49,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         // and sort further down refer to these positions, so reordering or adding
                         // a field means updating those indexes too.
                         ResultsetFields rsf = new ResultsetFields(3);
-                        rsf.DefineField(CubeDealItemUserFieldIndex.DealMonth, 0, "DealDate", "Deal Date");
-                        rsf.DefineField(ProductFieldIndex.ProductName, 1, "Product", "Product Name");
+                        rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                        rsf.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", "");
                         // Both branches write to position 2 under the same name, so callers read
-                        // the "salesvalue" column whether gross or net was asked for.
+                        // the "CubeItemValue" column whether gross or net was asked for.
                         if (gross)
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalName, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalNameNet, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
 
                         IRelationPredicateBucket rpb = new RelationPredicateBucket();
@@ -67,19 +67,19 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         // items without a matching product row drop out of the totals.
                         rpb.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
                         IPredicateExpression pe = new PredicateExpression();
-                        // Both bounds are inclusive and compare the full DealDate value: if
-                        // DealDate carries a time, a monthEnd at midnight keeps items from that
+                        // Both bounds are inclusive and compare the full CubeDate value: if
+                        // CubeDate carries a time, a monthEnd at midnight keeps items from that
                         // instant but not from later that day.
-                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, monthEnd));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, monthStart));
+                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, monthEnd));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, monthStart));
                         pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, CompanyId));
-                        // Only items at deal stage 200 with AutoDelete false are summed; all five
+                        // Only items at deal state 200 with Deleted false are summed; all five
                         // methods apply these same two conditions.
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStageID, ComparisonOperator.Equal, 200));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AutoDelete, ComparisonOperator.Equal, false));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                         rpb.PredicateExpression.Add(pe);
                         // Every non-aggregated result field must be in the GROUP BY, so each row
-                        // is one DealMonth and product name; two products sharing a name merge
+                        // is one CubeMonth and product name; two products sharing a name merge
                         // into one row.
                         IGroupByCollection gbc = new GroupByCollection();
                         gbc.Add(rsf[0]);
@@ -109,7 +109,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// company group member, reached from the item through its company and the
         /// company-to-member map.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthProductValueActualTable_CompanyGroupMember(int CompanyGroupMemberId, DateTime monthEnd, DateTime monthStart, bool gross)
+        public static System.Data.DataTable MGRGetMonthProductValueActualTable_CompanyGroupMember(int CompanyGroupMemberId, DateTime monthStart, DateTime monthEnd, bool gross)
         {
             try
             {
@@ -119,15 +119,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
                     {
                         ResultsetFields rsf = new ResultsetFields(3);
-                        rsf.DefineField(CubeDealItemUserFieldIndex.DealMonth, 0, "DealDate", "Deal Date");
-                        rsf.DefineField(ProductFieldIndex.ProductName, 1, "Product", "Product Name");
+                        rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                        rsf.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", "");
                         if (gross)
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalName, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalNameNet, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
 
                         IRelationPredicateBucket rpb = new RelationPredicateBucket();
@@ -137,13 +137,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         rpb.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
                         rpb.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
                         IPredicateExpression pe = new PredicateExpression();
-                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, monthEnd));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, monthStart));
+                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, monthEnd));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, monthStart));
                         // The member filter sits on the map table itself, so the member entity is
                         // never joined here.
                         pe.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberId));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStageID, ComparisonOperator.Equal, 200));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AutoDelete, ComparisonOperator.Equal, false));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                         rpb.PredicateExpression.Add(pe);
                         IGroupByCollection gbc = new GroupByCollection();
                         gbc.Add(rsf[0]);
@@ -166,7 +166,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same shape again, but the filter follows the item's product into the product-to-member
         /// map and keeps items whose product belongs to the given product group member.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthProductValueActualTable_ProductGroupMember(int ProductGroupMemberId, DateTime monthEnd, DateTime monthStart, bool gross)
+        public static System.Data.DataTable MGRGetMonthProductValueActualTable_ProductGroupMember(int ProductGroupMemberId, DateTime monthStart, DateTime monthEnd, bool gross)
         {
             try
             {
@@ -176,15 +176,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
                     {
                         ResultsetFields rsf = new ResultsetFields(3);
-                        rsf.DefineField(CubeDealItemUserFieldIndex.DealMonth, 0, "DealDate", "Deal Date");
-                        rsf.DefineField(ProductFieldIndex.ProductName, 1, "Product", "Product Name");
+                        rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                        rsf.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", "");
                         if (gross)
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalName, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalNameNet, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
 
                         IRelationPredicateBucket rpb = new RelationPredicateBucket();
@@ -193,13 +193,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         // twice under the member would count twice in the sum.
                         rpb.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
                         IPredicateExpression pe = new PredicateExpression();
-                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, monthEnd));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, monthStart));
+                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, monthEnd));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, monthStart));
                         // Compared on the map's ProductGroupMemberID; a member with no mapped
                         // products gives an empty table, not null.
                         pe.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupMemberId));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStageID, ComparisonOperator.Equal, 200));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AutoDelete, ComparisonOperator.Equal, false));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                         rpb.PredicateExpression.Add(pe);
                         IGroupByCollection gbc = new GroupByCollection();
                         gbc.Add(rsf[0]);
@@ -222,7 +222,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Unlike the other methods, the dates come first and CompanyGroupId last, and the label is
         /// the company group member name, giving one row per month and member of the group.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable(DateTime monthEnd, DateTime monthStart, bool gross, int CompanyGroupId)
+        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable(DateTime monthStart, DateTime monthEnd, bool gross, int CompanyGroupId)
         {
             try
             {
@@ -234,17 +234,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
                     {
                         ResultsetFields rsf = new ResultsetFields(3);
-                        rsf.DefineField(CubeDealItemUserFieldIndex.DealMonth, 0, "DealDate", "Deal Date");
+                        rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                         // Grouping is by member name, not id, so two members of the group with the
                         // same name merge into one row.
-                        rsf.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 1, "Company", "Company Name");
+                        rsf.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
                         if (gross)
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalName, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalNameNet, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
 
                         IRelationPredicateBucket rpb = new RelationPredicateBucket();
@@ -256,13 +256,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         rpb.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
                         rpb.Relations.Add(CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID);
                         IPredicateExpression pe = new PredicateExpression();
-                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, monthEnd));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, monthStart));
+                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, monthEnd));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, monthStart));
                         // Filtering on the member's CompanyGroupID keeps every member of that
                         // group; the item's own company is only a path to the map.
                         pe.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,CompanyGroupId));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStageID, ComparisonOperator.Equal, 200));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AutoDelete, ComparisonOperator.Equal, false));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                         rpb.PredicateExpression.Add(pe);
                         IGroupByCollection gbc = new GroupByCollection();
                         gbc.Add(rsf[0]);
@@ -285,7 +285,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Like the company group report above, but restricted to one product; productId comes
         /// first and CompanyGroupId last.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable_Product(int productId, DateTime monthEnd, DateTime monthStart, bool gross, int CompanyGroupId)
+        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable_Product(int productId, DateTime monthStart, DateTime monthEnd, bool gross, int CompanyGroupId)
         {
             try
             {
@@ -295,15 +295,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
                     {
                         ResultsetFields rsf = new ResultsetFields(3);
-                        rsf.DefineField(CubeDealItemUserFieldIndex.DealMonth, 0, "DealDate", "Deal Date");
-                        rsf.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 1, "Company", "Company Name");
+                        rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                        rsf.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
                         if (gross)
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalName, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            rsf.DefineField(CubeDealItemUserFieldIndex.LocalNameNet, 2, "salesvalue", "Deal Date", AggregateFunction.Sum);
+                            rsf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
 
                         IRelationPredicateBucket rpb = new RelationPredicateBucket();
@@ -312,16 +312,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         rpb.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
                         rpb.Relations.Add(CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID);
                         IPredicateExpression pe = new PredicateExpression();
-                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, monthEnd));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, monthStart));
+                        pe.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, monthEnd));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, monthStart));
                         pe.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,CompanyGroupId));
                         // ProductID is compared on the deal item itself, so no product join is
                         // needed while no product field is selected.
                         pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, productId));
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStageID, ComparisonOperator.Equal, 200));
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                         // The two shared conditions still apply, so a product with only items at
-                        // other stages, or only items with AutoDelete set, gives an empty table.
-                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AutoDelete, ComparisonOperator.Equal, false));
+                        // other states, or only items with Deleted set, gives an empty table.
+                        pe.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                         rpb.PredicateExpression.Add(pe);
                         IGroupByCollection gbc = new GroupByCollection();
                         gbc.Add(rsf[0]);

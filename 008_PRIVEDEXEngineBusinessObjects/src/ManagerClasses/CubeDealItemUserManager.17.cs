@@ -1,8 +1,8 @@
 /*
  * Three static query builders share one pattern: reject a month bound equal to
- * BODAL.DateTimeDefault, open an adapter from LLBLAdapter.GetNew, define three result columns,
+ * the 1900-01-01 sentinel, open an adapter from LLBLAdapter.GetNew, define three result columns,
  * join entities, filter and group, then fill a DataTable. The first two columns are always the
- * Create_Date value and a name column, and the third is the Sum of a Col field picked by the bool
+ * CubeMonth value and a name column, and the third is the Sum of a value field picked by the bool
  * flags. Rows are grouped on the two name columns and sorted with the largest sum first. Each
  * method is self-contained, holds no shared state and needs no call order, and any exception in it
  * becomes a null result.
@@ -11,14 +11,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
 	using System;
 	using System.Data;
-	using System.IO;
 
-	using PRIVEDEX.Engine.DatabaseGeneric;
 	using PRIVEDEX.Engine.DatabaseSpecific;
 	using PRIVEDEX.Engine.EntityClasses;
 	using PRIVEDEX.Engine.FactoryClasses;
 	using PRIVEDEX.Engine.HelperClasses;
-	using PRIVEDEX.Engine.CollectionClasses;
 	using PRIVEDEX.Engine.RelationClasses;
 	using PRIVEDEX.Engine.BusinessObjects.Utilities;
 	using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;	
@@ -32,9 +29,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		#region MGRGetMonthProductGroupValueActualTable_CompanyGroupMember
 
 		/// <summary>
-		/// Returns one row per distinct Create_Date and prd_grp pair for items whose company maps
+		/// Returns one row per distinct CubeMonth and member pair for items whose company maps
 		/// to companyGroupMemberID and whose product maps into ProductGroupID; isnew picks whether
-		/// Col13 or Col15 is summed.
+		/// the sale or the profit value is summed.
 		/// </summary>
 		public static DataTable MGRGetMonthProductGroupValueActualTable_CompanyGroupMember(int companyGroupMemberID, DateTime txtMonth1, DateTime txtMonth2, bool isnew, int ProductGroupID)
 		{
@@ -44,7 +41,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				// Either bound equal to the default date counts as unset, and the query is
 				// skipped.
-				if( txtMonth1 == Convert.ToDateTime(BODAL.DateTimeDefault) || txtMonth2 == Convert.ToDateTime(BODAL.DateTimeDefault) ) 
+				if( txtMonth1 == new DateTime(1900, 1, 1) || txtMonth2 == new DateTime(1900, 1, 1) ) 
 				{
 					throw new Exception("Month field is invalid");
 				}
@@ -56,14 +53,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields columns = new ResultsetFields(3);
 
 					//Add the fields to be returned
-					columns.DefineField(CubeDealItemUserFieldIndex.Create_Date,0,"Create_date","CubeDealItemUser");
+					columns.DefineField(CubeDealItemUserFieldIndex.CubeMonth,0,"CalendarDate","");
 					// Columns 0 and 1 are the grouping keys, and column 2 is the only aggregate,
 					// so the group-by below must list exactly columns[0] and columns[1].
-					columns.DefineField(ProductGroupMemberFieldIndex.PrdGrp,1,"prd_grp","ProductGroupMember");
+					columns.DefineField(ProductGroupMemberFieldIndex.Name,1,"CubeItemText","");
 					if(isnew)
-						columns.DefineField(CubeDealItemUserFieldIndex.Col13,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+						columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 					else
-						columns.DefineField(CubeDealItemUserFieldIndex.Col15,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+						columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 
 					//Setup the relations
 					IRelationPredicateBucket relationRelationPredicateBucket = new RelationPredicateBucket();
@@ -81,16 +78,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Setup the filter
 					IPredicateExpression filterRelationPredicateBucket = new PredicateExpression();
-					// txtMonth2 is the lower bound and txtMonth1 the upper, both inclusive; if
-					// txtMonth2 is later than txtMonth1 no row matches and an empty table comes
+					// txtMonth1 is the lower bound and txtMonth2 the upper, both inclusive; if
+					// txtMonth1 is later than txtMonth2 no row matches and an empty table comes
 					// back.
-					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth2));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth1));
+					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,companyGroupMemberID));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,ProductGroupID));
-					// Only rows with CubeDealTypeId 200 that are not flagged IsDelete are summed.
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealTypeId,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDelete,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
+					// Only rows with DealStateID 200 that are not flagged Deleted are summed.
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
 					relationRelationPredicateBucket.PredicateExpression.Add(filterRelationPredicateBucket);
 
 					IGroupByCollection groupRelationPredicateBucket = new GroupByCollection();
@@ -128,7 +125,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				if( txtMonth1 == Convert.ToDateTime(BODAL.DateTimeDefault) || txtMonth2 == Convert.ToDateTime(BODAL.DateTimeDefault) ) 
+				if( txtMonth1 == new DateTime(1900, 1, 1) || txtMonth2 == new DateTime(1900, 1, 1) ) 
 				{
 					throw new Exception("Month field is invalid");
 				}
@@ -138,12 +135,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields columns = new ResultsetFields(3);
 
 					//Add the fields to be returned
-					columns.DefineField(CubeDealItemUserFieldIndex.Create_Date,0,"Create_date","CubeDealItemUser");
-					columns.DefineField(ProductGroupMemberFieldIndex.PrdGrp,1,"prd_grp","ProductGroupMember");
+					columns.DefineField(CubeDealItemUserFieldIndex.CubeMonth,0,"CalendarDate","");
+					columns.DefineField(ProductGroupMemberFieldIndex.Name,1,"CubeItemText","");
 					if(isnew)
-						columns.DefineField(CubeDealItemUserFieldIndex.Col13,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+						columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 					else
-						columns.DefineField(CubeDealItemUserFieldIndex.Col15,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+						columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 
 					//Setup the relations
 					IRelationPredicateBucket relationRelationPredicateBucket = new RelationPredicateBucket();
@@ -161,26 +158,26 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Setup the filter
 					IPredicateExpression filterRelationPredicateBucket = new PredicateExpression();
-					// Same inclusive range as the other methods: txtMonth2 is the start and
-					// txtMonth1 the end.
-					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth2));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth1));
+					// Same inclusive range as the other methods: txtMonth1 is the start and
+					// txtMonth2 the end.
+					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,ProductGroupID));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealTypeId,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDelete,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
 
-					// The subquery selects the ProductId of items whose product maps to
-					// productGroupMemberID, and the outer item's ProductId must be in that set.
+					// The subquery selects the ProductID of items whose product maps to
+					// productGroupMemberID, and the outer item's ProductID must be in that set.
 					// Rows still come from the outer member joins, so a product in that member and
-					// in another member of the same group appears under both prd_grp names.
+					// in another member of the same group appears under both member names.
 					filterRelationPredicateBucket.AddWithAnd(
 							new FieldCompareSetPredicate(
-							EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductId),
+							EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID),
 							null,
-							EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductId),
+							EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID),
 							null,
 							SetOperator.In,
-							PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberId,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupMemberID),
+							PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupMemberID),
 							relations,
 							false));
 					// The whole AND chain, subquery included, becomes the bucket's predicate; the
@@ -212,14 +209,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		#region MGRGetMonthCompanyValueForecastTable
 
 		/// <summary>
-		/// Groups by company name instead of product group, and sums items of deal type 200 or 100
+		/// Groups by company name instead of product group, and sums items of deal state 200 or 100
 		/// within the range.
 		/// </summary>
 		public static DataTable MGRGetMonthCompanyValueForecastTable(DateTime txtMonth1, DateTime txtMonth2, bool isnew, bool isSpecDiv)
 		{
 			try
 			{
-				if( txtMonth1 == Convert.ToDateTime(BODAL.DateTimeDefault) || txtMonth2 == Convert.ToDateTime(BODAL.DateTimeDefault) ) 
+				if( txtMonth1 == new DateTime(1900, 1, 1) || txtMonth2 == new DateTime(1900, 1, 1) ) 
 				{
 					throw new Exception("Month field is invalid");
 				}
@@ -229,31 +226,31 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields columns = new ResultsetFields(3);
 
 					//Add the fields to be returned
-					columns.DefineField(CubeDealItemUserFieldIndex.Create_Date,0,"Create_date","CubeDealItemUser");
-					columns.DefineField(CompanyFieldIndex.CompNm,1,"comp_nm","Company");
-					// The flags choose the summed column: isSpecDiv with isnew gives Col16,
-					// isSpecDiv alone gives Col18, isnew alone gives Col13, and neither gives
-					// Col15.
+					columns.DefineField(CubeDealItemUserFieldIndex.CubeMonth,0,"CalendarDate","");
+					columns.DefineField(CompanyFieldIndex.Display,1,"CubeItemText","");
+					// The flags choose the summed column: isSpecDiv (weighted) with isnew (sales)
+					// gives the weighted sale value, isSpecDiv alone the weighted profit, isnew
+					// alone the sale value, and neither the profit.
 					if(isSpecDiv)
 					{
 						if(isnew)
 						{
-							columns.DefineField(CubeDealItemUserFieldIndex.Col16,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+							columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 						}
 						else
 						{
-							columns.DefineField(CubeDealItemUserFieldIndex.Col18,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+							columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 						}
 					}
 					else
 					{
 						if(isnew)
 						{
-							columns.DefineField(CubeDealItemUserFieldIndex.Col13,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+							columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 						}
 						else
 						{
-							columns.DefineField(CubeDealItemUserFieldIndex.Col15,2,"Value","CubeDealItemUser",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+							columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 						}
 					}
 
@@ -265,23 +262,23 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Setup the filter
 					IPredicateExpression filterRelationPredicateBucket = new PredicateExpression();
-					// This first block matches type 200 rows in the range that are not deleted.
-					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth2));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth1));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealTypeId,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDelete,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
+					// This first block matches state 200 rows in the range that are not deleted.
+					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
 					relationRelationPredicateBucket.PredicateExpression.Add(filterRelationPredicateBucket);
 
-					// The date and IsDelete conditions are repeated in this second block because
-					// it is ORed in; without them, type 100 rows from any date, deleted ones
+					// The date and Deleted conditions are repeated in this second block because
+					// it is ORed in; without them, state 100 rows from any date, deleted ones
 					// included, would be summed.
 					IPredicateExpression filterRelationPredicateBucket1 = new PredicateExpression();
-					filterRelationPredicateBucket1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth2));
-					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CreateDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth1));
-					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealTypeId,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,100));
-					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDelete,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
-					// The bucket predicate reads (block for type 200) OR (block for type 100), so
-					// both deal types feed the same company sums.
+					filterRelationPredicateBucket1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
+					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
+					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,100));
+					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
+					// The bucket predicate reads (block for state 200) OR (block for state 100), so
+					// both deal states feed the same company sums.
 					relationRelationPredicateBucket.PredicateExpression.AddWithOr(filterRelationPredicateBucket1);
 
 					IGroupByCollection groupRelationPredicateBucket = new GroupByCollection();
@@ -294,7 +291,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					//Declare the DataTable
 					DataTable dt = new DataTable();
 
-					// Each result row holds a Create_Date value, a company name and the summed
+					// Each result row holds a CubeMonth value, a company name and the summed
 					// value, ordered from the largest sum down.
 					adapter.FetchTypedList(columns, dt, relationRelationPredicateBucket, 0, sortRelationPredicateBucket,true, groupRelationPredicateBucket);
 					return dt;

@@ -1,9 +1,9 @@
 /*
  * Three static queries build the same grouped sum over CubeDealItemUser rows joined to Company,
- * and differ only in how the rows are scoped: by product id, by company group through the
- * company-group map, or by product group through the product and product-group map. Each opens its
+ * and differ only in how the rows are scoped: by product id, by company group member through the
+ * company-group map, or by product group member through the product and product-group map. Each opens its
  * own adapter and defines three result columns, the third being a summed value chosen by two
- * flags. It then filters on date, level and the total-row flag, groups on the first two columns
+ * flags. It then filters on date, deal state and the Deleted flag, groups on the first two columns
  * and sorts by the sum, largest first, into a new DataTable. The methods share no state and can be
  * called in any order. A sentinel date or any exception ends in null rather than a thrown error,
  * so callers must tell null (failure) from an empty table (no matching rows).
@@ -11,21 +11,19 @@
 using System.Data;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;
 using PRIVEDEX.Engine.FactoryClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Windows.Forms;
 using System;
-using Microsoft.Win32;
 
 namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
 	/// <summary>
 	/// Manager class for inheritance definition CubeDealItemUser, NO INHERITANCE VIEWS
 	/// </summary>
-	public sealed class CubeDealItemUserManager : ManagerBaseClasses.CubeDealItemUserManagerBase
+	public sealed partial class CubeDealItemUserManager : ManagerBaseClasses.CubeDealItemUserManagerBase
 	{
         #region Class Member Declarations
 
@@ -34,8 +32,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         #region Class Methods for fetching custom data
 
         /// <summary>
-        /// Scopes rows to one product id; the returned table has the columns CubeDealItemUserId,
-        /// CompanyName and CumulatedYTX.
+        /// Scopes rows to one product id; the returned table has the columns CalendarDate,
+        /// CubeItemText and CubeItemValue.
         /// </summary>
         public static DataTable MGRGetMonthCompanyValueForecastTable_Product(int intProdId, DateTime dtFromDate, DateTime dtToDate, bool bCreditDebitGiven, bool bYTXGiven)
         {
@@ -57,50 +55,50 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // Slots 0 to 2 are referenced by index later in the group-by and sort, so
                     // adding or reordering columns means updating those indexes too.
                     ResultsetFields resultSetFields = new ResultsetFields(3);
-                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeDealItemUserId, 0, "CubeDealItemUserId", "CompanyRelations");
-                    resultSetFields.DefineField(CompanyFieldIndex.CompanyName, 1, "CompanyName", "CompanyRelations");
-                    // bYTXGiven picks the YTD columns when true and the YTX columns when false,
-                    // and bCreditDebitGiven then picks CV over sales analysis; for example
-                    // false/true sums YTXCV. The unbraced if/else under the outer else pairs as
-                    // intended despite its indentation. The alias is always CumulatedYTX, so
+                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    resultSetFields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
+                    // bYTXGiven picks the weighted columns when true and the plain ones when false,
+                    // and bCreditDebitGiven then picks sale over profit; for example false/true
+                    // sums UserLineSaleValue. The unbraced if/else under the outer else pairs as
+                    // intended despite its indentation. The alias is always CubeItemValue, so
                     // callers read one column name whatever the flags.
                     if (bYTXGiven)
                     {
                         if (bCreditDebitGiven)
-                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTDCV, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         else
-                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTDSalesAnalysis, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 
                     }
                     else
                         if (bCreditDebitGiven)
-                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTXCV, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     else
-                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTXSalesAnalyis, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     // The bucket carries both the joins and the WHERE clause for the fetch.
                     IRelationPredicateBucket relationBucket = new RelationPredicateBucket();
-                    // The relation joins Company, which supplies CompanyName; rows with no
+                    // The relation joins Company, which supplies the company name; rows with no
                     // matching company drop out of the result.
                     relationBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
-                    // This branch keeps level-200 rows; filter2 below repeats every condition
-                    // except the level.
+                    // This branch keeps state-200 rows; filter2 below repeats every condition
+                    // except the deal state.
                     IPredicateExpression filter1 = new PredicateExpression();
-                    filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.GreaterEqual, dtToDate));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.LesserEqual, dtFromDate));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductId, ComparisonOperator.Equal, intProdId));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Level, ComparisonOperator.Equal, 200));
-                    // Rows flagged as totals are left out, so only detail rows feed the sum.
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsTotalRow, ComparisonOperator.Equal, false));
+                    filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, intProdId));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    // Rows marked deleted are left out of the sum.
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relationBucket.PredicateExpression.Add(filter1);
                     IPredicateExpression filter2 = new PredicateExpression();
-                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.GreaterEqual, dtToDate));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.LesserEqual, dtFromDate));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductId, ComparisonOperator.Equal, intProdId));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Level, ComparisonOperator.Equal, 100));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsTotalRow, ComparisonOperator.Equal, false));
-                    // The two filters are combined with OR, so the net filter is level 100 or 200
-                    // with all other conditions alike; a level-300 row is excluded, while a
-                    // level-100 row for the same product and dates is kept.
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, intProdId));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    // The two filters are combined with OR, so the net filter is deal state 100 or 200
+                    // with all other conditions alike; a state-300 row is excluded, while a
+                    // state-100 row for the same product and dates is kept.
                     relationBucket.PredicateExpression.AddWithOr(filter2);
                     // The only non-aggregated selected fields are the first two, and both must
                     // appear in GROUP BY for the Sum on slot 2 to be valid SQL; the sum is taken
@@ -108,7 +106,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IGroupByCollection groupBy = new GroupByCollection();
                     groupBy.Add(resultSetFields[0]);
                     groupBy.Add(resultSetFields[1]);
-                    // Sorting on the aggregated slot puts the largest CumulatedYTX first; a null
+                    // Sorting on the aggregated slot puts the largest CubeItemValue first; a null
                     // sum sorts wherever the database places nulls.
                     ISortExpression sortBy = new SortExpression(new SortClause(resultSetFields[2], null, SortOperator.Descending));
                     DataTable resultTable = new DataTable();
@@ -128,7 +126,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
         /// <summary>
         /// Same fetch as the product query, but rows are scoped to the companies mapped to one
-        /// company group instead of to a product.
+        /// company group member instead of to a product.
         /// </summary>
         public static DataTable MGRGetMonthCompanyValueForecastTable_CompanyGroupMember(int intCompanyGroupId, DateTime dtFromDate, DateTime dtToDate, bool bCreditDebitGiven, bool bYTXGiven)
         {
@@ -149,22 +147,22 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // Column layout and aliases match the product query, so callers can bind
                     // either result the same way.
                     ResultsetFields resultSetFields = new ResultsetFields(3);
-                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeDealItemUserId, 0, "CubeDealItemUserId", "CompanyRelations");
-                    resultSetFields.DefineField(CompanyFieldIndex.CompanyName, 1, "CompanyName", "CompanyRelations");
+                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    resultSetFields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
                     // Same flag-to-column choice as the product query, with YTD versus YTX set by
                     // bYTXGiven and CV versus sales analysis by bCreditDebitGiven.
                     if (bYTXGiven)
                     {
                         if (bCreditDebitGiven)
-                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTDCV, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         else
-                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTDSalesAnalysis, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
                     else
                         if (bCreditDebitGiven)
-                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTXCV, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     else
-                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTXSalesAnalyis, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                        resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     IRelationPredicateBucket relationBucket = new RelationPredicateBucket();
                     relationBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
                     // The extra join reaches the company-group map from Company, and each matching
@@ -172,20 +170,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // therefore have its rows counted twice in the sum.
                     relationBucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
                     IPredicateExpression filter1 = new PredicateExpression();
-                    filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.GreaterEqual, dtToDate));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.LesserEqual, dtFromDate));
+                    filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
                     // Group membership replaces the product filter; rows of any product count as
                     // long as their company maps to intCompanyGroupId.
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupId, ComparisonOperator.Equal, intCompanyGroupId));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Level, ComparisonOperator.Equal, 200));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsTotalRow, ComparisonOperator.Equal, false));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, intCompanyGroupId));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relationBucket.PredicateExpression.Add(filter1);
                     IPredicateExpression filter2 = new PredicateExpression();
-                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.GreaterEqual, dtToDate));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.LesserEqual, dtFromDate));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupId, ComparisonOperator.Equal, intCompanyGroupId));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Level, ComparisonOperator.Equal, 100));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsTotalRow, ComparisonOperator.Equal, false));
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, intCompanyGroupId));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // As in the product query, the OR of the two branches admits levels 100 and
                     // 200 only.
                     relationBucket.PredicateExpression.AddWithOr(filter2);
@@ -208,7 +206,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             }
         }
                         /// <summary>
-                        /// Scopes rows to products in one product group, reached through Product
+                        /// Scopes rows to products in one product group member, reached through Product
                         /// and the product-group map.
                         /// </summary>
                         public static DataTable MGRGetMonthCompanyValueForecastTable_ProductGroupMember(int intProdGroupId, DateTime dtFromDate, DateTime dtToDate, bool bCreditDebitGiven, bool bYTXGiven)
@@ -228,23 +226,23 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                             // The three-slot layout is kept so the grouping and sort indexes at
                             // slots 0 to 2 stay valid.
                             ResultsetFields resultSetFields = new ResultsetFields(3);
-                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeDealItemUserId, 0, "CubeDealItemUserId", "CompanyRelations");
-                            resultSetFields.DefineField(CompanyFieldIndex.CompanyName, 1, "CompanyName", "CompanyRelations");
+                            resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                            resultSetFields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
                             // The flag choice of the summed column is the same as in the other two
                             // methods.
                             if (bYTXGiven)
                             {
                                 if (bCreditDebitGiven)
-                                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTDCV, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                                 else
-                                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTDSalesAnalysis, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                                    resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 
                             }
                             else
                                 if (bCreditDebitGiven)
-                                resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTXCV, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                                resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                             else
-                                resultSetFields.DefineField(CubeDealItemUserFieldIndex.YTXSalesAnalyis, 2, "CumulatedYTX", "CompanyRelations", AggregateFunction.Sum);
+                                resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                             IRelationPredicateBucket relationBucket = new RelationPredicateBucket();
                             relationBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
                             // The join to Product is needed because the group map hangs off
@@ -254,21 +252,21 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                             // into the same group would have its rows summed twice.
                             relationBucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
                             IPredicateExpression filter1 = new PredicateExpression();
-                            filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.GreaterEqual, dtToDate));
-                            filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.LesserEqual, dtFromDate));
+                            filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
+                            filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
                             // Membership in intProdGroupId replaces the single-product filter; for
                             // example, two products in the group contribute their rows to the same
                             // company total.
-                            filter1.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupId, ComparisonOperator.Equal, intProdGroupId));
-                            filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Level, ComparisonOperator.Equal, 200));
-                            filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsTotalRow, ComparisonOperator.Equal, false));
+                            filter1.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, intProdGroupId));
+                            filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                            filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                             relationBucket.PredicateExpression.Add(filter1);
                             IPredicateExpression filter2 = new PredicateExpression();
-                            filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.GreaterEqual, dtToDate));
-                            filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDealItemUserDate, ComparisonOperator.LesserEqual, dtFromDate));
-                            filter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupId, ComparisonOperator.Equal, intProdGroupId));
-                            filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Level, ComparisonOperator.Equal, 100));
-                            filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsTotalRow, ComparisonOperator.Equal, false));
+                            filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
+                            filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
+                            filter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, intProdGroupId));
+                            filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                            filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                             // The OR again restricts the rows to levels 100 and 200 while keeping
                             // the group and total-row conditions on both branches.
                             relationBucket.PredicateExpression.AddWithOr(filter2);

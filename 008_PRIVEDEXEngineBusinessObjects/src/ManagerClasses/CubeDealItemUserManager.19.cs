@@ -1,10 +1,10 @@
 /*
  * Builds three grouped, read-only reports over deal items using LLBLGen adapter queries, returning
- * a DataTable with one row per product: ProductID, product Title and a summed Value. All three
+ * a DataTable with one row per month and product: CubeMonth, product name and a summed value. All three
  * methods build the query the same way. They choose the summed column from the two flags, join the
- * product table, and keep non-deleted rows of either business unit through two OR-ed predicate
+ * product table, and keep non-deleted rows of deal state 200 or 100 through two OR-ed predicate
  * groups. They then group by product and sort by the sum, descending. They differ only in the
- * extra restriction: none, one CompanyID, or one GroupID reached through the company group map. No
+ * extra restriction: none, one CompanyID, or one company group member reached through the company group map. No
  * state is shared between calls; each opens and disposes its own adapter.
  */
 using System;
@@ -16,27 +16,24 @@ using PRIVEDEX.Engine;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.FactoryClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;
-using PRIVEDEX.Engine.BusinessObjects.CollectionClasses;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
 using PRIVEDEX.Generic;
-using PRIVEDEX.Generic.Utilities;
 namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
 	/// <summary>
 	/// ManagerClass for the CubeDealItemUserEntity.
 	/// </summary>
-	public sealed class CubeDealItemUserManager : CubeDealItemUserManagerBase
+	public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
 	{
 
         /// <summary>
-        /// Returns per-product totals over all companies, or null if the period check or the query
-        /// throws. The flags choose the summed column. With newDeal true, actual picks ActualValue
-        /// and otherwise FinancialValue. With newDeal false, actual picks ImportedActualValue and
-        /// otherwise ImportedForecastValue. A period with no matching rows yields an empty table,
+        /// Returns per-month, per-product totals over all companies, or null if the period check
+        /// or the query throws. The flags choose the summed column. With newDeal (weighted) true,
+        /// actual (sales) picks the weighted sale value and otherwise the weighted profit. With
+        /// newDeal false, actual picks the sale value and otherwise the profit. A period with no matching rows yields an empty table,
         /// not null.
         /// </summary>
         public static DataTable MGRGetMonthProductValueForecastTable(DateTime periodStart, DateTime periodEnd, bool actual, bool newDeal)
@@ -58,68 +55,66 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // and index 2 as the sort column, so reordering these definitions changes
                     // both.
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductID", string.Empty);
-                    fields.DefineField(ProductFieldIndex.Title, 1, "Title", string.Empty);
-                    // Only the column at index 2 varies. Its alias stays "Value", so callers read
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", string.Empty);
+                    fields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", string.Empty);
+                    // Only the column at index 2 varies. Its alias stays "CubeItemValue", so callers read
                     // the same column name whichever flag combination was passed.
                     if (newDeal)
                     {
                         if (actual)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.FinancialValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (actual)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedForecastValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                     }
 
 
                     IRelationPredicateBucket ipredicateBucket = new RelationPredicateBucket();
-                    // The inner join to the product table supplies Title. A deal item whose
+                    // The inner join to the product table supplies the product name. A deal item whose
                     // ProductID has no product row drops out of the totals.
                     ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
-                    // This first group keeps only BUID 200 rows; the second group below repeats
-                    // every condition but with BUID 100.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 200));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, periodStart));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodEnd));
+                    // This first group keeps only DealStateID 200 rows; the second group below repeats
+                    // every condition but with DealStateID 100.
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     ipredicateBucket.PredicateExpression.Add(filter);
 
 
                     IPredicateExpression filter2 = new PredicateExpression();
-                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 100));
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, periodStart));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodEnd));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // AddWithOr joins the two groups as (first) OR (second). The date and Deleted
-                    // conditions therefore apply to both units, and a row matching neither BUID
+                    // conditions therefore apply to both states, and a row matching neither DealStateID
                     // value is never counted.
                     ipredicateBucket.PredicateExpression.AddWithOr(filter2);
 
-                    // Grouping by both ProductID and Title is needed because both are selected as
-                    // non-aggregated columns next to the Sum.
+                    // Grouping by both CubeMonth and the product name is needed because both are
+                    // selected as non-aggregated columns next to the Sum.
                     GroupByCollection groupBys = new GroupByCollection();
                     groupBys.Add(fields[0]);
                     groupBys.Add(fields[1]);
 
-                    // Sorting on the summed field puts the largest total first. For example,
-                    // product 7 with values 10 and 5 in BUID 200 and 3 in BUID 100 gives one row,
-                    // Value 18. That row sorts ahead of a product totalling 12.
+                    // Sorting on the summed field puts the largest total first.
                     SortExpression sorter = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
 
                     DataTable resultTable = new DataTable();
@@ -154,28 +149,28 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
 
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductID", string.Empty);
-                    fields.DefineField(ProductFieldIndex.Title, 1, "Title", string.Empty);
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", string.Empty);
+                    fields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", string.Empty);
                     if (newDeal)
                     {
                         if (actual)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.FinancialValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (actual)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedForecastValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                     }
 
@@ -183,21 +178,21 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, periodStart));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodEnd));
                     // The company condition has to appear in both OR-ed groups. Placed in only
                     // one, the other business unit's rows would be counted for every company.
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, companyId));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     ipredicateBucket.PredicateExpression.Add(filter);
 
 
                     IPredicateExpression filter2 = new PredicateExpression();
-                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, periodStart));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodEnd));
                     filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, companyId));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 100));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     ipredicateBucket.PredicateExpression.AddWithOr(filter2);
 
@@ -224,7 +219,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             }
         }
         /// <summary>
-        /// Same report, restricted to companies mapped to the group whose GroupID equals
+        /// Same report, restricted to companies mapped to the member whose CompanyGroupMemberID equals
         /// groupMemberId. The deal item is joined to its company and from there to the company's
         /// group-map rows.
         /// </summary>
@@ -240,58 +235,58 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
 
                     ResultsetFields fields = new ResultsetFields(3);
-                    fields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductID", string.Empty);
-                    fields.DefineField(ProductFieldIndex.Title, 1, "Title", string.Empty);
+                    fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", string.Empty);
+                    fields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", string.Empty);
                     if (newDeal)
                     {
                         if (actual)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.FinancialValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (actual)
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedActualValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                         else
                         {
-                            fields.DefineField(CubeDealItemUserFieldIndex.ImportedForecastValue, 2, "Value", string.Empty, AggregateFunction.Sum);
+                            fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
                     }
 
                     IRelationPredicateBucket ipredicateBucket = new RelationPredicateBucket();
                     ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
                     // These two joins chain deal item to company to map. The map rows are what the
-                    // GroupID condition filters on, so both joins are required for that predicate
+                    // CompanyGroupMemberID condition filters on, so both joins are required for that predicate
                     // to resolve.
                     ipredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
                     // A deal item is joined to every map row of its company. Only rows whose
-                    // GroupID matches survive, so an item counts once per matching map row.
+                    // CompanyGroupMemberID matches survive, so an item counts once per matching map row.
                     // Companies without a map row drop out.
                     ipredicateBucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
-                    // As with CompanyID in the previous method, the GroupID condition is repeated
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, periodStart));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodEnd));
+                    // As with CompanyID in the previous method, the CompanyGroupMemberID condition is repeated
                     // in both OR-ed groups so it limits both business units.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.GroupID, ComparisonOperator.Equal, groupMemberId));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, groupMemberId));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     ipredicateBucket.PredicateExpression.Add(filter);
 
 
                     IPredicateExpression filter2 = new PredicateExpression();
-                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.GreaterEqual, periodEnd));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Forecast, ComparisonOperator.LesserEqual, periodStart));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.GroupID, ComparisonOperator.Equal, groupMemberId));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.BUID, ComparisonOperator.Equal, 100));
+                    filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, periodStart));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodEnd));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, groupMemberId));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     ipredicateBucket.PredicateExpression.AddWithOr(filter2);
 
@@ -302,8 +297,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     SortExpression sorter = new SortExpression(new SortClause(fields[2], null, SortOperator.Descending));
 
                     DataTable resultTable = new DataTable();
-                    // Grouping stays on ProductID and Title only, so totals from every company in
-                    // the group merge into one row per product.
+                    // Grouping stays on CubeMonth and the product name only, so totals from every company in
+                    // the group merge into one row per month and product.
                     adapter.FetchTypedList(fields, resultTable, ipredicateBucket, 0, sorter, true, groupBys);
                     return resultTable;
                 }

@@ -1,38 +1,35 @@
 /*
  * Builds three grouped sum queries over deal item rows with LLBLGen Pro's adapter and returns each
  * result as a DataTable, or null when anything throws. Each method rejects the 1/1/1900 sentinel
- * date and picks one of four amount columns from the two flags, always under the name Budget. It
- * then joins to product or company group data and filters with two bracketed branches, one per
- * deal type, joined by OR. Rows are grouped by the last-modifying user plus a description and
+ * date and picks one of four value columns from the two flags, always under the name CubeItemValue.
+ * It then joins to product or company group data and filters with two bracketed branches, one per
+ * deal state, joined by OR. Rows are grouped by the month plus a name and
  * sorted by the sum, largest first. The three methods share no state and can be called in any
  * order.
  */
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX.Engine;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.HelperClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Generic;
 
 using PRIVEDEX.Engine.BusinessObjects;
-using PRIVEDEX.Engine.BusinessObjects.Queries;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
 
 namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
 	/// <summary>Entity.Manager class</summary>
-	public sealed class CubeDealItemUserManager : CubeDealItemUserManagerBase
+	public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
 	{
-		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by product, for one product group member.</summary>
+		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by month and product, for one product group member.</summary>
 		public static DataTable MGRGetMonthProductValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime startDate, DateTime endDate, bool excludeStandardCost, bool reverseNegativeValues)
 		{
 			// Every failure, including the exception thrown by the sentinel date check, lands in
@@ -53,40 +50,38 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					//Replace the LLBLGen include collections with custom resultset fields
 					ResultsetFields myFields=new ResultsetFields(3);
-					// Field 0 is grouped on, so the result has one row per pair of last-modifying
-					// user and product. A product whose rows were last modified by two different
-					// users gives two rows.
-					myFields.DefineField(CubeDealItemUserFieldIndex.LastModifiedByUserID, 0, "TempID", "Temp");
+					myFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
 
 					//Define fields for inclusion in resultsets
-					myFields.DefineField(ProductFieldIndex.ProductDescription, 1, "Product","Product");
+					myFields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText","");
 
 					//Sum Field
 					if(reverseNegativeValues)
 					{
-						// The two flags pick the summed column. Reversed and excluded gives
-						// ValueAmount. Reversed only gives AmountInUSDCurrency. Excluded only
-						// gives StandardCost. Neither gives Amount. Every branch defines index 2
-						// with the alias Budget, so callers read one column name whatever the
+						// The two flags pick the summed column (reverseNegativeValues = weighted,
+						// excludeStandardCost = sales). Reversed and excluded gives the weighted
+						// sale value, reversed only the weighted profit, excluded only the sale
+						// value, neither the profit. Every branch defines index 2 with the alias
+						// CubeItemValue, so callers read one column name whatever the
 						// flags are.
 						if(excludeStandardCost)
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.ValueAmount , 2, "Budget","Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue , 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
 						else
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.AmountInUSDCurrency, 2, "Budget","Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
 					}
 					else
 					{
 						if(excludeStandardCost)
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.StandardCost, 2, "Budget", "Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
 						else
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.Amount, 2, "Budget", "Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
 					}
 
@@ -104,33 +99,31 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Create another PredicateExpression to filter our results
 					IPredicateExpression betweenDatesFilter=new PredicateExpression();
-					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate   ,ComparisonOperator.GreaterEqual,endDate));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate   ,ComparisonOperator.LessEqual,startDate));
+					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate   ,ComparisonOperator.GreaterEqual,startDate));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate   ,ComparisonOperator.LessEqual,endDate));
 					// Matching the map's member ID keeps only products mapped to that member,
 					// reached through the two joins added above. A product mapped to other members
 					// as well contributes only through this member's map row.
 					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID,ComparisonOperator.Equal,productGroupMemberID));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTypeID    ,ComparisonOperator.Equal,200));//Budget
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsActivity,ComparisonOperator.Equal,false));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID    ,ComparisonOperator.Equal,200));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
 					// This branch keeps its conditions in its own expression, so its AND terms
 					// stay bracketed together when the forecast branch is ORed on below.
 					myBucket.PredicateExpression.Add(betweenDatesFilter);
 
-					// Add a second filter for Deal Type forecast
+					// Add a second filter for deal state 100
 					IPredicateExpression betweenDatesFilterForecast=new PredicateExpression();
-					// The date, member and IsActivity checks are repeated here because the OR
+					// The date, member and Deleted checks are repeated here because the OR
 					// below would otherwise let forecast rows through without them.
-					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate   ,ComparisonOperator.GreaterEqual,endDate));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate   ,ComparisonOperator.LessEqual,startDate));
+					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate   ,ComparisonOperator.GreaterEqual,startDate));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate   ,ComparisonOperator.LessEqual,endDate));
 					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID,ComparisonOperator.Equal,productGroupMemberID));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTypeID   ,ComparisonOperator.Equal,100));//Forecast
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsActivity,ComparisonOperator.Equal,false));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID   ,ComparisonOperator.Equal,100));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
-					// The bucket filter becomes (budget branch) OR (forecast branch). Deal type is
-					// not grouped on, so both kinds land in the same sum. Example: a budget row of
-					// 500 and a forecast row of 300 for the same user and product add up to one
-					// Budget value of 800.
+					// The bucket filter becomes (state 200 branch) OR (state 100 branch). The deal
+					// state is not grouped on, so both land in the same sum.
 					myBucket.PredicateExpression.AddWithOr(betweenDatesFilterForecast);
 
 					//Group by the first two fields
@@ -158,7 +151,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			}
 		}
 
-		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by company group member.</summary>
+		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by month and company group member.</summary>
 		public static DataTable MGRGetMonthCompanyGroupValueForecastTable(DateTime startDate, DateTime endDate, bool excludeStandardCost, bool reverseNegativeValues, int companyGroupMemberID)
 		{
 			// Same contract as the product group query: any exception, including the date check's,
@@ -173,36 +166,34 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					//Replace the LLBLGen include collections with custom resultset fields
 					ResultsetFields myFields=new ResultsetFields(3);
-					// Grouping on this user field together with the member description makes each
-					// row one user's total for the chosen member.
-					myFields.DefineField(CubeDealItemUserFieldIndex.LastModifiedByUserID, 0, "TempID", "Temp");
+					myFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
 
 					//Define fields for inclusion in resultsets
-					myFields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberDescription, 1, "Company","CompanyGroupMember");
+					myFields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText","");
 
 					//Sum Field
 					if(reverseNegativeValues)
 					{
 						// Same four-way column choice as the product group query, again always
-						// aliased Budget at index 2 so the column name never changes.
+						// aliased CubeItemValue at index 2 so the column name never changes.
 						if(excludeStandardCost)
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.ValueAmount , 2, "Budget","Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue , 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
 						else
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.AmountInUSDCurrency, 2, "Budget","Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
 					}
 					else
 					{
 						if(excludeStandardCost)
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.StandardCost, 2, "Budget", "Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
 						else
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.Amount, 2, "Budget", "Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
 					}
 
@@ -219,35 +210,31 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// above marks.
 					myBucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 					myBucket.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
-					// This last join reads no field and adds no filter. Its only effect is to keep
-					// members that have a matching company group row.
 					myBucket.Relations.Add(CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID);
 
 					//Create another PredicateExpression to filter our results
 					IPredicateExpression betweenDatesFilter=new PredicateExpression();
-					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.GreaterEqual,endDate));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.LessEqual,startDate));
-					// Only one member ID is matched, so every row carries the same description,
-					// and the output has at most one row per last-modifying user.
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID,ComparisonOperator.Equal,companyGroupMemberID));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTypeID,ComparisonOperator.Equal,200));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsActivity,ComparisonOperator.Equal,false));
+					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,ComparisonOperator.Equal,200));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
 					myBucket.PredicateExpression.Add(betweenDatesFilter);
 
-					// Add a second filter for Deal Type forecast
+					// Add a second filter for deal state 100
 					IPredicateExpression betweenDatesFilterForecast=new PredicateExpression();
-					// The forecast branch repeats the date, member and IsActivity checks for the
+					// The forecast branch repeats the date, member and Deleted checks for the
 					// same reason as in the product group query, since the OR would otherwise drop
 					// them for forecast rows.
-					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.GreaterEqual,endDate));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.LessEqual,startDate));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID,ComparisonOperator.Equal,companyGroupMemberID));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTypeID,ComparisonOperator.Equal,100));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsActivity,ComparisonOperator.Equal,false));
+					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,ComparisonOperator.Equal,100));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
-					// Budget and forecast rows are ORed in and summed together into Budget,
-					// because deal type is not part of the grouping.
+					// Budget and forecast rows are ORed in and summed together into CubeItemValue,
+					// because the deal state is not part of the grouping.
 					myBucket.PredicateExpression.AddWithOr(betweenDatesFilterForecast);
 
 					//Group by the first two fields
@@ -274,7 +261,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			}
 		}
 
-		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by company group member, for one product.</summary>
+		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by month and company group member, for one product.</summary>
 		public static DataTable MGRGetMonthCompanyGroupValueForecastTable_Product(int productID, DateTime startDate, DateTime endDate, bool excludeStandardCost, bool reverseNegativeValues, int companyGroupMemberID)
 		{
 			// Any exception, including the date check's, becomes a null return. A valid query that
@@ -289,36 +276,34 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					//Replace the LLBLGen include collections with custom resultset fields
 					ResultsetFields myFields=new ResultsetFields(3);
-					// As in the other two methods, grouping on this user field splits each
-					// member's total per last-modifying user.
-					myFields.DefineField(CubeDealItemUserFieldIndex.LastModifiedByUserID, 0, "TempID", "Temp");
+					myFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
 
 					//Define fields for inclusion in resultsets
-					myFields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberDescription, 1, "Company","CompanyGroupMember");
+					myFields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText","");
 
 					//Sum Field
 					if(reverseNegativeValues)
 					{
 						// The flags choose the summed column exactly as in the other two methods,
-						// always as Budget at index 2.
+						// always as CubeItemValue at index 2.
 						if(excludeStandardCost)
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.ValueAmount , 2, "Budget","Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue , 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
 						else
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.AmountInUSDCurrency, 2, "Budget","Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
 					}
 					else
 					{
 						if(excludeStandardCost)
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.StandardCost, 2, "Budget", "Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
 						else
 						{
-							myFields.DefineField(CubeDealItemUserFieldIndex.Amount, 2, "Budget", "Temp",AggregateFunction.Sum);
+							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
 					}
 
@@ -338,29 +323,29 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Create another PredicateExpression to filter our results
 					IPredicateExpression betweenDatesFilter=new PredicateExpression();
-					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.GreaterEqual,endDate));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.LessEqual,startDate));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
 					// The product condition narrows the budget branch to one product. An unknown
 					// product ID simply matches no rows and yields an empty table.
 					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID,ComparisonOperator.Equal,productID));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTypeID,ComparisonOperator.Equal,200));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsActivity,ComparisonOperator.Equal,false));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,ComparisonOperator.Equal,200));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
 					// The budget conditions stay bracketed in their own expression so the forecast
 					// OR below cannot split the AND terms.
 					myBucket.PredicateExpression.Add(betweenDatesFilter);
 
-					// Add a second filter for Deal Type forecast
+					// Add a second filter for deal state 100
 					IPredicateExpression betweenDatesFilterForecast=new PredicateExpression();
-					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.GreaterEqual,endDate));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.StandardCostDate,ComparisonOperator.LessEqual,startDate));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
 					// The product condition must sit in this branch too. Without it, forecast rows
 					// for every product of the member would be added to the sum.
 					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID,ComparisonOperator.Equal,productID));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTypeID,ComparisonOperator.Equal,100));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsActivity,ComparisonOperator.Equal,false));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,ComparisonOperator.Equal,100));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
 					// The final filter is (budget for this product) OR (forecast for this
 					// product). Both deal types feed the single Budget sum because deal type is
@@ -369,8 +354,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Group by the first two fields
 					IGroupByCollection groupByClause=new GroupByCollection();
-					// Grouping on user and member description gives one row per user, since only
-					// one member and one product are matched.
+					// Grouping on month and member name gives one row per month and member of the
+					// company group.
 					groupByClause.Add(myFields[0]);
 					groupByClause.Add(myFields[1]);
 		

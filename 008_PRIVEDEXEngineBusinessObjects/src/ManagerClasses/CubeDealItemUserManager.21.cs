@@ -1,9 +1,9 @@
 /*
  * Builds and runs three grouped aggregate queries over CubeDealItemUser rows through an LLBLGen
- * adapter, each returning a DataTable with the columns DateKey, GroupName and a summed Value. All
- * three follow the same path. They reject a 1/1/1753 date, pick one of four sum columns from two
+ * adapter, each returning a DataTable with the columns CalendarDate, CubeItemText and a summed CubeItemValue. All
+ * three follow the same path. They reject a 1/1/1900 date, pick one of four sum columns from two
  * flags, and join the entity to the group tables. They then OR two filter blocks that differ only
- * in CompanyProductCount (200 or 100), group by the first two fields and sort by the sum, largest
+ * in DealStateID (200 or 100), group by the first two fields and sort by the sum, largest
  * first. The methods share no state: each opens and disposes its own adapter, and any exception,
  * the date check included, ends in a null return.
  */
@@ -26,9 +26,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     public sealed partial class CubeDealItemUserManager : BusinessObjects.ManagerBaseClasses.CubeDealItemUserManagerBase
     {
         /// <summary>
-        /// Returns summed values per DateKey and company group member name, for companies that
-        /// belong to member _CompanyGroupMemberID, within company group _CompanyTypeID. _Date2 is
-        /// the lower and _Date1 the upper inclusive date bound. The member restriction sits in an
+        /// Returns summed values per CubeMonth and company group member name, for companies that
+        /// belong to member _CompanyGroupMemberID, within company group _CompanyTypeID. _Date1 is
+        /// the lower and _Date2 the upper inclusive date bound. The member restriction sits in an
         /// IN subquery while the outer join still reaches every member mapping. So a company mapped
         /// to members A and B of that group adds its sums under both names.
         /// </summary>
@@ -36,10 +36,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // Either date equal to 1/1/1753 counts as unset. The exception is caught at the
+                // Either date equal to 1/1/1900 counts as unset. The exception is caught at the
                 // end of the method, so callers only ever see null, never the message. The |
                 // operator evaluates both comparisons, which gives the same result as || here.
-                if (_Date1 == Convert.ToDateTime("1/1/1753") | _Date2 == Convert.ToDateTime("1/1/1753")) throw new System.Exception("Please use valid dates.");
+                if (_Date1 == new DateTime(1900, 1, 1) | _Date2 == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
 
                 // The using block disposes the adapter on every exit, including the return inside
                 // it and any exception thrown by the fetch.
@@ -49,32 +49,32 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // sorted column; the _ResF[0], [1] and [2] lookups further down depend on this
                     // order.
                     ResultsetFields _ResF = new ResultsetFields(3);
-                    _ResF.DefineField(CubeDealItemUserFieldIndex.DateKey, 0, "DateKey", "");
-                    _ResF.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "GroupName", "");
-                    // Picks the summed column from the two flags: forecast with actual gives
-                    // SumValue, forecast alone gives SumCommissionValue, actual alone gives
-                    // SumFinanceValue, neither gives SumShipmentValue. Every branch names the
-                    // column Value, so callers read one column name whatever is chosen.
+                    _ResF.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    _ResF.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
+                    // Picks the summed column from the two flags (_UseForecastValue = weighted,
+                    // _UseActualDealSources = sales): both give the weighted sale value, forecast
+                    // alone the weighted profit, actual alone the sale value, neither the profit.
+                    // Every branch names the column CubeItemValue, so callers read one column name whatever is chosen.
                     if (_UseForecastValue)
                     {
                         if (_UseActualDealSources)
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumCommissionValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (_UseActualDealSources)
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumFinanceValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumShipmentValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                     }
 
@@ -96,16 +96,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _Rels.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 
                     IPredicateExpression _SubFilter = new PredicateExpression();
-                    // Date >= _Date2 and Date <= _Date1, so a March report passes _Date1 = 31
-                    // March and _Date2 = 1 March. Swapped values match no rows and give an empty
+                    // CubeDate >= _Date1 and CubeDate <= _Date2, so a March report passes _Date1 =
+                    // 1 March and _Date2 = 31 March. Swapped values match no rows and give an empty
                     // table rather than null.
-                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date2));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date1));
+                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
-                    // Only rows with CompanyProductCount 200 and DetailedByProduct false pass this
+                    // Only rows with DealStateID 200 and Deleted false pass this
                     // block; the second block repeats every condition with 100 instead.
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyProductCount, ComparisonOperator.Equal, 200));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DetailedByProduct, ComparisonOperator.Equal, false));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // Adds CompanyID IN (CompanyID of CubeDealItemUser rows whose company maps to
                     // member _CompanyGroupMemberID), built over _Rels. This limits which companies
                     // count without narrowing the outer join to that one member.
@@ -117,16 +117,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _FilterBucket.PredicateExpression.Add(_SubFilter);
 
                     IPredicateExpression _SubFilter2 = new PredicateExpression();
-                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date2));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date1));
+                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyProductCount, ComparisonOperator.Equal, 100));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DetailedByProduct, ComparisonOperator.Equal, false));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     _SubFilter2.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, SetOperator.In, PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, _CompanyGroupMemberID), _Rels, false));
 
                     _FilterBucket.PredicateExpression.AddWithOr(_SubFilter2);
 
-                    // Grouping by DateKey and GroupName gives one row per pair. allowDuplicates is
+                    // Grouping by CubeMonth and CubeItemText gives one row per pair. allowDuplicates is
                     // true in the fetch, so no DISTINCT is added; the grouping alone keeps the
                     // pairs unique.
                     IGroupByCollection _GroupBys = new GroupByCollection();
@@ -150,7 +150,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         }
 
         /// <summary>
-        /// Same shape as the company member query, with DateKey, company group member name and
+        /// Same shape as the company member query, with CubeMonth, company group member name and
         /// summed Value within company group _CompanyTypeID. Here the rows are restricted to
         /// products mapped to product group member _ProductGroupMemberID, by a direct join instead
         /// of an IN subquery.
@@ -159,40 +159,40 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // As in the other methods, a 1/1/1753 date raises an exception that the catch
+                // As in the other methods, a 1/1/1900 date raises an exception that the catch
                 // turns into null.
-                if (_Date1 == Convert.ToDateTime("1/1/1753") | _Date2 == Convert.ToDateTime("1/1/1753")) throw new System.Exception("Please use valid dates.");
+                if (_Date1 == new DateTime(1900, 1, 1) | _Date2 == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
 
                 using (DataAccessAdapter _DB = LLBLAdapter.GetNew())
                 {
                     ResultsetFields _ResF = new ResultsetFields(3);
-                    _ResF.DefineField(CubeDealItemUserFieldIndex.DateKey, 0, "DateKey", "");
-                    _ResF.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "GroupName", "");
+                    _ResF.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    _ResF.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
                     if (_UseForecastValue)
                     {
                         if (_UseActualDealSources)
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else 
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumCommissionValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (_UseActualDealSources)
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumFinanceValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumShipmentValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                     }
 
                     IRelationPredicateBucket _FilterBucket = new RelationPredicateBucket();
-                    // The company chain supplies GroupName and CompanyGroupID, and the two product
+                    // The company chain supplies CubeItemText and CompanyGroupID, and the two product
                     // relations reach the product-to-member map used by the filter. A company
                     // mapped to several members of the group repeats its rows in the join, once
                     // under each member name.
@@ -204,27 +204,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _FilterBucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 
                     IPredicateExpression _SubFilter = new PredicateExpression();
-                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date2));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date1));
+                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
                     // Filters on the map's ProductGroupMemberID directly, so only products mapped
                     // to that member contribute.
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, _ProductGroupMemberID));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyProductCount, ComparisonOperator.Equal, 200));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DetailedByProduct, ComparisonOperator.Equal, false));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
-                    // The first block holds the CompanyProductCount 200 conditions.
+                    // The first block holds the DealStateID 200 conditions.
                     _FilterBucket.PredicateExpression.Add(_SubFilter);
 
                     IPredicateExpression _SubFilter2 = new PredicateExpression();
-                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date2));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date1));
+                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, _ProductGroupMemberID));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyProductCount, ComparisonOperator.Equal, 100));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DetailedByProduct, ComparisonOperator.Equal, false));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
-                    // ORs in the CompanyProductCount 100 block. As above, the date, group, product
+                    // ORs in the DealStateID 100 block. As above, the date, group, product
                     // and flag conditions are duplicated in both blocks and must change together.
                     _FilterBucket.PredicateExpression.AddWithOr(_SubFilter2);
 
@@ -232,12 +232,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _GroupBys.Add(_ResF[0]);
                     _GroupBys.Add(_ResF[1]);
 
-                    // Largest summed Value first, across all DateKeys.
+                    // Largest summed Value first, across all months.
                     ISortExpression _SortClause = new SortExpression(new SortClause(_ResF[2], null, SortOperator.Descending));
 
 
                     DataTable results = new DataTable();
-                    // No row limit and no DISTINCT; grouping by DateKey and GroupName yields one
+                    // No row limit and no DISTINCT; grouping by CubeMonth and CubeItemText yields one
                     // row per pair.
                     _DB.FetchTypedList(_ResF, results, _FilterBucket, 0, _SortClause, true, _GroupBys);
                     return results;
@@ -247,48 +247,48 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         }
 
         /// <summary>
-        /// Totals per DateKey and product group member name, through the product chain alone with
-        /// no company joins. The value passed as _ProductGroupMemberID is compared with
-        /// ProductGroupMemberFieldIndex.ProductGroupID, so it selects every member of that product
-        /// group, each as its own GroupName.
+        /// Totals per CubeMonth and product group member name, through the product chain alone with
+        /// no company joins. The value passed as _ProductGroupMemberID is the product group id,
+        /// compared with ProductGroupMemberFieldIndex.ProductGroupID, so it selects every member
+        /// of that product group, each as its own CubeItemText.
         /// </summary>
         public static DataTable MGRGetMonthProductGroupValueForecastTable(DateTime _Date1, DateTime _Date2, bool _UseActualDealSources, bool _UseForecastValue, int _ProductGroupMemberID)
         {
             try
             {
-                // A 1/1/1753 date in either bound raises an exception that is caught below, so the
+                // A 1/1/1900 date in either bound raises an exception that is caught below, so the
                 // result is null.
-                if (_Date1 == Convert.ToDateTime("1/1/1753") | _Date2 == Convert.ToDateTime("1/1/1753")) throw new System.Exception("Please use valid dates.");
+                if (_Date1 == new DateTime(1900, 1, 1) | _Date2 == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
 
                 using (DataAccessAdapter _DB = LLBLAdapter.GetNew())
                 {
-                    // Field order matters: DateKey at 0 and the product group member Name at 1 are
+                    // Field order matters: CubeMonth at 0 and the product group member Name at 1 are
                     // grouped, the sum at 2 is sorted.
                     ResultsetFields _ResF = new ResultsetFields(3);
-                    _ResF.DefineField(CubeDealItemUserFieldIndex.DateKey, 0, "DateKey", "");
-                    _ResF.DefineField(ProductGroupMemberFieldIndex.Name, 1, "GroupName", "");
+                    _ResF.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    _ResF.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
                     // Same four-way choice of summed column as the other two methods, always
                     // aliased Value.
                     if (_UseForecastValue)
                     {
                         if (_UseActualDealSources)
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumCommissionValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (_UseActualDealSources)
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumFinanceValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            _ResF.DefineField(CubeDealItemUserFieldIndex.SumShipmentValue, 2, "Value", "", AggregateFunction.Sum);
+                            _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
                     }
 
@@ -302,24 +302,24 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _FilterBucket.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 
                     IPredicateExpression _SubFilter = new PredicateExpression();
-                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date2));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date1));
-                    // Rows pass this block only with that ProductGroupID, CompanyProductCount 200
-                    // and DetailedByProduct false, between _Date2 and _Date1 inclusive.
+                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
+                    // Rows pass this block only with that ProductGroupID, DealStateID 200
+                    // and Deleted false, between _Date1 and _Date2 inclusive.
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, _ProductGroupMemberID));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyProductCount, ComparisonOperator.Equal, 200));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DetailedByProduct, ComparisonOperator.Equal, false));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     _FilterBucket.PredicateExpression.Add(_SubFilter);
 
                     IPredicateExpression _SubFilter2 = new PredicateExpression();
-                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date2));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Date, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date1));
+                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, _ProductGroupMemberID));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyProductCount, ComparisonOperator.Equal, 100));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DetailedByProduct, ComparisonOperator.Equal, false));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
-                    // (first block) OR (second block); the two differ only in CompanyProductCount
+                    // (first block) OR (second block); the two differ only in DealStateID
                     // 200 versus 100.
                     _FilterBucket.PredicateExpression.AddWithOr(_SubFilter2);
 

@@ -1,9 +1,9 @@
 /*
  * Builds two grouped aggregate queries over deal items through the LLBLGen adapter and returns
- * each result as a DataTable of product, group member and summed amount rows. Both methods follow
+ * each result as a DataTable of month, group member and summed amount rows. Both methods follow
  * one pattern: pick which amount column to sum from two flags, then join deal items through
  * products and the product-to-member map up to the product group. They then filter by date range,
- * product group, scope, issuance step and deletion flag, group by product and member, and sort by
+ * product group, scope, deal state and deletion flag, group by month and member, and sort by
  * the sum in descending order. They differ only in scope: one compares the deal item's company
  * directly, while the other joins through the company and the company-to-member map to compare the
  * group member. Neither keeps state between calls, since each opens and disposes its own adapter,
@@ -17,7 +17,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// Only static query methods are shown here, so callers use the class without creating an
     /// instance.
     /// </summary>
-    public sealed class CubeDealItemUserManager : CubeDealItemUserManagerBase
+    public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
     {
         #region Custom records
 
@@ -43,7 +43,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             {
                 // A date equal to the value parsed from this time-only string is treated as not
                 // supplied.
-                if ((MonthDateFrom == Convert.ToDateTime("12:00:00 AM")) || (MonthDateTo == Convert.ToDateTime("12:00:00 AM")))
+                if ((MonthDateFrom == new DateTime(1900, 1, 1)) || (MonthDateTo == new DateTime(1900, 1, 1)))
                 {
                     // This exception never leaves the method, because the catch below turns it
                     // into a null return.
@@ -56,35 +56,34 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // The size must match the three field indices 0 to 2 defined below. The sort
                     // and group-by clauses also refer to the fields by these positions.
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields resultsetFields = new PRIVEDEX.Engine.HelperClasses.ResultsetFields(3);
-                    // The product id comes from the deal item itself, not from the joined product
-                    // entity. It is a plain grouping column with no aggregate.
-                    resultsetFields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductId", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
-                    // The member id comes from the joined member entity. A product mapped to two
-                    // members of the same group therefore yields two rows, each carrying the full
-                    // sum for that product.
-                    resultsetFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberID, 1, "ProductGroupMemberId", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
-                    // Whatever field is chosen, it is always aliased "CubesGrowth". Callers read
-                    // column 2 under one name, whether it holds a volume or a value.
+                    // The month comes from the deal item itself. It is a plain grouping column with
+                    // no aggregate.
+                    resultsetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
+                    // The member name comes from the joined member entity. A product mapped to two
+                    // members of the same group therefore counts under both members.
+                    resultsetFields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
+                    // Whatever field is chosen, it is always aliased "CubeItemValue". Callers read
+                    // column 2 under one name, whether it holds a sale or a profit value.
                     if (!export)
                     {
                         if (showManualUpload)
                         {
-                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.ManualUploadVolume, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
                         else
                         {
-                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.FinalVolume, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
                     }
                     else
                     {
-                        // In the export path, the value columns replace the volume columns, using
-                        // the same manual-upload choice.
+                        // In the export (weighted) path, the weighted columns replace the plain ones,
+                        // using the same manual-upload (sales) choice.
                         if (showManualUpload)
                         {
-                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.ManualUploadValue, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
-                        else { resultsetFields.DefineField(CubeDealItemUserFieldIndex.FinalValue, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum); }
+                        else { resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum); }
 
                     }
 
@@ -97,16 +96,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter.Relations.Add(PRIVEDEX.Engine.EntityClasses.ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
                     filter.Relations.Add(PRIVEDEX.Engine.EntityClasses.ProductGroupMemberProductMapEntity.Relations.ProductGroupMemberEntityUsingProductGroupMemberID);
                     filter.Relations.Add(PRIVEDEX.Engine.EntityClasses.ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
-                    // filter1 and filter2 are identical except for the issuance step they accept.
+                    // filter1 and filter2 are identical except for the deal state they accept.
                     // Each is a full AND chain, so the whole date, group, scope and deletion test
                     // applies to both branches of the OR.
                     SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression filter1 = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
-                    // Both date bounds are inclusive. If PickUpDeliveryDate carries a time of day,
+                    // Both date bounds are inclusive. If CubeDate carries a time of day,
                     // a MonthDateTo at midnight leaves out items later on that same day.
-                    filter1.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter1.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual
                                                                               , MonthDateTo));
-                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual
                                                                               , MonthDateFrom));
                     // The product group test is on the member entity, so only members of
@@ -119,12 +118,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , CompanyId));
-                    // This branch accepts issuance step 200 only.
-                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IssuanceStepID
+                    // This branch accepts deal state 200 only.
+                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , 200));
                     // Deal items flagged as deleted are excluded in both branches.
-                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted
+                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , false));
                     // The first branch becomes the root expression, and the second branch is ORed
@@ -134,10 +133,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
                     SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression filter2 = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
-                    filter2.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter2.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual
                                                                               , MonthDateTo));
-                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual
                                                                               , MonthDateFrom));
                     filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID
@@ -146,12 +145,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , CompanyId));
-                    // This is the only condition that differs from filter1: issuance step 100
+                    // This is the only condition that differs from filter1: deal state 100
                     // instead of 200.
-                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IssuanceStepID
+                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , 100));
-                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted
+                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , false));
                     // Combining with OR at this level keeps each branch's AND chain grouped, so a
@@ -203,7 +202,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             {
                 // Same date rule as above: a matching date throws, and the catch below returns
                 // null.
-                if ((MonthDateFrom == Convert.ToDateTime("12:00:00 AM")) || (MonthDateTo == Convert.ToDateTime("12:00:00 AM")))
+                if ((MonthDateFrom == new DateTime(1900, 1, 1)) || (MonthDateTo == new DateTime(1900, 1, 1)))
                 {
                     throw new Exception("Required input is missing!");
                 }
@@ -213,27 +212,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // The column layout and alias are identical to the company version, so both
                     // results can be read by the same consumer code.
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields resultsetFields = new PRIVEDEX.Engine.HelperClasses.ResultsetFields(3);
-                    resultsetFields.DefineField(CubeDealItemUserFieldIndex.ProductID, 0, "ProductId", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
-                    resultsetFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberID, 1, "ProductGroupMemberId", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
+                    resultsetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
+                    resultsetFields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
                     // The flag-to-column choice matches the company version exactly.
                     if (!export)
                     {
                         if (showManualUpload)
                         {
-                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.ManualUploadVolume, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
                         else
                         {
-                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.FinalVolume, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (showManualUpload)
                         {
-                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.ManualUploadValue, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
-                        else { resultsetFields.DefineField(CubeDealItemUserFieldIndex.FinalValue, 2, "CubesGrowth", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum); }
+                        else { resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum); }
 
                     }
 
@@ -251,10 +250,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // below keeps only the entry for CompanyGroupMemberId.
                     filter.Relations.Add(PRIVEDEX.Engine.EntityClasses.CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
                     SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression filter1 = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
-                    filter1.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter1.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual
                                                                               , MonthDateTo));
-                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual
                                                                               , MonthDateFrom));
                     filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID
@@ -265,11 +264,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , CompanyGroupMemberId));
-                    // This branch accepts issuance step 200, paired with step 100 in filter2.
-                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IssuanceStepID
+                    // This branch accepts deal state 200, paired with state 100 in filter2.
+                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , 200));
-                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted
+                    filter1.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , false));
                     filter.PredicateExpression.Add(filter1);
@@ -277,10 +276,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
                     SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression filter2 = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
-                    filter2.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter2.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual
                                                                               , MonthDateTo));
-                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PickUpDeliveryDate
+                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual
                                                                               , MonthDateFrom));
                     filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID
@@ -290,10 +289,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , CompanyGroupMemberId));
                     // This is the only condition that differs from filter1 in this method.
-                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IssuanceStepID
+                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , 100));
-                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted
+                    filter2.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted
                                                                               , SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal
                                                                               , false));
                     // The branches are combined as (filter1) OR (filter2), so the member scope and

@@ -1,5 +1,5 @@
 /*
- * Sums one of four forecast amount columns of CubeDealItemUser rows per year and product group
+ * Sums one of four value columns of CubeDealItemUser rows per month and product group
  * member name, and returns them as a three-column DataTable. The query is built in a set order:
  * result fields with the chosen aggregate, then join relations from deal item through product and
  * product-group mapping, then a filter of two predicate blocks joined by OR, then grouping and
@@ -22,7 +22,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// meant to be changed by the developer, not the original LLBLGenPro code 
     /// generator.
     /// </summary>
-    public sealed class CubeDealItemUserManager : ManagerBaseClasses.CubeDealItemUserManagerBase
+    public sealed partial class CubeDealItemUserManager : ManagerBaseClasses.CubeDealItemUserManagerBase
     {
         #region Class Functions
 
@@ -54,49 +54,50 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 // when an exception leaves for the catch.
                 using (DataAccessAdapter objDataAccess = LLBLAdapter.GetNew())
                 {
-                    // Slot 0 holds the year, slot 1 the member name and slot 2 the summed amount;
+                    // Slot 0 holds the month, slot 1 the member name and slot 2 the summed amount;
                     // grouping uses indexes 0 and 1 and sorting uses index 2, so changing the
                     // fields means updating those references too.
                     ResultsetFields objResultFields = new ResultsetFields(3);
-                    objResultFields.DefineField(CubeDealItemUserFieldIndex.YearNumber, 0, "YearNumber", "CubeDealItemUser");
-                    objResultFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 1, "ProductGroupMemberID", "ProductGroupMember");
+                    objResultFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
+                    objResultFields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
 
-                    // if it's valueforecast
+                    // if it's weighted
                     if (isValueForecast)
                     {
-                        // if it's month
+                        // if it's sales
                         if (isMonth)
                         {
-                            // The two flags pick exactly one of four columns, all aliased Amount
-                            // so the table shape never changes; for example, isValueForecast false
-                            // and isMonth true sums VolumeForecastMonthAmount.
-                            objResultFields.DefineField(CubeDealItemUserFieldIndex.ValueForecastMonthAmount, 2, "Amount", "CubeDealItemUser", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            // The two flags pick exactly one of four columns, all aliased
+                            // CubeItemValue so the table shape never changes; for example,
+                            // isValueForecast (weighted) false and isMonth (sales) true sums
+                            // UserLineSaleValue.
+                            objResultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
-                        // else it's quarterly
+                        // else it's profit
                         else
                         {
-                            objResultFields.DefineField(CubeDealItemUserFieldIndex.ValueForecastQuarterAmount, 2, "Amount", "CubeDealItemUser", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            objResultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
                     }
-                    // else it's volumeforecast
+                    // else it's unweighted
                     else
                     {
-                        // if it's month
+                        // if it's sales
                         if (isMonth)
                         {
-                            objResultFields.DefineField(CubeDealItemUserFieldIndex.VolumeForecastMonthAmount, 2, "Amount", "CubeDealItemUser", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            objResultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
-                        // else it's quarterly
+                        // else it's profit
                         else
                         {
-                            objResultFields.DefineField(CubeDealItemUserFieldIndex.VolumeForecastQuarterAmount, 2, "Amount", "CubeDealItemUser", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
+                            objResultFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
                     }
 
                     SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket objRelationPredicateBucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 
                     // These joins bring ProductGroupMember into the outer query so its
-                    // ProductGroupTypeID filter and name field resolve; a product mapped to
+                    // ProductGroupID filter and name field resolve; a product mapped to
                     // several members yields one joined row per mapping.
                     objRelationPredicateBucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
                     objRelationPredicateBucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
@@ -114,12 +115,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     // Both date bounds are inclusive; if beginningDate is later than endingDate no
                     // row matches and an empty table is returned.
-                    objProductGroupPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, endingDate));
-                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, beginningDate));
-                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupTypeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupTypeID));
-                    // This block admits only record type 200; the objProductGroupGermiliPredicate
-                    // block repeats every other condition with record type 100.
-                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RecordTypeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, 200));
+                    objProductGroupPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, endingDate));
+                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, beginningDate));
+                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupTypeID));
+                    // This block admits only deal state 200; the objProductGroupGermiliPredicate
+                    // block repeats every other condition with deal state 100.
+                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, 200));
                     objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, false));
                     // Keeps only deal items whose CubeDealItemUserID appears in a subquery that
                     // follows objJoins and selects items mapped to productGroupMemberID; the final
@@ -135,18 +136,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression objProductGroupGermiliPredicate = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
 
-                    objProductGroupGermiliPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, endingDate));
-                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, beginningDate));
-                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupTypeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupTypeID));
-                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RecordTypeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, 100));
+                    objProductGroupGermiliPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, endingDate));
+                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, beginningDate));
+                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupTypeID));
+                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, 100));
                     objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, false));
                     objProductGroupGermiliPredicate.AddWithAnd(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null,
                         EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null, SD.LLBLGen.Pro.ORMSupportClasses.SetOperator.In,
                         PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupMemberID), objJoins, false)
                     );
 
-                    // The WHERE clause becomes (type 200 block) OR (type 100 block); since all
-                    // other conditions are duplicated, this acts like one filter with record type
+                    // The WHERE clause becomes (state 200 block) OR (state 100 block); since all
+                    // other conditions are duplicated, this acts like one filter with deal state
                     // 100 or 200.
                     objRelationPredicateBucket.PredicateExpression.AddWithOr(objProductGroupGermiliPredicate);
 

@@ -3,7 +3,7 @@
  * Each call opens its own DataAccessAdapter and disposes of it before returning. Three sets of
  * public wrappers filter by deal, company or product. Each wrapper fixes a pair of status flags
  * and passes them to a private GetCollection overload, which joins the four related entities, adds
- * the key filter plus an optional IsDeleted test, and hands the bucket and prefetch paths to the
+ * the key filter plus an optional Deleted test, and hands the bucket and prefetch paths to the
  * base class fetch. Other methods return every row for a numeric deal ID, or rows whose DealID is
  * null, with or without their company and product. Every method catches any exception and rethrows
  * a plain Exception whose message is fixed text followed by the caught exception's message.
@@ -39,7 +39,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // The flags (true, true) satisfy neither IsDeleted branch in GetCollection, so
+                // The flags (true, true) satisfy neither Deleted branch in GetCollection, so
                 // rows of the deal are returned whether or not they are marked deleted.
                 return GetCollection(true, true, sortClause, deal);
             }
@@ -65,7 +65,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             try
             {
                 // The flags (true, false) hit the first branch in GetCollection, which adds
-                // IsDeleted == false, so only rows not marked deleted for the deal come back.
+                // Deleted == false, so only rows not marked deleted for the deal come back.
                 return GetCollection(true, false, sortClause, deal);
             }
             catch (Exception exception)
@@ -88,7 +88,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             try
             {
                 // The flags (false, true) skip the first branch and enter the nested one, which
-                // adds IsDeleted == true, so only rows marked deleted for the deal come back.
+                // adds Deleted == true, so only rows marked deleted for the deal come back.
                 return GetCollection(false, true, sortClause, deal);
             }
             catch (Exception exception)
@@ -146,12 +146,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // deal must not be null, because its DealID is read here. The first predicate
                     // uses Add, and later ones are joined to it with AND.
                     filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealID, ComparisonOperator.Equal, deal.DealID));
-                    // The status flags work as follows: (true, false) adds IsDeleted == false;
-                    // (false, true) adds IsDeleted == true; (true, true) and (false, false) add
+                    // The status flags work as follows: (true, false) adds Deleted == false;
+                    // (false, true) adds Deleted == true; (true, true) and (false, false) add
                     // nothing, so only the DealID test applies.
                     if ((isActive) && (!isDeleted))
                     {
-                        filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted, ComparisonOperator.Equal, false));
+                        filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     }
 
                     // The nested test means that isActive = false adds a status test only when it
@@ -160,7 +160,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     {
                         if (isDeleted)
                         {
-                            filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted, ComparisonOperator.Equal, true));
+                            filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, true));
                         }
                     }
 
@@ -199,7 +199,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             try
             {
                 // This is the company version of the all-status wrapper. The (true, true) flags
-                // add no IsDeleted test, so every row for the company is returned.
+                // add no Deleted test, so every row for the company is returned.
                 return GetCollection(true, true, sortClause, companyEntity);
             }
             catch (Exception exception)
@@ -219,7 +219,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // The flags (true, false) limit the company's rows to those with IsDeleted ==
+                // The flags (true, false) limit the company's rows to those with Deleted ==
                 // false.
                 return GetCollection(true, false, sortClause, companyEntity);
             }
@@ -240,7 +240,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // The flags (false, true) limit the company's rows to those with IsDeleted ==
+                // The flags (false, true) limit the company's rows to those with Deleted ==
                 // true.
                 return GetCollection(false, true, sortClause, companyEntity);
             }
@@ -301,7 +301,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // test below.
                     if ((isActive) && (!isDeleted))
                     {
-                        filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted, ComparisonOperator.Equal, false));
+                        filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     }
 
                     if (!isActive)
@@ -310,7 +310,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         {
                             // This is reached only when isActive is false and isDeleted is true,
                             // which is the pair sent by the deleted-items wrapper.
-                            filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted, ComparisonOperator.Equal, true));
+                            filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, true));
                         }
                     }
 
@@ -348,7 +348,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             try
             {
                 // This is the product version of the all-status wrapper. The (true, true) flags
-                // add no IsDeleted test, so every row for the product is returned.
+                // add no Deleted test, so every row for the product is returned.
                 return GetCollection(true, true, sortClause, productEntity);
             }
             catch (Exception exception)
@@ -368,7 +368,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // The flags (true, false) limit the product's rows to those with IsDeleted ==
+                // The flags (true, false) limit the product's rows to those with Deleted ==
                 // false.
                 return GetCollection(true, false, sortClause, productEntity);
             }
@@ -389,7 +389,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // The flags (false, true) limit the product's rows to those with IsDeleted ==
+                // The flags (false, true) limit the product's rows to those with Deleted ==
                 // true.
                 return GetCollection(false, true, sortClause, productEntity);
             }
@@ -443,11 +443,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // The key test uses ProductID, so rows for the product across all deals and
                     // companies match.
                     filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, productEntity.ProductID));
-                    // With (true, false), IsDeleted == false is ANDed onto the ProductID test. For
-                    // example, product 7 gives ProductID == 7 AND IsDeleted == false.
+                    // With (true, false), Deleted == false is ANDed onto the ProductID test. For
+                    // example, product 7 gives ProductID == 7 AND Deleted == false.
                     if ((isActive) && (!isDeleted))
                     {
-                        filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted, ComparisonOperator.Equal, false));
+                        filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     }
 
                     if (!isActive)
@@ -455,8 +455,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         if (isDeleted)
                         {
                             // This is reached only for the (false, true) pair, giving ProductID ==
-                            // the product's ID AND IsDeleted == true.
-                            filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsDeleted, ComparisonOperator.Equal, true));
+                            // the product's ID AND Deleted == true.
+                            filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, true));
                         }
                     }
 
@@ -490,7 +490,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         public static EntityCollection MGRGetCollectionForDeal(int dealID)
         {
             // Unlike the wrappers above, this takes a plain dealID, so no entity has to be loaded
-            // first. It adds no relations, no prefetch paths and no IsDeleted test.
+            // first. It adds no relations, no prefetch paths and no Deleted test.
             try
             {
                 // The adapter is created for this call only and disposed of when the using block

@@ -1,8 +1,8 @@
 /*
  * Builds read-only queries over CubeDealItemUser rows through LLBLGen adapters and returns the
  * results as an entity collection or a DataTable. One method fetches entries filtered on whether
- * EventlogID is null. Five sibling methods build the same monthly aggregate: they group by
- * EffectiveMonth and sum one amount field into the columns SMonth and SAmount. They differ only in
+ * DealID is null. Five sibling methods build the same monthly aggregate: they group by
+ * CubeMonth and sum one amount field into the columns Date and MonthTotal. They differ only in
  * the extra filter and joins they add for a company, product, company group or product group.
  * Every method opens its own adapter in a using block, so calls share no connection or state and
  * can run in any order. The monthly methods turn every failure into a null return, while the entry
@@ -26,7 +26,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	/// Business Logic Class for CubeDealItemUserManager
 	/// Restriction	: Only methods that require SPECIAL TREATMENT could be inserted here (BEYOND CRUD)
 	/// </summary>
-	public sealed class CubeDealItemUserManager : CubeDealItemUserManagerBase
+	public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
 	{
 		#region MGRGetNonLoadedActuals
 
@@ -45,13 +45,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					IRelationPredicateBucket l_bucket = new RelationPredicateBucket();
 				
-					// The EventlogID test is built as a nested expression and then added to the
+					// The DealID test is built as a nested expression and then added to the
 					// bucket, so it stays one grouped clause.
 					IPredicateExpression i1 = new PredicateExpression();
 					// The null argument supplies no persistence info, and true negates the IS NULL
-					// test on EventlogID. This is the only filter, so no date range, SYear or
-					// AmountType restriction applies here.
-					i1.Add(new FieldCompareNullPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.EventlogID),null,true));
+					// test on DealID. This is the only filter, so no date range, DealStateID or
+					// Deleted restriction applies here.
+					i1.Add(new FieldCompareNullPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.DealID),null,true));
 
 					l_bucket.PredicateExpression.Add(i1);
 
@@ -72,7 +72,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		#region MGRGetMonthValueActualTable
 
 		/// <summary>
-		/// MGRGetMonthValueActualTable is the method to select the Summed actual figures per month (only take in account of figures whose SYear = 200 (Actual) and AmountType = false (Normal))
+		/// MGRGetMonthValueActualTable is the method to select the Summed actual figures per month (only take in account of figures whose DealStateID = 200 (Actual) and Deleted = false (Normal))
 		/// </summary>
 		/// <param name="dtMonth">The selected Month</param>
 		/// <param name="dtMonthEnd">The end of selected Month</param>
@@ -85,7 +85,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			// null return, so callers must test for null rather than catch.
 			try
 			{									
-				if (dtMonth == Convert.ToDateTime("") || dtMonthEnd == Convert.ToDateTime(""))
+				if (dtMonth == new DateTime(1900, 1, 1) || dtMonthEnd == new DateTime(1900, 1, 1))
 				{
 					throw new Exception("dtMonth & dtMonthEnd cannot be empty.");
 				}
@@ -96,30 +96,29 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// summed amount. The size passed here must equal the highest index defined
 					// plus one.
 					ResultsetFields rf = new ResultsetFields(2);
-					rf.DefineField(CubeDealItemUserFieldIndex.EffectiveMonth, 0,"SMonth");
-					// The flag only chooses which entity field feeds SAmount: Amount when true,
-					// AmountNotTranslated when false. The result column is named SAmount either
+					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0,"Date");
+					// The flag only chooses which entity field feeds MonthTotal: UserLineSaleValue when true,
+					// UserLineProfitValue when false. The result column is named MonthTotal either
 					// way.
 					if(useDBColumnName)
-						rf.DefineField(CubeDealItemUserFieldIndex.Amount, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
-						rf.DefineField(CubeDealItemUserFieldIndex.AmountNotTranslated, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
 					IPredicateExpression l_IPredicateExpression = new PredicateExpression();
-					// Both date bounds are inclusive and are compared against EndYearMonth, while
-					// rows are grouped by EffectiveMonth. A row is therefore kept by its end month
-					// but totalled under its effective month.
-					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.GreaterEqual, dtMonthEnd));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.LessEqual, dtMonth));
-					// The SYear and AmountType conditions are ANDed with the range, so all four
+					// Both date bounds are inclusive and are compared against CubeDate, while
+					// rows are grouped by CubeMonth.
+					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtMonth));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtMonthEnd));
+					// The DealStateID and Deleted conditions are ANDed with the range, so all four
 					// must hold for a row to be summed.
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.SYear, ComparisonOperator.Equal, 200));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AmountType, ComparisonOperator.Equal, false));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					bucket.PredicateExpression.Add(l_IPredicateExpression);					
 
 					// Grouping on the month field alone yields one row per distinct
-					// EffectiveMonth. For example, items of 100 and 50 in January and 30 in
+					// CubeMonth. For example, items of 100 and 50 in January and 30 in
 					// February give the rows (January, 150) and (February, 30).
 					IGroupByCollection groupbyclause = new GroupByCollection();
 					groupbyclause.Add(rf[0]);
@@ -130,7 +129,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					DataTable auxTable = new DataTable();
 					// The 0 asks for all rows with no limit, and true allows duplicate rows, so no
-					// DISTINCT is applied. The adapter fills auxTable with SMonth and SAmount
+					// DISTINCT is applied. The adapter fills auxTable with Date and MonthTotal
 					// columns, and if nothing matches, the table is returned with no rows.
 					adapter.FetchTypedList((IEntityFields2)rf, auxTable, (IRelationPredicateBucket)bucket, 0, sortExpression, true, groupbyclause);								
 
@@ -155,27 +154,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			#region Do LLBL Dynamic list
 			try
 			{									
-				if (dtMonth == Convert.ToDateTime("") || dtMonthEnd == Convert.ToDateTime(""))
+				if (dtMonth == new DateTime(1900, 1, 1) || dtMonthEnd == new DateTime(1900, 1, 1))
 					throw new Exception("dtMonth & dtMonthEnd cannot be empty.");
 
 				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					ResultsetFields rf = new ResultsetFields(2);
-					rf.DefineField(CubeDealItemUserFieldIndex.EffectiveMonth, 0, "SMonth");
+					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");
 					if(useDBColumnName)
-						rf.DefineField(CubeDealItemUserFieldIndex.Amount, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
-						rf.DefineField(CubeDealItemUserFieldIndex.AmountNotTranslated, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
 					IPredicateExpression l_IPredicateExpression = new PredicateExpression();
-					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.GreaterEqual, dtMonthEnd));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.LessEqual, dtMonth));
-					// The company filter is ANDed with the date range, SYear and AmountType
+					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtMonth));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtMonthEnd));
+					// The company filter is ANDed with the date range, DealStateID and Deleted
 					// conditions, so an unknown CompanyID gives an empty table, not null.
 					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, CompanyID));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.SYear, ComparisonOperator.Equal, 200));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AmountType, ComparisonOperator.Equal, false));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
 					bucket.PredicateExpression.Add(l_IPredicateExpression);					
 
@@ -205,7 +204,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			#region Do LLBL Dynamic list
 			try
 			{									
-				if (dtMonth == Convert.ToDateTime("") || dtMonthEnd == Convert.ToDateTime(""))
+				if (dtMonth == new DateTime(1900, 1, 1) || dtMonthEnd == new DateTime(1900, 1, 1))
 				{
 					throw new Exception("dtMonth & dtMonthEnd cannot be empty.");
 				}
@@ -213,24 +212,24 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					ResultsetFields rf = new ResultsetFields(2);
-					rf.DefineField(CubeDealItemUserFieldIndex.EffectiveMonth, 0,"SMonth");
+					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0,"Date");
 					if(useDBColumnName)
-						rf.DefineField(CubeDealItemUserFieldIndex.Amount, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
-						rf.DefineField(CubeDealItemUserFieldIndex.AmountNotTranslated, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
 					// The join to Product drops any item whose ProductID has no matching Product
 					// row, since the relation is added without an outer join hint.
 					bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 					IPredicateExpression l_IPredicateExpression = new PredicateExpression();
-					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.GreaterEqual, dtMonthEnd));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.LessEqual, dtMonth));
+					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtMonth));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtMonthEnd));
 					// The product filter is ANDed with the other conditions, so a ProductID with
 					// no matching items gives an empty table.
 					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, ProductID));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.SYear, ComparisonOperator.Equal, 200));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AmountType, ComparisonOperator.Equal, false));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					bucket.PredicateExpression.Add(l_IPredicateExpression);					
 
 					IGroupByCollection groupbyclause = new GroupByCollection();
@@ -254,7 +253,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
 		/// <summary>
-		/// Computes monthly totals across every company mapped to one CompanyGroupID. It reaches
+		/// Computes monthly totals across every company mapped to one company group member. It reaches
 		/// the group through two joins, from the deal item to Company and from there to the group
 		/// map.
 		/// </summary>
@@ -263,7 +262,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			#region Do LLBL Dynamic list
 			try
 			{									
-				if (dtMonth == Convert.ToDateTime("") || dtMonthEnd == Convert.ToDateTime(""))
+				if (dtMonth == new DateTime(1900, 1, 1) || dtMonthEnd == new DateTime(1900, 1, 1))
 				{
 					throw new Exception("dtMonth & dtMonthEnd cannot be empty.");
 				}
@@ -271,11 +270,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					ResultsetFields rf = new ResultsetFields(2);
-					rf.DefineField(CubeDealItemUserFieldIndex.EffectiveMonth, 0, "SMonth");
+					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");
 					if(useDBColumnName)
-						rf.DefineField(CubeDealItemUserFieldIndex.Amount, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
-						rf.DefineField(CubeDealItemUserFieldIndex.AmountNotTranslated, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
@@ -283,15 +282,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// map rows it brings in are what the group filter below reads.
 					bucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 					IPredicateExpression l_IPredicateExpression = new PredicateExpression();
-					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.GreaterEqual, dtMonthEnd));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.LessEqual, dtMonth));
+					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtMonth));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtMonthEnd));
 					// The filter reads a map field rather than a CubeDealItemUser field. If a
-					// company has more than one map row for this group, each of its items is
+					// company has more than one map row for this member, each of its items is
 					// joined and summed once per row; for example, an item of 100 with two
 					// matching rows adds 200.
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupID));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.SYear, ComparisonOperator.Equal, 200));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AmountType, ComparisonOperator.Equal, false));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupID));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					bucket.PredicateExpression.Add(l_IPredicateExpression);					
 					
 										
@@ -315,14 +314,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 		/// <summary>
 		/// Product group counterpart of the company group method: it joins the deal item to
-		/// Product, then to the product group map, and filters on ProductGroupID.
+		/// Product, then to the product group map, and filters on ProductGroupMemberID.
 		/// </summary>
 		public static DataTable MGRGetMonthValueActualTable_ProductGroupMember(int ProductGroupID, DateTime dtMonth, DateTime dtMonthEnd, bool useDBColumnName)
 		{
 			#region Do LLBL Dynamic list
 			try
 			{									
-				if (dtMonth == Convert.ToDateTime("") || dtMonthEnd == Convert.ToDateTime(""))
+				if (dtMonth == new DateTime(1900, 1, 1) || dtMonthEnd == new DateTime(1900, 1, 1))
 				{
 					throw new Exception("dtMonth & dtMonthEnd cannot be empty.");
 				}
@@ -330,25 +329,25 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					ResultsetFields rf = new ResultsetFields(2);
-					rf.DefineField(CubeDealItemUserFieldIndex.EffectiveMonth, 0,"SMonth");
+					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0,"Date");
 					if(useDBColumnName)
-						rf.DefineField(CubeDealItemUserFieldIndex.Amount, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
-						rf.DefineField(CubeDealItemUserFieldIndex.AmountNotTranslated, 1, "SAmount", "SUM(PrivedexDB.dbo.CubeDealItem.Amount)", AggregateFunction.Sum);
+						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
 					bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 					// The same duplicate rule applies here: an item is counted once for each
-					// ProductGroupMemberProductMap row that matches the given group.
+					// ProductGroupMemberProductMap row that matches the given member.
 					bucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 					IPredicateExpression l_IPredicateExpression = new PredicateExpression();
-					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.GreaterEqual, dtMonthEnd));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.EndYearMonth, ComparisonOperator.LessEqual, dtMonth));
-					// An unknown ProductGroupID, or a group with no mapped products, gives an
+					l_IPredicateExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtMonth));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtMonthEnd));
+					// An unknown member, or a member with no mapped products, gives an
 					// empty table rather than null.
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.SYear, ComparisonOperator.Equal, 200));
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.AmountType, ComparisonOperator.Equal, false));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupID));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					bucket.PredicateExpression.Add(l_IPredicateExpression);					
 
 					IGroupByCollection groupbyclause = new GroupByCollection();

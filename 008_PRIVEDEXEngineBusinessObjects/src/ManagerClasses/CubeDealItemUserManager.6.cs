@@ -2,9 +2,9 @@
  * Builds read-only summary queries over deal cube rows, each returning a two-column DataTable or
  * null. Every method takes the same steps: reject a bound equal to 01/01/1900, open its own
  * adapter, define a grouping column and a summed Quantity column whose source field depends on
- * flags, join only the tables its filter needs, then filter on an inclusive PeriodDate range, a
- * value type ID and non-terminated deals before grouping, sorting and fetching. The monthly method
- * groups by PeriodMonth and sorts ascending. The company methods group by company short name and
+ * flags, join only the tables its filter needs, then filter on an inclusive CubeDate range, a
+ * deal state ID and non-deleted deals before grouping, sorting and fetching. The monthly method
+ * groups by CubeMonth and sorts ascending. The company methods group by company display name and
  * put the largest total first. No state is shared between calls, and any failure, including the
  * input check, comes back as null.
  */
@@ -17,13 +17,6 @@ using PRIVEDEX.Engine.DatabaseSpecific;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
-using PRIVEDEX.Engine.DaoClasses;
-using PRIVEDEX.Engine.BusinessObjects.ValueTypes;
-using PRIVEDEX.Engine.BusinessObjects.EntityOperations;
-using PRIVEDEX.Engine.BusinessObjects.ValidationClasses;			
-using PRIVEDEX.Engine.BusinessObjects.OrderByCustomComparers;
-using SD.LLBLGen.Pro.ORMSupportClasses.TypedViewGeneration;
-using PRIVEDEX.Engine.BusinessObjects.FactoryClasses;
 
 namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
@@ -40,13 +33,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		#endregion
 
 		/// <summary>
-		/// Returns one row per PeriodMonth value with the summed quantity for cube rows of products
+		/// Returns one row per CubeMonth value with the summed quantity for cube rows of products
 		/// mapped to productGroupMemberID. Rows must fall between startMonth and periodDay
-		/// inclusive, have value type 200 or 100, and belong to deals that are not terminated. The
-		/// two flags pick which of four quantity fields is summed, but the column is always named
-		/// Quantity, so callers read it the same way whatever the flags.
+		/// inclusive, have deal state 200 or 100, and belong to deals that are not deleted. The
+		/// two flags pick which of four value fields is summed, but the column is always named
+		/// MonthTotal, so callers read it the same way whatever the flags.
 		/// </summary>
-		public static DataTable MGRGetMonthValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime periodDay, DateTime startMonth, bool MonthlyForecast, bool SignConvert)
+		public static DataTable MGRGetMonthValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime startMonth, DateTime periodDay, bool MonthlyForecast, bool SignConvert)
 		{
 			// Every exception below, from the input check, the database or the mapping, is caught
 			// and turned into a null return, so callers must test for null rather than catch.
@@ -63,7 +56,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Index 0 is the grouping key and index 1 the aggregate; the group-by and sort
 					// below refer to the fields by these indexes.
 					ResultsetFields fields = new ResultsetFields(2);
-					fields.DefineField(CubeDealItemUserFieldIndex.PeriodMonth, 0, "Month");
+					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");
 					// Four-way choice of the summed field: only the source field changes, while
 					// the name, index and Sum aggregate stay the same, so the output has the same
 					// shape in all four cases.
@@ -71,54 +64,54 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					{
 						if (MonthlyForecast == true)
 						{
-							fields.DefineField(CubeDealItemUserFieldIndex.QuantityForecastBudget, 1, "Quantity", "", AggregateFunction.Sum);
+							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 						}
 						else
 						{
-							fields.DefineField(CubeDealItemUserFieldIndex.QuantityForecastTotal, 1, "Quantity", "", AggregateFunction.Sum);
+							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 						}
 					}
 					else
 					{
 						if (MonthlyForecast == true)
 						{
-							fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudget, 1, "Quantity", "", AggregateFunction.Sum);
+							fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 						}
 						else
 						{
-							fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudgetSigned, 1, "Quantity", "", AggregateFunction.Sum);
+							fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 						}
 					}
 
 					RelationPredicateBucket filter = new RelationPredicateBucket();
-					// These joins exist so the ProductGroupID condition can reach the map table; a
+					// These joins exist so the ProductGroupMemberID condition can reach the map table; a
 					// product mapped into the group contributes its cube rows once per matching
 					// map row.
 					filter.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 					filter.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 
-					// First branch: value type 200, inside the date range and product group, for
-					// deals that are not terminated.
+					// First branch: deal state 200, inside the date range and product group, for
+					// deals that are not deleted.
 					IPredicateExpression nextFilterExpression = new PredicateExpression();
-					nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.GreaterEqual, startMonth));
+					nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startMonth));
 					// Both bounds are inclusive; if startMonth is later than periodDay no row can
 					// match, and an empty table, not null, is returned.
-					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.LessEqual, periodDay));
-					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
-					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueTypeID, ComparisonOperator.Equal, 200));
-					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTerminateInd, ComparisonOperator.Equal, false));
+					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodDay));
+					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
+					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.Add(nextFilterExpression);
 
 					IPredicateExpression nextFilterExpression2 = new PredicateExpression();
-					nextFilterExpression2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.GreaterEqual, startMonth));
-					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.LessEqual, periodDay));
-					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
-					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueTypeID, ComparisonOperator.Equal, 100));
-					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTerminateInd, ComparisonOperator.Equal, false));
-					// The second branch repeats every condition except the value type, which is
+					nextFilterExpression2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startMonth));
+					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodDay));
+					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
+					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+					nextFilterExpression2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+					// The second branch repeats every condition except the deal state, which is
 					// 100, and is joined with OR, giving (branch one) OR (branch two). Because
 					// each branch is its own nested expression, its AND conditions stay inside it,
-					// so the whole filter acts as one filter accepting ValueTypeID 200 or 100.
+					// so the whole filter acts as one filter accepting DealStateID 200 or 100.
 					filter.PredicateExpression.AddWithOr(nextFilterExpression2);
 
 					// Grouping on field 0 makes the Sum per distinct month, so rows of both value
@@ -126,13 +119,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					GroupByCollection groupby = new GroupByCollection();
 					groupby.Add(fields[0]);
 
-					// Months come back in ascending order of the PeriodMonth value.
+					// Months come back in ascending order of the CubeMonth value.
 					ISortExpression sortClauses = new SortExpression(new SortClause(fields[0], null, SortOperator.Ascending));
 
 					DataTable resultTable = new DataTable();
 					// A limit of 0 returns all rows; allowing duplicates has no effect because the
 					// group-by already collapses rows. The table gets its columns from the field
-					// names, Month and Quantity.
+					// names, Date and MonthTotal.
 					adapter.FetchTypedList(fields, resultTable, filter, 0, sortClauses, true, groupby);
 					return resultTable;
 				}
@@ -146,11 +139,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		}
 
 		/// <summary>
-		/// Sums actual quantity per company across all products for value type 200 in the inclusive
-		/// date range, excluding terminated deals. SignConvert alone picks the field: true sums
-		/// QuantityActualBudget, false sums QuantityActualBudgetSigned.
+		/// Sums actual quantity per company across all products for deal state 200 in the inclusive
+		/// date range, excluding deleted rows. SignConvert alone picks the field: true sums
+		/// UserLineSaleValue, false sums UserLineProfitValue.
 		/// </summary>
-		public static DataTable MGRGetCompanyValueActualTable(DateTime periodDay, DateTime startMonth, bool SignConvert)
+		public static DataTable MGRGetCompanyValueActualTable(DateTime startMonth, DateTime periodDay, bool SignConvert)
 		{
 			try
 			{
@@ -158,28 +151,28 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					ResultsetFields fields = new ResultsetFields(2);
-					// Rows are grouped by short name, so two companies sharing a short name come
+					// Rows are grouped by display name, so two companies sharing a display name come
 					// back as one row with their quantities added.
-					fields.DefineField(CompanyFieldIndex.CompanyShortName, 0, "CompanyName", "Company");
+					fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
 					if (SignConvert == true)
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudget, 1, "Quantity", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
 					}
 					else
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudgetSigned, 1, "Quantity", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Quantity", "", AggregateFunction.Sum);
 					}
 
 					RelationPredicateBucket filter = new RelationPredicateBucket();
-					// Only the company join is needed, because the short name lives on the company
+					// Only the company join is needed, because the display name lives on the company
 					// table; cube rows with no matching company are left out by the join.
 					filter.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
 
 					IPredicateExpression nextFilterExpression = new PredicateExpression();
-					nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.GreaterEqual, startMonth));
-					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.LessEqual, periodDay));
-					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueTypeID, ComparisonOperator.Equal, 200));
-					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTerminateInd, ComparisonOperator.Equal, false));
+					nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startMonth));
+					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodDay));
+					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+					nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					filter.PredicateExpression.Add(nextFilterExpression);
 
 					GroupByCollection groupby = new GroupByCollection();
@@ -206,7 +199,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same per-company totals as the all-products version, with one extra AND condition on the
         /// cube row's own ProductID, so no product join is needed.
         /// </summary>
-        public static DataTable MGRGetCompanyValueActualTable_Product(int productID, DateTime periodDay, DateTime startMonth, bool SignConvert)
+        public static DataTable MGRGetCompanyValueActualTable_Product(int productID, DateTime startMonth, DateTime periodDay, bool SignConvert)
         {
             try
             {
@@ -214,27 +207,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
                 {
                     ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyFieldIndex.CompanyShortName, 0, "CompanyName", "Company");
+                    fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
                     if (SignConvert == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudget, 1, "Quantity", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudgetSigned, 1, "Quantity", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
 
                     RelationPredicateBucket filter = new RelationPredicateBucket();
                     filter.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
 
                     IPredicateExpression nextFilterExpression = new PredicateExpression();
-                    nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.GreaterEqual, startMonth));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.LessEqual, periodDay));
+                    nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startMonth));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodDay));
                     // productID is matched directly on the cube row; an ID with no rows in range
                     // gives an empty table.
                     nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, productID));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueTypeID, ComparisonOperator.Equal, 200));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTerminateInd, ComparisonOperator.Equal, false));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     filter.PredicateExpression.Add(nextFilterExpression);
 
                     GroupByCollection groupby = new GroupByCollection();
@@ -257,7 +250,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same per-company totals, limited to companies mapped to the company group
         /// companyGroupMemberID.
         /// </summary>
-        public static DataTable MGRGetCompanyValueActualTable_CompanyGroupMember(int companyGroupMemberID, DateTime periodDay, DateTime startMonth, bool SignConvert)
+        public static DataTable MGRGetCompanyValueActualTable_CompanyGroupMember(int companyGroupMemberID, DateTime startMonth, DateTime periodDay, bool SignConvert)
         {
             try
             {
@@ -265,30 +258,30 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
                 {
                     ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyFieldIndex.CompanyShortName, 0, "CompanyName", "Company");
+                    fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
                     if (SignConvert == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudget, 1, "Quantity", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudgetSigned, 1, "Quantity", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
 
                     RelationPredicateBucket filter = new RelationPredicateBucket();
                     filter.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
-                    // This join reaches CompanyGroupID; a company mapped into the group more than
+                    // This join reaches CompanyGroupMemberID; a company mapped into the group more than
                     // once has its rows counted once per map row.
                     filter.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 
                     IPredicateExpression nextFilterExpression = new PredicateExpression();
-                    nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.GreaterEqual, startMonth));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.LessEqual, periodDay));
+                    nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startMonth));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodDay));
                     // Only the group condition differs from the all-companies query; the date
-                    // range, value type 200 and termination conditions are unchanged.
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companyGroupMemberID));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueTypeID, ComparisonOperator.Equal, 200));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTerminateInd, ComparisonOperator.Equal, false));
+                    // range, deal state 200 and Deleted conditions are unchanged.
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupMemberID));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     filter.PredicateExpression.Add(nextFilterExpression);
 
                     GroupByCollection groupby = new GroupByCollection();
@@ -309,9 +302,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
         /// <summary>
         /// Per-company totals limited to products mapped to product group productGroupMemberID.
-        /// Unlike the monthly query, only value type 200 is counted, with no OR branch.
+        /// Unlike the monthly query, only deal state 200 is counted, with no OR branch.
         /// </summary>
-        public static DataTable MGRGetCompanyValueActualTable_ProductGroupMember(int productGroupMemberID, DateTime periodDay, DateTime startMonth, bool SignConvert)
+        public static DataTable MGRGetCompanyValueActualTable_ProductGroupMember(int productGroupMemberID, DateTime startMonth, DateTime periodDay, bool SignConvert)
         {
             try
             {
@@ -319,14 +312,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 using (DataAccessAdapter adapter = LLBLAdapter.GetNew())
                 {
                     ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyFieldIndex.CompanyShortName, 0, "CompanyName", "Company");
+                    fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
                     if (SignConvert == true)
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudget, 1, "Quantity", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        fields.DefineField(CubeDealItemUserFieldIndex.QuantityActualBudgetSigned, 1, "Quantity", "", AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
 
                     RelationPredicateBucket filter = new RelationPredicateBucket();
@@ -337,13 +330,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 
                     IPredicateExpression nextFilterExpression = new PredicateExpression();
-                    nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.GreaterEqual, startMonth));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.PeriodDate, ComparisonOperator.LessEqual, periodDay));
-                    // The map table's ProductGroupID is filtered here; the joins above make this
+                    nextFilterExpression.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startMonth));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, periodDay));
+                    // The map table's ProductGroupMemberID is filtered here; the joins above make this
                     // column available to the query.
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueTypeID, ComparisonOperator.Equal, 200));
-                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealTerminateInd, ComparisonOperator.Equal, false));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    nextFilterExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     filter.PredicateExpression.Add(nextFilterExpression);
 
                     GroupByCollection groupby = new GroupByCollection();

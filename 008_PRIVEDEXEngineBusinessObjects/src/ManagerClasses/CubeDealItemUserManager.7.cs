@@ -2,8 +2,8 @@
  * Builds and runs grouped, summed queries over deal-item cube rows with LLBLGen's adapter, and
  * returns each result as a two-column DataTable holding a label and a Volume. Every method takes
  * the same path: reject a sentinel period, open a new adapter, and define the label field plus a
- * Sum over either the amount or the quantity column. It then joins the entities its filter needs,
- * ANDs the period range with fixed ProductID and FUpdateDatabase conditions and one caller key,
+ * Sum over either the sale or the profit column. It then joins the entities its filter needs,
+ * ANDs the period range with fixed DealStateID and Deleted conditions and one caller key,
  * groups by the label, sorts by the sum descending and fetches. The methods share no state, so
  * call order does not matter, and any failure comes back as null.
  */
@@ -11,8 +11,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 {
 	using System;
 	using System.Data;
-	using System.Data.SqlClient;
-	using SD.LLBLGen.Pro.ORMSupportClasses;
+		using SD.LLBLGen.Pro.ORMSupportClasses;
 	using PRIVEDEX.Engine.DatabaseSpecific;
 	using PRIVEDEX.Engine.HelperClasses;
 	using PRIVEDEX.Engine.FactoryClasses;
@@ -33,7 +32,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Returns the summed volume per product for the given period range
 		/// </summary>
-		/// <param name="IsAmount">if this value is flagged, the amount is summed instead of the quantity</param>
+		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
@@ -46,7 +45,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// The single | evaluates both comparisons. If either period equals the date
 				// converted from that string, the thrown exception is caught below and the method
 				// returns null instead of querying.
-				if (StartPeriod == Convert.ToDateTime("19010101") | EndPeriod == Convert.ToDateTime("19010101"))
+				if (StartPeriod == new DateTime(1900, 1, 1) | EndPeriod == new DateTime(1900, 1, 1))
 					throw new Exception("Start date and End date must be provided in valid format");
 
 				// The adapter is created per call and disposed by the using block, even when the
@@ -56,14 +55,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Field slot 0 holds the grouping label and slot 1 the aggregate; the group-by
 					// and sort clauses below find them by these positions.
 					ResultsetFields Fields = new ResultsetFields(2);
-					Fields.DefineField(ProductFieldIndex.Product,0,"Product", "Product" );
+					Fields.DefineField(ProductFieldIndex.Name,0,"Product", "" );
 
 					// Both branches alias the sum as "Volume", so callers read one column name
-					// whichever quantity was summed.
+					// whichever value was summed.
 					if (IsAmount==true) {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUAmount, 1,"Volume","CDIUAmount", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUQuantity, 1,"Volume","CDIUQuantity", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
 					}
 
 					IRelationPredicateBucket Filter = new RelationPredicateBucket();
@@ -71,17 +70,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// filters stay on the cube row.
 					Filter.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 					IPredicateExpression predicateExpression = new PredicateExpression();
-					// StartPeriod is the upper bound and EndPeriod the lower one, both inclusive.
-					// For example, StartPeriod in March and EndPeriod in January keeps January to
-					// March; swapping them matches no rows and returns an empty table.
-					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.GreaterEqual, (object)EndPeriod));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.LessEqual, (object)StartPeriod));
-					// Because ProductID is pinned to 200, every surviving row joins to the same
-					// product, so the grouped result holds at most one row.
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, (Int32)200));
-					// Only rows with FUpdateDatabase false are summed; rows flagged true are left
+					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, (object)StartPeriod));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					// Only rows with Deleted false are summed; rows flagged true are left
 					// out of every total in this class.
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FUpdateDatabase, ComparisonOperator.Equal, false));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					// The whole conjunction is added as one nested expression, so all of its
 					// conditions must hold together.
 					Filter.PredicateExpression.Add(predicateExpression);
@@ -121,7 +115,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per product of one company for the given period range
 		/// </summary>
 		/// <param name="Company_id">Company idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the amount is summed instead of the quantity</param>
+		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
@@ -129,32 +123,30 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try {
 
-				if (StartPeriod == Convert.ToDateTime("19010101") | EndPeriod == Convert.ToDateTime("19010101"))
+				if (StartPeriod == new DateTime(1900, 1, 1) | EndPeriod == new DateTime(1900, 1, 1))
 					throw new Exception("Start date and End date must be provided in valid format");
 
 				using (DataAccessAdapter da = LLBLAdapter.GetNew()) {
 					
 					ResultsetFields Fields = new ResultsetFields(2);
-					Fields.DefineField(ProductFieldIndex.Product,0,"Product", "Product" );
+					Fields.DefineField(ProductFieldIndex.Name,0,"Product", "" );
 
 					if (IsAmount==true) {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUAmount, 1,"Volume","CDIUAmount", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUQuantity, 1,"Volume","CDIUQuantity", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
 					}
 
 					IRelationPredicateBucket Filter = new RelationPredicateBucket();
 					Filter.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
 					IPredicateExpression predicateExpression = new PredicateExpression();
-					// The period range behaves as in the per-product method: EndPeriod is the
-					// inclusive lower bound and StartPeriod the inclusive upper one.
-					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.GreaterEqual, (object)EndPeriod));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.LessEqual, (object)StartPeriod));
+					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, (object)StartPeriod));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
 					// The company filter works directly on the cube row's CompanyID, so no join to
 					// Company is needed here. An id with no rows yields an empty table, not null.
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, (Int32)Company_id));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, (Int32)200));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FUpdateDatabase, ComparisonOperator.Equal, false));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 
 					IGroupByCollection groupbyClause = new GroupByCollection();
@@ -185,7 +177,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per product of one company group member for the given period range
 		/// </summary>
 		/// <param name="CompanyGroupMember_id">Company group member idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the amount is summed instead of the quantity</param>
+		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
@@ -193,18 +185,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try {
 
-				if (StartPeriod == Convert.ToDateTime("19010101") | EndPeriod == Convert.ToDateTime("19010101"))
+				if (StartPeriod == new DateTime(1900, 1, 1) | EndPeriod == new DateTime(1900, 1, 1))
 					throw new Exception("Start date and End date must be provided in valid format");
 
 				using (DataAccessAdapter da = LLBLAdapter.GetNew()) {
 					
 					ResultsetFields Fields = new ResultsetFields(2);
-					Fields.DefineField(ProductFieldIndex.Product,0,"Product", "Product" );
+					Fields.DefineField(ProductFieldIndex.Name,0,"Product", "" );
 
 					if (IsAmount==true) {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUAmount, 1,"Volume","CDIUAmount", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUQuantity, 1,"Volume","CDIUQuantity", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
 					}
 
 					IRelationPredicateBucket Filter = new RelationPredicateBucket();
@@ -214,16 +206,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					Filter.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
 					Filter.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 					IPredicateExpression predicateExpression = new PredicateExpression();
-					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.GreaterEqual, (object)EndPeriod));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.LessEqual, (object)StartPeriod));
+					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, (object)StartPeriod));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
 					// A row is kept when its company is mapped to the given member. If the map
 					// links that company to the member more than once, the join repeats the row
 					// and the sum counts it again.
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, (Int32)CompanyGroupMember_id));
-					// The fixed ProductID condition still applies, so the result is the volume of
-					// that single product across the member's companies.
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, (Int32)200));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FUpdateDatabase, ComparisonOperator.Equal, false));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 
 					IGroupByCollection groupbyClause = new GroupByCollection();
@@ -256,7 +246,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per product of one product group member for the given period range
 		/// </summary>
 		/// <param name="ProductGroupMember_id">Product group member idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the amount is summed instead of the quantity</param>
+		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
@@ -264,18 +254,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try {
 
-				if (StartPeriod == Convert.ToDateTime("19010101") | EndPeriod == Convert.ToDateTime("19010101"))
+				if (StartPeriod == new DateTime(1900, 1, 1) | EndPeriod == new DateTime(1900, 1, 1))
 					throw new Exception("Start date and End date must be provided in valid format");
 
 				using (DataAccessAdapter da = LLBLAdapter.GetNew()) {
 					
 					ResultsetFields Fields = new ResultsetFields(2);
-					Fields.DefineField(ProductFieldIndex.Product,0,"Product", "Product" );
+					Fields.DefineField(ProductFieldIndex.Name,0,"Product", "" );
 
 					if (IsAmount==true) {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUAmount, 1,"Volume","CDIUAmount", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUQuantity, 1,"Volume","CDIUQuantity", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
 					}
 
 					IRelationPredicateBucket Filter = new RelationPredicateBucket();
@@ -284,14 +274,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// tested on the product, not on the cube row.
 					Filter.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 					IPredicateExpression predicateExpression = new PredicateExpression();
-					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.GreaterEqual, (object)EndPeriod));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.LessEqual, (object)StartPeriod));
-					// Together with the ProductID condition below, this returns a row only when
-					// that product belongs to the given group member. Otherwise the table comes
-					// back empty.
+					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, (object)StartPeriod));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, (Int32)ProductGroupMember_id));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, (Int32)200));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FUpdateDatabase, ComparisonOperator.Equal, false));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 
 					IGroupByCollection groupbyClause = new GroupByCollection();
@@ -323,7 +310,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per company group member of one company group for the given period range
 		/// </summary>
 		/// <param name="CompanyGroup_id">Company group idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the amount is summed instead of the quantity</param>
+		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of company group member and volume, or null on error</returns>
@@ -331,7 +318,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try {
 
-				if (StartPeriod == Convert.ToDateTime("19010101") | EndPeriod == Convert.ToDateTime("19010101"))
+				if (StartPeriod == new DateTime(1900, 1, 1) | EndPeriod == new DateTime(1900, 1, 1))
 					throw new Exception("Start date and End date must be provided in valid format");
 
 				using (DataAccessAdapter da = LLBLAdapter.GetNew()) {
@@ -339,12 +326,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields Fields = new ResultsetFields(2);
 					// Slot 0 is the member name aliased "Company", so callers read the label under
 					// that column name rather than "Product".
-					Fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName,0,"Company", "CompanyGroupMemberName" );
+					Fields.DefineField(CompanyGroupMemberFieldIndex.Name,0,"Company", "" );
 
 					if (IsAmount==true) {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUAmount, 1,"Volume","CDIUAmount", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
-						Fields.DefineField(CubeDealItemUserFieldIndex.CDIUQuantity, 1,"Volume","CDIUQuantity", AggregateFunction.Sum);
+						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
 					}
 
 					IRelationPredicateBucket Filter = new RelationPredicateBucket();
@@ -355,16 +342,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					Filter.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 					Filter.Relations.Add(CompanyGroupMemberEntity.Relations.CompanyGroupEntityUsingCompanyGroupID);
 					IPredicateExpression predicateExpression = new PredicateExpression();
-					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.GreaterEqual, (object)EndPeriod));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.RBPPeriod, ComparisonOperator.LessEqual, (object)StartPeriod));
+					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, (object)StartPeriod));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
 					// The group is filtered through the member's CompanyGroupID. A company mapped
 					// to several members of one group has its rows counted under each of those
 					// members.
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, (Int32)CompanyGroup_id));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, (Int32)200));
-					// The FUpdateDatabase condition, like the ProductID condition before it,
-					// narrows the rows before grouping, exactly as in the product methods.
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FUpdateDatabase, ComparisonOperator.Equal, false));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 
 					IGroupByCollection groupbyClause = new GroupByCollection();

@@ -3,12 +3,11 @@
  * result as a two-column DataTable: a name column and a summed "Value" column. All four methods
  * follow the same order of steps. They reject the null-date sentinel, define the two result
  * fields, add the joins that reach the grouping entity, build an AND-chained filter, group by the
- * name field, sort by the sum descending and fetch. EstimateFlag only chooses which USD column is
+ * name field, sort by the sum descending and fetch. EstimateFlag only chooses which value column is
  * summed. No state is shared between calls, since each call opens and disposes its own adapter,
  * and every failure, including an unset date, becomes a null return.
  */
 using System;
-using System.IO;
 using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
@@ -21,11 +20,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// <summary>
     /// CubeDealItemUserManager
     /// </summary>
-    public sealed class CubeDealItemUserManager : ManagerBaseClasses.CubeDealItemUserManagerBase
+    public sealed partial class CubeDealItemUserManager : ManagerBaseClasses.CubeDealItemUserManagerBase
     {
 
         /// <summary>
-        /// Sums deal item values per company group member for the passed in product and company group member.
+        /// Sums deal item values per company group member for the passed in product, within the passed in company group.
         /// </summary>
         public static DataTable MGRGetCompanyGroupValueActualTable_Product(int ProductGroupMemberID, DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
         {
@@ -34,10 +33,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             // must tell null (failure) apart from an empty table (no matching items).
             try
             {
-                // Both dates are compared with the converted NullDateTimeValue sentinel, and if
+                // Both dates are compared with the 1900-01-01 sentinel, and if
                 // either one equals it the method throws, which the catch turns into null. The
                 // non-short-circuit | evaluates both comparisons, which has no side effect here.
-                if (StartDateTime == Convert.ToDateTime(Constants.NullDateTimeValue) | EndDateTime == Convert.ToDateTime(Constants.NullDateTimeValue))
+                if (StartDateTime == new DateTime(1900, 1, 1) | EndDateTime == new DateTime(1900, 1, 1))
                 {
                     throw new Exception("You must specify start and end datetimes");
                 }
@@ -49,14 +48,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // Two fields are declared, so indexes 0 and 1 below must both be defined, and
                     // the grouping and sorting refer to the fields by these indexes.
                     ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 0, "CompanyGroupMemberName", string.Empty);
+                    fields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyGroupMemberName", string.Empty);
                     // Both branches alias the sum as "Value", so the returned table has the same
-                    // column name whichever USD column is chosen. SQL SUM skips nulls, so a group
+                    // column name whichever value column is chosen. SQL SUM skips nulls, so a group
                     // whose chosen column is null in every row yields DBNull.
                     if (EstimateFlag == true)
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueEstimateUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueActualUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
 
 
                     // Each relation becomes a join from the deal item through its company and the
@@ -71,20 +70,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // All conditions are joined with AND, so an item counts only when it meets
                     // every one of them.
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, EndDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, StartDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartDateTime));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndDateTime));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, ProductGroupMemberID));
-                    // Only items whose ItemTypeID equals 200 and whose ApprovedFlag is false are
+                    // Only items whose DealStateID equals 200 and whose Deleted is false are
                     // summed.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ItemTypeID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ApprovedFlag, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relationPredicates.PredicateExpression.Add(filter);
 
                     IGroupByCollection grouping = new GroupByCollection();
-                    // The name field is the only non-aggregate field, so it must be grouped for
-                    // the SUM to be valid. Because the filter fixes a single CompanyGroupMemberID,
-                    // all matching rows share one name and the result holds at most one row.
                     grouping.Add(fields[0]);
 
                     // The sort is descending on the summed field: groups summing to 500, 1200 and
@@ -108,7 +104,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         }
 
         /// <summary>
-        /// Sums deal item values per company group member for the passed in company group member, limited to companies of the passed in company group.
+        /// Sums deal item values per company group member of the passed in company group, limited to companies of the passed in company group member.
         /// </summary>
         public static DataTable MGRGetCompanyGroupValueActualTable_CompanyGroupMember(int CompanyID, DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
         {
@@ -116,7 +112,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             {
                 // This is the same sentinel check as in the other methods, so an unset start or
                 // end date ends in a null return through the catch.
-                if (StartDateTime == Convert.ToDateTime(Constants.NullDateTimeValue) | EndDateTime == Convert.ToDateTime(Constants.NullDateTimeValue))
+                if (StartDateTime == new DateTime(1900, 1, 1) | EndDateTime == new DateTime(1900, 1, 1))
                 {
                     throw new Exception("You must specify start and end datetimes");
                 }
@@ -124,11 +120,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 using (DataAccessAdapter adapter = Utilities.LLBLAdapter.GetNew())
                 {
                     ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 0, "CompanyGroupMemberName", string.Empty);
+                    fields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyGroupMemberName", string.Empty);
                     if (EstimateFlag == true)
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueEstimateUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueActualUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
 
 
                     // The outer query uses the same four joins as the product method, so it can
@@ -141,7 +137,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     // The set predicate below runs as its own subquery with its own joins, and
                     // this collection supplies them. It reaches CompanyGroupMember so that its
-                    // CompanyGroupID can be compared, without the join to CompanyGroup that the
+                    // CompanyGroupMemberID can be compared, without the join to CompanyGroup that the
                     // subquery filter does not need.
                     IRelationCollection relations = new RelationCollection();
                     relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
@@ -149,20 +145,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, EndDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, StartDateTime));
-                    // The outer filter pins a single CompanyGroupMemberID, so grouping by its name
-                    // yields at most one row.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ItemTypeID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ApprovedFlag, ComparisonOperator.Equal, false));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartDateTime));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndDateTime));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // Adds a CompanyID IN (subquery) condition. The subquery selects the CompanyID
-                    // of deal items whose company maps to a group member whose CompanyGroupID
-                    // equals the CompanyID argument, so only items of companies in that group are
-                    // summed. The final false means the set condition is not negated.
+                    // of deal items whose company maps to the group member given as the first
+                    // argument, so only items of that member's companies are summed. The final false means the set condition is not negated.
                     filter.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null,
                                                                 EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, SetOperator.In,
-                                                                PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyID), relations, false));
+                                                                PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyID), relations, false));
                     relationPredicates.PredicateExpression.Add(filter);
 
                     IGroupByCollection grouping = new GroupByCollection();
@@ -191,14 +184,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
         /// <summary>
-        /// Sums deal item values per company group member for the passed in product group member and company group member.
+        /// Sums deal item values per company group member of the passed in company group for the passed in product group member.
         /// </summary>
         public static DataTable MGRGetCompanyGroupValueActualTable_ProductGroupMember(int ProductGroupMemberID, DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
         {
             try
             {
                 // An unset start or end date throws here and is turned into null by the catch.
-                if (StartDateTime == Convert.ToDateTime(Constants.NullDateTimeValue) | EndDateTime == Convert.ToDateTime(Constants.NullDateTimeValue))
+                if (StartDateTime == new DateTime(1900, 1, 1) | EndDateTime == new DateTime(1900, 1, 1))
                 {
                     throw new Exception("You must specify start and end datetimes");
                 }
@@ -206,11 +199,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 using (DataAccessAdapter adapter = Utilities.LLBLAdapter.GetNew())
                 {
                     ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberName, 0, "CompanyGroupMemberName", string.Empty);
+                    fields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyGroupMemberName", string.Empty);
                     if (EstimateFlag == true)
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueEstimateUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueActualUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
 
 
                     // The first four joins reach the company's group member. The last two go from
@@ -226,21 +219,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relationPredicates.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, EndDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, StartDateTime));
-                    // Both a product group member and a company group member must match, so an
-                    // item is summed only when its product is mapped to the one and its company to
-                    // the other.
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartDateTime));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndDateTime));
+                    // An item is summed only when its product is mapped to the product group member
+                    // and its company to a member of the company group.
                     filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ItemTypeID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ApprovedFlag, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     
                     relationPredicates.PredicateExpression.Add(filter);
 
                     IGroupByCollection grouping = new GroupByCollection();
-                    // Both member IDs are fixed by the filter, so grouping by the company member
-                    // name yields at most one row.
                     grouping.Add(fields[0]);
 
                     ISortExpression sorting = new SortExpression(new SortClause(fields[1], null, SortOperator.Descending));
@@ -262,14 +252,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         }
 
         /// <summary>
-        /// Sums deal item values per product group member for the passed in product group member.
+        /// Sums deal item values per product group member of the passed in product group.
         /// </summary>
         public static DataTable MGRGetProductGroupValueActualTable(DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
         {
             try
             {
                 // An unset start or end date leads to a null return through the catch.
-                if (StartDateTime == Convert.ToDateTime(Constants.NullDateTimeValue) | EndDateTime == Convert.ToDateTime(Constants.NullDateTimeValue))
+                if (StartDateTime == new DateTime(1900, 1, 1) | EndDateTime == new DateTime(1900, 1, 1))
                 {
                     throw new Exception("You must specify start and end datetimes");
                 }
@@ -279,11 +269,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // Here the grouping column is ProductGroupMemberName, so the returned table's
                     // first column carries that name rather than CompanyGroupMemberName.
                     ResultsetFields fields = new ResultsetFields(2);
-                    fields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGroupMemberName", string.Empty);
+                    fields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", string.Empty);
                     if (EstimateFlag == true)
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueEstimateUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
-                        fields.DefineField(CubeDealItemUserFieldIndex.ValueActualUSD, 1, "Value", string.Empty, AggregateFunction.Sum);
+                        fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
 
 
                     // The joins go only through the product side, from the item's product through
@@ -296,18 +286,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relationPredicates.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.GreaterEqual, EndDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealDate, ComparisonOperator.LessEqual, StartDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
-                    // The same item type and ApprovedFlag rules as in the company methods apply
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartDateTime));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndDateTime));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
+                    // The same deal state and Deleted rules as in the company methods apply
                     // here.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ItemTypeID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ApprovedFlag, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relationPredicates.PredicateExpression.Add(filter);
 
                     IGroupByCollection grouping = new GroupByCollection();
-                    // The filter fixes one ProductGroupMemberID, so grouping by that member's name
-                    // yields at most one row.
                     grouping.Add(fields[0]);
 
                     ISortExpression sorting = new SortExpression(new SortClause(fields[1], null, SortOperator.Descending));

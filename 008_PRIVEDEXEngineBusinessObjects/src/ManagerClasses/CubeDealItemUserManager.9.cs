@@ -4,15 +4,13 @@
  * Every method follows the same sequence: reject default dates, open an adapter, define the two
  * result fields, add the entity joins, attach the filter, group by the first field, sort by the
  * sum descending, and fill a new DataTable with FetchTypedList. The isPO flag chooses between the
- * PO and non-PO value columns, and every query keeps only rows whose IsForecast is false. The
+ * sale and profit value columns, and every query keeps only rows whose Deleted is false. The
  * methods share no state, and any exception, including the argument check, ends in a null return
  * instead of a thrown error.
  */
 using System;
 using System.Data;
-using System.Data.SqlClient;
 
-using PRIVEDEX.Generic.SQLHelper;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.FactoryClasses;
@@ -20,7 +18,6 @@ using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using PRIVEDEX.Engine.BusinessObjects.Constants;
 
 
 namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
@@ -29,7 +26,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// Holds only static query methods and declares no fields, so calls need no set-up and can be
     /// made in any order.
     /// </summary>
-    public sealed class CubeDealItemUserManager : CubeDealItemUserManagerBase
+    public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
     {
         #region Class Member Methods
 
@@ -38,12 +35,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                // Convert.ToDateTime(null) yields DateTime.MinValue, so this rejects an unset
-                // date; the exception is caught below, so the caller sees null rather than an
+                // 1900-01-01 marks an unset date; the exception is caught below, so the caller sees null rather than an
                 // error.
-                if (fromPeriod == Convert.ToDateTime(null) | toPeriod == Convert.ToDateTime(null))
+                if (fromPeriod == new DateTime(1900, 1, 1) | toPeriod == new DateTime(1900, 1, 1))
                 {
-                    throw new Exception(ManagerError.InvalidArguments);
+                    throw new Exception("Invalid arguments");
                 }
 
                 // The using block disposes the adapter on both the normal return and the exception
@@ -55,17 +51,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // refer to them by these indexes.
                     ResultsetFields aggregateFields = new ResultsetFields(2);
 
-                    aggregateFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGRoupMemberID", "ProductGroupMemberID");
+                    aggregateFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    // isPO true sums ValueActualPO, otherwise ValueActual; both land in a column
-                    // named ValueActual, so callers read one name either way.
+                    // isPO true sums UserLineSaleValue, otherwise UserLineProfitValue; both land in
+                    // a column named ValueActual, so callers read one name either way.
                     if (isPO == true)
                     {
-                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActualPO, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActual, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
                     //define the source for the select query
                     IRelationPredicateBucket relations = new RelationPredicateBucket();
@@ -78,17 +74,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relations.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    // As written, a row passes only when its ValueDate is on or after toPeriod and
-                    // on or before fromPeriod; if toPeriod is later than fromPeriod nothing
-                    // matches and an empty table comes back.
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.GreaterEqual, toPeriod));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.LessEqual, fromPeriod));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, fromPeriod));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, toPeriod));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, companyID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
-                    // Only rows from DataSourceID 200 count toward the sum, together with the
-                    // IsForecast false test on the next line.
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DataSourceID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsForecast, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
+                    // Only rows from DealStateID 200 count toward the sum, together with the
+                    // Deleted false test on the next line.
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     // Attaching the filter to the bucket makes it the WHERE clause over the joined
                     // source defined above.
@@ -96,9 +89,6 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     //Group by
                     IGroupByCollection groupBys = new GroupByCollection();
-                    // Grouping on field 0 gives one summed row per member name; with the single
-                    // member ID filter this is normally one row, for example item values 40 and 60
-                    // for that member give one row with ValueActual 100.
                     groupBys.Add(aggregateFields[0]);
 
                     // allowDuplicates true leaves out DISTINCT; the group-by already makes each
@@ -132,24 +122,24 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                if (fromPeriod == Convert.ToDateTime(null) | toPeriod == Convert.ToDateTime(null))
+                if (fromPeriod == new DateTime(1900, 1, 1) | toPeriod == new DateTime(1900, 1, 1))
                 {
-                    throw new Exception(ManagerError.InvalidArguments);
+                    throw new Exception("Invalid arguments");
                 }
 
                 using (DataAccessAdapter da_ = LLBLAdapter.GetNew())
                 {
                     ResultsetFields aggregateFields = new ResultsetFields(2);
 
-                    aggregateFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGRoupMemberID", "ProductGroupMemberID");
+                    aggregateFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
                     if (isPO == true)
                     {
-                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActualPO, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActual, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
                     //define the source for the select query
                     IRelationPredicateBucket relations = new RelationPredicateBucket();
@@ -163,15 +153,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relations.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.GreaterEqual, toPeriod));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.LessEqual, fromPeriod));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, fromPeriod));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, toPeriod));
                     // Filtering on the map's CompanyGroupMemberID takes the place of the
                     // single-company filter of the previous method; the other predicates are the
                     // same.
                     filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DataSourceID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsForecast, ComparisonOperator.Equal, false));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     relations.PredicateExpression.Add(filter);
 
@@ -201,8 +191,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
         /// <summary>
-        /// Sums one product group member's non-forecast value from data source 200, limited to deal
-        /// items whose product also belongs to some member of the product group
+        /// Sums actual values per member of the product group productGroupMemberID, limited to deal
+        /// items whose product also belongs to the product group member
         /// productGroupMemberProductGroupID. The date rules and null-on-error behaviour are the
         /// same as in the methods above.
         /// </summary>
@@ -210,24 +200,24 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                if (fromPeriod == Convert.ToDateTime(null) | toPeriod == Convert.ToDateTime(null))
+                if (fromPeriod == new DateTime(1900, 1, 1) | toPeriod == new DateTime(1900, 1, 1))
                 {
-                    throw new Exception(ManagerError.InvalidArguments);
+                    throw new Exception("Invalid arguments");
                 }
 
                 using (DataAccessAdapter da_ = LLBLAdapter.GetNew())
                 {
                     ResultsetFields aggregateFields = new ResultsetFields(2);
 
-                    aggregateFields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberName, 0, "ProductGRoupMemberID", "ProductGroupMemberID");
+                    aggregateFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
                     if (isPO == true)
                     {
-                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActualPO, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
                     else
                     {
-                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActual, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                        aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
                     //define the source for the select query
                     IRelationPredicateBucket relations = new RelationPredicateBucket();
@@ -237,7 +227,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relations.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 
                     // A separate relation set serves the subquery below; it stops at
-                    // ProductGroupMember because ProductGroupID is read from that entity, so the
+                    // ProductGroupMember because ProductGroupMemberID is read from that entity, so the
                     // subquery needs no join to ProductGroup.
                     IRelationCollection relationCollection = new RelationCollection();
                     relationCollection.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID);
@@ -245,18 +235,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relationCollection.Add(ProductGroupMemberProductMapEntity.Relations.ProductGroupMemberEntityUsingProductGroupMemberID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.GreaterEqual, toPeriod));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.LessEqual, fromPeriod));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DataSourceID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsForecast, ComparisonOperator.Equal, false));
-                    // Set predicate: IDRecord IN (select IDRecord from deal items joined through
-                    // relationCollection where ProductGroupMember.ProductGroupID equals the given
-                    // group ID), and the final false leaves the IN un-negated. Example: an item
-                    // whose product maps to member 5 of group 2 is kept for member 5 and group 2;
-                    // asked with group 3, it is dropped unless its product also maps to some
-                    // member of group 3.
-                    filter.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.IDRecord), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.IDRecord), null, SetOperator.In, PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberProductGroupID), relationCollection, false));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, fromPeriod));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, toPeriod));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
+                    // Set predicate: ProductID IN (select ProductID from deal items joined through
+                    // relationCollection where ProductGroupMember.ProductGroupMemberID equals the
+                    // given member ID), and the final false leaves the IN un-negated.
+                    filter.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, SetOperator.In, PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberProductGroupID), relationCollection, false));
 
                     relations.PredicateExpression.Add(filter);
 
@@ -284,50 +271,50 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
         /// <summary>
-        /// Sums one value per company over the period across data sources 200 and 100, with
+        /// Sums one value per company over the period across deal state 200 and 100, with
         /// usePOForecast and isPO together choosing which column is summed.
         /// </summary>
         public static DataTable MGRGetCompanyValueForecastTable(DateTime fromPeriod, DateTime toPeriod, bool isPO, bool usePOForecast)
         {
             try
             {
-                if (fromPeriod == Convert.ToDateTime(null) | toPeriod == Convert.ToDateTime(null))
+                if (fromPeriod == new DateTime(1900, 1, 1) | toPeriod == new DateTime(1900, 1, 1))
                 {
-                    throw new Exception(ManagerError.InvalidArguments);
+                    throw new Exception("Invalid arguments");
                 }
 
                 using (DataAccessAdapter da_ = LLBLAdapter.GetNew())
                 {
                     ResultsetFields aggregateFields = new ResultsetFields(2);
 
-                    // Company ID is the grouping key in column 0, so the result has one row per
-                    // company.
-                    aggregateFields.DefineField(CompanyFieldIndex.CompanyID, 0, "ValueDate", "CompanyID");
+                    // The company name is the grouping key in column 0, so the result has one row
+                    // per company.
+                    aggregateFields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
 
-                    // Four-way choice: usePOForecast with isPO sums ValuePOBudget, usePOForecast
-                    // alone sums ValueSellOutForecast, and otherwise ValueActualPO or ValueActual
-                    // as in the other methods; the output column is named ValueActual in every
+                    // Four-way choice: usePOForecast (weighted) with isPO (sales) sums the weighted
+                    // sale value, usePOForecast alone the weighted profit, and otherwise the sale
+                    // or profit value as in the other methods; the output column is named ValueActual in every
                     // case.
                     if (usePOForecast == true)
                     {
                         if (isPO == true)
                         {
-                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValuePOBudget, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueSellOutForecast, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "ValueActual", "", AggregateFunction.Sum);
                         }
                     }
                     else
                     {
                         if (isPO == true)
                         {
-                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActualPO, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                         }
                         else
                         {
-                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.ValueActual, 1, "ValueActual", "ValueActual", AggregateFunction.Sum);
+                            aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "ValueActual", "", AggregateFunction.Sum);
                         }
                     }
                     //define the source for the select query
@@ -337,19 +324,19 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     relations.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
 
                     IPredicateExpression filter = new PredicateExpression();
-                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.GreaterEqual, toPeriod));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.LessEqual, fromPeriod));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DataSourceID, ComparisonOperator.Equal, 200));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsForecast, ComparisonOperator.Equal, false));
+                    filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, fromPeriod));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, toPeriod));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relations.PredicateExpression.Add(filter);
 
                     IPredicateExpression filter1 = new PredicateExpression();
-                    filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.GreaterEqual, toPeriod));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ValueDate, ComparisonOperator.LessEqual, fromPeriod));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DataSourceID, ComparisonOperator.Equal, 100));
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.IsForecast, ComparisonOperator.Equal, false));
+                    filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, fromPeriod));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, toPeriod));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // AddWithOr combines the two blocks as (source 200 conditions) OR (source 100
-                    // conditions); both share the same date and IsForecast tests, so a row from
+                    // conditions); both share the same date and Deleted tests, so a row from
                     // either source counts. Example: company 7 with 10 from source 200 and 5 from
                     // source 100 yields one row (7, 15).
                     relations.PredicateExpression.AddWithOr(filter1);

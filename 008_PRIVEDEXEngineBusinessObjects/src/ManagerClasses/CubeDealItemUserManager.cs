@@ -646,9 +646,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				// Forwards to the GetCollectionHelper overload that takes a DealEntity, with both
+				// Forwards to the MGRGetCollection overload that takes a DealEntity, with both
 				// flags true.
-				return GetCollectionHelper(true, true, sort, e);
+				return MGRGetCollection(true, true, sort, e);
 			}
 			catch(Exception ex)
 			{
@@ -663,9 +663,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				// Forwards to the DealEntity helper overload with getActive true and getDeleted
+				// Forwards to the DealEntity helper overload with isActive true and isDeleted
 				// false.
-				return GetCollectionHelper(true, false, sort, e);
+				return MGRGetCollection(true, false, sort, e);
 			}
 			catch(Exception ex)
 			{

@@ -1,7 +1,7 @@
 /*
- * Four static queries on a partial manager class each return a three-column table: deal level, a
- * group member ID, and a summed amount. The sum covers cube rows at time level 200 inside an
- * inclusive fiscal date range, excluding rows flagged as no-deal. Each method opens its own
+ * Four static queries on a partial manager class each return a three-column table: month, a
+ * group member name, and a summed amount. The sum covers cube rows in deal state 200 inside an
+ * inclusive date range, excluding deleted rows. Each method opens its own
  * adapter, joins the cube rows to company or product group tables through a relation bucket, and
  * adds an AND-ed filter set. It then groups by the first two columns, sorts by the sum in
  * descending order, and fetches into a new DataTable. The methods share no state. Any exception,
@@ -32,10 +32,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			try
 			{
 				// Check If The Fields Are Empty 
-				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				if (DateStart == new DateTime(1900, 1, 1) | DateEnd == new DateTime(1900, 1, 1))
 				{
-					// This is thrown when either date equals DateTime.MinValue, the value of an
-					// unset DateTime, and the catch turns it into null. A start date later than
+					// This is thrown when either date equals the unset sentinel 1900-01-01, and
+					// the catch turns it into null. A start date later than
 					// the end date is not rejected here; the range filter then matches nothing and
 					// an empty table is returned.
 					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
@@ -48,27 +48,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// reordering the definitions changes what is grouped and sorted.
 					ResultsetFields fields = new ResultsetFields(3);
 					//declare the fields for the select statement using type safe values
-					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
-					// The member ID comes from the joined company group member table. A company
+					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate");
+					// The member name comes from the joined company group member table. A company
 					// mapped to two members of the chosen group therefore has its rows counted
 					// under both members.
-					fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, 1, "CompanyGroupMemberID");
-					// Both branches give the sum the alias BalanceValueAmount. For example, with
-					// ApplyPayoutBalance false, CalculateValueAmount is summed but the column is
-					// still read as BalanceValueAmount.
+					fields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText");
+					// Both branches give the sum the alias CubeItemValue. For example, with
+					// ApplyPayoutBalance false, UserLineProfitValue is summed but the column is
+					// still read as CubeItemValue.
 					if (ApplyPayoutBalance) 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					else 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					//relations
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
 					// The join path runs from cube row to company, then company-to-member map,
 					// then member, then group. Without these joins the CompanyGroupID filter and
-					// the selected member ID have no table to come from.
+					// the selected member name have no table to come from.
 					bucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID);
 					bucket.Relations.Add(CompanyEntity.Relations.CompanyGroupMemberCompanyMapEntityUsingCompanyID);
 					bucket.Relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
@@ -82,28 +82,27 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					relations.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 					//filters
 					IPredicateExpression filters = new PredicateExpression();
-					// Both date bounds are inclusive, so a row whose FiscalDateIndex equals
+					// Both date bounds are inclusive, so a row whose CubeDate equals
 					// DateStart or DateEnd is counted.
-					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual,DateStart));
 					// The level parameter is compared with the company group ID, so it selects
 					// which company group's members form the result rows.
 					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
-					// Only cube rows with TimeLevelID equal to 200 are summed; rows at any other
-					// time level are ignored.
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false));//avoid nodeal Product 
-					// This subquery keeps cube rows whose PassDealCalculation value appears among
-					// the PassDealCalculation values of rows joined to the given member. The final
-					// false means IN, not NOT IN. Rows of other members that share such a value
-					// also pass, and they stay grouped under their own member ID.
-					filters.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.PassDealCalculation), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.PassDealCalculation), null, SetOperator.In, PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal,CompanyGroupMemberID),relations,false));
+					// Only cube rows with DealStateID equal to 200 are summed; rows in any other
+					// state are ignored.
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal,false));//avoid deleted rows
+					// This subquery keeps cube rows whose company is mapped to the given member. The
+					// final false means IN, not NOT IN. These companies' rows stay grouped under
+					// every member of the chosen group they are mapped to.
+					filters.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, SetOperator.In, PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal,CompanyGroupMemberID),relations,false));
 					// All conditions form one AND-ed expression attached to the bucket, so they
 					// are applied over the joined rows.
 					bucket.PredicateExpression.Add(filters);
 					//groupby
 					IGroupByCollection groupby = new GroupByCollection();
-					// The sum is taken per (level, member) pair. For example, rows (L1,M1,10),
+					// The sum is taken per (month, member) pair. For example, rows (L1,M1,10),
 					// (L1,M1,5) and (L1,M2,7) yield (L1,M1,15) and (L1,M2,7), with M1 sorted first
 					// because its sum is larger.
 					groupby.Add(fields[0]);
@@ -137,7 +136,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			try
 			{
 				// Check If The Fields Are Empty 
-				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				if (DateStart == new DateTime(1900, 1, 1) | DateEnd == new DateTime(1900, 1, 1))
 				{
 					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
 				}
@@ -146,15 +145,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields fields = new ResultsetFields(3);
 					//declare the fields for the select statement using type safe values
-					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
-					fields.DefineField(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, 1, "CompanyGroupMemberID");
+					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate");
+					fields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText");
 					if (ApplyPayoutBalance) 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					else 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					//relations
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -166,15 +165,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					bucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 					//filters
 					IPredicateExpression filters = new PredicateExpression();
-					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual,DateStart));
 					// Rows whose product is not mapped to the given product group member drop out.
 					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal,ProductGroupMemberID));
 					// As before, the level parameter selects the company group whose members
 					// become the grouping keys.
 					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false)); //avoid nodeal Product
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal,false)); //avoid deleted rows
 					bucket.PredicateExpression.Add(filters);
 					//groupby
 					IGroupByCollection groupby = new GroupByCollection();
@@ -204,7 +203,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			try
 			{
 				// Check If The Fields Are Empty 
-				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				if (DateStart == new DateTime(1900, 1, 1) | DateEnd == new DateTime(1900, 1, 1))
 				{
 					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
 				}
@@ -213,17 +212,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields fields = new ResultsetFields(3);
 					//declare the fields for the select statement using type safe values
-					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
+					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate");
 					// A product mapped to several members of the same product group has its rows
 					// summed under each of those members.
-					fields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberID, 1, "ProductGroupMemberID");
+					fields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText");
 					if (ApplyPayoutBalance) 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					else 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					//relations
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -235,13 +234,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					bucket.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 					//filters
 					IPredicateExpression filters = new PredicateExpression();
-					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual,DateStart));
 					// Here the level parameter is compared with ProductGroupID, not with a company
 					// group.
 					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false));//avoid nodeal Product 
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal,false));//avoid nodeal Product 
 					bucket.PredicateExpression.Add(filters);
 					//groupby
 					IGroupByCollection groupby = new GroupByCollection();
@@ -271,7 +270,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			try
 			{
 				// Check If The Fields Are Empty 
-				if (DateStart == Convert.ToDateTime("0001-01-01") | DateEnd == Convert.ToDateTime("0001-01-01"))
+				if (DateStart == new DateTime(1900, 1, 1) | DateEnd == new DateTime(1900, 1, 1))
 				{
 					throw new Exception("Date Start And Date End Are Not Specified Or Not Valid");
 				}
@@ -280,17 +279,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields fields = new ResultsetFields(3);
 					//declare the fields for the select statement using type safe values
-					fields.DefineField(CubeDealItemUserFieldIndex.DealApplicationLevelID, 0, "DealApplicationLevelID");
+					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate");
 					// The grouping key again comes from the product group member, so the company
 					// narrows the rows but is not part of the output.
-					fields.DefineField(ProductGroupMemberFieldIndex.ProductGroupMemberID, 1, "ProductGroupMemberID");
+					fields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText");
 					if (ApplyPayoutBalance) 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.BalanceValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					else 
 					{
-						fields.DefineField(CubeDealItemUserFieldIndex.CalculateValueAmount, 2, "BalanceValueAmount", "", AggregateFunction.Sum);
+						fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
 					//relations
 					IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -300,14 +299,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					bucket.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 					//filters
 					IPredicateExpression filters = new PredicateExpression();
-					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.LessEqual,DateEnd));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FiscalDateIndex, ComparisonOperator.GreaterEqual,DateStart));
+					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual,DateEnd));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual,DateStart));
 					// The filter uses CompanyID stored on the cube row itself, so no company join
 					// is added to the bucket.
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal,CompanyID));
 					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.TimeLevelID, ComparisonOperator.Equal,200));
-					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.FlagNoDeal, ComparisonOperator.Equal,false));//avoid nodeal Product 
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal,false));//avoid nodeal Product 
 					bucket.PredicateExpression.Add(filters);
 					//groupby
 					IGroupByCollection groupby = new GroupByCollection();

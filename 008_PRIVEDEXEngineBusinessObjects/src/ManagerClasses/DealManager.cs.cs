@@ -758,7 +758,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					// The DealEntityFactory collection makes results come back as DealEntity
 					// objects. No related rows are loaded.
-					return ManagerBase.FetchCollection(collection, filter, ConstantTypeOfRelationForSelection.Inner, s, adapter);
+					return ManagerBase.FetchCollection(collection, filter, 0, s, adapter);
 				}
 			}
 			catch (Exception ex)
@@ -845,7 +845,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 
 					filter.PredicateExpression.Add(selection);
-					return ManagerBase.FetchCollection(collection, filter, ConstantTypeOfRelationForSelection.Inner, s, adapter);
+					return ManagerBase.FetchCollection(collection, filter, 0, s, adapter);
 				}
 			}
 			catch (Exception ex) { throw new Exception("DealManager.Fetch_Collection: " + ex.Message); }
@@ -927,7 +927,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 
 					filter.PredicateExpression.Add(selection);
-					return ManagerBase.FetchCollection(collection, filter, ConstantTypeOfRelationForSelection.Inner, s, adapter);
+					return ManagerBase.FetchCollection(collection, filter, 0, s, adapter);
 				}
 			}
 			catch (Exception ex) { throw new Exception("DealManager.Fetch_Collection: " + ex.Message); }
@@ -1008,7 +1008,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 
 					filter.PredicateExpression.Add(selection);
-					return ManagerBase.FetchCollection(collection, filter, ConstantTypeOfRelationForSelection.Inner, s, adapter);
+					return ManagerBase.FetchCollection(collection, filter, 0, s, adapter);
 				}
 			}
 			catch (Exception ex) { throw new Exception("DealManager.Fetch_Collection: " + ex.Message); }
@@ -1090,7 +1090,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 
 					filter.PredicateExpression.Add(selection);
-					return ManagerBase.FetchCollection(collection, filter, ConstantTypeOfRelationForSelection.Inner, s, adapter);
+					return ManagerBase.FetchCollection(collection, filter, 0, s, adapter);
 				}
 			}
 			catch (Exception ex) { throw new Exception("DealManager.Fetch_Collection: " + ex.Message); }
@@ -1770,10 +1770,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		public static EntityCollection MGRGetCollectionOpenWhereWithM1Entities(int db, DateTime d, ISortExpression s)
 		{
 			// Open deals narrowed by scenario db at date d. Scenario 2 keeps deals whose
-			// CreatedDate is after d, with no audit join. Scenarios 1 and 3 to 9 join the audit
+			// creation audit row (type 100) is dated after d. Scenarios 1 and 3 to 9 join the audit
 			// table and need a row of one kind dated on or before d: 1 uses type 100, 3 uses 160,
-			// 4 uses 181, 5 uses 180, 6 uses 171, 7 uses 170, 8 uses Weighting_ChangedToUncertain
-			// and 9 uses Weighting_ChangedToLost. Any other db, such as 0 or 10, returns all open
+			// 4 uses 181, 5 uses 180, 6 uses 171, 7 uses 170, 8 uses a weighting changed to
+			// "Uncertain" and 9 a weighting changed to "Lost". Any other db, such as 0 or 10, returns all open
 			// deals with no date limit.
 			try
 			{
@@ -1792,12 +1792,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					selection.Add(DealFields.Deleted == false);
 					selection.AddWithAnd(DealFields.DealStateID == 100);
 
-					// Tested before the range so that scenario 2 never gets the audit join. Its
-					// test is strictly after d, the opposite direction to the audit-date tests.
+					// Tested before the range; its test is strictly after d, the opposite direction
+					// to the audit-date tests.
 					if (db == 2)
 					{
-						// Deals created after the date
-						selection.AddWithAnd(DealFields.CreatedDate > d);
+						// Deals created after the date: their creation audit row (type 100) is dated after d
+						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
+						selection.AddWithAnd(LogActionFields.LogActionTypeID == 100);
+						selection.AddWithAnd(PredicateFactory.CompareValue(LogActionFieldIndex.ActionDate, ComparisonOperator.GreaterThan, d));
 					}
 					else if (db >= 1 && db <= 9)
 					{
@@ -1813,8 +1815,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 							case 5: selection.AddWithAnd(LogActionFields.LogActionTypeID == 180); break;
 							case 6: selection.AddWithAnd(LogActionFields.LogActionTypeID == 171); break;
 							case 7: selection.AddWithAnd(LogActionFields.LogActionTypeID == 170); break;
-							case 8: selection.AddWithAnd(LogActionFields.Weighting_ChangedToUncertain == true); break;
-							case 9: selection.AddWithAnd(LogActionFields.Weighting_ChangedToLost == true); break;
+							case 8: selection.AddWithAnd(LogActionFields.AfterWeighting == "Uncertain"); break;
+							case 9: selection.AddWithAnd(LogActionFields.AfterWeighting == "Lost"); break;
 						}
 						// Applies to every scenario in the switch. A deal qualifies if any one of
 						// its joined audit rows passes both the kind test and this date test.
@@ -1837,9 +1839,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// </summary>
 		public static EntityCollection MGRGetCollectionForCubeProcessing()
 		{
-			// Selects non-deleted deals whose CubeStatus equals 1, prefetching the weighting and
-			// the deal items, with no sort because null is passed. Deleted deals are left out
-			// whatever their CubeStatus.
+			// Selects non-deleted deals whose CubeRecalcRequired equals 1, prefetching the weighting
+			// and the deal items, with no sort because null is passed. Deleted deals are left out
+			// whatever their CubeRecalcRequired.
 			try
 			{
 				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
@@ -1851,7 +1853,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					RelationPredicateBucket filter = new RelationPredicateBucket();
 					PredicateExpression selection = new PredicateExpression();
 					selection.Add(DealFields.Deleted == false);
-					selection.AddWithAnd(DealFields.CubeStatus == 1);
+					selection.AddWithAnd(DealFields.CubeRecalcRequired == 1);
 					filter.PredicateExpression.Add(selection);
 
 					return (DealManagerBase.FetchCollectionWithPrefetch(filter, null, p, adapter));
@@ -2075,9 +2077,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Scenario 2: Get all deals created after a specific date 
 					if (db == 2)
 					{
-						// Scenario 2 has no audit join: it tests the deal's own CreatedDate,
-						// strictly after d.
-						selection.AddWithAnd(DealFields.CreatedDate > d);
+						// Scenario 2 tests the creation audit row (type 100), strictly after d.
+						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
+						selection.AddWithAnd(LogActionFields.LogActionTypeID == 100);
+						selection.AddWithAnd(PredicateFactory.CompareValue(LogActionFieldIndex.ActionDate, ComparisonOperator.GreaterThan, d));
 					}// eof Scenario 2: Get all deals created after a specific date 
  
 					// Scenario 3: All deals that reatched... stage: X at a date
@@ -2129,9 +2132,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					if (db == 8)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
-						// Scenarios 8 and 9 test boolean columns on the audit row instead of a
-						// type ID.
-						selection.AddWithAnd(LogActionFields.Weighting_ChangedToUncertain == true);
+						// Scenarios 8 and 9 test the weighting the audit row changed to instead of
+						// a type ID.
+						selection.AddWithAnd(LogActionFields.AfterWeighting == "Uncertain");
 						// Add Combounded Selection
 						selection.AddWithAnd(LogActionFields.ActionDate <= d);
 					}// eof Scenario 8: All deals that reatched... W8ing: uncertain at a date
@@ -2140,7 +2143,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					if (db == 9)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
-						selection.AddWithAnd(LogActionFields.Weighting_ChangedToLost == true);
+						selection.AddWithAnd(LogActionFields.AfterWeighting == "Lost");
 						// Add Combounded Selection
 						selection.AddWithAnd(LogActionFields.ActionDate <= d);
 					}// eof Scenario 9: All deals that reatched... W8ing: Lost at a date

@@ -12,13 +12,11 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 
-using SD.LLBLGen.Pro.DQE.SqlServer;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.FactoryClasses;
-using PRIVEDEX.Engine.DaoClasses;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;
@@ -436,7 +434,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             {
                 using (DataAccessAdapter da = LLBLAdapter.GetNew())
                 {
-                    PrefetchPath2 prefetchPath = new PrefetchPath2((int)EntityTypes.LogActionTypeEntity);
+                    PrefetchPath2 prefetchPath = new PrefetchPath2((int)EntityType.LogActionTypeEntity);
                     LogActionTypeEntity localEntity = new LogActionTypeEntity(LogActionTypeID);
 
                     ManagerBase.Fetch(localEntity, prefetchPath, da);
@@ -604,7 +602,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             {
                 using (DataAccessAdapter da = LLBLAdapter.GetNew())
                 {
-                    PrefetchPath2 prefetch = new PrefetchPath2((int)EntityTypes.LogActionTypeEntity);
+                    PrefetchPath2 prefetch = new PrefetchPath2((int)EntityType.LogActionTypeEntity);
                     RelationPredicateBucket localBucket = new RelationPredicateBucket();
 
                     // Create PredicateExpression based on filter.

@@ -15,7 +15,6 @@ using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.EntityClasses;
-using PRIVEDEX.Engine.ValidatorClasses;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;
 using PRIVEDEX.Engine.BusinessObjects.ValidatorClasses;
 using PRIVEDEX.Engine.BusinessObjects.Utilities;

@@ -1203,10 +1203,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 						// Add predicates filters
 						filter = new PredicateExpression();
-						// groupID is compared with the ProductGroupMemberID of the joined
+						// groupID is compared with the ProductGroupID of the joined
 						// ProductGroupMember row. For example, groupID 5 returns every link whose
-						// joined member row has ProductGroupMemberID 5.
-						filter.Add(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, groupID));
+						// joined member row has ProductGroupID 5.
+						filter.Add(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, groupID));
 						relationPredicateBucket.PredicateExpression.Add(filter);
 
 						// The sort is null, so the order of the rows is left to the database.
@@ -1225,8 +1225,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 						filter = new PredicateExpression();
 						filter.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.Deleted, ComparisonOperator.Equal, false));
 						// For groupID 5 the condition reads Deleted = false AND
-						// ProductGroupMember.ProductGroupMemberID = 5.
-						filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, groupID));
+						// ProductGroupMember.ProductGroupID = 5.
+						filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, groupID));
 						relationPredicateBucket.PredicateExpression.Add(filter);
 
 						return ProductGroupMemberProductMapManagerBase.FetchCollectionWithPrefetch((RelationPredicateBucket)relationPredicateBucket, null, prefetch, adapter);
@@ -1242,8 +1242,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					IPredicateExpression filter2 = new PredicateExpression();
 					filter2.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.Deleted, ComparisonOperator.Equal, true));
 					// For groupID 5 this reads Deleted = true AND
-					// ProductGroupMember.ProductGroupMemberID = 5.
-					filter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, groupID));
+					// ProductGroupMember.ProductGroupID = 5.
+					filter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, groupID));
 					relationPredicateBucket2.PredicateExpression.Add(filter2);
 
 					return ProductGroupMemberProductMapManagerBase.FetchCollectionWithPrefetch((RelationPredicateBucket)relationPredicateBucket2, null, prefetch, adapter);

@@ -283,7 +283,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Called only from the two MGRAdd overloads, so products that are updated, reactivated or
 		/// already stored get no new group links here. For every product group it queues a map row
-		/// linking the product to that group's member named "Products". For example, with three
+		/// linking the product to that group's member named "*". For example, with three
 		/// groups, three map entities are queued into p_unitOfWork beside the product.
 		/// </summary>
 		private static void MGRActionBeforeSave(ProductEntity e, ref UnitOfWork2 p_unitOfWork)
@@ -296,8 +296,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				foreach(ProductGroupEntity group in tmpICGroups.Items)
 				{
 					// Looks up the member through the unique constraint on group ID plus name, so
-					// each group contributes at most one "Products" member to link to.
-					ProductGroupMemberEntity tmpICGroupMember = ProductGroupMemberManagerBase.FetchUsingUniqueConstraintProductGroupIDName(group.ProductGroupID, "Products");
+					// each group contributes at most one "*" member to link to.
+					ProductGroupMemberEntity tmpICGroupMember = ProductGroupMemberManagerBase.FetchUsingUniqueConstraintProductGroupIDName(group.ProductGroupID, "*");
 					// The map is created through its own manager rather than with new, keeping
 					// that manager's creation path.
 					ProductGroupMemberProductMapEntity icGroupMemberPatientMap = ProductGroupMemberProductMapManager.MGRCreateNew();

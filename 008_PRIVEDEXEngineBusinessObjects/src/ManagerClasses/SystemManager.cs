@@ -16,7 +16,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.FactoryClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.RelationClasses;
@@ -384,7 +383,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	            {
 	                // The prefetch path is rooted at the System entity type, so related records
 	                // are loaded together with the fetched SYSTEM record.
-	                PrefetchPath2 prefetchPathSystem = new PrefetchPath2((int) SysPrefetchEnum.System);
+	                PrefetchPath2 prefetchPathSystem = new PrefetchPath2((int) EntityType.SystemEntity);
                     // The constructor argument sets the primary key that the fetch on the next
                     // line uses to select the row.
                     SystemEntity systemEntity = new SystemEntity(systemID);
@@ -562,7 +561,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	            {
 	                // A single path object serves the whole collection; related records are
 	                // fetched for every record the filter returns.
-	                PrefetchPath2 prefetchPathSystem = new PrefetchPath2((int)SysPrefetchEnum.System);
+	                PrefetchPath2 prefetchPathSystem = new PrefetchPath2((int)EntityType.SystemEntity);
 	                IRelationPredicateBucket filter = new RelationPredicateBucket();
 
 	                IPredicateExpression deletedPredicate = new PredicateExpression();

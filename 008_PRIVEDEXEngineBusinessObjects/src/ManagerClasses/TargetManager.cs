@@ -601,31 +601,30 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// build resultset fields
 					ResultsetFields fields = new ResultsetFields(3);
-					// The Deleted column is exposed under the alias BranchName; it is grouped on
-					// and filtered by the having clause below.
-					fields.DefineField(TargetFieldIndex.Deleted, 0, "BranchName");
-					fields.DefineField(TargetFieldIndex.TargetApplicableMonth, 1, "TAM");
+					// The Deleted column is grouped on and filtered by the having clause below.
+					fields.DefineField(TargetFieldIndex.Deleted, 0, "Deleted");
+					fields.DefineField(TargetFieldIndex.ApplicableMonth, 1, "CalendarDate");
 					if (onlyDeletedTargets)
 					{
-						// With onlyDeletedTargets true the third column sums TargetValue; either
-						// way the column is named TargetValueSum.
-						fields.DefineField(TargetFieldIndex.TargetValue, 2, "TargetValueSum", string.Empty, AggregateFunction.Sum);
+						// With onlyDeletedTargets (sales) true the third column sums SaleValue;
+						// either way the column is named CubeItemValue.
+						fields.DefineField(TargetFieldIndex.SaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
 					}
 					else
 					{
-						// With the flag false the same column sums AchievedValue instead.
-						fields.DefineField(TargetFieldIndex.AchievedValue, 2, "TargetValueSum", string.Empty, AggregateFunction.Sum);
+						// With the flag false the same column sums ProfitValue instead.
+						fields.DefineField(TargetFieldIndex.ProfitValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
 					}
 
 					// build predicates
 					RelationPredicateBucket predicates = new RelationPredicateBucket();
 					IPredicateExpression predicate = new PredicateExpression();
 
-					// The "year" argument is the lower bound and "month" the upper bound, both
-					// inclusive; if year is later than month, no row matches and the table is
+					// The "month" argument is the lower bound and "year" the upper bound, both
+					// inclusive; if month is later than year, no row matches and the table is
 					// empty.
-					predicate.Add(PredicateFactory.CompareValue(TargetFieldIndex.TargetApplicableMonth, ComparisonOperator.GreaterEqual, year)); // target month greater than equal "year" value passed
-					predicate.AddWithAnd(PredicateFactory.CompareValue(TargetFieldIndex.TargetApplicableMonth, ComparisonOperator.LessEqual, month)); // target month less than equal "month" value passed
+					predicate.Add(PredicateFactory.CompareValue(TargetFieldIndex.ApplicableMonth, ComparisonOperator.GreaterEqual, month)); // target month greater than equal "month" value passed
+					predicate.AddWithAnd(PredicateFactory.CompareValue(TargetFieldIndex.ApplicableMonth, ComparisonOperator.LessEqual, year)); // target month less than equal "year" value passed
 
 					predicates.PredicateExpression.Add(predicate);
 
@@ -647,7 +646,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					// Here 0 sets no row limit, true allows duplicate rows, and the group-by
 					// collection carries the having clause; the table's columns come from the
-					// aliases BranchName, TAM and TargetValueSum.
+					// aliases Deleted, CalendarDate and CubeItemValue.
 					adapter.FetchTypedList(fields, retTable, predicates, 0, sortClause, true, groups); // group by
 
 					return retTable;

@@ -1,8 +1,9 @@
 /*
  * Builds the string that every DataAccessAdapter in the data layer is created with. It first picks
  * a relative folder two or three levels above the application's startup folder, depending on
- * whether the startup file reports the type "testing". It then appends that folder to one of two
- * fixed literals, chosen by the EncryptConnectionStrings setting.
+ * whether the startup file reports the type "testing". When the EncryptConnectionStrings setting is
+ * "Y" it appends that folder to a fixed literal; otherwise it puts the DatabaseFile setting, taken
+ * under the startup folder, into the ConnectionString setting (both from PRIVEDEXConfig.xml).
  */
 using System;
 
@@ -53,7 +54,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.Utilities
                 }
                 else
                 {
-				    sConnectin = @"PRIVEDEX.Engine.DatabaseSpecific.dll\\APD PC3131\Innovations Core Tests\PRIVEDEX.Engine.BusinessObjects.ManagerClasses.dll" + sPath;
+				    sConnectin = string.Format(PRIVEDEX.Generic.PRIVEDEXConfigSetting.GetSetting("ConnectionString"), System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, PRIVEDEX.Generic.PRIVEDEXConfigSetting.GetSetting("DatabaseFile")));
                 }
 
 				return sConnectin;

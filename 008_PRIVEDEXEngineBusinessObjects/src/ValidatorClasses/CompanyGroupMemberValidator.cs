@@ -8,7 +8,6 @@ using PRIVEDEX.Engine.DatabaseSpecific;
 using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.EntityClasses;
 using PRIVEDEX.Engine.HelperClasses;
-using PRIVEDEX.Engine.CollectionClasses;
 using PRIVEDEX.Engine.RelationClasses;
 using PRIVEDEX.Engine.BusinessObjects;
 using PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses;

@@ -14,7 +14,6 @@ namespace PRIVEDEX.Generic.Windows.Controls
     using System.ComponentModel;
     using System.Windows.Forms;
     using NineRays.Windows.Forms.Magnetic;
-    using PRIVEDEX.Generic.Constants;
 
     #endregion Namespaces.
 

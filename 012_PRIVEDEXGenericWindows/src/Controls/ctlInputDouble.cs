@@ -13,7 +13,6 @@ namespace PRIVEDEX.Generic.Windows.Controls
     using System.Drawing;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using PRIVEDEX.Generic.Constants;
 
     #endregion Namespaces.
 

@@ -21,7 +21,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
 	{
 		#region Windows Form Designer generated code
 
-		private PRIVEDEX.Generic.Windows.Controls.ctlTextBox ctlTextBox;
+		protected PRIVEDEX.Generic.Windows.Controls.ctlTextBox ctlTextBox;
 		private PRIVEDEX.Generic.Windows.Controls.ctlLabel lblLabel;
 		/// <summary>
 		/// Shows its icon beside ctlTextBox because this control is its container.

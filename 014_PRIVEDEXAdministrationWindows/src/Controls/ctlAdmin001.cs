@@ -54,7 +54,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// Name of the grid column that applyFilters passes to the grid filter together with the
 		/// value false.
 		/// </summary>
-		private string					_deletedField	= "Active"	;
+		private string					_deletedField	= "Deleted"	;
 
 		#endregion
 
@@ -501,7 +501,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
 		public void CTLGridAddTextColumn(string columnName, string columnTitle, int columnWidth, bool columnSortable)
 		{
-			grdRecords.CTLAddTextColumn(columnName, columnTitle, columnWidth, columnSortable);
+			grdRecords.CTLAddTextColumn(columnTitle, columnName, columnWidth, columnSortable);
 		}
 
 		/// <summary>
@@ -510,7 +510,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
 		public void CTLGridAddTextCentredColumn(string columnName, string columnTitle, int columnWidth, bool columnSortable)
 		{
-			grdRecords.CTLAddTextCentredColumn(columnName, columnTitle, columnWidth, columnSortable);
+			grdRecords.CTLAddTextCentredColumn(columnTitle, columnName, columnWidth, columnSortable);
 		}
 
 		/// <summary>
@@ -523,7 +523,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 										   bool   columnSortable,
 										   string columnFormat)
 		{
-			grdRecords.CTLAddNumberColumn(columnName, columnTitle, columnWidth, columnSortable, columnFormat);
+			grdRecords.CTLAddNumberColumn(columnTitle, columnName, columnWidth, columnSortable, columnFormat);
 		}
 
 		/// <summary>
@@ -532,7 +532,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
 		public void CTLGridAddCheckColumn(string columnName, string columnTitle, int columnWidth, bool columnSortable)
 		{
-			grdRecords.CTLAddCheckColumn(columnName, columnTitle, columnWidth, columnSortable);
+			grdRecords.CTLAddCheckColumn(columnTitle, columnName, columnWidth, columnSortable);
 		}
 
 		/// <summary>
@@ -541,7 +541,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
 		public void CTLGridAddDateColumn(string columnName, string columnTitle, int columnWidth, bool columnSortable)
 		{
-			grdRecords.CTLAddDateColumn(columnName, columnTitle, columnWidth, columnSortable);
+			grdRecords.CTLAddDateColumn(columnTitle, columnName, columnWidth, columnSortable);
 		}
 		
 		/// <summary>
@@ -550,7 +550,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
 		public void CTLGridAddMonthColumn(string columnName, string columnTitle, int columnWidth, bool columnSortable)
 		{
-			grdRecords.CTLAddMonthColumn(columnName, columnTitle, columnWidth, columnSortable);
+			grdRecords.CTLAddMonthColumn(columnTitle, columnName, columnWidth, columnSortable);
 		}
 
 		/// <summary>
@@ -559,7 +559,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
 		public void CTLGridAddDateTimeColumn(string columnName, string columnTitle, int columnWidth, bool columnSortable)
 		{
-			grdRecords.CTLAddDateTimeColumn(columnName, columnTitle, columnWidth, columnSortable);
+			grdRecords.CTLAddDateTimeColumn(columnTitle, columnName, columnWidth, columnSortable);
 		}
 
 		/// <summary>

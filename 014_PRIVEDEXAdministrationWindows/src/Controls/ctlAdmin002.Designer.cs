@@ -40,8 +40,8 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
         // Required designer variable.
         private System.ComponentModel.Container components = null;
-        private string SV_CTLGridItemsDeletedColumnName = "";
-        private string SV_CTLGridGroupsDeletedColumnName = "";
+        private string SV_CTLGridItemsDeletedColumnName = "Deleted";
+        private string SV_CTLGridGroupsDeletedColumnName = "Deleted";
         private EntityCollection SV_CTLGridItemsDataSource;
         private EntityCollection SV_CTLGridGroupsDataSource;
 
@@ -891,32 +891,32 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
         public void CTLGridItemsAddTextColumn(string ColumnName,  string ColumnCaption,  int ColumnWidth,  bool ColumnVisible)
         {
-            CTLGridItems.CTLAddTextColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridItems.CTLAddTextColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridItemsAddTextCentredColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridItems.CTLAddTextCentredColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridItems.CTLAddTextCentredColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridItemsAddNumberColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible, string ColumnNumberFormat)
         {
-            CTLGridItems.CTLAddNumberColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible, ColumnNumberFormat);
+            CTLGridItems.CTLAddNumberColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible, ColumnNumberFormat);
         }
 
         public void CTLGridItemsAddCheckColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridItems.CTLAddCheckColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridItems.CTLAddCheckColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridItemsAddDateColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridItems.CTLAddDateColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridItems.CTLAddDateColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridItemsAddDateTimeColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridItems.CTLAddDateTimeColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridItems.CTLAddDateTimeColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridItemsAddFormatCondition(int TargetColumnToFormat, object FormatConditionValue, System.Drawing.Color FormatColour, bool FormatBold,  bool FormatStrikeout)
@@ -956,32 +956,32 @@ namespace PRIVEDEX.Administration.Windows.Controls
 
         public void CTLGridGroupsAddTextColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridGroups.CTLAddTextColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridGroups.CTLAddTextColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridGroupsAddTextCentredColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridGroups.CTLAddTextCentredColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridGroups.CTLAddTextCentredColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridGroupsAddNumberColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible, string ColumnNumberFormat)
         {
-            CTLGridGroups.CTLAddNumberColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible, ColumnNumberFormat);
+            CTLGridGroups.CTLAddNumberColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible, ColumnNumberFormat);
         }
 
         public void CTLGridGroupsAddCheckColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridGroups.CTLAddCheckColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridGroups.CTLAddCheckColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridGroupsAddDateColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridGroups.CTLAddDateColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridGroups.CTLAddDateColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridGroupsAddDateTimeColumn(string ColumnName, string ColumnCaption, int ColumnWidth, bool ColumnVisible)
         {
-            CTLGridGroups.CTLAddDateTimeColumn(ColumnName, ColumnCaption, ColumnWidth, ColumnVisible);
+            CTLGridGroups.CTLAddDateTimeColumn(ColumnCaption, ColumnName, ColumnWidth, ColumnVisible);
         }
 
         public void CTLGridGroupsAddFormatCondition(int TargetColumnToFormat, object FormatConditionValue, System.Drawing.Color FormatColour, bool FormatBold, bool FormatStrikeout)

@@ -16,9 +16,6 @@ using System.Windows.Forms;
 using System.Resources;
 using PRIVEDEX.Engine;
 using PRIVEDEX.Generic.Windows.Controls;
-using PRIVEDEX.Generic.Windows.Formats;
-using PRIVEDEX.Generic.Windows.Miscellaneous;
-using PRIVEDEX.Generic.Windows.Filters;
 
 namespace PRIVEDEX.Administration.Windows.Controls 
 {
@@ -61,8 +58,8 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// Used as a key into the grid's root table columns every time the filter is reapplied; it
 		/// starts as "EntityDeleted" until the host sets it.
 		/// </summary>
-		private string mstrItemsDeletedColumnName = "EntityDeleted";
-		private string mstrGroupsDeletedColumnName = "EntityDeleted";
+		private string mstrItemsDeletedColumnName = "Deleted";
+		private string mstrGroupsDeletedColumnName = "Deleted";
 		
 		/// <summary>
 		/// Only builds the controls; both grids stay empty until the host assigns the data source
@@ -742,7 +739,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		CTLGridItemsAddTextColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
 			// Pass-through; pintWidth and pblnVisible go to the grid as given.
-			gvItems.CTLAddTextColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvItems.CTLAddTextColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -751,7 +748,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		public void
 		CTLGridItemsAddTextCentredColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvItems.CTLAddTextCentredColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvItems.CTLAddTextCentredColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -761,7 +758,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		CTLGridItemsAddNumberColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible, string pstrFormat)
 		{
 			// pstrFormat is passed through untouched to the grid's number column.
-			gvItems.CTLAddNumberColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible, pstrFormat);
+			gvItems.CTLAddNumberColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible, pstrFormat);
 		}
 		
 		/// <summary>
@@ -770,7 +767,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		public void
 		CTLGridItemsAddCheckColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvItems.CTLAddCheckColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvItems.CTLAddCheckColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -779,7 +776,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		public void
 		CTLGridItemsAddDateColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvItems.CTLAddDateColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvItems.CTLAddDateColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -788,7 +785,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		public void
 		CTLGridItemsAddDateTimeColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvItems.CTLAddDateTimeColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvItems.CTLAddDateTimeColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -870,7 +867,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		{
 			// The following Groups methods mirror the Items ones, forwarding to gvGroups with the
 			// same arguments.
-			gvGroups.CTLAddTextColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvGroups.CTLAddTextColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -878,7 +875,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// </summary>
 		public void CTLGridGroupsAddTextCentredColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvGroups.CTLAddTextCentredColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvGroups.CTLAddTextCentredColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -886,7 +883,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// </summary>
 		public void CTLGridGroupsAddNumberColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible, string pstrFormat)
 		{
-			gvGroups.CTLAddNumberColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible, pstrFormat);
+			gvGroups.CTLAddNumberColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible, pstrFormat);
 		}
 		
 		/// <summary>
@@ -894,7 +891,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// </summary>
 		public void CTLGridGroupsAddCheckColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvGroups.CTLAddCheckColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvGroups.CTLAddCheckColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -902,7 +899,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// </summary>
 		public void CTLGridGroupsAddDateColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvGroups.CTLAddDateColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvGroups.CTLAddDateColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>
@@ -910,7 +907,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// </summary>
 		public void CTLGridGroupsAddDateTimeColumn(string pstrBinding, string pstrHeaderCaption, int pintWidth, bool pblnVisible)
 		{
-			gvGroups.CTLAddDateTimeColumn(pstrBinding, pstrHeaderCaption, pintWidth, pblnVisible);
+			gvGroups.CTLAddDateTimeColumn(pstrHeaderCaption, pstrBinding, pintWidth, pblnVisible);
 		}
 		
 		/// <summary>

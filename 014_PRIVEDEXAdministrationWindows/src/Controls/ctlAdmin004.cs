@@ -20,7 +20,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using PRIVEDEX.Engine;
 using PRIVEDEX.Engine.HelperClasses;
-using PRIVEDEX.Generic.Core.Common;
 using PRIVEDEX.Generic.Windows;
 using PRIVEDEX.Generic.Windows.Controls;
 
@@ -62,8 +61,8 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// Default column name that the items filter looks up in the grid's root table. Both
 		/// defaults hold the same value, and each can be replaced through its write-only property.
 		/// </summary>
-		private string _CTLGridItemsDeletedColumnName = CharShiftInterner.ShiftAndIntern("ᒭᓎᓕᓎᓝᓎᓍᑦ");
-		private string _CTLGridGroupsDeletedColumnName = CharShiftInterner.ShiftAndIntern("ᒭᓎᓕᓎᓝᓎᓍᑦ");
+		private string _CTLGridItemsDeletedColumnName = StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ");
+		private string _CTLGridGroupsDeletedColumnName = StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ");
 
 		#region Designer generated code
 		private System.ComponentModel.Container components = null;

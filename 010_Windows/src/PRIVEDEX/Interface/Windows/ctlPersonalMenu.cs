@@ -112,10 +112,10 @@ namespace PRIVEDEX.Interface.Windows
 			this.ctlRoundButtonSubBranch05.Size = new System.Drawing.Size(120, 56);
 			this.ctlRoundButtonSubBranch05.TabIndex = 19;
 			this.ctlRoundButtonSubBranch05.TabStop = false;
-			this.ctlRoundButtonSubBranch05.Tag = "PRIVEDEX.Interface.Windows.frmPersonalSubBranchReport";
-			this.ctlRoundButtonSubBranch05.Text = "ctlRoundButtonSubBranch";
+			this.ctlRoundButtonSubBranch05.Tag = "MDI|PRIVEDEX.Administration.Windows.Forms|frmSetup";
+			this.ctlRoundButtonSubBranch05.Text = "Setup";
 			this.ctlRoundButtonSubBranch05.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(false, false, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch05, "This is the SELECT-A-PRIVEDEX-Report-Program to support the Application database.");
+			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch05, "Opens the administration set-up.");
 			this.ctlRoundButtonSubBranch05.Click += new System.EventHandler(this.ctlRoundButton_Click);
 			// 
 			// ctlRoundButtonSubBranch04
@@ -127,11 +127,10 @@ namespace PRIVEDEX.Interface.Windows
 			this.ctlRoundButtonSubBranch04.Size = new System.Drawing.Size(120, 56);
 			this.ctlRoundButtonSubBranch04.TabIndex = 18;
 			this.ctlRoundButtonSubBranch04.TabStop = false;
-			this.ctlRoundButtonSubBranch04.Tag = "PRIVEDEX.Interface.Windows.frmDataBranchBrold2008";
-			this.ctlRoundButtonSubBranch04.Text = "ctlRoundButtonSubBranch";
+			this.ctlRoundButtonSubBranch04.Tag = "MDI|PRIVEDEX.Analysis.Windows.Forms|frmItem";
+			this.ctlRoundButtonSubBranch04.Text = "Item Analysis";
 			this.ctlRoundButtonSubBranch04.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(false, false, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch04, "This is the SELECT-A-PRIVEDEX-Application-Program to Select and Insert into the Appli" +
-				"cation.");
+			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch04, "Opens the analysis of one item.");
 			this.ctlRoundButtonSubBranch04.Click += new System.EventHandler(this.ctlRoundButton_Click);
 			// 
 			// ctlRoundButtonSubBranch03
@@ -143,11 +142,10 @@ namespace PRIVEDEX.Interface.Windows
 			this.ctlRoundButtonSubBranch03.Size = new System.Drawing.Size(120, 56);
 			this.ctlRoundButtonSubBranch03.TabIndex = 17;
 			this.ctlRoundButtonSubBranch03.TabStop = false;
-			this.ctlRoundButtonSubBranch03.Tag = "PRIVEDEX.Interface.Windows.frmDataBranchBrold";
-			this.ctlRoundButtonSubBranch03.Text = "ctlRoundButtonSubBranch";
+			this.ctlRoundButtonSubBranch03.Tag = "MDI|PRIVEDEX.Analysis.Windows.Forms|frmComparison";
+			this.ctlRoundButtonSubBranch03.Text = "Comparison";
 			this.ctlRoundButtonSubBranch03.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(false, false, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch03, "This is the PRIVEDEX-Sample-Program to generate the Benchmarking to illustrate the Da" +
-				"ta Relationship of the Tables in the Application.");
+			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch03, "Opens the comparison of subjects.");
 			this.ctlRoundButtonSubBranch03.Click += new System.EventHandler(this.ctlRoundButton_Click);
 			// 
 			// ctlRoundButtonSubBranch06
@@ -159,10 +157,10 @@ namespace PRIVEDEX.Interface.Windows
 			this.ctlRoundButtonSubBranch06.Size = new System.Drawing.Size(120, 56);
 			this.ctlRoundButtonSubBranch06.TabIndex = 14;
 			this.ctlRoundButtonSubBranch06.TabStop = false;
-			this.ctlRoundButtonSubBranch06.Tag = "PRIVEDEX.Interface.Windows.scrCloseApp";
-			this.ctlRoundButtonSubBranch06.Text = "ctlRoundButtonSubBranch";
+			this.ctlRoundButtonSubBranch06.Tag = "SCR|PRIVEDEX.Interface.Windows|scrCloseApp";
+			this.ctlRoundButtonSubBranch06.Text = "Exit";
 			this.ctlRoundButtonSubBranch06.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(false, false, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch06, "This is the PRIVEDEX-Exit-Program that Exits the Application.");
+			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch06, "Closes the program.");
 			this.ctlRoundButtonSubBranch06.Click += new System.EventHandler(this.ctlRoundButton_Click);
 			// 
 			// ctlRoundButtonSubBranch02
@@ -174,10 +172,10 @@ namespace PRIVEDEX.Interface.Windows
 			this.ctlRoundButtonSubBranch02.Size = new System.Drawing.Size(120, 56);
 			this.ctlRoundButtonSubBranch02.TabIndex = 13;
 			this.ctlRoundButtonSubBranch02.TabStop = false;
-			this.ctlRoundButtonSubBranch02.Tag = "PRIVEDEX.Interface.Windows.frmPersonalSyncDataEntry";
-			this.ctlRoundButtonSubBranch02.Text = "ctlRoundButtonSubBranch";
+			this.ctlRoundButtonSubBranch02.Tag = "MDI|PRIVEDEX.Forecasting.Windows.Forms|frmDeal_List";
+			this.ctlRoundButtonSubBranch02.Text = "Deals";
 			this.ctlRoundButtonSubBranch02.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(false, false, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch02, "This is the PRIVEDEX-Switch-Database Program to Select the .MDB-File to work on.");
+			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch02, "Opens the deal list.");
 			this.ctlRoundButtonSubBranch02.Click += new System.EventHandler(this.ctlRoundButton_Click);
 			// 
 			// ctlRoundButtonSubBranch01
@@ -189,10 +187,10 @@ namespace PRIVEDEX.Interface.Windows
 			this.ctlRoundButtonSubBranch01.Size = new System.Drawing.Size(120, 56);
 			this.ctlRoundButtonSubBranch01.TabIndex = 8;
 			this.ctlRoundButtonSubBranch01.TabStop = false;
-			this.ctlRoundButtonSubBranch01.Tag = "PRIVEDEX.Interface.Windows.frmPersonalWorkArea";
-			this.ctlRoundButtonSubBranch01.Text = "ctlRoundButtonSubBranch";
+			this.ctlRoundButtonSubBranch01.Tag = "MDI|PRIVEDEX.Analysis.Windows.Forms|frmHome";
+			this.ctlRoundButtonSubBranch01.Text = "Home";
 			this.ctlRoundButtonSubBranch01.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(false, false, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch01, "Click this button to select the PRIVEDEX-START-Program of the Application.");
+			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch01, "Opens the home page: actual, forecast and target by month.");
 			this.ctlRoundButtonSubBranch01.Click += new System.EventHandler(this.ctlRoundButton_Click);
 			// 
 			// ctlRoundButtonSubBranch07
@@ -204,11 +202,10 @@ namespace PRIVEDEX.Interface.Windows
 			this.ctlRoundButtonSubBranch07.Size = new System.Drawing.Size(120, 56);
 			this.ctlRoundButtonSubBranch07.TabIndex = 7;
 			this.ctlRoundButtonSubBranch07.TabStop = false;
-			this.ctlRoundButtonSubBranch07.Tag = "PRIVEDEX.Interface.Windows.frmInitializeDatabase";
-			this.ctlRoundButtonSubBranch07.Text = "ctlRoundButtonSubBranch";
+			this.ctlRoundButtonSubBranch07.Tag = "MDI|PRIVEDEX.Analysis.Windows.Forms|frmTrend";
+			this.ctlRoundButtonSubBranch07.Text = "Trend";
 			this.ctlRoundButtonSubBranch07.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(false, false, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch07, "This is the PRIVEDEX-Initialization-Program to create new Database for Working Space" +
-				" Sharing.");
+			this.toolTip.SetToolTip(this.ctlRoundButtonSubBranch07, "Opens the trend of actuals by year.");
 			this.ctlRoundButtonSubBranch07.Click += new System.EventHandler(this.ctlRoundButton_Click);
 			// 
 			// buttonBar

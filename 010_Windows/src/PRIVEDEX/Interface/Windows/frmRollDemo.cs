@@ -87,7 +87,7 @@ namespace PRIVEDEX.Interface.Windows
 		private void RollDemo() 
 		{
 			DBUtilities.RollDemoData();
-			this.Close();
+			this.Invoke(new MethodInvoker(this.Close));
 		}
 		#endregion
 	}

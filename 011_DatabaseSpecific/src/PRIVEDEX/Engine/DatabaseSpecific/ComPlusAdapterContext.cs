@@ -6,7 +6,7 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.DQE.Firebird;
 
@@ -34,7 +34,7 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 		protected override IDbConnection CreateDatabaseConnection(string connectionString)
 		{
             // Returns an unopened connection for the given string.
-            return new FirebirdSql.Data.Firebird.FbConnection(connectionString);
+            return new FirebirdSql.Data.FirebirdClient.FbConnection(connectionString);
 		}
 	}
 }

@@ -12,7 +12,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Configuration;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.DQE.Firebird;
 
@@ -90,17 +90,17 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 		/// <param name="commandText">Command text.</param>
 		/// <param name="parameters">The parameters needed to perform the query </param>
 		/// <returns>An integer value representing the number of items affected by the action given.</returns>
-		public virtual int CallActionStoredProcedure(string commandText, FirebirdSql.Data.Firebird.FbParameter[] parameters)
+		public virtual int CallActionStoredProcedure(string commandText, FirebirdSql.Data.FirebirdClient.FbParameter[] parameters)
 		{
 			// Builds a stored-procedure command on the adapter's active connection. The finally
 			// block below disposes it whether or not execution succeeds.
-			FirebirdSql.Data.Firebird.FbCommand cmdToExecute = new FirebirdSql.Data.Firebird.FbCommand(commandText);
-			cmdToExecute.Connection = (FirebirdSql.Data.Firebird.FbConnection)this.GetActiveConnection();
+			FirebirdSql.Data.FirebirdClient.FbCommand cmdToExecute = new FirebirdSql.Data.FirebirdClient.FbCommand(commandText);
+			cmdToExecute.Connection = (FirebirdSql.Data.FirebirdClient.FbConnection)this.GetActiveConnection();
 			// The command is bound to the physical transaction only while one is running. Its
 			// changes then commit or roll back together with the rest of that transaction's work.
 			if(this.IsTransactionInProgress)
 			{
-				cmdToExecute.Transaction = (FirebirdSql.Data.Firebird.FbTransaction)this.PhysicalTransaction;
+				cmdToExecute.Transaction = (FirebirdSql.Data.FirebirdClient.FbTransaction)this.PhysicalTransaction;
 			}
 			cmdToExecute.CommandType = System.Data.CommandType.StoredProcedure;
 			int toReturn = -1;
@@ -142,21 +142,21 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 		/// <returns>
 		///  true if succeeded, false otherwise
 		/// </returns>
-		public virtual bool CallRetrievalStoredProcedure(string commandText, FirebirdSql.Data.Firebird.FbParameter[] parameters, System.Data.DataTable target)
+		public virtual bool CallRetrievalStoredProcedure(string commandText, FirebirdSql.Data.FirebirdClient.FbParameter[] parameters, System.Data.DataTable target)
 		{
 			// Sets up the command the same way as the action method: active connection, the
 			// running transaction if any, and stored-procedure command type.
-			FirebirdSql.Data.Firebird.FbCommand cmdToExecute = new FirebirdSql.Data.Firebird.FbCommand(commandText);
-			cmdToExecute.Connection = (FirebirdSql.Data.Firebird.FbConnection)this.GetActiveConnection();
+			FirebirdSql.Data.FirebirdClient.FbCommand cmdToExecute = new FirebirdSql.Data.FirebirdClient.FbCommand(commandText);
+			cmdToExecute.Connection = (FirebirdSql.Data.FirebirdClient.FbConnection)this.GetActiveConnection();
 			if(this.IsTransactionInProgress)
 			{
-				cmdToExecute.Transaction = (FirebirdSql.Data.Firebird.FbTransaction)this.PhysicalTransaction;
+				cmdToExecute.Transaction = (FirebirdSql.Data.FirebirdClient.FbTransaction)this.PhysicalTransaction;
 			}
 			cmdToExecute.CommandType = System.Data.CommandType.StoredProcedure;
 
 			// A fresh Firebird data adapter is created for every call, and the using block
 			// disposes it once the fill is done.
-			using(FirebirdSql.Data.Firebird.FbDataAdapter adapter = (FirebirdSql.Data.Firebird.FbDataAdapter)this.CreateNewPhysicalDataAdapter())
+			using(FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = (FirebirdSql.Data.FirebirdClient.FbDataAdapter)this.CreateNewPhysicalDataAdapter())
 			{
 				adapter.SelectCommand = cmdToExecute;
 				for(int i=0;i < parameters.Length; i++)
@@ -188,18 +188,18 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 		/// <returns>
 		///  true if succeeded, false otherwise
 		/// </returns>
-		public virtual bool CallRetrievalStoredProcedure(string commandText, FirebirdSql.Data.Firebird.FbParameter[] parameters, System.Data.DataSet target)
+		public virtual bool CallRetrievalStoredProcedure(string commandText, FirebirdSql.Data.FirebirdClient.FbParameter[] parameters, System.Data.DataSet target)
 		{
 			// Same command setup as the table variant; only the fill target differs.
-			FirebirdSql.Data.Firebird.FbCommand cmdToExecute = new FirebirdSql.Data.Firebird.FbCommand(commandText);
-			cmdToExecute.Connection = (FirebirdSql.Data.Firebird.FbConnection)this.GetActiveConnection();
+			FirebirdSql.Data.FirebirdClient.FbCommand cmdToExecute = new FirebirdSql.Data.FirebirdClient.FbCommand(commandText);
+			cmdToExecute.Connection = (FirebirdSql.Data.FirebirdClient.FbConnection)this.GetActiveConnection();
 			if(this.IsTransactionInProgress)
 			{
-				cmdToExecute.Transaction = (FirebirdSql.Data.Firebird.FbTransaction)this.PhysicalTransaction;
+				cmdToExecute.Transaction = (FirebirdSql.Data.FirebirdClient.FbTransaction)this.PhysicalTransaction;
 			}
 			cmdToExecute.CommandType = System.Data.CommandType.StoredProcedure;
 
-			using(FirebirdSql.Data.Firebird.FbDataAdapter adapter = (FirebirdSql.Data.Firebird.FbDataAdapter)this.CreateNewPhysicalDataAdapter())
+			using(FirebirdSql.Data.FirebirdClient.FbDataAdapter adapter = (FirebirdSql.Data.FirebirdClient.FbDataAdapter)this.CreateNewPhysicalDataAdapter())
 			{
 				adapter.SelectCommand = cmdToExecute;
 				for(int i=0;i < parameters.Length; i++)
@@ -366,7 +366,7 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 		{
 			// The base class calls this with the adapter's ConnectionString, and the connection
 			// comes back unopened.
-			return new FirebirdSql.Data.Firebird.FbConnection(connectionString);
+			return new FirebirdSql.Data.FirebirdClient.FbConnection(connectionString);
 		}
 
 
@@ -377,7 +377,7 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 			// Starts the transaction on the active connection, using the adapter's isolation level
 			// and transaction name. The stored-procedure methods later attach this object through
 			// PhysicalTransaction.
-			return ((FirebirdSql.Data.Firebird.FbConnection)this.GetActiveConnection()).BeginTransaction(this.TransactionIsolationLevel, this.TransactionName);
+			return ((FirebirdSql.Data.FirebirdClient.FbConnection)this.GetActiveConnection()).BeginTransaction(this.TransactionIsolationLevel, this.TransactionName);
 		}
 
 
@@ -386,7 +386,7 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 		protected override DbDataAdapter CreateNewPhysicalDataAdapter()
 		{
 			// Created empty; the retrieval methods set SelectCommand themselves before filling.
-			return new FirebirdSql.Data.Firebird.FbDataAdapter();
+			return new FirebirdSql.Data.FirebirdClient.FbDataAdapter();
 		}
 
 

@@ -1,0 +1,10 @@
+/*
+ * The project's check box on the Janus check box.
+ */
+
+namespace PRIVEDEX.Generic.Windows.Controls
+{
+	public class ctlCheckBox : Janus.Windows.EditControls.UICheckBox
+	{
+	}
+}
