@@ -17,15 +17,6 @@ internal static class Const
     } // decode
 }
 
-/// <summary>The name xsd_Pipeline calls the project's string decoder by; it hands on to StringDecoder.DecodeString (001).</summary>
-internal static class a
-{
-    internal static string bz(string text)
-    {
-        return StringDecoder.DecodeString(text);
-    }
-}
-
 namespace PRIVEDEX.Analysis.Reports
 {
     /// <summary>

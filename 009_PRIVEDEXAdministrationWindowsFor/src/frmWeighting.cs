@@ -88,7 +88,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
                 // column by position, so it depends on this order.
                 this.CTLGrid.CTLGridAddCheckColumn("Deleted", "Deleted", 80, false);
                 this.CTLGrid.CTLGridAddTextColumn("Display", "Display", 150, true);
-                this.CTLGrid.CTLGridAddNumberColumn("Weighting", "Weighting", 100, true, "%");
+                this.CTLGrid.CTLGridAddNumberColumn("Weighting", "Weighting", 100, true, "0%");
                 this.CTLGrid.CTLGridAddNumberColumn("SortIndex", "Sort", 100, true, "#");
                 // Colours rows blue where the column at position 1 is true, which highlights
                 // deleted entries while the Add calls keep their order.

@@ -133,11 +133,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnExit.Appearance = Janus.Windows.UI.Appearance.FlatBorderless;
 			this.btnExit.BackColor = System.Drawing.Color.Transparent;
 			this.btnExit.FlatBorderColor = System.Drawing.Color.Gray;
-			this.btnExit.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.btnExit.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.btnExit.HighlightActiveButton = false;
-			this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject(TextHelpers.OffsetChars("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᒗᒲᓖᓊᓐᓎᑦ"))));
+			this.btnExit.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.DecodeString("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᒗᒲᓖᓊᓐᓎᑦ"))));
 			this.btnExit.Location = new System.Drawing.Point(104, 552);
-			this.btnExit.Name = TextHelpers.OffsetChars("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᑦ");
+			this.btnExit.Name = StringDecoder.DecodeString("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᑦ");
 			this.btnExit.ShowFocusRectangle = false;
 			this.btnExit.Size = new System.Drawing.Size(144, 24);
 			this.btnExit.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -162,7 +162,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnExit.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this.btnExit.TabIndex = 6;
 			this.btnExit.TabStop = false;
-			this.btnExit.Text = TextHelpers.OffsetChars("ᒯᓘᓛᓌᓎᒉᒭᓊᓝᓊᒉᒻᓎᓏᓛᓎᓜᓑᑦ");
+			this.btnExit.Text = StringDecoder.DecodeString("ᒯᓘᓛᓌᓎᒉᒭᓊᓝᓊᒉᒻᓎᓏᓛᓎᓜᓑᑦ");
 			this.btnExit.Click += new System.EventHandler(this.chkPercent_CheckedChanged);
 			this.btnExit.UseThemes = false;
 			// 
@@ -172,11 +172,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnOk.Appearance = Janus.Windows.UI.Appearance.FlatBorderless;
 			this.btnOk.BackColor = System.Drawing.Color.Transparent;
 			this.btnOk.FlatBorderColor = System.Drawing.Color.Gray;
-			this.btnOk.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.btnOk.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.btnOk.HighlightActiveButton = false;
-			this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject(TextHelpers.OffsetChars("ᓌᓖᓍᒬᓕᓘᓜᓎᒗᒲᓖᓊᓐᓎᑦ"))));
+			this.btnOk.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.DecodeString("ᓌᓖᓍᒬᓕᓘᓜᓎᒗᒲᓖᓊᓐᓎᑦ"))));
 			this.btnOk.Location = new System.Drawing.Point(8, 552);
-			this.btnOk.Name = TextHelpers.OffsetChars("ᓌᓖᓍᒬᓕᓘᓜᓎᑦ");
+			this.btnOk.Name = StringDecoder.DecodeString("ᓌᓖᓍᒬᓕᓘᓜᓎᑦ");
 			this.btnOk.ShowFocusRectangle = false;
 			this.btnOk.Size = new System.Drawing.Size(88, 24);
 			this.btnOk.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -201,7 +201,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnOk.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this.btnOk.TabIndex = 5;
 			this.btnOk.TabStop = false;
-			this.btnOk.Text = TextHelpers.OffsetChars("ᒬᓕᓘᓜᓎᑦ");
+			this.btnOk.Text = StringDecoder.DecodeString("ᒬᓕᓘᓜᓎᑦ");
 			this.btnOk.UseThemes = false;
 			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
 			// 
@@ -215,8 +215,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.graphComparison.BorderSkin.PageColor = System.Drawing.Color.WhiteSmoke;
 			this.graphComparison.BorderSkin.SkinStyle = Dundas.Charting.WinControl.BorderSkinStyle.FrameTitle1;
 			chartArea1.AxisX.LabelsAutoFitStyle = ((Dundas.Charting.WinControl.LabelsAutoFitStyle)((Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels | Dundas.Charting.WinControl.LabelsAutoFitStyle.LabelsAngleStep90)));
-			chartArea1.AxisX.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			chartArea1.AxisX.LabelStyle.Format = TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᑦ");
+			chartArea1.AxisX.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			chartArea1.AxisX.LabelStyle.Format = StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᑦ");
 			chartArea1.AxisX.LabelStyle.Interval = 1;
 			chartArea1.AxisX.LabelStyle.IntervalOffset = 0;
 			chartArea1.AxisX.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -237,11 +237,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			chartArea1.AxisX.ScrollBar.BackColor = System.Drawing.Color.WhiteSmoke;
 			chartArea1.AxisX.ScrollBar.ButtonColor = System.Drawing.Color.Gainsboro;
 			chartArea1.AxisX.ScrollBar.LineColor = System.Drawing.Color.DimGray;
-			chartArea1.AxisX.Title = TextHelpers.OffsetChars("ᒶᓘᓗᓝᓑᑦ");
+			chartArea1.AxisX.Title = StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ");
 			chartArea1.AxisX.TitleColor = System.Drawing.Color.Red;
-			chartArea1.AxisX.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			chartArea1.AxisX.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			chartArea1.AxisX2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			chartArea1.AxisX2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			chartArea1.AxisX2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			chartArea1.AxisX2.LabelStyle.Interval = 0;
 			chartArea1.AxisX2.LabelStyle.IntervalOffset = 0;
 			chartArea1.AxisX2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -255,8 +255,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			chartArea1.AxisX2.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			chartArea1.AxisX2.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			chartArea1.AxisY.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			chartArea1.AxisY.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			chartArea1.AxisY.LabelStyle.Format = TextHelpers.OffsetChars("ᒷᒙᑦ");
+			chartArea1.AxisY.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			chartArea1.AxisY.LabelStyle.Format = StringDecoder.DecodeString("ᒷᒙᑦ");
 			chartArea1.AxisY.LabelStyle.Interval = 0;
 			chartArea1.AxisY.LabelStyle.IntervalOffset = 0;
 			chartArea1.AxisY.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -271,12 +271,12 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			chartArea1.AxisY.MajorTickMark.IntervalOffset = 0;
 			chartArea1.AxisY.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			chartArea1.AxisY.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
-			chartArea1.AxisY.Title = TextHelpers.OffsetChars("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
+			chartArea1.AxisY.Title = StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
 			chartArea1.AxisY.TitleColor = System.Drawing.Color.Red;
-			chartArea1.AxisY.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			chartArea1.AxisY.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			chartArea1.AxisY2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			chartArea1.AxisY2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			chartArea1.AxisY2.LabelStyle.Format = TextHelpers.OffsetChars("ᒌᒕᒌᒌᒙᑦ");
+			chartArea1.AxisY2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			chartArea1.AxisY2.LabelStyle.Format = StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ");
 			chartArea1.AxisY2.LabelStyle.Interval = 0;
 			chartArea1.AxisY2.LabelStyle.IntervalOffset = 0;
 			chartArea1.AxisY2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -293,24 +293,24 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			chartArea1.CursorX.SelectionColor = System.Drawing.Color.Gainsboro;
 			chartArea1.CursorX.UserEnabled = true;
 			chartArea1.CursorX.UserSelection = true;
-			chartArea1.Name = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			chartArea1.Name = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
 			this.graphComparison.ChartAreas.Add(chartArea1);
 			this.graphComparison.ContextMenu = this.graphMenu;
 			legend1.AutoFitText = false;
 			legend1.BackColor = System.Drawing.Color.Transparent;
 			legend1.Docking = Dundas.Charting.WinControl.LegendDocking.Top;
-			legend1.DockToChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			legend1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			legend1.Name = TextHelpers.OffsetChars("ᒭᓎᓏᓊᓞᓕᓝᑦ");
+			legend1.DockToChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			legend1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			legend1.Name = StringDecoder.DecodeString("ᒭᓎᓏᓊᓞᓕᓝᑦ");
 			this.graphComparison.Legends.Add(legend1);
 			this.graphComparison.Location = new System.Drawing.Point(8, 264);
-			this.graphComparison.Name = TextHelpers.OffsetChars("ᓌᓑᓝᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᑦ");
+			this.graphComparison.Name = StringDecoder.DecodeString("ᓌᓑᓝᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᑦ");
 			this.graphComparison.Palette = Dundas.Charting.WinControl.ChartColorPalette.Excel;
-			series1.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			series1.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+			series1.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			series1.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 			series1.Color = System.Drawing.Color.White;
-			series1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			series1.Name = TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ");
+			series1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			series1.Name = StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ");
 			series1.ShowInLegend = false;
 			series1.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
 			series1.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
@@ -318,8 +318,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.graphComparison.Size = new System.Drawing.Size(720, 280);
 			this.graphComparison.TabIndex = 4;
 			title1.Color = System.Drawing.Color.White;
-			title1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			title1.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᒉᒬᓑᓊᓛᓝᑦ");
+			title1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			title1.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᒉᒬᓑᓊᓛᓝᑦ");
 			this.graphComparison.Titles.Add(title1);
 			this.graphMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menIndicators,
@@ -331,30 +331,30 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// menIndicators
 			// 
 			this.menIndicators.Index = 0;
-			this.menIndicators.Text = TextHelpers.OffsetChars("ᒽᓘᓐᓐᓕᓎᒉᒵᓊᓋᓎᓕᓜᑦ");
+			this.menIndicators.Text = StringDecoder.DecodeString("ᒽᓘᓐᓐᓕᓎᒉᒵᓊᓋᓎᓕᓜᑦ");
 			this.menIndicators.Click += new System.EventHandler(this.menIndicators_Click);
 			// 
 			// menLegend
 			// 
 			this.menLegend.Index = 1;
-			this.menLegend.Text = TextHelpers.OffsetChars("ᒽᓘᓐᓐᓕᓎᒉᒵᓎᓐᓎᓗᓍᑦ");
+			this.menLegend.Text = StringDecoder.DecodeString("ᒽᓘᓐᓐᓕᓎᒉᒵᓎᓐᓎᓗᓍᑦ");
 			this.menLegend.Click += new System.EventHandler(this.menLegend_Click);
 			// 
 			// menReset
 			// 
 			this.menReset.Index = 2;
-			this.menReset.Text = TextHelpers.OffsetChars("ᒻᓎᓜᓎᓝᒉᒭᓊᓝᓎᓜᑦ");
+			this.menReset.Text = StringDecoder.DecodeString("ᒻᓎᓜᓎᓝᒉᒭᓊᓝᓎᓜᑦ");
 			this.menReset.Click += new System.EventHandler(this.menReset_Click);
 			// 
 			// menSep
 			// 
 			this.menSep.Index = 3;
-			this.menSep.Text = TextHelpers.OffsetChars("ᒖᑦ");
+			this.menSep.Text = StringDecoder.DecodeString("ᒖᑦ");
 			// 
 			// menProduceReport
 			// 
 			this.menProduceReport.Index = 4;
-			this.menProduceReport.Text = TextHelpers.OffsetChars("ᒿᓒᓎᓠᒉᒻᓎᓙᓘᓛᓝᑦ");
+			this.menProduceReport.Text = StringDecoder.DecodeString("ᒿᓒᓎᓠᒉᒻᓎᓙᓘᓛᓝᑦ");
 			this.menProduceReport.Click += new System.EventHandler(this.btnReport_Click);
 			// 
 			// grpDate
@@ -367,31 +367,31 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.grpDate.Controls.Add(this.radActuals);
 			this.grpDate.Controls.Add(this.radForecast);
 			this.grpDate.Controls.Add(this.chkPercent);
-			this.grpDate.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.grpDate.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.grpDate.Location = new System.Drawing.Point(8, 8);
-			this.grpDate.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒿᓊᓕᓞᓎᓜᑦ");
+			this.grpDate.Name = StringDecoder.DecodeString("ᓐᓛᓙᒿᓊᓕᓞᓎᓜᑦ");
 			this.grpDate.Size = new System.Drawing.Size(272, 72);
 			this.grpDate.TabIndex = 0;
-			this.grpDate.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓟᓊᓕᓞᓎᓜᒉᓢᓘᓞᒉᓠᓊᓗᓝᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
+			this.grpDate.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓟᓊᓕᓞᓎᓜᒉᓢᓘᓞᒉᓠᓊᓗᓝᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
 			this.grpDate.UseThemes = false;
 			this.grpDate.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			// 
 			// dtpEnd
 			// 
 			this.dtpEnd.BackColor = System.Drawing.Color.White;
-			this.dtpEnd.CustomFormat = TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
+			this.dtpEnd.CustomFormat = StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
 			this.dtpEnd.DateFormat = Janus.Windows.CalendarCombo.DateFormat.YearMonth;
 			this.dtpEnd.DropDownCalendar.FirstMonth = new System.DateTime(2006, 4, 1, 0, 0, 0, 0);
-			this.dtpEnd.DropDownCalendar.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.dtpEnd.DropDownCalendar.HeaderFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpEnd.DropDownCalendar.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpEnd.DropDownCalendar.HeaderFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpEnd.DropDownCalendar.Location = new System.Drawing.Point(0, 0);
-			this.dtpEnd.DropDownCalendar.Name = TextHelpers.OffsetChars("ᑦ");
+			this.dtpEnd.DropDownCalendar.Name = StringDecoder.DecodeString("ᑦ");
 			this.dtpEnd.DropDownCalendar.Size = new System.Drawing.Size(197, 182);
 			this.dtpEnd.DropDownCalendar.TabIndex = 0;
 			this.dtpEnd.DropDownCalendar.VisualStyle = Janus.Windows.CalendarCombo.VisualStyle.Office2003;
-			this.dtpEnd.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpEnd.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpEnd.Location = new System.Drawing.Point(176, 40);
-			this.dtpEnd.Name = TextHelpers.OffsetChars("ᓍᓝᓙᒮᓗᓍᑦ");
+			this.dtpEnd.Name = StringDecoder.DecodeString("ᓍᓝᓙᒮᓗᓍᑦ");
 			this.dtpEnd.ShowDropDown = false;
 			this.dtpEnd.ShowUpDown = true;
 			this.dtpEnd.Size = new System.Drawing.Size(88, 21);
@@ -404,19 +404,19 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// dtpStart
 			// 
 			this.dtpStart.BackColor = System.Drawing.Color.White;
-			this.dtpStart.CustomFormat = TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
+			this.dtpStart.CustomFormat = StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
 			this.dtpStart.DateFormat = Janus.Windows.CalendarCombo.DateFormat.YearMonth;
 			this.dtpStart.DropDownCalendar.FirstMonth = new System.DateTime(2006, 4, 1, 0, 0, 0, 0);
-			this.dtpStart.DropDownCalendar.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.dtpStart.DropDownCalendar.HeaderFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpStart.DropDownCalendar.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpStart.DropDownCalendar.HeaderFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpStart.DropDownCalendar.Location = new System.Drawing.Point(0, 0);
-			this.dtpStart.DropDownCalendar.Name = TextHelpers.OffsetChars("ᑦ");
+			this.dtpStart.DropDownCalendar.Name = StringDecoder.DecodeString("ᑦ");
 			this.dtpStart.DropDownCalendar.Size = new System.Drawing.Size(197, 182);
 			this.dtpStart.DropDownCalendar.TabIndex = 0;
 			this.dtpStart.DropDownCalendar.VisualStyle = Janus.Windows.CalendarCombo.VisualStyle.Office2003;
-			this.dtpStart.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpStart.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpStart.Location = new System.Drawing.Point(56, 40);
-			this.dtpStart.Name = TextHelpers.OffsetChars("ᓍᓝᓙᒼᓝᓊᓛᓝᑦ");
+			this.dtpStart.Name = StringDecoder.DecodeString("ᓍᓝᓙᒼᓝᓊᓛᓝᑦ");
 			this.dtpStart.ShowDropDown = false;
 			this.dtpStart.ShowUpDown = true;
 			this.dtpStart.Size = new System.Drawing.Size(88, 21);
@@ -429,35 +429,35 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lblEnd
 			// 
 			this.lblEnd.BackColor = System.Drawing.Color.Transparent;
-			this.lblEnd.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblEnd.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblEnd.Location = new System.Drawing.Point(152, 40);
-			this.lblEnd.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒮᓗᓍᑦ");
+			this.lblEnd.Name = StringDecoder.DecodeString("ᓕᓋᓕᒮᓗᓍᑦ");
 			this.lblEnd.Size = new System.Drawing.Size(16, 23);
 			this.lblEnd.TabIndex = 5;
-			this.lblEnd.Text = TextHelpers.OffsetChars("ᓝᓘᑦ");
+			this.lblEnd.Text = StringDecoder.DecodeString("ᓝᓘᑦ");
 			this.lblEnd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// lblStart
 			// 
 			this.lblStart.BackColor = System.Drawing.Color.Transparent;
-			this.lblStart.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblStart.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblStart.Location = new System.Drawing.Point(8, 40);
-			this.lblStart.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒼᓝᓊᓛᓝᑦ");
+			this.lblStart.Name = StringDecoder.DecodeString("ᓕᓋᓕᒼᓝᓊᓛᓝᑦ");
 			this.lblStart.Size = new System.Drawing.Size(48, 23);
 			this.lblStart.TabIndex = 3;
-			this.lblStart.Text = TextHelpers.OffsetChars("ᒭᓊᓝᓎᓜᑦ");
+			this.lblStart.Text = StringDecoder.DecodeString("ᒭᓊᓝᓎᓜᑦ");
 			this.lblStart.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// radActuals
 			// 
 			this.radActuals.BackColor = System.Drawing.Color.Transparent;
-			this.radActuals.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radActuals.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.radActuals.Location = new System.Drawing.Point(88, 16);
-			this.radActuals.Name = TextHelpers.OffsetChars("ᓛᓋᒹᓛᓘᓏᓒᓝᑦ");
+			this.radActuals.Name = StringDecoder.DecodeString("ᓛᓋᒹᓛᓘᓏᓒᓝᑦ");
 			this.radActuals.ShowFocusRectangle = false;
 			this.radActuals.Size = new System.Drawing.Size(56, 23);
 			this.radActuals.TabIndex = 1;
-			this.radActuals.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓏᓒᓝᑦ");
+			this.radActuals.Text = StringDecoder.DecodeString("ᒹᓛᓘᓏᓒᓝᑦ");
 			this.radActuals.UseThemes = false;
 			this.radActuals.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.radActuals.CheckedChanged += new System.EventHandler(this.radActuals_CheckedChanged);
@@ -466,14 +466,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// 
 			this.radForecast.BackColor = System.Drawing.Color.Transparent;
 			this.radForecast.Checked = true;
-			this.radForecast.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radForecast.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.radForecast.Location = new System.Drawing.Point(8, 16);
-			this.radForecast.Name = TextHelpers.OffsetChars("ᓛᓋᒼᓊᓕᓎᓜᑦ");
+			this.radForecast.Name = StringDecoder.DecodeString("ᓛᓋᒼᓊᓕᓎᓜᑦ");
 			this.radForecast.ShowFocusRectangle = false;
 			this.radForecast.Size = new System.Drawing.Size(56, 23);
 			this.radForecast.TabIndex = 0;
 			this.radForecast.TabStop = true;
-			this.radForecast.Text = TextHelpers.OffsetChars("ᒼᓊᓕᓎᓜᑦ");
+			this.radForecast.Text = StringDecoder.DecodeString("ᒼᓊᓕᓎᓜᑦ");
 			this.radForecast.UseThemes = false;
 			this.radForecast.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.radForecast.CheckedChanged += new System.EventHandler(this.radActuals_CheckedChanged);
@@ -481,11 +481,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// chkPercent
 			// 
 			this.chkPercent.Location = new System.Drawing.Point(176, 16);
-			this.chkPercent.Name = TextHelpers.OffsetChars("ᓌᓑᓔᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
+			this.chkPercent.Name = StringDecoder.DecodeString("ᓌᓑᓔᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
 			this.chkPercent.ShowFocusRectangle = false;
 			this.chkPercent.Size = new System.Drawing.Size(88, 23);
 			this.chkPercent.TabIndex = 2;
-			this.chkPercent.Text = TextHelpers.OffsetChars("ᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
+			this.chkPercent.Text = StringDecoder.DecodeString("ᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
 			this.chkPercent.UseThemes = false;
 			this.chkPercent.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.chkPercent.CheckedChanged += new System.EventHandler(this.chkPercent_CheckedChanged);
@@ -501,23 +501,23 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.grpSubject.Controls.Add(this.lblForecast);
 			this.grpSubject.Controls.Add(this.cboProductGroup);
 			this.grpSubject.Controls.Add(this.radProductGroup);
-			this.grpSubject.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.grpSubject.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.grpSubject.Location = new System.Drawing.Point(8, 88);
-			this.grpSubject.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᓀᓑᓊᓝᑦ");
+			this.grpSubject.Name = StringDecoder.DecodeString("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᓀᓑᓊᓝᑦ");
 			this.grpSubject.Size = new System.Drawing.Size(272, 168);
 			this.grpSubject.TabIndex = 1;
-			this.grpSubject.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓝᓢᓙᓎᒉᓘᓏᒉᓒᓝᓎᓖᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
+			this.grpSubject.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓝᓢᓙᓎᒉᓘᓏᒉᓒᓝᓎᓖᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
 			this.grpSubject.UseThemes = false;
 			this.grpSubject.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			// 
 			// cboCompanyGroup
 			// 
 			this.cboCompanyGroup.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-			this.cboCompanyGroup.DropListFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.cboCompanyGroup.DropListFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.cboCompanyGroup.Enabled = false;
 			this.cboCompanyGroup.FlatBorderColor = System.Drawing.Color.Gray;
 			this.cboCompanyGroup.Location = new System.Drawing.Point(72, 88);
-			this.cboCompanyGroup.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+			this.cboCompanyGroup.Name = StringDecoder.DecodeString("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
 			this.cboCompanyGroup.Size = new System.Drawing.Size(192, 21);
 			this.cboCompanyGroup.TabIndex = 4;
 			this.cboCompanyGroup.UseThemes = false;
@@ -527,24 +527,24 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lblComparisonsBy
 			// 
 			this.lblComparisonsBy.BackColor = System.Drawing.Color.Transparent;
-			this.lblComparisonsBy.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblComparisonsBy.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblComparisonsBy.Location = new System.Drawing.Point(24, 88);
-			this.lblComparisonsBy.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒬᓘᒰᓛᓙᑦ");
+			this.lblComparisonsBy.Name = StringDecoder.DecodeString("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒬᓘᒰᓛᓙᑦ");
 			this.lblComparisonsBy.Size = new System.Drawing.Size(40, 23);
 			this.lblComparisonsBy.TabIndex = 3;
-			this.lblComparisonsBy.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᑦ");
+			this.lblComparisonsBy.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᑦ");
 			this.lblComparisonsBy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// radGroup
 			// 
 			this.radGroup.BackColor = System.Drawing.Color.Transparent;
-			this.radGroup.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radGroup.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.radGroup.Location = new System.Drawing.Point(8, 64);
-			this.radGroup.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+			this.radGroup.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
 			this.radGroup.ShowFocusRectangle = false;
 			this.radGroup.Size = new System.Drawing.Size(144, 23);
 			this.radGroup.TabIndex = 2;
-			this.radGroup.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
+			this.radGroup.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
 			this.radGroup.UseThemes = false;
 			this.radGroup.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.radGroup.CheckedChanged += new System.EventHandler(this.radProduct_CheckedChanged);
@@ -553,14 +553,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// 
 			this.radIndividual.BackColor = System.Drawing.Color.Transparent;
 			this.radIndividual.Checked = true;
-			this.radIndividual.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radIndividual.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.radIndividual.Location = new System.Drawing.Point(8, 16);
-			this.radIndividual.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᑦ");
+			this.radIndividual.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᑦ");
 			this.radIndividual.ShowFocusRectangle = false;
 			this.radIndividual.Size = new System.Drawing.Size(104, 23);
 			this.radIndividual.TabIndex = 0;
 			this.radIndividual.TabStop = true;
-			this.radIndividual.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᑦ");
+			this.radIndividual.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ");
 			this.radIndividual.UseThemes = false;
 			this.radIndividual.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.radIndividual.CheckedChanged += new System.EventHandler(this.radProduct_CheckedChanged);
@@ -568,13 +568,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// radProduct
 			// 
 			this.radProduct.BackColor = System.Drawing.Color.Transparent;
-			this.radProduct.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radProduct.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.radProduct.Location = new System.Drawing.Point(8, 40);
-			this.radProduct.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᑦ");
+			this.radProduct.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᑦ");
 			this.radProduct.ShowFocusRectangle = false;
 			this.radProduct.Size = new System.Drawing.Size(72, 23);
 			this.radProduct.TabIndex = 1;
-			this.radProduct.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᑦ");
+			this.radProduct.Text = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ");
 			this.radProduct.UseThemes = false;
 			this.radProduct.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.radProduct.CheckedChanged += new System.EventHandler(this.radProduct_CheckedChanged);
@@ -582,22 +582,22 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lblForecast
 			// 
 			this.lblForecast.BackColor = System.Drawing.Color.Transparent;
-			this.lblForecast.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblForecast.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblForecast.Location = new System.Drawing.Point(24, 136);
-			this.lblForecast.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒹᓛᓍᒰᓛᓙᑦ");
+			this.lblForecast.Name = StringDecoder.DecodeString("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒹᓛᓍᒰᓛᓙᑦ");
 			this.lblForecast.Size = new System.Drawing.Size(40, 23);
 			this.lblForecast.TabIndex = 6;
-			this.lblForecast.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᑦ");
+			this.lblForecast.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᑦ");
 			this.lblForecast.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// cboProductGroup
 			// 
 			this.cboProductGroup.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-			this.cboProductGroup.DropListFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.cboProductGroup.DropListFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.cboProductGroup.Enabled = false;
 			this.cboProductGroup.FlatBorderColor = System.Drawing.Color.Gray;
 			this.cboProductGroup.Location = new System.Drawing.Point(72, 136);
-			this.cboProductGroup.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+			this.cboProductGroup.Name = StringDecoder.DecodeString("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
 			this.cboProductGroup.Size = new System.Drawing.Size(192, 21);
 			this.cboProductGroup.TabIndex = 7;
 			this.cboProductGroup.UseThemes = false;
@@ -607,13 +607,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// radProductGroup
 			// 
 			this.radProductGroup.BackColor = System.Drawing.Color.Transparent;
-			this.radProductGroup.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.radProductGroup.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.radProductGroup.Location = new System.Drawing.Point(8, 112);
-			this.radProductGroup.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+			this.radProductGroup.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
 			this.radProductGroup.ShowFocusRectangle = false;
 			this.radProductGroup.Size = new System.Drawing.Size(128, 23);
 			this.radProductGroup.TabIndex = 5;
-			this.radProductGroup.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
+			this.radProductGroup.Text = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
 			this.radProductGroup.UseThemes = false;
 			this.radProductGroup.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.radProductGroup.CheckedChanged += new System.EventHandler(this.radProduct_CheckedChanged);
@@ -622,12 +622,12 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// 
 			this.grpOptions.BackColor = System.Drawing.Color.Transparent;
 			this.grpOptions.Controls.Add(this.clbSelectSubject);
-			this.grpOptions.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.grpOptions.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.grpOptions.Location = new System.Drawing.Point(288, 8);
-			this.grpOptions.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
+			this.grpOptions.Name = StringDecoder.DecodeString("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
 			this.grpOptions.Size = new System.Drawing.Size(272, 208);
 			this.grpOptions.TabIndex = 2;
-			this.grpOptions.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓒᓝᓎᓖᓜᒉᓝᓘᒉᓌᓘᓖᓙᓊᓛᓎᑦ");
+			this.grpOptions.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓒᓝᓎᓖᓜᒉᓝᓘᒉᓌᓘᓖᓙᓊᓛᓎᑦ");
 			this.grpOptions.UseThemes = false;
 			this.grpOptions.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			// 
@@ -638,7 +638,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.clbSelectSubject.CheckOnClick = true;
 			this.clbSelectSubject.Enabled = false;
 			this.clbSelectSubject.Location = new System.Drawing.Point(8, 16);
-			this.clbSelectSubject.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
+			this.clbSelectSubject.Name = StringDecoder.DecodeString("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
 			this.clbSelectSubject.Size = new System.Drawing.Size(256, 176);
 			this.clbSelectSubject.Sorted = true;
 			this.clbSelectSubject.TabIndex = 0;
@@ -657,9 +657,9 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.gridSelectSubject.ControlStyle.ScrollBarColor = System.Drawing.Color.WhiteSmoke;
 			this.gridSelectSubject.CTLAllowColumnGrouping = false;
 			this.gridSelectSubject.CTLDataSource = null;
-			gridSelectSubject_DesignTimeLayout.LayoutString = TextHelpers.OffsetChars("ᒥᒰᓛᓒᓍᒮᓁᒵᓊᓢᓘᓞᓝᒭᓊᓝᓊᒧᒥᒻᓘᓘᓝᒽᓊᓋᓕᓎᒧᒥᒰᓛᓘᓞᓙᒬᓘᓗᓍᓒᓝᓒᓘᓗᒉᒲᒭᒦᒋᒋᒉᒘᒧᒥᒘᒻᓘᓘᓝᒽᓊᓋᓕᓎᒧᒥᒘᒰᓛᓒᓍᒮᓁᒵᓊᓢᓘᓞᓝᒭᓊᓝᓊᒧᑦ");
+			gridSelectSubject_DesignTimeLayout.LayoutString = StringDecoder.DecodeString("ᒥᒰᓛᓒᓍᒮᓁᒵᓊᓢᓘᓞᓝᒭᓊᓝᓊᒧᒥᒻᓘᓘᓝᒽᓊᓋᓕᓎᒧᒥᒰᓛᓘᓞᓙᒬᓘᓗᓍᓒᓝᓒᓘᓗᒉᒲᒭᒦᒋᒋᒉᒘᒧᒥᒘᒻᓘᓘᓝᒽᓊᓋᓕᓎᒧᒥᒘᒰᓛᓒᓍᒮᓁᒵᓊᓢᓘᓞᓝᒭᓊᓝᓊᒧᑦ");
 			this.gridSelectSubject.DesignTimeLayout = gridSelectSubject_DesignTimeLayout;
-			this.gridSelectSubject.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.gridSelectSubject.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.gridSelectSubject.GridLines = Janus.Windows.GridEX.GridLines.Both;
 			this.gridSelectSubject.GroupByBoxFormatStyle.BackColor = System.Drawing.Color.Silver;
 			this.gridSelectSubject.GroupByBoxFormatStyle.BackColorGradient = System.Drawing.Color.WhiteSmoke;
@@ -670,7 +670,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.gridSelectSubject.GroupMode = Janus.Windows.GridEX.GroupMode.Collapsed;
 			this.gridSelectSubject.GroupRowFormatStyle.BackColor = System.Drawing.Color.LightGray;
 			this.gridSelectSubject.Location = new System.Drawing.Point(8, 16);
-			this.gridSelectSubject.Name = TextHelpers.OffsetChars("ᓐᓛᓍᒰᓛᓘᓞᓙᓜᑦ");
+			this.gridSelectSubject.Name = StringDecoder.DecodeString("ᓐᓛᓍᒰᓛᓘᓞᓙᓜᑦ");
 			this.gridSelectSubject.RowFormatStyle.BackColor = System.Drawing.Color.White;
 			this.gridSelectSubject.Size = new System.Drawing.Size(256, 176);
 			this.gridSelectSubject.TabIndex = 0;
@@ -684,13 +684,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lblCheckBoxes
 			// 
 			this.lblCheckBoxes.BackColor = System.Drawing.Color.Transparent;
-			this.lblCheckBoxes.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblCheckBoxes.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblCheckBoxes.ForeColor = System.Drawing.Color.Blue;
 			this.lblCheckBoxes.Location = new System.Drawing.Point(288, 224);
-			this.lblCheckBoxes.Name = TextHelpers.OffsetChars("ᓌᓝᓕᒵᓊᓋᓎᓕᒛᑦ");
+			this.lblCheckBoxes.Name = StringDecoder.DecodeString("ᓌᓝᓕᒵᓊᓋᓎᓕᒛᑦ");
 			this.lblCheckBoxes.Size = new System.Drawing.Size(272, 32);
 			this.lblCheckBoxes.TabIndex = 18;
-			this.lblCheckBoxes.Text = TextHelpers.OffsetChars("ᒻᓒᓐᓑᓝᒉᓌᓕᓒᓌᓔᒉᓘᓗᒉᓝᓑᓎᒉᓐᓛᓊᓙᓑᒉᓝᓘᒉᓐᓎᓗᓎᓛᓊᓝᓎᒉᓊᒉᓙᓊᓙᓎᓛᒉᓛᓎᓙᓘᓛᓝᒉᓘᓛᒉᓜᓎᓎᒉᓘᓝᓑᓎᓛᒉᓘᓙᓝᓒᓘᓗᓜᒗᑦ");
+			this.lblCheckBoxes.Text = StringDecoder.DecodeString("ᒻᓒᓐᓑᓝᒉᓌᓕᓒᓌᓔᒉᓘᓗᒉᓝᓑᓎᒉᓐᓛᓊᓙᓑᒉᓝᓘᒉᓐᓎᓗᓎᓛᓊᓝᓎᒉᓊᒉᓙᓊᓙᓎᓛᒉᓛᓎᓙᓘᓛᓝᒉᓘᓛᒉᓜᓎᓎᒉᓘᓝᓑᓎᓛᒉᓘᓙᓝᓒᓘᓗᓜᒗᑦ");
 			this.lblCheckBoxes.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// frmComparison
@@ -705,8 +705,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.btnOk);
 			this.MinimumSize = new System.Drawing.Size(736, 616);
-			this.Name = TextHelpers.OffsetChars("ᓏᓛᓖᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᑦ");
-			this.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᒉᒪᓗᓊᓕᓢᓜᓒᓜᑦ");
+			this.Name = StringDecoder.DecodeString("ᓏᓛᓖᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᑦ");
+			this.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᒉᒪᓗᓊᓕᓢᓜᓒᓜᑦ");
 			this.Load += new System.EventHandler(this.frmComparison_Load);
 			((System.ComponentModel.ISupportInitialize)(this.graphComparison)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.grpDate)).EndInit();
@@ -731,8 +731,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression companyGroupSort = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyGroupFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 			PRIVEDEX.Engine.HelperClasses.EntityCollection companyGroups = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyGroupManager.MGRGetCollectionActive(companyGroupSort);
 			this.cboCompanyGroup.DataSource = companyGroups;
-			this.cboCompanyGroup.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-			this.cboCompanyGroup.ValueMember = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ");
+			this.cboCompanyGroup.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+			this.cboCompanyGroup.ValueMember = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ");
 			// An empty collection leaves SelectedIndex unset; the guard avoids setting index 0 on
 			// an empty list.
 			if (companyGroups.Items.Count != 0)
@@ -743,8 +743,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression productGroupSort = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductGroupFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 			PRIVEDEX.Engine.HelperClasses.EntityCollection productGroups = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupManager.MGRGetCollectionActive(productGroupSort);
 			this.cboProductGroup.DataSource = productGroups;
-			this.cboProductGroup.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-			this.cboProductGroup.ValueMember = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ");
+			this.cboProductGroup.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+			this.cboProductGroup.ValueMember = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ");
 			if (productGroups.Items.Count != 0)
 			{
 				this.cboProductGroup.SelectedIndex = 0;
@@ -840,7 +840,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// Nothing is drawn while either picker still equals the fixed date parsed here. During
 			// Load the pickers hold the values assigned in InitializeComponent until the range is
 			// set.
-			if (this.dtpStart.Value != System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ")) & this.dtpEnd.Value != System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒜᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ")))
+			if (this.dtpStart.Value != System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ")) & this.dtpEnd.Value != System.Convert.ToDateTime(StringDecoder.DecodeString("ᒜᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ")))
 			{
 				try
 				{
@@ -852,11 +852,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 					// The axes series is white, has no legend entry, and carries one zero-valued
 					// point per month, so the X axis shows every month even when no subject is
 					// ticked.
-					Dundas.Charting.WinControl.Series axesSeries = new Dundas.Charting.WinControl.Series(TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ"));
-					axesSeries.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-					axesSeries.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+					Dundas.Charting.WinControl.Series axesSeries = new Dundas.Charting.WinControl.Series(StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ"));
+					axesSeries.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+					axesSeries.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 					axesSeries.Color = System.Drawing.Color.White;
-					axesSeries.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+					axesSeries.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 					axesSeries.ShowInLegend = false;
 					axesSeries.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
 					axesSeries.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
@@ -872,7 +872,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 					for (int i = 0; i < months; i++)
 					{
 						monthDate = startDate.AddMonths(i);
-						this.graphComparison.Series[TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ")].Points.AddXY(monthDate, 0);
+						this.graphComparison.Series[StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ")].Points.AddXY(monthDate, 0);
 					}
 
 					// Each checked string is resolved back to an ID through the lookup that
@@ -911,16 +911,16 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 
 						Dundas.Charting.WinControl.Series subjectSeries = new Dundas.Charting.WinControl.Series(subject);
 						subjectSeries.LegendText = subject;
-						subjectSeries.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+						subjectSeries.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 						subjectSeries.ShowInLegend = true;
 						subjectSeries.BorderWidth = 3;
 						subjectSeries.MarkerBorderColor = System.Drawing.Color.Black;
 						subjectSeries.MarkerColor = System.Drawing.Color.Transparent;
 						subjectSeries.MarkerStyle = Dundas.Charting.WinControl.MarkerStyle.Circle;
-						subjectSeries.ToolTip = TextHelpers.OffsetChars("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒉᓏᓘᓛᒉᒌᒿᒪᒵᓁᓤᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
-						subjectSeries.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+						subjectSeries.ToolTip = StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒉᓏᓘᓛᒉᒌᒿᒪᒵᓁᓤᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
+						subjectSeries.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 						subjectSeries.FontColor = System.Drawing.Color.Black;
-						subjectSeries.LabelFormat = TextHelpers.OffsetChars("ᒷᒙᑦ");
+						subjectSeries.LabelFormat = StringDecoder.DecodeString("ᒷᒙᑦ");
 						subjectSeries.ShowLabelAsValue = false;
 
 						// Reset per subject so running totals never carry over from one series to
@@ -936,7 +936,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 							foreach (System.Data.DataRow row in values.Rows)
 							{
 								System.DateTime rowDate = (System.DateTime)row[0];
-								if (rowDate.ToString(TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == monthDate.ToString(TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
+								if (rowDate.ToString(StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == monthDate.ToString(StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
 								{
 									// row[1] must hold a boxed double, because an unboxing cast to
 									// double fails for any other numeric type. A failure lands in
@@ -974,35 +974,35 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// </summary>
 		private string GetReportOptions()
 		{
-			string options = TextHelpers.OffsetChars("ᑦ");
+			string options = StringDecoder.DecodeString("ᑦ");
 			if (this.radProduct.Checked)
 			{
-				options += TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
+				options += StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
 			}
 			if (this.radProductGroup.Checked)
 			{
 				// Group modes append the selected group's ID after the mode token, so the report
 				// knows which group the member IDs belong to.
-				options = options + TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + this.cboProductGroup.SelectedValue.ToString() + TextHelpers.OffsetChars("ᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + this.cboProductGroup.SelectedValue.ToString() + StringDecoder.DecodeString("ᔕᑦ");
 			}
 			if (this.radIndividual.Checked)
 			{
-				options += TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
+				options += StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
 			}
 			if (this.radGroup.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + this.cboCompanyGroup.SelectedValue.ToString() + TextHelpers.OffsetChars("ᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + this.cboCompanyGroup.SelectedValue.ToString() + StringDecoder.DecodeString("ᔕᑦ");
 			}
 			if (this.radForecast.Checked)
 			{
-				options += TextHelpers.OffsetChars("ᒼᒪᒵᒮᒼᔕᑦ");
+				options += StringDecoder.DecodeString("ᒼᒪᒵᒮᒼᔕᑦ");
 			}
 			else
 			{
-				options += TextHelpers.OffsetChars("ᒹᒻᒸᒯᒲᒽᔕᑦ");
+				options += StringDecoder.DecodeString("ᒹᒻᒸᒯᒲᒽᔕᑦ");
 			}
 
-			string ids = TextHelpers.OffsetChars("ᑦ");
+			string ids = StringDecoder.DecodeString("ᑦ");
 			// The IDs are resolved with the same lookups DrawGraph uses. The report therefore
 			// covers exactly the subjects that are ticked, not all subjects in the list.
 			foreach (string subject in this.clbSelectSubject.CheckedItems)
@@ -1011,40 +1011,40 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 				{
 					PRIVEDEX.Engine.EntityClasses.CompanyEntity company = PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses.CompanyManagerBase.FetchUsingUniqueConstraintDisplay(subject);
 					int companyID = company.CompanyID;
-					ids = ids + companyID.ToString() + TextHelpers.OffsetChars("ᒌᑦ");
+					ids = ids + companyID.ToString() + StringDecoder.DecodeString("ᒌᑦ");
 				}
 				if (this.radProduct.Checked)
 				{
 					PRIVEDEX.Engine.EntityClasses.ProductEntity product = PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses.ProductManagerBase.FetchUsingUniqueConstraintName(subject);
 					int productID = product.ProductID;
-					ids = ids + productID.ToString() + TextHelpers.OffsetChars("ᒌᑦ");
+					ids = ids + productID.ToString() + StringDecoder.DecodeString("ᒌᑦ");
 				}
 				if (this.radGroup.Checked)
 				{
 					PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity companyMember = PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses.CompanyGroupMemberManagerBase.FetchUsingUniqueConstraintCompanyGroupIDName((int)this.cboCompanyGroup.SelectedValue, subject);
 					int companyMemberID = companyMember.CompanyGroupMemberID;
-					ids = ids + companyMemberID.ToString() + TextHelpers.OffsetChars("ᒌᑦ");
+					ids = ids + companyMemberID.ToString() + StringDecoder.DecodeString("ᒌᑦ");
 				}
 				if (this.radProductGroup.Checked)
 				{
 					PRIVEDEX.Engine.EntityClasses.ProductGroupMemberEntity productMember = PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses.ProductGroupMemberManagerBase.FetchUsingUniqueConstraintProductGroupIDName((int)this.cboProductGroup.SelectedValue, subject);
 					int productMemberID = productMember.ProductGroupMemberID;
-					ids = ids + productMemberID.ToString() + TextHelpers.OffsetChars("ᒌᑦ");
+					ids = ids + productMemberID.ToString() + StringDecoder.DecodeString("ᒌᑦ");
 				}
 			}
 			// ids is compared with the same literal it started from, so the trim runs only when at
 			// least one ID was appended. Example: IDs 3 and 7 build "3", delimiter, "7",
 			// delimiter, and Substring removes the last delimiter.
-			if (ids != TextHelpers.OffsetChars("ᑦ"))
+			if (ids != StringDecoder.DecodeString("ᑦ"))
 			{
 				ids = ids.Substring(0, ids.Length - 1);
 			}
 
-			options = options + ids + TextHelpers.OffsetChars("ᔕᑦ");
+			options = options + ids + StringDecoder.DecodeString("ᔕᑦ");
 			// The start and end are widened to month boundaries here, matching the startDate and
 			// endDate DrawGraph passes to the data calls.
-			options = options + PRIVEDEX.Generic.PRIVEDEXFunction.GetMonthStartFromDate(this.dtpStart.Value).ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + TextHelpers.OffsetChars("ᔕᑦ");
-			options += PRIVEDEX.Generic.PRIVEDEXFunction.GetMonthEndFromDate(this.dtpEnd.Value).ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
+			options = options + PRIVEDEX.Generic.PRIVEDEXFunction.GetMonthStartFromDate(this.dtpStart.Value).ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + StringDecoder.DecodeString("ᔕᑦ");
+			options += PRIVEDEX.Generic.PRIVEDEXFunction.GetMonthEndFromDate(this.dtpEnd.Value).ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
 			return options;
 		}
 
@@ -1100,7 +1100,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// </summary>
 		private void menReset_Click(object sender, System.EventArgs e)
 		{
-			this.graphComparison.ChartAreas[TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ")].AxisX.View.ZoomReset(0);
+			this.graphComparison.ChartAreas[StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ")].AxisX.View.ZoomReset(0);
 			// Each picker assignment raises ValueChanged and redraws, so this method redraws up to
 			// twice.
 			this.dtpStart.Value = PRIVEDEX.Generic.PRIVEDEXFunction.GetMonthStartFromDate(System.DateTime.Now.AddMonths(-12));

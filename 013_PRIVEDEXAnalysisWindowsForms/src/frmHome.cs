@@ -205,11 +205,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnClose.Appearance = Janus.Windows.UI.Appearance.Flat;
 			this.btnClose.BackColor = System.Drawing.Color.Transparent;
 			this.btnClose.FlatBorderColor = System.Drawing.Color.Gray;
-			this.btnClose.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.btnClose.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.btnClose.HighlightActiveButton = false;
-			this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject(TextHelpers.OffsetChars("ᓌᓖᓍᒬᓕᓘᓜᓎᒗᒲᓖᓊᓐᓎᑦ"))));
+			this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.DecodeString("ᓌᓖᓍᒬᓕᓘᓜᓎᒗᒲᓖᓊᓐᓎᑦ"))));
 			this.btnClose.Location = new System.Drawing.Point(8, 552);
-			this.btnClose.Name = TextHelpers.OffsetChars("ᓌᓖᓍᒬᓕᓘᓜᓎᑦ");
+			this.btnClose.Name = StringDecoder.DecodeString("ᓌᓖᓍᒬᓕᓘᓜᓎᑦ");
 			this.btnClose.ShowFocusRectangle = false;
 			this.btnClose.Size = new System.Drawing.Size(88, 24);
 			this.btnClose.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -234,7 +234,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnClose.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this.btnClose.TabIndex = 5;
 			this.btnClose.TabStop = false;
-			this.btnClose.Text = TextHelpers.OffsetChars("ᒬᓕᓘᓜᓎᑦ");
+			this.btnClose.Text = StringDecoder.DecodeString("ᒬᓕᓘᓜᓎᑦ");
 			this.btnClose.UseThemes = false;
 			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
 			//
@@ -249,31 +249,31 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.grpOptions.Controls.Add(this.rbOtherMeasure);
 			this.grpOptions.Controls.Add(this.rbSales);
 			this.grpOptions.Controls.Add(this.chkCumulative);
-			this.grpOptions.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.grpOptions.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.grpOptions.Location = new System.Drawing.Point(8, 8);
-			this.grpOptions.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒿᓊᓕᓞᓎᓜᑦ");
+			this.grpOptions.Name = StringDecoder.DecodeString("ᓐᓛᓙᒿᓊᓕᓞᓎᓜᑦ");
 			this.grpOptions.Size = new System.Drawing.Size(272, 88);
 			this.grpOptions.TabIndex = 0;
-			this.grpOptions.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓟᓊᓕᓞᓎᓜᒉᓢᓘᓞᒉᓠᓊᓗᓝᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
+			this.grpOptions.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓟᓊᓕᓞᓎᓜᒉᓢᓘᓞᒉᓠᓊᓗᓝᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
 			this.grpOptions.UseThemes = false;
 			this.grpOptions.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			//
 			// dtpTo
 			//
 			this.dtpTo.BackColor = System.Drawing.Color.White;
-			this.dtpTo.CustomFormat = TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
+			this.dtpTo.CustomFormat = StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
 			this.dtpTo.DateFormat = Janus.Windows.CalendarCombo.DateFormat.Custom;
 			this.dtpTo.DropDownCalendar.FirstMonth = new System.DateTime(2006, 4, 1, 0, 0, 0, 0);
-			this.dtpTo.DropDownCalendar.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.dtpTo.DropDownCalendar.HeaderFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpTo.DropDownCalendar.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpTo.DropDownCalendar.HeaderFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpTo.DropDownCalendar.Location = new System.Drawing.Point(0, 0);
-			this.dtpTo.DropDownCalendar.Name = TextHelpers.OffsetChars("ᑦ");
+			this.dtpTo.DropDownCalendar.Name = StringDecoder.DecodeString("ᑦ");
 			this.dtpTo.DropDownCalendar.Size = new System.Drawing.Size(197, 182);
 			this.dtpTo.DropDownCalendar.TabIndex = 0;
 			this.dtpTo.DropDownCalendar.VisualStyle = Janus.Windows.CalendarCombo.VisualStyle.Office2003;
-			this.dtpTo.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpTo.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpTo.Location = new System.Drawing.Point(176, 40);
-			this.dtpTo.Name = TextHelpers.OffsetChars("ᓍᓝᓙᒮᓗᓍᑦ");
+			this.dtpTo.Name = StringDecoder.DecodeString("ᓍᓝᓙᒮᓗᓍᑦ");
 			this.dtpTo.ShowDropDown = false;
 			this.dtpTo.ShowUpDown = true;
 			this.dtpTo.Size = new System.Drawing.Size(88, 21);
@@ -286,19 +286,19 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// dtpFrom
 			//
 			this.dtpFrom.BackColor = System.Drawing.Color.White;
-			this.dtpFrom.CustomFormat = TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
+			this.dtpFrom.CustomFormat = StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
 			this.dtpFrom.DateFormat = Janus.Windows.CalendarCombo.DateFormat.Custom;
 			this.dtpFrom.DropDownCalendar.FirstMonth = new System.DateTime(2006, 4, 1, 0, 0, 0, 0);
-			this.dtpFrom.DropDownCalendar.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.dtpFrom.DropDownCalendar.HeaderFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpFrom.DropDownCalendar.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpFrom.DropDownCalendar.HeaderFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpFrom.DropDownCalendar.Location = new System.Drawing.Point(0, 0);
-			this.dtpFrom.DropDownCalendar.Name = TextHelpers.OffsetChars("ᑦ");
+			this.dtpFrom.DropDownCalendar.Name = StringDecoder.DecodeString("ᑦ");
 			this.dtpFrom.DropDownCalendar.Size = new System.Drawing.Size(197, 182);
 			this.dtpFrom.DropDownCalendar.TabIndex = 0;
 			this.dtpFrom.DropDownCalendar.VisualStyle = Janus.Windows.CalendarCombo.VisualStyle.Office2003;
-			this.dtpFrom.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dtpFrom.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dtpFrom.Location = new System.Drawing.Point(56, 40);
-			this.dtpFrom.Name = TextHelpers.OffsetChars("ᓍᓝᓙᒼᓝᓊᓛᓝᑦ");
+			this.dtpFrom.Name = StringDecoder.DecodeString("ᓍᓝᓙᒼᓝᓊᓛᓝᑦ");
 			this.dtpFrom.ShowDropDown = false;
 			this.dtpFrom.ShowUpDown = true;
 			this.dtpFrom.Size = new System.Drawing.Size(88, 21);
@@ -311,23 +311,23 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lblTo
 			//
 			this.lblTo.BackColor = System.Drawing.Color.Transparent;
-			this.lblTo.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblTo.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblTo.Location = new System.Drawing.Point(152, 40);
-			this.lblTo.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒮᓗᓍᑦ");
+			this.lblTo.Name = StringDecoder.DecodeString("ᓕᓋᓕᒮᓗᓍᑦ");
 			this.lblTo.Size = new System.Drawing.Size(16, 23);
 			this.lblTo.TabIndex = 6;
-			this.lblTo.Text = TextHelpers.OffsetChars("ᓝᓘᑦ");
+			this.lblTo.Text = StringDecoder.DecodeString("ᓝᓘᑦ");
 			this.lblTo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			//
 			// lblFrom
 			//
 			this.lblFrom.BackColor = System.Drawing.Color.Transparent;
-			this.lblFrom.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblFrom.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblFrom.Location = new System.Drawing.Point(8, 40);
-			this.lblFrom.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒼᓝᓊᓛᓝᑦ");
+			this.lblFrom.Name = StringDecoder.DecodeString("ᓕᓋᓕᒼᓝᓊᓛᓝᑦ");
 			this.lblFrom.Size = new System.Drawing.Size(48, 23);
 			this.lblFrom.TabIndex = 4;
-			this.lblFrom.Text = TextHelpers.OffsetChars("ᒭᓊᓝᓎᓜᑦ");
+			this.lblFrom.Text = StringDecoder.DecodeString("ᒭᓊᓝᓎᓜᑦ");
 			this.lblFrom.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			//
 			// chkWeighted
@@ -335,11 +335,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.chkWeighted.Checked = true;
 			this.chkWeighted.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.chkWeighted.Location = new System.Drawing.Point(8, 64);
-			this.chkWeighted.Name = TextHelpers.OffsetChars("ᓌᓑᓔᓀᓎᓒᓐᓑᓝᓎᓍᑦ");
+			this.chkWeighted.Name = StringDecoder.DecodeString("ᓌᓑᓔᓀᓎᓒᓐᓑᓝᓎᓍᑦ");
 			this.chkWeighted.ShowFocusRectangle = false;
 			this.chkWeighted.Size = new System.Drawing.Size(160, 23);
 			this.chkWeighted.TabIndex = 8;
-			this.chkWeighted.Text = TextHelpers.OffsetChars("ᒾᓜᓎᒉᓠᓎᓒᓐᓑᓝᓎᓍᒉᓟᓊᓕᓞᓎᓜᑦ");
+			this.chkWeighted.Text = StringDecoder.DecodeString("ᒾᓜᓎᒉᓠᓎᓒᓐᓑᓝᓎᓍᒉᓟᓊᓕᓞᓎᓜᑦ");
 			this.chkWeighted.UseThemes = false;
 			this.chkWeighted.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.chkWeighted.CheckedChanged += new System.EventHandler(this.chkWeighted_CheckedChanged);
@@ -347,14 +347,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// rbOtherMeasure
 			//
 			this.rbOtherMeasure.BackColor = System.Drawing.Color.Transparent;
-			this.rbOtherMeasure.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbOtherMeasure.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbOtherMeasure.Location = new System.Drawing.Point(88, 16);
-			this.rbOtherMeasure.Name = TextHelpers.OffsetChars("ᓛᓋᒹᓛᓘᓏᓒᓝᑦ");
+			this.rbOtherMeasure.Name = StringDecoder.DecodeString("ᓛᓋᒹᓛᓘᓏᓒᓝᑦ");
 			this.rbOtherMeasure.ShowFocusRectangle = false;
 			this.rbOtherMeasure.Size = new System.Drawing.Size(56, 23);
 			this.rbOtherMeasure.TabIndex = 1;
 			this.rbOtherMeasure.TabStop = false;
-			this.rbOtherMeasure.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓏᓒᓝᑦ");
+			this.rbOtherMeasure.Text = StringDecoder.DecodeString("ᒹᓛᓘᓏᓒᓝᑦ");
 			this.rbOtherMeasure.UseThemes = false;
 			this.rbOtherMeasure.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbOtherMeasure.CheckedChanged += new System.EventHandler(this.Measure_CheckedChanged);
@@ -363,13 +363,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			//
 			this.rbSales.BackColor = System.Drawing.Color.Transparent;
 			this.rbSales.Checked = true;
-			this.rbSales.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbSales.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbSales.Location = new System.Drawing.Point(8, 16);
-			this.rbSales.Name = TextHelpers.OffsetChars("ᓛᓋᒼᓊᓕᓎᓜᑦ");
+			this.rbSales.Name = StringDecoder.DecodeString("ᓛᓋᒼᓊᓕᓎᓜᑦ");
 			this.rbSales.ShowFocusRectangle = false;
 			this.rbSales.Size = new System.Drawing.Size(56, 23);
 			this.rbSales.TabIndex = 0;
-			this.rbSales.Text = TextHelpers.OffsetChars("ᒼᓊᓕᓎᓜᑦ");
+			this.rbSales.Text = StringDecoder.DecodeString("ᒼᓊᓕᓎᓜᑦ");
 			this.rbSales.UseThemes = false;
 			this.rbSales.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbSales.CheckedChanged += new System.EventHandler(this.Measure_CheckedChanged);
@@ -377,11 +377,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// chkCumulative
 			//
 			this.chkCumulative.Location = new System.Drawing.Point(176, 16);
-			this.chkCumulative.Name = TextHelpers.OffsetChars("ᓌᓑᓔᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
+			this.chkCumulative.Name = StringDecoder.DecodeString("ᓌᓑᓔᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
 			this.chkCumulative.ShowFocusRectangle = false;
 			this.chkCumulative.Size = new System.Drawing.Size(88, 23);
 			this.chkCumulative.TabIndex = 3;
-			this.chkCumulative.Text = TextHelpers.OffsetChars("ᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
+			this.chkCumulative.Text = StringDecoder.DecodeString("ᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
 			this.chkCumulative.UseThemes = false;
 			this.chkCumulative.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.chkCumulative.CheckedChanged += new System.EventHandler(this.chkCumulative_CheckedChanged);
@@ -391,26 +391,26 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.grpResultType.BackColor = System.Drawing.Color.Transparent;
 			this.grpResultType.Controls.Add(this.rbForecast);
 			this.grpResultType.Controls.Add(this.rbActual);
-			this.grpResultType.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.grpResultType.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.grpResultType.Location = new System.Drawing.Point(8, 104);
-			this.grpResultType.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒹᓒᓎᒭᓊᓝᓊᑦ");
+			this.grpResultType.Name = StringDecoder.DecodeString("ᓐᓛᓙᒹᓒᓎᒭᓊᓝᓊᑦ");
 			this.grpResultType.Size = new System.Drawing.Size(272, 40);
 			this.grpResultType.TabIndex = 1;
-			this.grpResultType.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓙᓒᓎᒉᓌᓑᓊᓛᓝᒉᓍᓊᓝᓊᒉᓝᓘᒉᓍᓒᓜᓙᓕᓊᓢᑦ");
+			this.grpResultType.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓙᓒᓎᒉᓌᓑᓊᓛᓝᒉᓍᓊᓝᓊᒉᓝᓘᒉᓍᓒᓜᓙᓕᓊᓢᑦ");
 			this.grpResultType.UseThemes = false;
 			this.grpResultType.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			//
 			// rbForecast
 			//
 			this.rbForecast.BackColor = System.Drawing.Color.Transparent;
-			this.rbForecast.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbForecast.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbForecast.Location = new System.Drawing.Point(88, 16);
-			this.rbForecast.Name = TextHelpers.OffsetChars("ᓛᓋᒯᓘᓛᓎᓌᓊᓜᓝᓜᑦ");
+			this.rbForecast.Name = StringDecoder.DecodeString("ᓛᓋᒯᓘᓛᓎᓌᓊᓜᓝᓜᑦ");
 			this.rbForecast.ShowFocusRectangle = false;
 			this.rbForecast.Size = new System.Drawing.Size(80, 23);
 			this.rbForecast.TabIndex = 1;
 			this.rbForecast.TabStop = false;
-			this.rbForecast.Text = TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᓜᑦ");
+			this.rbForecast.Text = StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᓜᑦ");
 			this.rbForecast.UseThemes = false;
 			this.rbForecast.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbForecast.CheckedChanged += new System.EventHandler(this.ResultType_CheckedChanged);
@@ -419,13 +419,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			//
 			this.rbActual.BackColor = System.Drawing.Color.Transparent;
 			this.rbActual.Checked = true;
-			this.rbActual.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbActual.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbActual.Location = new System.Drawing.Point(8, 16);
-			this.rbActual.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓌᓝᓞᓊᓕᓜᑦ");
+			this.rbActual.Name = StringDecoder.DecodeString("ᓛᓋᒪᓌᓝᓞᓊᓕᓜᑦ");
 			this.rbActual.ShowFocusRectangle = false;
 			this.rbActual.Size = new System.Drawing.Size(72, 23);
 			this.rbActual.TabIndex = 0;
-			this.rbActual.Text = TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᓜᑦ");
+			this.rbActual.Text = StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᓜᑦ");
 			this.rbActual.UseThemes = false;
 			this.rbActual.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbActual.CheckedChanged += new System.EventHandler(this.ResultType_CheckedChanged);
@@ -441,23 +441,23 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.grpBreakdown.Controls.Add(this.lblProductGroup);
 			this.grpBreakdown.Controls.Add(this.cboProductGroup);
 			this.grpBreakdown.Controls.Add(this.rbProductGroup);
-			this.grpBreakdown.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.grpBreakdown.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.grpBreakdown.Location = new System.Drawing.Point(8, 152);
-			this.grpBreakdown.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒹᓒᓎᒼᓎᓐᓖᓎᓗᓝᑦ");
+			this.grpBreakdown.Name = StringDecoder.DecodeString("ᓐᓛᓙᒹᓒᓎᒼᓎᓐᓖᓎᓗᓝᑦ");
 			this.grpBreakdown.Size = new System.Drawing.Size(272, 168);
 			this.grpBreakdown.TabIndex = 2;
-			this.grpBreakdown.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓙᓒᓎᒉᓌᓑᓊᓛᓝᒉᓜᓎᓐᓖᓎᓗᓝᓜᒉᓝᓘᒉᓍᓒᓜᓙᓕᓊᓢᑦ");
+			this.grpBreakdown.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓙᓒᓎᒉᓌᓑᓊᓛᓝᒉᓜᓎᓐᓖᓎᓗᓝᓜᒉᓝᓘᒉᓍᓒᓜᓙᓕᓊᓢᑦ");
 			this.grpBreakdown.UseThemes = false;
 			this.grpBreakdown.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			//
 			// cboCompanyGroup
 			//
 			this.cboCompanyGroup.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-			this.cboCompanyGroup.DropListFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.cboCompanyGroup.DropListFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.cboCompanyGroup.Enabled = false;
 			this.cboCompanyGroup.FlatBorderColor = System.Drawing.Color.Gray;
 			this.cboCompanyGroup.Location = new System.Drawing.Point(72, 64);
-			this.cboCompanyGroup.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+			this.cboCompanyGroup.Name = StringDecoder.DecodeString("ᓕᓜᓝᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
 			this.cboCompanyGroup.Size = new System.Drawing.Size(192, 21);
 			this.cboCompanyGroup.TabIndex = 7;
 			this.cboCompanyGroup.UseThemes = false;
@@ -467,25 +467,25 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lblCompanyGroup
 			//
 			this.lblCompanyGroup.BackColor = System.Drawing.Color.Transparent;
-			this.lblCompanyGroup.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblCompanyGroup.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblCompanyGroup.Location = new System.Drawing.Point(24, 64);
-			this.lblCompanyGroup.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒼᓎᓕᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+			this.lblCompanyGroup.Name = StringDecoder.DecodeString("ᓕᓋᓕᒼᓎᓕᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
 			this.lblCompanyGroup.Size = new System.Drawing.Size(40, 23);
 			this.lblCompanyGroup.TabIndex = 6;
-			this.lblCompanyGroup.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᑦ");
+			this.lblCompanyGroup.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᑦ");
 			this.lblCompanyGroup.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			//
 			// rbCompanyGroup
 			//
 			this.rbCompanyGroup.BackColor = System.Drawing.Color.Transparent;
-			this.rbCompanyGroup.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbCompanyGroup.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbCompanyGroup.Location = new System.Drawing.Point(8, 40);
-			this.rbCompanyGroup.Name = TextHelpers.OffsetChars("ᓛᓋᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+			this.rbCompanyGroup.Name = StringDecoder.DecodeString("ᓛᓋᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
 			this.rbCompanyGroup.ShowFocusRectangle = false;
 			this.rbCompanyGroup.Size = new System.Drawing.Size(176, 23);
 			this.rbCompanyGroup.TabIndex = 5;
 			this.rbCompanyGroup.TabStop = false;
-			this.rbCompanyGroup.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
+			this.rbCompanyGroup.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
 			this.rbCompanyGroup.UseThemes = false;
 			this.rbCompanyGroup.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbCompanyGroup.CheckedChanged += new System.EventHandler(this.Breakdown_CheckedChanged);
@@ -494,13 +494,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			//
 			this.rbCompany.BackColor = System.Drawing.Color.Transparent;
 			this.rbCompany.Checked = true;
-			this.rbCompany.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbCompany.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbCompany.Location = new System.Drawing.Point(8, 16);
-			this.rbCompany.Name = TextHelpers.OffsetChars("ᓛᓋᒬᓘᓖᓙᓊᓗᓢᑦ");
+			this.rbCompany.Name = StringDecoder.DecodeString("ᓛᓋᒬᓘᓖᓙᓊᓗᓢᑦ");
 			this.rbCompany.ShowFocusRectangle = false;
 			this.rbCompany.Size = new System.Drawing.Size(104, 23);
 			this.rbCompany.TabIndex = 1;
-			this.rbCompany.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᑦ");
+			this.rbCompany.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ");
 			this.rbCompany.UseThemes = false;
 			this.rbCompany.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbCompany.CheckedChanged += new System.EventHandler(this.Breakdown_CheckedChanged);
@@ -508,14 +508,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// rbProduct
 			//
 			this.rbProduct.BackColor = System.Drawing.Color.Transparent;
-			this.rbProduct.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbProduct.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbProduct.Location = new System.Drawing.Point(8, 88);
-			this.rbProduct.Name = TextHelpers.OffsetChars("ᓛᓋᒹᓛᓘᓍᓞᓌᓝᑦ");
+			this.rbProduct.Name = StringDecoder.DecodeString("ᓛᓋᒹᓛᓘᓍᓞᓌᓝᑦ");
 			this.rbProduct.ShowFocusRectangle = false;
 			this.rbProduct.Size = new System.Drawing.Size(72, 23);
 			this.rbProduct.TabIndex = 0;
 			this.rbProduct.TabStop = false;
-			this.rbProduct.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᑦ");
+			this.rbProduct.Text = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ");
 			this.rbProduct.UseThemes = false;
 			this.rbProduct.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbProduct.CheckedChanged += new System.EventHandler(this.Breakdown_CheckedChanged);
@@ -523,22 +523,22 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lblProductGroup
 			//
 			this.lblProductGroup.BackColor = System.Drawing.Color.Transparent;
-			this.lblProductGroup.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblProductGroup.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblProductGroup.Location = new System.Drawing.Point(24, 136);
-			this.lblProductGroup.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒼᓎᓕᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+			this.lblProductGroup.Name = StringDecoder.DecodeString("ᓕᓋᓕᒼᓎᓕᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
 			this.lblProductGroup.Size = new System.Drawing.Size(40, 23);
 			this.lblProductGroup.TabIndex = 3;
-			this.lblProductGroup.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᑦ");
+			this.lblProductGroup.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᑦ");
 			this.lblProductGroup.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			//
 			// cboProductGroup
 			//
 			this.cboProductGroup.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-			this.cboProductGroup.DropListFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.cboProductGroup.DropListFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.cboProductGroup.Enabled = false;
 			this.cboProductGroup.FlatBorderColor = System.Drawing.Color.Gray;
 			this.cboProductGroup.Location = new System.Drawing.Point(72, 136);
-			this.cboProductGroup.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+			this.cboProductGroup.Name = StringDecoder.DecodeString("ᓕᓜᓝᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
 			this.cboProductGroup.Size = new System.Drawing.Size(192, 21);
 			this.cboProductGroup.TabIndex = 4;
 			this.cboProductGroup.UseThemes = false;
@@ -548,14 +548,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// rbProductGroup
 			//
 			this.rbProductGroup.BackColor = System.Drawing.Color.Transparent;
-			this.rbProductGroup.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.rbProductGroup.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.rbProductGroup.Location = new System.Drawing.Point(8, 112);
-			this.rbProductGroup.Name = TextHelpers.OffsetChars("ᓛᓋᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+			this.rbProductGroup.Name = StringDecoder.DecodeString("ᓛᓋᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
 			this.rbProductGroup.ShowFocusRectangle = false;
 			this.rbProductGroup.Size = new System.Drawing.Size(144, 23);
 			this.rbProductGroup.TabIndex = 2;
 			this.rbProductGroup.TabStop = false;
-			this.rbProductGroup.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
+			this.rbProductGroup.Text = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
 			this.rbProductGroup.UseThemes = false;
 			this.rbProductGroup.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
 			this.rbProductGroup.CheckedChanged += new System.EventHandler(this.Breakdown_CheckedChanged);
@@ -572,8 +572,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			monthlyArea.AxisX.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Months;
 			monthlyArea.AxisX.LabelsAutoFit = false;
 			monthlyArea.AxisX.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels | Dundas.Charting.WinControl.LabelsAutoFitStyle.LabelsAngleStep90;
-			monthlyArea.AxisX.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			monthlyArea.AxisX.LabelStyle.Format = TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᑦ");
+			monthlyArea.AxisX.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyArea.AxisX.LabelStyle.Format = StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᑦ");
 			monthlyArea.AxisX.LabelStyle.Interval = 1;
 			monthlyArea.AxisX.LabelStyle.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Months;
 			monthlyArea.AxisX.MajorGrid.Enabled = false;
@@ -592,11 +592,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			monthlyArea.AxisX.ScrollBar.BackColor = System.Drawing.Color.WhiteSmoke;
 			monthlyArea.AxisX.ScrollBar.ButtonColor = System.Drawing.Color.Gainsboro;
 			monthlyArea.AxisX.ScrollBar.LineColor = System.Drawing.Color.DimGray;
-			monthlyArea.AxisX.Title = TextHelpers.OffsetChars("ᒶᓘᓗᓝᓑᑦ");
+			monthlyArea.AxisX.Title = StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ");
 			monthlyArea.AxisX.TitleColor = System.Drawing.Color.Red;
-			monthlyArea.AxisX.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyArea.AxisX.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			monthlyArea.AxisX2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			monthlyArea.AxisX2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyArea.AxisX2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			monthlyArea.AxisX2.LabelStyle.Interval = 0;
 			monthlyArea.AxisX2.LabelStyle.IntervalOffset = 0;
 			monthlyArea.AxisX2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -610,8 +610,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			monthlyArea.AxisX2.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			monthlyArea.AxisX2.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			monthlyArea.AxisY.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			monthlyArea.AxisY.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			monthlyArea.AxisY.LabelStyle.Format = TextHelpers.OffsetChars("ᒷᒙᑦ");
+			monthlyArea.AxisY.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyArea.AxisY.LabelStyle.Format = StringDecoder.DecodeString("ᒷᒙᑦ");
 			monthlyArea.AxisY.LabelStyle.Interval = 0;
 			monthlyArea.AxisY.LabelStyle.IntervalOffset = 0;
 			monthlyArea.AxisY.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -626,12 +626,12 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			monthlyArea.AxisY.MajorTickMark.IntervalOffset = 0;
 			monthlyArea.AxisY.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			monthlyArea.AxisY.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
-			monthlyArea.AxisY.Title = TextHelpers.OffsetChars("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
+			monthlyArea.AxisY.Title = StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
 			monthlyArea.AxisY.TitleColor = System.Drawing.Color.Red;
-			monthlyArea.AxisY.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyArea.AxisY.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			monthlyArea.AxisY2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			monthlyArea.AxisY2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			monthlyArea.AxisY2.LabelStyle.Format = TextHelpers.OffsetChars("ᒌᒕᒌᒌᒙᑦ");
+			monthlyArea.AxisY2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyArea.AxisY2.LabelStyle.Format = StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ");
 			monthlyArea.AxisY2.LabelStyle.Interval = 0;
 			monthlyArea.AxisY2.LabelStyle.IntervalOffset = 0;
 			monthlyArea.AxisY2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -648,67 +648,67 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			monthlyArea.CursorX.SelectionColor = System.Drawing.Color.Gainsboro;
 			monthlyArea.CursorX.UserEnabled = true;
 			monthlyArea.CursorX.UserSelection = true;
-			monthlyArea.Name = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			monthlyArea.Name = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
 			this.chtMonthly.ChartAreas.Add(monthlyArea);
 			this.chtMonthly.ContextMenu = this.cmnuMonthly;
 			monthlyLegend.AutoFitText = false;
 			monthlyLegend.BackColor = System.Drawing.Color.Transparent;
 			monthlyLegend.Docking = Dundas.Charting.WinControl.LegendDocking.Top;
-			monthlyLegend.DockToChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			monthlyLegend.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			monthlyLegend.Name = TextHelpers.OffsetChars("ᒭᓎᓏᓊᓞᓕᓝᑦ");
+			monthlyLegend.DockToChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			monthlyLegend.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyLegend.Name = StringDecoder.DecodeString("ᒭᓎᓏᓊᓞᓕᓝᑦ");
 			this.chtMonthly.Legends.Add(monthlyLegend);
 			this.chtMonthly.Location = new System.Drawing.Point(288, 8);
-			this.chtMonthly.Name = TextHelpers.OffsetChars("ᓌᓑᓝᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᑦ");
+			this.chtMonthly.Name = StringDecoder.DecodeString("ᓌᓑᓝᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᑦ");
 			this.chtMonthly.Palette = Dundas.Charting.WinControl.ChartColorPalette.BrightPastel;
-			axisSeries.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			axisSeries.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+			axisSeries.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			axisSeries.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 			axisSeries.Color = System.Drawing.Color.White;
-			axisSeries.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			axisSeries.Name = TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ");
+			axisSeries.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			axisSeries.Name = StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ");
 			axisSeries.ShowInLegend = false;
 			axisSeries.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
 			axisSeries.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
 			targetSeries.BorderWidth = 2;
-			targetSeries.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			targetSeries.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+			targetSeries.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			targetSeries.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 			targetSeries.Color = System.Drawing.Color.Red;
-			targetSeries.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			targetSeries.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			targetSeries.FontColor = System.Drawing.Color.Red;
-			targetSeries.LabelFormat = TextHelpers.OffsetChars("ᒷᒙᑦ");
-			targetSeries.LegendText = TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ");
+			targetSeries.LabelFormat = StringDecoder.DecodeString("ᒷᒙᑦ");
+			targetSeries.LegendText = StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ");
 			targetSeries.MarkerBorderColor = System.Drawing.Color.Red;
 			targetSeries.MarkerColor = System.Drawing.Color.Transparent;
 			targetSeries.MarkerStyle = Dundas.Charting.WinControl.MarkerStyle.Circle;
-			targetSeries.Name = TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ");
+			targetSeries.Name = StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ");
 			targetSeries.ShowLabelAsValue = true;
 			targetSeries.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
 			targetSeries.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
 			projectionSeries.BorderWidth = 2;
-			projectionSeries.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			projectionSeries.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+			projectionSeries.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			projectionSeries.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 			projectionSeries.Color = System.Drawing.Color.Blue;
-			projectionSeries.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			projectionSeries.LabelFormat = TextHelpers.OffsetChars("ᒷᒙᑦ");
-			projectionSeries.LegendText = TextHelpers.OffsetChars("ᒹᓛᓘᓓᓎᓌᓝᓎᓍᑦ");
+			projectionSeries.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			projectionSeries.LabelFormat = StringDecoder.DecodeString("ᒷᒙᑦ");
+			projectionSeries.LegendText = StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᓎᓍᑦ");
 			projectionSeries.MarkerBorderColor = System.Drawing.Color.Black;
 			projectionSeries.MarkerColor = System.Drawing.Color.Transparent;
 			projectionSeries.MarkerStyle = Dundas.Charting.WinControl.MarkerStyle.Circle;
-			projectionSeries.Name = TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ");
+			projectionSeries.Name = StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ");
 			projectionSeries.ShowLabelAsValue = true;
 			projectionSeries.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
 			projectionSeries.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
 			actualSeries.BorderWidth = 3;
-			actualSeries.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			actualSeries.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+			actualSeries.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			actualSeries.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 			actualSeries.Color = System.Drawing.Color.Lime;
-			actualSeries.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			actualSeries.LabelFormat = TextHelpers.OffsetChars("ᒷᒙᑦ");
-			actualSeries.LegendText = TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᑦ");
+			actualSeries.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			actualSeries.LabelFormat = StringDecoder.DecodeString("ᒷᒙᑦ");
+			actualSeries.LegendText = StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᑦ");
 			actualSeries.MarkerBorderColor = System.Drawing.Color.Black;
 			actualSeries.MarkerColor = System.Drawing.Color.Transparent;
 			actualSeries.MarkerStyle = Dundas.Charting.WinControl.MarkerStyle.Circle;
-			actualSeries.Name = TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᑦ");
+			actualSeries.Name = StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᑦ");
 			actualSeries.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
 			actualSeries.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
 			this.chtMonthly.Series.Add(axisSeries);
@@ -718,8 +718,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.chtMonthly.Size = new System.Drawing.Size(432, 240);
 			this.chtMonthly.TabIndex = 6;
 			monthlyTitle.Color = System.Drawing.Color.White;
-			monthlyTitle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			monthlyTitle.Text = TextHelpers.OffsetChars("ᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᒉᒬᓑᓊᓛᓝᑦ");
+			monthlyTitle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			monthlyTitle.Text = StringDecoder.DecodeString("ᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᒉᒬᓑᓊᓛᓝᑦ");
 			this.chtMonthly.Titles.Add(monthlyTitle);
 			this.cmnuMonthly.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 																				this.mnuDataLabels,
@@ -734,41 +734,41 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.mnuDataLabels.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 																			   this.mnuProjectionLabels,
 																			   this.mnuTargetLabels});
-			this.mnuDataLabels.Text = TextHelpers.OffsetChars("ᒽᓘᓐᓐᓕᓎᒉᒵᓊᓋᓎᓕᓜᑦ");
+			this.mnuDataLabels.Text = StringDecoder.DecodeString("ᒽᓘᓐᓐᓕᓎᒉᒵᓊᓋᓎᓕᓜᑦ");
 			//
 			// mnuProjectionLabels
 			//
 			this.mnuProjectionLabels.Index = 0;
-			this.mnuProjectionLabels.Text = TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᒉᒘᒉᒯᓘᓛᓎᓌᓊᓜᓝᑦ");
+			this.mnuProjectionLabels.Text = StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᒉᒘᒉᒯᓘᓛᓎᓌᓊᓜᓝᑦ");
 			this.mnuProjectionLabels.Click += new System.EventHandler(this.mnuProjectionLabels_Click);
 			//
 			// mnuTargetLabels
 			//
 			this.mnuTargetLabels.Index = 1;
-			this.mnuTargetLabels.Text = TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ");
+			this.mnuTargetLabels.Text = StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ");
 			this.mnuTargetLabels.Click += new System.EventHandler(this.mnuTargetLabels_Click);
 			//
 			// mnuLegend
 			//
 			this.mnuLegend.Index = 1;
-			this.mnuLegend.Text = TextHelpers.OffsetChars("ᒽᓘᓐᓐᓕᓎᒉᒵᓎᓐᓎᓗᓍᑦ");
+			this.mnuLegend.Text = StringDecoder.DecodeString("ᒽᓘᓐᓐᓕᓎᒉᒵᓎᓐᓎᓗᓍᑦ");
 			this.mnuLegend.Click += new System.EventHandler(this.mnuLegend_Click);
 			//
 			// mnuResetDates
 			//
 			this.mnuResetDates.Index = 2;
-			this.mnuResetDates.Text = TextHelpers.OffsetChars("ᒻᓎᓜᓎᓝᒉᒭᓊᓝᓎᓜᑦ");
+			this.mnuResetDates.Text = StringDecoder.DecodeString("ᒻᓎᓜᓎᓝᒉᒭᓊᓝᓎᓜᑦ");
 			this.mnuResetDates.Click += new System.EventHandler(this.mnuResetDates_Click);
 			//
 			// mnuSeparator
 			//
 			this.mnuSeparator.Index = 3;
-			this.mnuSeparator.Text = TextHelpers.OffsetChars("ᒖᑦ");
+			this.mnuSeparator.Text = StringDecoder.DecodeString("ᒖᑦ");
 			//
 			// mnuPerformanceReport
 			//
 			this.mnuPerformanceReport.Index = 4;
-			this.mnuPerformanceReport.Text = TextHelpers.OffsetChars("ᒿᓒᓎᓠᒉᒻᓎᓙᓘᓛᓝᑦ");
+			this.mnuPerformanceReport.Text = StringDecoder.DecodeString("ᒿᓒᓎᓠᒉᒻᓎᓙᓘᓛᓝᑦ");
 			this.mnuPerformanceReport.Click += new System.EventHandler(this.mnuPerformanceReport_Click);
 			//
 			// chtBreakdown
@@ -779,7 +779,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.chtBreakdown.BorderSkin.SkinStyle = Dundas.Charting.WinControl.BorderSkinStyle.FrameTitle1;
 			breakdownArea.Area3DStyle.Enable3D = true;
 			breakdownArea.AxisX.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.IncreaseFont | Dundas.Charting.WinControl.LabelsAutoFitStyle.DecreaseFont | Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels | Dundas.Charting.WinControl.LabelsAutoFitStyle.LabelsAngleStep30 | Dundas.Charting.WinControl.LabelsAutoFitStyle.LabelsAngleStep45 | Dundas.Charting.WinControl.LabelsAutoFitStyle.LabelsAngleStep90;
-			breakdownArea.AxisX.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownArea.AxisX.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			breakdownArea.AxisX.LabelStyle.Interval = 0;
 			breakdownArea.AxisX.LabelStyle.IntervalOffset = 0;
 			breakdownArea.AxisX.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -801,11 +801,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			breakdownArea.AxisX.ScrollBar.BackColor = System.Drawing.Color.Gainsboro;
 			breakdownArea.AxisX.ScrollBar.ButtonColor = System.Drawing.Color.Gainsboro;
 			breakdownArea.AxisX.ScrollBar.LineColor = System.Drawing.Color.DimGray;
-			breakdownArea.AxisX.Title = TextHelpers.OffsetChars("ᒶᓘᓗᓝᓑᑦ");
+			breakdownArea.AxisX.Title = StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ");
 			breakdownArea.AxisX.TitleColor = System.Drawing.Color.Red;
-			breakdownArea.AxisX.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownArea.AxisX.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			breakdownArea.AxisX2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			breakdownArea.AxisX2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownArea.AxisX2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			breakdownArea.AxisX2.LabelStyle.Interval = 0;
 			breakdownArea.AxisX2.LabelStyle.IntervalOffset = 0;
 			breakdownArea.AxisX2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -819,8 +819,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			breakdownArea.AxisX2.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			breakdownArea.AxisX2.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			breakdownArea.AxisY.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			breakdownArea.AxisY.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			breakdownArea.AxisY.LabelStyle.Format = TextHelpers.OffsetChars("ᒷᒙᑦ");
+			breakdownArea.AxisY.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownArea.AxisY.LabelStyle.Format = StringDecoder.DecodeString("ᒷᒙᑦ");
 			breakdownArea.AxisY.LabelStyle.Interval = 0;
 			breakdownArea.AxisY.LabelStyle.IntervalOffset = 0;
 			breakdownArea.AxisY.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -835,12 +835,12 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			breakdownArea.AxisY.MajorTickMark.IntervalOffset = 0;
 			breakdownArea.AxisY.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			breakdownArea.AxisY.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
-			breakdownArea.AxisY.Title = TextHelpers.OffsetChars("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
+			breakdownArea.AxisY.Title = StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
 			breakdownArea.AxisY.TitleColor = System.Drawing.Color.Red;
-			breakdownArea.AxisY.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownArea.AxisY.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			breakdownArea.AxisY2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			breakdownArea.AxisY2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			breakdownArea.AxisY2.LabelStyle.Format = TextHelpers.OffsetChars("ᒌᒕᒌᒌᒙᑦ");
+			breakdownArea.AxisY2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownArea.AxisY2.LabelStyle.Format = StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ");
 			breakdownArea.AxisY2.LabelStyle.Interval = 0;
 			breakdownArea.AxisY2.LabelStyle.IntervalOffset = 0;
 			breakdownArea.AxisY2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -859,36 +859,36 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			breakdownArea.CursorX.SelectionColor = System.Drawing.Color.Gainsboro;
 			breakdownArea.CursorX.UserEnabled = true;
 			breakdownArea.CursorX.UserSelection = true;
-			breakdownArea.Name = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			breakdownArea.Name = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
 			this.chtBreakdown.ChartAreas.Add(breakdownArea);
 			this.chtBreakdown.ContextMenu = this.cmnuBreakdown;
 			breakdownLegend.Alignment = System.Drawing.StringAlignment.Far;
 			breakdownLegend.AutoFitText = false;
 			breakdownLegend.BackColor = System.Drawing.Color.Transparent;
-			breakdownLegend.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			breakdownLegend.Name = TextHelpers.OffsetChars("ᒭᓎᓏᓊᓞᓕᓝᑦ");
+			breakdownLegend.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownLegend.Name = StringDecoder.DecodeString("ᒭᓎᓏᓊᓞᓕᓝᑦ");
 			this.chtBreakdown.Legends.Add(breakdownLegend);
 			this.chtBreakdown.Location = new System.Drawing.Point(288, 256);
-			this.chtBreakdown.Name = TextHelpers.OffsetChars("ᓌᓑᓝᒹᓒᓎᑦ");
+			this.chtBreakdown.Name = StringDecoder.DecodeString("ᓌᓑᓝᒹᓒᓎᑦ");
 			this.chtBreakdown.Palette = Dundas.Charting.WinControl.ChartColorPalette.Bright;
 			pieSeries.BorderColor = System.Drawing.Color.FromArgb(((System.Byte)(120)), ((System.Byte)(50)), ((System.Byte)(50)), ((System.Byte)(50)));
-			pieSeries.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			pieSeries.ChartType = TextHelpers.OffsetChars("ᒹᓒᓎᑦ");
+			pieSeries.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			pieSeries.ChartType = StringDecoder.DecodeString("ᒹᓒᓎᑦ");
 			pieSeries.Color = System.Drawing.Color.Black;
-			pieSeries.CustomAttributes = TextHelpers.OffsetChars("ᒵᓊᓋᓎᓕᒼᓝᓢᓕᓎᒦᒭᓒᓜᓊᓋᓕᓎᓍᑦ");
-			pieSeries.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			pieSeries.CustomAttributes = StringDecoder.DecodeString("ᒵᓊᓋᓎᓕᒼᓝᓢᓕᓎᒦᒭᓒᓜᓊᓋᓕᓎᓍᑦ");
+			pieSeries.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			pieSeries.FontAngle = 45;
 			pieSeries.MarkerBorderColor = System.Drawing.Color.Black;
 			pieSeries.MarkerColor = System.Drawing.Color.Transparent;
-			pieSeries.Name = TextHelpers.OffsetChars("ᒹᓒᓎᑦ");
+			pieSeries.Name = StringDecoder.DecodeString("ᒹᓒᓎᑦ");
 			pieSeries.XValueType = Dundas.Charting.WinControl.ChartValueTypes.String;
 			pieSeries.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
 			this.chtBreakdown.Series.Add(pieSeries);
 			this.chtBreakdown.Size = new System.Drawing.Size(432, 240);
 			this.chtBreakdown.TabIndex = 7;
 			breakdownTitle.Color = System.Drawing.Color.White;
-			breakdownTitle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			breakdownTitle.Text = TextHelpers.OffsetChars("ᒼᓎᓐᓖᓎᓗᓝᒉᒬᓑᓊᓛᓝᑦ");
+			breakdownTitle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			breakdownTitle.Text = StringDecoder.DecodeString("ᒼᓎᓐᓖᓎᓗᓝᒉᒬᓑᓊᓛᓝᑦ");
 			this.chtBreakdown.Titles.Add(breakdownTitle);
 			this.chtBreakdown.MouseDown += new System.Windows.Forms.MouseEventHandler(this.chtBreakdown_MouseDown);
 			this.cmnuBreakdown.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
@@ -898,37 +898,37 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// mnuSummaryReport
 			//
 			this.mnuSummaryReport.Index = 0;
-			this.mnuSummaryReport.Text = TextHelpers.OffsetChars("ᒼᓞᓖᓖᓊᓛᓢᒉᒻᓎᓙᓘᓛᓝᑦ");
+			this.mnuSummaryReport.Text = StringDecoder.DecodeString("ᒼᓞᓖᓖᓊᓛᓢᒉᒻᓎᓙᓘᓛᓝᑦ");
 			this.mnuSummaryReport.Click += new System.EventHandler(this.mnuSummaryReport_Click);
 			//
 			// mnuDetailReport
 			//
 			this.mnuDetailReport.Index = 1;
-			this.mnuDetailReport.Text = TextHelpers.OffsetChars("ᒭᓎᓝᓊᓒᓕᒉᒻᓎᓙᓘᓛᓝᑦ");
+			this.mnuDetailReport.Text = StringDecoder.DecodeString("ᒭᓎᓝᓊᓒᓕᒉᒻᓎᓙᓘᓛᓝᑦ");
 			this.mnuDetailReport.Click += new System.EventHandler(this.mnuDetailReport_Click);
 			//
 			// lblZoomHint
 			//
 			this.lblZoomHint.BackColor = System.Drawing.Color.Transparent;
-			this.lblZoomHint.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblZoomHint.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblZoomHint.ForeColor = System.Drawing.Color.Blue;
 			this.lblZoomHint.Location = new System.Drawing.Point(8, 360);
-			this.lblZoomHint.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒸᓙᓎᓗᒼᓞᓖᓖᓊᓛᓢᑦ");
+			this.lblZoomHint.Name = StringDecoder.DecodeString("ᓕᓋᓕᒸᓙᓎᓗᒼᓞᓖᓖᓊᓛᓢᑦ");
 			this.lblZoomHint.Size = new System.Drawing.Size(272, 56);
 			this.lblZoomHint.TabIndex = 13;
-			this.lblZoomHint.Text = TextHelpers.OffsetChars("ᓂᓘᓞᒉᓌᓊᓗᒉᓣᓘᓘᓖᒉᓒᓗᒉᓘᓗᒉᓝᓑᓎᒉᓙᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᒉᓌᓑᓊᓛᓝᒕᒉᓜᓒᓖᓙᓕᓢᒉᓕᓎᓏᓝᒖᓌᓕᓒᓌᓔᒉᓊᓗᓍᒉᓍᓛᓊᓐᒉᓝᓑᓎᒉᓖᓘᓞᓜᓎᒉᓙᓘᓒᓗᓝᓎᓛᒉᓊᓌᓛᓘᓜᓜᒉᓝᓑᓎᒉᓖᓘᓗᓝᓑᓜᒉᓝᓑᓊᓝᒉᓢᓘᓞᒉᓠᓒᓜᓑᒉᓝᓘᒉᓜᓎᓎᒗᑦ");
+			this.lblZoomHint.Text = StringDecoder.DecodeString("ᓂᓘᓞᒉᓌᓊᓗᒉᓣᓘᓘᓖᒉᓒᓗᒉᓘᓗᒉᓝᓑᓎᒉᓙᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᒉᓌᓑᓊᓛᓝᒕᒉᓜᓒᓖᓙᓕᓢᒉᓕᓎᓏᓝᒖᓌᓕᓒᓌᓔᒉᓊᓗᓍᒉᓍᓛᓊᓐᒉᓝᓑᓎᒉᓖᓘᓞᓜᓎᒉᓙᓘᓒᓗᓝᓎᓛᒉᓊᓌᓛᓘᓜᓜᒉᓝᓑᓎᒉᓖᓘᓗᓝᓑᓜᒉᓝᓑᓊᓝᒉᓢᓘᓞᒉᓠᓒᓜᓑᒉᓝᓘᒉᓜᓎᓎᒗᑦ");
 			this.lblZoomHint.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			//
 			// lblDrillHint
 			//
 			this.lblDrillHint.BackColor = System.Drawing.Color.Transparent;
-			this.lblDrillHint.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblDrillHint.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblDrillHint.ForeColor = System.Drawing.Color.Blue;
 			this.lblDrillHint.Location = new System.Drawing.Point(8, 416);
-			this.lblDrillHint.Name = TextHelpers.OffsetChars("ᓌᓝᓕᒵᓊᓋᓎᓕᒚᑦ");
+			this.lblDrillHint.Name = StringDecoder.DecodeString("ᓌᓝᓕᒵᓊᓋᓎᓕᒚᑦ");
 			this.lblDrillHint.Size = new System.Drawing.Size(272, 40);
 			this.lblDrillHint.TabIndex = 14;
-			this.lblDrillHint.Text = TextHelpers.OffsetChars("ᓂᓘᓞᒉᓌᓊᓗᒉᓍᓛᓒᓕᓕᒉᓍᓘᓠᓗᒉᓝᓘᒉᓖᓘᓛᓎᒉᓍᓎᓝᓊᓒᓕᒉᓋᓢᒉᓌᓕᓒᓌᓔᓒᓗᓐᒉᓘᓗᒉᓊᒉᓙᓒᓎᒉᓌᓑᓊᓛᓝᒉᓜᓎᓐᓖᓎᓗᓝᒗᑦ");
+			this.lblDrillHint.Text = StringDecoder.DecodeString("ᓂᓘᓞᒉᓌᓊᓗᒉᓍᓛᓒᓕᓕᒉᓍᓘᓠᓗᒉᓝᓘᒉᓖᓘᓛᓎᒉᓍᓎᓝᓊᓒᓕᒉᓋᓢᒉᓌᓕᓒᓌᓔᓒᓗᓐᒉᓘᓗᒉᓊᒉᓙᓒᓎᒉᓌᓑᓊᓛᓝᒉᓜᓎᓐᓖᓎᓗᓝᒗᑦ");
 			this.lblDrillHint.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			//
 			// btnRefresh
@@ -937,11 +937,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnRefresh.Appearance = Janus.Windows.UI.Appearance.Flat;
 			this.btnRefresh.BackColor = System.Drawing.Color.Transparent;
 			this.btnRefresh.FlatBorderColor = System.Drawing.Color.Gray;
-			this.btnRefresh.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.btnRefresh.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.btnRefresh.HighlightActiveButton = false;
-			this.btnRefresh.Image = ((System.Drawing.Image)(resources.GetObject(TextHelpers.OffsetChars("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᒗᒲᓖᓊᓐᓎᑦ"))));
+			this.btnRefresh.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.DecodeString("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᒗᒲᓖᓊᓐᓎᑦ"))));
 			this.btnRefresh.Location = new System.Drawing.Point(104, 552);
-			this.btnRefresh.Name = TextHelpers.OffsetChars("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᑦ");
+			this.btnRefresh.Name = StringDecoder.DecodeString("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᑦ");
 			this.btnRefresh.ShowFocusRectangle = false;
 			this.btnRefresh.Size = new System.Drawing.Size(136, 24);
 			this.btnRefresh.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -966,20 +966,20 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.btnRefresh.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this.btnRefresh.TabIndex = 15;
 			this.btnRefresh.TabStop = false;
-			this.btnRefresh.Text = TextHelpers.OffsetChars("ᒯᓘᓛᓌᓎᒉᒭᓊᓝᓊᒉᒻᓎᓏᓛᓎᓜᓑᑦ");
+			this.btnRefresh.Text = StringDecoder.DecodeString("ᒯᓘᓛᓌᓎᒉᒭᓊᓝᓊᒉᒻᓎᓏᓛᓎᓜᓑᑦ");
 			this.btnRefresh.UseThemes = false;
 			this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
 			//
 			// lblReportHint
 			//
 			this.lblReportHint.BackColor = System.Drawing.Color.Transparent;
-			this.lblReportHint.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblReportHint.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblReportHint.ForeColor = System.Drawing.Color.Blue;
 			this.lblReportHint.Location = new System.Drawing.Point(8, 328);
-			this.lblReportHint.Name = TextHelpers.OffsetChars("ᓌᓝᓕᒵᓊᓋᓎᓕᒛᑦ");
+			this.lblReportHint.Name = StringDecoder.DecodeString("ᓌᓝᓕᒵᓊᓋᓎᓕᒛᑦ");
 			this.lblReportHint.Size = new System.Drawing.Size(272, 32);
 			this.lblReportHint.TabIndex = 16;
-			this.lblReportHint.Text = TextHelpers.OffsetChars("ᒻᓒᓐᓑᓝᒉᓌᓕᓒᓌᓔᒉᓘᓗᒉᓎᓒᓝᓑᓎᓛᒉᓐᓛᓊᓙᓑᒉᓝᓘᒉᓐᓎᓗᓎᓛᓊᓝᓎᒉᓊᒉᓙᓊᓙᓎᓛᒉᓛᓎᓙᓘᓛᓝᒉᓘᓛᒉᓜᓎᓎᒉᓘᓝᓑᓎᓛᒉᓘᓙᓝᓒᓘᓗᓜᒗᑦ");
+			this.lblReportHint.Text = StringDecoder.DecodeString("ᒻᓒᓐᓑᓝᒉᓌᓕᓒᓌᓔᒉᓘᓗᒉᓎᓒᓝᓑᓎᓛᒉᓐᓛᓊᓙᓑᒉᓝᓘᒉᓐᓎᓗᓎᓛᓊᓝᓎᒉᓊᒉᓙᓊᓙᓎᓛᒉᓛᓎᓙᓘᓛᓝᒉᓘᓛᒉᓜᓎᓎᒉᓘᓝᓑᓎᓛᒉᓘᓙᓝᓒᓘᓗᓜᒗᑦ");
 			this.lblReportHint.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			//
 			// frmHome
@@ -997,8 +997,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.Controls.Add(this.grpOptions);
 			this.Controls.Add(this.btnClose);
 			this.MinimumSize = new System.Drawing.Size(736, 616);
-			this.Name = TextHelpers.OffsetChars("ᓏᓛᓖᒱᓘᓖᓎᑦ");
-			this.Text = TextHelpers.OffsetChars("ᒱᓘᓖᓎᑦ");
+			this.Name = StringDecoder.DecodeString("ᓏᓛᓖᒱᓘᓖᓎᑦ");
+			this.Text = StringDecoder.DecodeString("ᒱᓘᓖᓎᑦ");
 			this.Resize += new System.EventHandler(this.frmHome_Resize);
 			this.Load += new System.EventHandler(this.frmHome_Load);
 			this.Enter += new System.EventHandler(this.frmHome_Enter);
@@ -1027,8 +1027,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 				ISortExpression companyGroupSort = new SortExpression(SortClauseFactory.Create(CompanyGroupFieldIndex.Name, SortOperator.Ascending));
 				EntityCollection companyGroups = CompanyGroupManager.MGRGetCollectionActive(companyGroupSort);
 				cboCompanyGroup.DataSource = companyGroups;
-				cboCompanyGroup.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-				cboCompanyGroup.ValueMember = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ");
+				cboCompanyGroup.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+				cboCompanyGroup.ValueMember = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ");
 				if (companyGroups.Items.Count != 0)
 				{
 					cboCompanyGroup.SelectedIndex = 0;
@@ -1037,8 +1037,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 				ISortExpression productGroupSort = new SortExpression(SortClauseFactory.Create(ProductGroupFieldIndex.Name, SortOperator.Ascending));
 				EntityCollection productGroups = ProductGroupManager.MGRGetCollectionActive(productGroupSort);
 				cboProductGroup.DataSource = productGroups;
-				cboProductGroup.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-				cboProductGroup.ValueMember = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ");
+				cboProductGroup.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+				cboProductGroup.ValueMember = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ");
 				if (productGroups.Items.Count != 0)
 				{
 					cboProductGroup.SelectedIndex = 0;
@@ -1048,7 +1048,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			catch (System.Exception exp)
 			{
 				ctlMessageBox ctlMessageBox = new ctlMessageBox();
-				ctlMessageBox.CTLShowMessage(TextHelpers.OffsetChars("ᒾᓗᓊᓋᓕᓎᒉᓝᓘᒉᓛᓎᓏᓛᓎᓜᓑᒉᓕᓒᓜᓝᓜᒉᒖᒉᑦ") + exp.Message);
+				ctlMessageBox.CTLShowMessage(StringDecoder.DecodeString("ᒾᓗᓊᓋᓕᓎᒉᓝᓘᒉᓛᓎᓏᓛᓎᓜᓑᒉᓕᓒᓜᓝᓜᒉᒖᒉᑦ") + exp.Message);
 			}
 		}
 		
@@ -1064,7 +1064,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			{
 				// Skips the rebuild while either picker still equals the fixed date parsed from
 				// these strings, which leaves the chart as it was.
-				if ( (dtpFrom.Value != System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) & (dtpTo.Value != System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒜᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) )
+				if ( (dtpFrom.Value != System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) & (dtpTo.Value != System.Convert.ToDateTime(StringDecoder.DecodeString("ᒜᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) )
 				{
 					System.DateTime month;
 					int monthCount;
@@ -1080,10 +1080,10 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 					monthCount = PRIVEDEXFunction.MonthDiff(dtpFrom.Value, dtpTo.Value);
 					// All four series are cleared before rebuilding, so the point index of each
 					// series matches the loop order.
-					chtMonthly.Series[TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ")].Points.Clear();
-					chtMonthly.Series[TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᑦ")].Points.Clear();
-					chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.Clear();
-					chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].Points.Clear();
+					chtMonthly.Series[StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ")].Points.Clear();
+					chtMonthly.Series[StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᑦ")].Points.Clear();
+					chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.Clear();
+					chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].Points.Clear();
 					
 					System.DateTime actualFrom;
 					System.DateTime actualTo;
@@ -1099,7 +1099,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 					{
 						// When the whole range lies after the boundary, the actual query receives
 						// the same fixed date that the guard compares dtpFrom against.
-						actualFrom = System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
+						actualFrom = System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
 						forecastFrom = dtpFrom.Value;
 					}
 					else
@@ -1113,7 +1113,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 						actualTo = dtpTo.Value;
 						// When the whole range ends before the boundary, the forecast query
 						// likewise receives that fixed date as its end.
-						forecastTo = System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
+						forecastTo = System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
 					}
 					else
 					{
@@ -1132,7 +1132,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 						// axisSeries is white, hidden from the legend and gets a zero point for
 						// every month, so the X axis spans each month even where the other series
 						// add no point.
-						chtMonthly.Series[TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), 0);
+						chtMonthly.Series[StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), 0);
 						if (month <= lastActualMonthEnd)
 						{
 							actualValue = 0;
@@ -1142,7 +1142,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 								// Rows are matched by formatting both dates with the same pattern;
 								// the first row that renders the same wins, and a month with no
 								// row counts as zero.
-								if (rowDate.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == month.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
+								if (rowDate.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == month.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
 								{
 									actualValue = (double)(actualRow[1]);
 									break;
@@ -1159,10 +1159,10 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 								runningValue = actualValue / 1000;
 							}
 							
-							chtMonthly.Series[TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
+							chtMonthly.Series[StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
 							// Past months are also added to projectionSeries with the same value,
 							// so the forecast line starts where the actual line ends.
-							chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
+							chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
 						}
 						else
 						{
@@ -1193,8 +1193,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 								// The month-to-date point is plotted at today's date on both
 								// actualSeries and projectionSeries, so the forecast line branches
 								// off from today.
-								chtMonthly.Series[TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᑦ")].Points.AddXY(System.DateTime.Now.Date, runningValue);
-								chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(System.DateTime.Now.Date, runningValue);
+								chtMonthly.Series[StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᑦ")].Points.AddXY(System.DateTime.Now.Date, runningValue);
+								chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(System.DateTime.Now.Date, runningValue);
 								forecastValue = 0;
 								foreach (System.Data.DataRow restOfMonthRow in restOfMonthTable.Rows)
 								{
@@ -1205,7 +1205,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 								// on the month-to-date value regardless of chkCumulative, and
 								// plotted at the month end.
 								runningValue = runningValue + (forecastValue / 1000);
-								chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
+								chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
 							}
 							else
 							{
@@ -1213,7 +1213,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 								foreach (System.Data.DataRow forecastRow in forecastTable.Rows)
 								{
 									rowDate = System.Convert.ToDateTime(forecastRow[0]);
-									if (rowDate.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == month.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
+									if (rowDate.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == month.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
 									{
 										forecastValue = (double)(forecastRow[1]);
 										break;
@@ -1230,7 +1230,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 									runningValue = forecastValue / 1000;
 								}
 								
-								chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
+								chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningValue);
 							}
 							
 						}
@@ -1241,7 +1241,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 							// The target table has the date in column 1 and the value in column 2,
 							// unlike the actual and forecast tables, which use columns 0 and 1.
 							rowDate = System.Convert.ToDateTime(targetRow[1]);
-							if (rowDate.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == month.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
+							if (rowDate.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) == month.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")))
 							{
 								targetValue = (double)(targetRow[2]);
 								break;
@@ -1258,28 +1258,28 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 							runningTarget = targetValue / 1000;
 						}
 						
-						chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningTarget);
+						chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].Points.AddXY(PRIVEDEXFunction.GetMonthEndFromDate(month), runningTarget);
 					}
 					
-					chtMonthly.Series[TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᑦ")].ToolTip = TextHelpers.OffsetChars("ᒪᓌᓝᓞᓊᓕᒉᓏᓘᓛᒉᓖᓘᓗᓝᓑᒉᓝᓘᒉᒌᒿᒪᒵᓁᓤᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᑳᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
-					chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ToolTip = TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᒉᓏᓘᓛᒉᓖᓘᓗᓝᓑᒉᓝᓘᒉᒌᒿᒪᒵᓁᓤᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᑳᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
-					chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].ToolTip = TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᒉᓏᓘᓛᒉᓖᓘᓗᓝᓑᒉᓝᓘᒉᒌᒿᒪᒵᓁᓤᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᑳᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
+					chtMonthly.Series[StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᑦ")].ToolTip = StringDecoder.DecodeString("ᒪᓌᓝᓞᓊᓕᒉᓏᓘᓛᒉᓖᓘᓗᓝᓑᒉᓝᓘᒉᒌᒿᒪᒵᓁᓤᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᑳᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
+					chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ToolTip = StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᒉᓏᓘᓛᒉᓖᓘᓗᓝᓑᒉᓝᓘᒉᒌᒿᒪᒵᓁᓤᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᑳᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
+					chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].ToolTip = StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᒉᓏᓘᓛᒉᓖᓘᓗᓝᓑᒉᓝᓘᒉᒌᒿᒪᒵᓁᓤᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᓦᒣᑳᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
 					// The title is assembled from the measure, a fixed suffix and, if chosen, the
 					// cumulative marker.
-					string title = TextHelpers.OffsetChars("ᒸᓟᓎᓛᓊᓕᓕᑦ");
+					string title = StringDecoder.DecodeString("ᒸᓟᓎᓛᓊᓕᓕᑦ");
 					if (rbSales.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒼᓊᓕᓎᓜᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒼᓊᓕᓎᓜᑦ");
 					}
 					else
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒹᓛᓘᓏᓒᓝᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒹᓛᓘᓏᓒᓝᑦ");
 					}
 					
-					title = title + TextHelpers.OffsetChars("ᒉᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᑦ");
+					title = title + StringDecoder.DecodeString("ᒉᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᑦ");
 					if (chkCumulative.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᓤᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᓦᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᓤᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᓦᑦ");
 					}
 					
 					chtMonthly.Titles[0].Text = title;
@@ -1300,11 +1300,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		{
 			try
 			{
-				if ( (dtpFrom.Value != System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) & (dtpTo.Value != System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒜᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) )
+				if ( (dtpFrom.Value != System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) & (dtpTo.Value != System.Convert.ToDateTime(StringDecoder.DecodeString("ᒜᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"))) )
 				{
 					// Clearing first keeps point indexes equal to pointCount below, which the
 					// AxisLabel and ToolTip assignments rely on.
-					chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points.Clear();
+					chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points.Clear();
 					System.DateTime actualFrom;
 					System.DateTime actualTo;
 					System.DateTime forecastFrom;
@@ -1312,7 +1312,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 					System.DateTime today = System.DateTime.Now.Date;
 					if (dtpFrom.Value >= today)
 					{
-						actualFrom = System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
+						actualFrom = System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
 						forecastFrom = dtpFrom.Value;
 					}
 					else
@@ -1326,7 +1326,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 					if (dtpTo.Value < today)
 					{
 						actualTo = dtpTo.Value;
-						forecastTo = System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
+						forecastTo = System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
 					}
 					else
 					{
@@ -1400,10 +1400,10 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 							// rows six to eight are summed into otherTotal.
 							if (pointCount < 5)
 							{
-								chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points.AddXY(valueRow[0].ToString(), (double)(valueRow[1]));
-								chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points[pointCount].AxisLabel = valueRow[0].ToString();
-								chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points[pointCount].ToolTip = valueRow[0].ToString() + TextHelpers.OffsetChars("ᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑳᒬᓕᓒᓌᓔᒉᓜᓎᓐᓖᓎᓗᓝᒉᓝᓘᒉᓍᓛᓒᓕᓕᒉᓍᓘᓠᓗᒗᑦ");
-								chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points[pointCount].LegendToolTip = valueRow[0].ToString() + TextHelpers.OffsetChars("ᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑦ");
+								chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points.AddXY(valueRow[0].ToString(), (double)(valueRow[1]));
+								chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points[pointCount].AxisLabel = valueRow[0].ToString();
+								chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points[pointCount].ToolTip = valueRow[0].ToString() + StringDecoder.DecodeString("ᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑳᒬᓕᓒᓌᓔᒉᓜᓎᓐᓖᓎᓗᓝᒉᓝᓘᒉᓍᓛᓒᓕᓕᒉᓍᓘᓠᓗᒗᑦ");
+								chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points[pointCount].LegendToolTip = valueRow[0].ToString() + StringDecoder.DecodeString("ᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑦ");
 								pointCount++;
 							}
 							else
@@ -1418,53 +1418,53 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 							// otherTotal can only be non-zero after five points were added, so the
 							// combined slice is always at index 5. Its label is the same string
 							// chtBreakdown_MouseDown refuses to drill into.
-							chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points.AddXY(TextHelpers.OffsetChars("ᒸᓝᓑᓎᓛᑦ"), otherTotal);
-							chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points[5].AxisLabel = TextHelpers.OffsetChars("ᒸᓝᓑᓎᓛᑦ");
-							chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points[5].ToolTip = TextHelpers.OffsetChars("ᒸᓝᓑᓎᓛᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑦ");
-							chtBreakdown.Series[TextHelpers.OffsetChars("ᒹᓒᓎᑦ")].Points[5].LegendToolTip = TextHelpers.OffsetChars("ᒸᓝᓑᓎᓛᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑦ");
+							chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points.AddXY(StringDecoder.DecodeString("ᒸᓝᓑᓎᓛᑦ"), otherTotal);
+							chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points[5].AxisLabel = StringDecoder.DecodeString("ᒸᓝᓑᓎᓛᑦ");
+							chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points[5].ToolTip = StringDecoder.DecodeString("ᒸᓝᓑᓎᓛᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑦ");
+							chtBreakdown.Series[StringDecoder.DecodeString("ᒹᓒᓎᑦ")].Points[5].LegendToolTip = StringDecoder.DecodeString("ᒸᓝᓑᓎᓛᑳᒿᓊᓕᓞᓎᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑳᒹᓎᓛᓌᓎᓗᓝᒣᒉᒌᒹᒮᒻᒬᒮᒷᒽᑦ");
 						}
 						
 					}
 					
 					// Title pieces follow the order breakdown, result type, measure; the group
 					// breakdowns insert the combo's display text.
-					title = TextHelpers.OffsetChars("ᒽᓘᓙᒉᒞᑦ");
+					title = StringDecoder.DecodeString("ᒽᓘᓙᒉᒞᑦ");
 					if (rbCompany.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒬᓘᓖᓙᓊᓗᓢᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒬᓘᓖᓙᓊᓗᓢᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
 					}
 					
 					if (rbProduct.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒹᓛᓘᓍᓞᓌᓝᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒹᓛᓘᓍᓞᓌᓝᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
 					}
 					
 					if (rbCompanyGroup.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᑦ") + cboCompanyGroup.Text + TextHelpers.OffsetChars("ᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᑦ") + cboCompanyGroup.Text + StringDecoder.DecodeString("ᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
 					}
 					
 					if (rbProductGroup.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᑦ") + cboProductGroup.Text + TextHelpers.OffsetChars("ᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᑦ") + cboProductGroup.Text + StringDecoder.DecodeString("ᒉᒮᓗᓝᓛᓒᓎᓜᑦ");
 					}
 					
 					if (rbActual.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒫᓢᒉᒪᓌᓝᓞᓊᓕᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒫᓢᒉᒪᓌᓝᓞᓊᓕᑦ");
 					}
 					else
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒫᓢᒉᒯᓘᓛᓎᓌᓊᓜᓝᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒫᓢᒉᒯᓘᓛᓎᓌᓊᓜᓝᑦ");
 					}
 					
 					if (rbSales.Checked)
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒼᓊᓕᓎᓜᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒼᓊᓕᓎᓜᑦ");
 					}
 					else
 					{
-						title = title + TextHelpers.OffsetChars("ᒉᒹᓛᓘᓏᓒᓝᑦ");
+						title = title + StringDecoder.DecodeString("ᒉᒹᓛᓘᓏᓒᓝᑦ");
 					}
 					
 					chtBreakdown.Titles[0].Text = title;
@@ -1485,48 +1485,48 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// </summary>
 		private string BuildPerformanceReportOptions()
 		{
-			string options = TextHelpers.OffsetChars("ᒽᒸᒽᒪᒵᔕᑦ");
-			options = options + TextHelpers.OffsetChars("ᒙᔕᑦ");
+			string options = StringDecoder.DecodeString("ᒽᒸᒽᒪᒵᔕᑦ");
+			options = options + StringDecoder.DecodeString("ᒙᔕᑦ");
 			if (chkWeighted.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᓀᒮᒲᒰᒱᒽᒮᒭᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᓀᒮᒲᒰᒱᒽᒮᒭᔕᑦ");
 			}
 			else
 			{
-				options = options + TextHelpers.OffsetChars("ᒽᒸᒽᒪᒵᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒽᒸᒽᒪᒵᔕᑦ");
 			}
 			
 			if (rbSales.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒼᒪᒵᒮᒼᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒼᒪᒵᒮᒼᔕᑦ");
 			}
 			else
 			{
-				options = options + TextHelpers.OffsetChars("ᒹᒻᒸᒯᒲᒽᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒹᒻᒸᒯᒲᒽᔕᑦ");
 			}
 			
 			if (rbProduct.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
 			}
 			
 			if (rbProductGroup.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + cboProductGroup.SelectedValue.ToString() + TextHelpers.OffsetChars("ᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + cboProductGroup.SelectedValue.ToString() + StringDecoder.DecodeString("ᔕᑦ");
 			}
 			
 			if (rbCompany.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
 			}
 			
 			if (rbCompanyGroup.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + cboCompanyGroup.SelectedValue.ToString() + TextHelpers.OffsetChars("ᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + cboCompanyGroup.SelectedValue.ToString() + StringDecoder.DecodeString("ᔕᑦ");
 			}
 			
-			options = options + PRIVEDEXFunction.GetMonthStartFromDate(dtpFrom.Value).ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + TextHelpers.OffsetChars("ᔕᑦ");
-			options = options + PRIVEDEXFunction.GetMonthEndFromDate(dtpTo.Value).ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
+			options = options + PRIVEDEXFunction.GetMonthStartFromDate(dtpFrom.Value).ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + StringDecoder.DecodeString("ᔕᑦ");
+			options = options + PRIVEDEXFunction.GetMonthEndFromDate(dtpTo.Value).ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
 			return options;
 		}
 		
@@ -1539,55 +1539,55 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// </summary>
 		private string BuildOverviewReportOptions(string reportType)
 		{
-			string options = TextHelpers.OffsetChars("ᒽᒸᒽᒪᒵᔕᑦ");
-			options = options + TextHelpers.OffsetChars("ᒙᔕᑦ");
+			string options = StringDecoder.DecodeString("ᒽᒸᒽᒪᒵᔕᑦ");
+			options = options + StringDecoder.DecodeString("ᒙᔕᑦ");
 			if (rbActual.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒪᒬᒽᒾᒪᒵᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒪᒬᒽᒾᒪᒵᔕᑦ");
 			}
 			else
 			{
 				if (chkWeighted.Checked)
 				{
-					options = options + TextHelpers.OffsetChars("ᓀᒮᒲᒰᒱᒽᒮᒭᔕᑦ");
+					options = options + StringDecoder.DecodeString("ᓀᒮᒲᒰᒱᒽᒮᒭᔕᑦ");
 				}
 				else
 				{
-					options = options + TextHelpers.OffsetChars("ᒯᒸᒻᒮᒬᒪᒼᒽᔕᑦ");
+					options = options + StringDecoder.DecodeString("ᒯᒸᒻᒮᒬᒪᒼᒽᔕᑦ");
 				}
 				
 			}
 			
 			if (rbSales.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒼᒪᒵᒮᒼᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒼᒪᒵᒮᒼᔕᑦ");
 			}
 			else
 			{
-				options = options + TextHelpers.OffsetChars("ᒹᒻᒸᒯᒲᒽᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒹᒻᒸᒯᒲᒽᔕᑦ");
 			}
 			
 			if (rbProduct.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
 			}
 			
 			if (rbProductGroup.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + cboProductGroup.SelectedValue.ToString() + TextHelpers.OffsetChars("ᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + cboProductGroup.SelectedValue.ToString() + StringDecoder.DecodeString("ᔕᑦ");
 			}
 			
 			if (rbCompany.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
 			}
 			
 			if (rbCompanyGroup.Checked)
 			{
-				options = options + TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + cboCompanyGroup.SelectedValue.ToString() + TextHelpers.OffsetChars("ᔕᑦ");
+				options = options + StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + cboCompanyGroup.SelectedValue.ToString() + StringDecoder.DecodeString("ᔕᑦ");
 			}
 			
-			options = options + reportType + TextHelpers.OffsetChars("ᔕᑦ");
+			options = options + reportType + StringDecoder.DecodeString("ᔕᑦ");
 			System.DateTime actualFrom;
 			System.DateTime actualTo;
 			System.DateTime forecastFrom;
@@ -1597,7 +1597,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// the pie that was shown.
 			if (dtpFrom.Value >= today)
 			{
-				actualFrom = System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
+				actualFrom = System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
 				forecastFrom = dtpFrom.Value;
 			}
 			else
@@ -1609,7 +1609,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			if (dtpTo.Value < today)
 			{
 				actualTo = dtpTo.Value;
-				forecastTo = System.Convert.ToDateTime(TextHelpers.OffsetChars("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
+				forecastTo = System.Convert.ToDateTime(StringDecoder.DecodeString("ᒚᒉᒳᓊᓗᒉᒚᒢᒙᒙᑦ"));
 			}
 			else
 			{
@@ -1619,13 +1619,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			
 			if (rbActual.Checked)
 			{
-				options = options + actualFrom.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + TextHelpers.OffsetChars("ᔕᑦ");
-				options = options + actualTo.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
+				options = options + actualFrom.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + StringDecoder.DecodeString("ᔕᑦ");
+				options = options + actualTo.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
 			}
 			else
 			{
-				options = options + forecastFrom.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + TextHelpers.OffsetChars("ᔕᑦ");
-				options = options + forecastTo.ToString(TextHelpers.OffsetChars("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
+				options = options + forecastFrom.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ")) + StringDecoder.DecodeString("ᔕᑦ");
+				options = options + forecastTo.ToString(StringDecoder.DecodeString("ᓍᓍᒉᒶᒶᒶᒉᓢᓢᓢᓢᑦ"));
 			}
 			
 			return options;
@@ -1640,11 +1640,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		private void frmHome_Load(object sender, System.EventArgs e)
 		{
 			LoadGroups();
-			chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = false;
+			chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = false;
 			dtpFrom.Value = PRIVEDEXFunction.GetMonthStartFromDate(System.DateTime.Now.AddMonths(-9));
 			dtpTo.Value = PRIVEDEXFunction.GetMonthEndFromDate(System.DateTime.Now.AddMonths(2));
-			chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue = false;
-			chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = false;
+			chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue = false;
+			chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = false;
 		}
 		
 		/// <summary>
@@ -1764,14 +1764,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// </summary>
 		private void mnuProjectionLabels_Click(object sender, System.EventArgs e)
 		{
-			if (!(chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue))
+			if (!(chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue))
 			{
-				chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue = true;
+				chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue = true;
 				return;
 			}
 			else
 			{
-				chtMonthly.Series[TextHelpers.OffsetChars("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue = false;
+				chtMonthly.Series[StringDecoder.DecodeString("ᒯᓘᓛᓎᓌᓊᓜᓝᑦ")].ShowLabelAsValue = false;
 				return;
 			}
 			
@@ -1782,14 +1782,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// </summary>
 		private void mnuTargetLabels_Click(object sender, System.EventArgs e)
 		{
-			if (!(chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue))
+			if (!(chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue))
 			{
-				chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = true;
+				chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = true;
 				return;
 			}
 			else
 			{
-				chtMonthly.Series[TextHelpers.OffsetChars("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = false;
+				chtMonthly.Series[StringDecoder.DecodeString("ᒽᓊᓛᓐᓎᓝᑦ")].ShowLabelAsValue = false;
 				return;
 			}
 			
@@ -1803,7 +1803,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		{
 			dtpFrom.Value = PRIVEDEXFunction.GetMonthStartFromDate(System.DateTime.Now.AddMonths(-9));
 			dtpTo.Value = PRIVEDEXFunction.GetMonthEndFromDate(System.DateTime.Now.AddMonths(2));
-			chtMonthly.ChartAreas[TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ")].AxisX.View.ZoomReset(0);
+			chtMonthly.ChartAreas[StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ")].AxisX.View.ZoomReset(0);
 		}
 		
 		/// <summary>
@@ -1819,29 +1819,29 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			if (hitResult.ChartElementType == Dundas.Charting.WinControl.ChartElementType.DataPoint)
 			{
 				Dundas.Charting.WinControl.DataPoint point = chtBreakdown.Series[0].Points[hitResult.PointIndex];
-				if (point.AxisLabel != TextHelpers.OffsetChars("ᒸᓝᓑᓎᓛᑦ"))
+				if (point.AxisLabel != StringDecoder.DecodeString("ᒸᓝᓑᓎᓛᑦ"))
 				{
 					frmItem itemForm = new frmItem();
 					if (rbCompany.Checked)
 					{
-						itemForm.CTLAnalyseWhat = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᑦ");
-						itemForm.CTLPieSegment = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᑦ");
+						itemForm.CTLAnalyseWhat = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ");
+						itemForm.CTLPieSegment = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ");
 						PRIVEDEX.Engine.EntityClasses.CompanyEntity company = CompanyManagerBase.FetchUsingUniqueConstraintDisplay(point.AxisLabel);
 						itemForm.CTLAnalyseItem = company.CompanyID;
 					}
 					
 					if (rbProduct.Checked)
 					{
-						itemForm.CTLAnalyseWhat = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᑦ");
-						itemForm.CTLPieSegment = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᑦ");
+						itemForm.CTLAnalyseWhat = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ");
+						itemForm.CTLPieSegment = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ");
 						PRIVEDEX.Engine.EntityClasses.ProductEntity product = ProductManagerBase.FetchUsingUniqueConstraintName(point.AxisLabel);
 						itemForm.CTLAnalyseItem = product.ProductID;
 					}
 					
 					if (rbCompanyGroup.Checked)
 					{
-						itemForm.CTLAnalyseWhat = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
-						itemForm.CTLPieSegment = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᑦ");
+						itemForm.CTLAnalyseWhat = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+						itemForm.CTLPieSegment = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ");
 						PRIVEDEX.Engine.EntityClasses.CompanyGroupEntity companyGroup = CompanyGroupManagerBase.FetchUsingUniqueConstraintName(cboCompanyGroup.Text);
 						itemForm.CTLAnalyseCompanyGroup = companyGroup.CompanyGroupID;
 						PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity companyGroupMember = CompanyGroupMemberManagerBase.FetchUsingUniqueConstraintCompanyGroupIDName(companyGroup.CompanyGroupID, point.AxisLabel);
@@ -1850,8 +1850,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 					
 					if (rbProductGroup.Checked)
 					{
-						itemForm.CTLAnalyseWhat = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
-						itemForm.CTLPieSegment = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᑦ");
+						itemForm.CTLAnalyseWhat = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+						itemForm.CTLPieSegment = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ");
 						PRIVEDEX.Engine.EntityClasses.ProductGroupEntity productGroup = ProductGroupManagerBase.FetchUsingUniqueConstraintName(cboProductGroup.Text);
 						itemForm.CTLAnalyseProductGroup = productGroup.ProductGroupID;
 						PRIVEDEX.Engine.EntityClasses.ProductGroupMemberEntity productGroupMember = ProductGroupMemberManagerBase.FetchUsingUniqueConstraintProductGroupIDName(productGroup.ProductGroupID, point.AxisLabel);
@@ -1906,7 +1906,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		private void mnuSummaryReport_Click(object sender, System.EventArgs e)
 		{
 			genOverview report = new genOverview();
-			report.ReportOptions = this.BuildOverviewReportOptions(TextHelpers.OffsetChars("ᒼᒾᒶᒶᒪᒻᓂᑦ"));
+			report.ReportOptions = this.BuildOverviewReportOptions(StringDecoder.DecodeString("ᒼᒾᒶᒶᒪᒻᓂᑦ"));
 			report.ReportViewerMDIparent = base.ParentForm;
 			report.ReportView();
 		}
@@ -1914,7 +1914,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		private void mnuDetailReport_Click(object sender, System.EventArgs e)
 		{
 			genOverview report = new genOverview();
-			report.ReportOptions = this.BuildOverviewReportOptions(TextHelpers.OffsetChars("ᒭᒮᒽᒪᒲᒵᑦ"));
+			report.ReportOptions = this.BuildOverviewReportOptions(StringDecoder.DecodeString("ᒭᒮᒽᒪᒲᒵᑦ"));
 			report.ReportViewerMDIparent = base.ParentForm;
 			report.ReportView();
 		}

@@ -148,11 +148,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.UIButton3.Appearance = Janus.Windows.UI.Appearance.Flat;
 			this.UIButton3.BackColor = System.Drawing.Color.Transparent;
 			this.UIButton3.FlatBorderColor = System.Drawing.Color.Gray;
-			this.UIButton3.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIButton3.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIButton3.HighlightActiveButton = false;
-			this.UIButton3.Image = ((System.Drawing.Image)(resources.GetObject(TextHelpers.OffsetChars("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᒗᒲᓖᓊᓐᓎᑦ"))));
+			this.UIButton3.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.DecodeString("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᒗᒲᓖᓊᓐᓎᑦ"))));
 			this.UIButton3.Location = new System.Drawing.Point(104, 552);
-			this.UIButton3.Name = TextHelpers.OffsetChars("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᑦ");
+			this.UIButton3.Name = StringDecoder.DecodeString("ᓌᓖᓍᒻᓎᓏᓛᓎᓜᓑᑦ");
 			this.UIButton3.ShowFocusRectangle = false;
 			this.UIButton3.Size = new System.Drawing.Size(152, 24);
 			this.UIButton3.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -177,7 +177,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.UIButton3.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this.UIButton3.TabIndex = 5;
 			this.UIButton3.TabStop = false;
-			this.UIButton3.Text = TextHelpers.OffsetChars("ᒯᓘᓛᓌᓎᒉᒭᓊᓝᓊᒉᒻᓎᓏᓛᓎᓜᓑᑦ");
+			this.UIButton3.Text = StringDecoder.DecodeString("ᒯᓘᓛᓌᓎᒉᒭᓊᓝᓊᒉᒻᓎᓏᓛᓎᓜᓑᑦ");
 			this.UIButton3.UseThemes = false;
 			this.UIButton3.Click += new System.EventHandler(this.UIButton3_Click);
 			// 
@@ -187,11 +187,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.UIButton4.Appearance = Janus.Windows.UI.Appearance.Flat;
 			this.UIButton4.BackColor = System.Drawing.Color.Transparent;
 			this.UIButton4.FlatBorderColor = System.Drawing.Color.Gray;
-			this.UIButton4.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIButton4.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIButton4.HighlightActiveButton = false;
-			this.UIButton4.Image = ((System.Drawing.Image)(resources.GetObject(TextHelpers.OffsetChars("ᓌᓖᓍᒬᓕᓘᓜᓎᒗᒲᓖᓊᓐᓎᑦ"))));
+			this.UIButton4.Image = ((System.Drawing.Image)(resources.GetObject(StringDecoder.DecodeString("ᓌᓖᓍᒬᓕᓘᓜᓎᒗᒲᓖᓊᓐᓎᑦ"))));
 			this.UIButton4.Location = new System.Drawing.Point(8, 552);
-			this.UIButton4.Name = TextHelpers.OffsetChars("ᓌᓖᓍᒬᓕᓘᓜᓎᑦ");
+			this.UIButton4.Name = StringDecoder.DecodeString("ᓌᓖᓍᒬᓕᓘᓜᓎᑦ");
 			this.UIButton4.ShowFocusRectangle = false;
 			this.UIButton4.Size = new System.Drawing.Size(88, 24);
 			this.UIButton4.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
@@ -216,7 +216,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.UIButton4.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
 			this.UIButton4.TabIndex = 4;
 			this.UIButton4.TabStop = false;
-			this.UIButton4.Text = TextHelpers.OffsetChars("ᒬᓕᓘᓜᓎᑦ");
+			this.UIButton4.Text = StringDecoder.DecodeString("ᒬᓕᓘᓜᓎᑦ");
 			this.UIButton4.UseThemes = false;
 			this.UIButton4.Click += new System.EventHandler(this.UIButton4_Click);
 			// 
@@ -230,8 +230,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.chart1.BorderSkin.PageColor = System.Drawing.Color.WhiteSmoke;
 			this.chart1.BorderSkin.SkinStyle = Dundas.Charting.WinControl.BorderSkinStyle.FrameTitle1;
 			ChartArea1.AxisX.LabelsAutoFitStyle = ((Dundas.Charting.WinControl.LabelsAutoFitStyle)((Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels | Dundas.Charting.WinControl.LabelsAutoFitStyle.LabelsAngleStep90)));
-			ChartArea1.AxisX.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			ChartArea1.AxisX.LabelStyle.Format = TextHelpers.OffsetChars("ᒶᒶᒶᑦ");
+			ChartArea1.AxisX.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			ChartArea1.AxisX.LabelStyle.Format = StringDecoder.DecodeString("ᒶᒶᒶᑦ");
 			ChartArea1.AxisX.LabelStyle.Interval = 1;
 			ChartArea1.AxisX.LabelStyle.IntervalOffset = 0;
 			ChartArea1.AxisX.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -252,11 +252,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			ChartArea1.AxisX.ScrollBar.BackColor = System.Drawing.Color.WhiteSmoke;
 			ChartArea1.AxisX.ScrollBar.ButtonColor = System.Drawing.Color.Gainsboro;
 			ChartArea1.AxisX.ScrollBar.LineColor = System.Drawing.Color.DimGray;
-			ChartArea1.AxisX.Title = TextHelpers.OffsetChars("ᒶᓘᓗᓝᓑᑦ");
+			ChartArea1.AxisX.Title = StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ");
 			ChartArea1.AxisX.TitleColor = System.Drawing.Color.Red;
-			ChartArea1.AxisX.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			ChartArea1.AxisX.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			ChartArea1.AxisX2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			ChartArea1.AxisX2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			ChartArea1.AxisX2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			ChartArea1.AxisX2.LabelStyle.Interval = 0;
 			ChartArea1.AxisX2.LabelStyle.IntervalOffset = 0;
 			ChartArea1.AxisX2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -270,8 +270,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			ChartArea1.AxisX2.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			ChartArea1.AxisX2.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			ChartArea1.AxisY.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			ChartArea1.AxisY.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			ChartArea1.AxisY.LabelStyle.Format = TextHelpers.OffsetChars("ᒷᒙᑦ");
+			ChartArea1.AxisY.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			ChartArea1.AxisY.LabelStyle.Format = StringDecoder.DecodeString("ᒷᒙᑦ");
 			ChartArea1.AxisY.LabelStyle.Interval = 0;
 			ChartArea1.AxisY.LabelStyle.IntervalOffset = 0;
 			ChartArea1.AxisY.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -286,12 +286,12 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			ChartArea1.AxisY.MajorTickMark.IntervalOffset = 0;
 			ChartArea1.AxisY.MajorTickMark.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
 			ChartArea1.AxisY.MajorTickMark.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
-			ChartArea1.AxisY.Title = TextHelpers.OffsetChars("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
+			ChartArea1.AxisY.Title = StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᑦ");
 			ChartArea1.AxisY.TitleColor = System.Drawing.Color.Red;
-			ChartArea1.AxisY.TitleFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			ChartArea1.AxisY.TitleFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
 			ChartArea1.AxisY2.LabelsAutoFitStyle = Dundas.Charting.WinControl.LabelsAutoFitStyle.OffsetLabels;
-			ChartArea1.AxisY2.LabelStyle.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			ChartArea1.AxisY2.LabelStyle.Format = TextHelpers.OffsetChars("ᒌᒕᒌᒌᒙᑦ");
+			ChartArea1.AxisY2.LabelStyle.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			ChartArea1.AxisY2.LabelStyle.Format = StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ");
 			ChartArea1.AxisY2.LabelStyle.Interval = 0;
 			ChartArea1.AxisY2.LabelStyle.IntervalOffset = 0;
 			ChartArea1.AxisY2.LabelStyle.IntervalOffsetType = Dundas.Charting.WinControl.DateTimeIntervalType.Auto;
@@ -308,24 +308,24 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			ChartArea1.CursorX.SelectionColor = System.Drawing.Color.Gainsboro;
 			ChartArea1.CursorX.UserEnabled = true;
 			ChartArea1.CursorX.UserSelection = true;
-			ChartArea1.Name = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			ChartArea1.Name = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
 			this.chart1.ChartAreas.Add(ChartArea1);
 			this.chart1.ContextMenu = this.ContextMenu1;
 			Legend1.AutoFitText = false;
 			Legend1.BackColor = System.Drawing.Color.Transparent;
 			Legend1.Docking = Dundas.Charting.WinControl.LegendDocking.Top;
-			Legend1.DockToChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			Legend1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			Legend1.Name = TextHelpers.OffsetChars("ᒭᓎᓏᓊᓞᓕᓝᑦ");
+			Legend1.DockToChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			Legend1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			Legend1.Name = StringDecoder.DecodeString("ᒭᓎᓏᓊᓞᓕᓝᑦ");
 			this.chart1.Legends.Add(Legend1);
 			this.chart1.Location = new System.Drawing.Point(8, 184);
-			this.chart1.Name = TextHelpers.OffsetChars("ᓌᓑᓝᒽᓛᓎᓗᓍᑦ");
+			this.chart1.Name = StringDecoder.DecodeString("ᓌᓑᓝᒽᓛᓎᓗᓍᑦ");
 			this.chart1.Palette = Dundas.Charting.WinControl.ChartColorPalette.SemiTransparent;
-			Series1.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-			Series1.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+			Series1.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+			Series1.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
 			Series1.Color = System.Drawing.Color.White;
-			Series1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			Series1.Name = TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ");
+			Series1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			Series1.Name = StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ");
 			Series1.ShowInLegend = false;
 			Series1.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
 			Series1.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
@@ -333,8 +333,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.chart1.Size = new System.Drawing.Size(720, 360);
 			this.chart1.TabIndex = 3;
 			Title1.Color = System.Drawing.Color.White;
-			Title1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
-			Title1.Text = TextHelpers.OffsetChars("ᒽᓛᓎᓗᓍᒉᒬᓑᓊᓛᓝᑦ");
+			Title1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+			Title1.Text = StringDecoder.DecodeString("ᒽᓛᓎᓗᓍᒉᒬᓑᓊᓛᓝᑦ");
 			this.chart1.Titles.Add(Title1);
 			// 
 			// ContextMenu1
@@ -349,30 +349,30 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// MenuItem1
 			// 
 			this.MenuItem1.Index = 0;
-			this.MenuItem1.Text = TextHelpers.OffsetChars("ᒽᓘᓐᓐᓕᓎᒉᒵᓊᓋᓎᓕᓜᑦ");
+			this.MenuItem1.Text = StringDecoder.DecodeString("ᒽᓘᓐᓐᓕᓎᒉᒵᓊᓋᓎᓕᓜᑦ");
 			this.MenuItem1.Click += new System.EventHandler(this.MenuItem1_Click);
 			// 
 			// MenuItem2
 			// 
 			this.MenuItem2.Index = 1;
-			this.MenuItem2.Text = TextHelpers.OffsetChars("ᒽᓘᓐᓐᓕᓎᒉᒵᓎᓐᓎᓗᓍᑦ");
+			this.MenuItem2.Text = StringDecoder.DecodeString("ᒽᓘᓐᓐᓕᓎᒉᒵᓎᓐᓎᓗᓍᑦ");
 			this.MenuItem2.Click += new System.EventHandler(this.MenuItem2_Click);
 			// 
 			// MenuItem3
 			// 
 			this.MenuItem3.Index = 2;
-			this.MenuItem3.Text = TextHelpers.OffsetChars("ᒻᓎᓜᓎᓝᒉᒭᓊᓝᓎᓜᑦ");
+			this.MenuItem3.Text = StringDecoder.DecodeString("ᒻᓎᓜᓎᓝᒉᒭᓊᓝᓎᓜᑦ");
 			this.MenuItem3.Click += new System.EventHandler(this.MenuItem3_Click);
 			// 
 			// MenuItem4
 			// 
 			this.MenuItem4.Index = 3;
-			this.MenuItem4.Text = TextHelpers.OffsetChars("ᒖᑦ");
+			this.MenuItem4.Text = StringDecoder.DecodeString("ᒖᑦ");
 			// 
 			// MenuItem5
 			// 
 			this.MenuItem5.Index = 4;
-			this.MenuItem5.Text = TextHelpers.OffsetChars("ᒿᓒᓎᓠᒉᒻᓎᓙᓘᓛᓝᑦ");
+			this.MenuItem5.Text = StringDecoder.DecodeString("ᒿᓒᓎᓠᒉᒻᓎᓙᓘᓛᓝᑦ");
 			this.MenuItem5.Click += new System.EventHandler(this.MenuItem5_Click);
 			// 
 			// UIGroupBox2
@@ -383,12 +383,12 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.UIGroupBox2.Controls.Add(this.UIRadioButton1);
 			this.UIGroupBox2.Controls.Add(this.UICheckBox1);
 			this.UIGroupBox2.Controls.Add(this.Label2);
-			this.UIGroupBox2.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIGroupBox2.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIGroupBox2.Location = new System.Drawing.Point(288, 8);
-			this.UIGroupBox2.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒿᓊᓕᓞᓎᓜᑦ");
+			this.UIGroupBox2.Name = StringDecoder.DecodeString("ᓐᓛᓙᒿᓊᓕᓞᓎᓜᑦ");
 			this.UIGroupBox2.Size = new System.Drawing.Size(272, 72);
 			this.UIGroupBox2.TabIndex = 1;
-			this.UIGroupBox2.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓟᓊᓕᓞᓎᓜᒉᓢᓘᓞᒉᓠᓊᓗᓝᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
+			this.UIGroupBox2.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓟᓊᓕᓞᓎᓜᒉᓢᓘᓞᒉᓠᓊᓗᓝᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
 			this.UIGroupBox2.UseThemes = false;
 			this.UIGroupBox2.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			// 
@@ -399,7 +399,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.spYearTo.ControlThemedAreas = Janus.Windows.GridEX.ControlThemedAreas.None;
 			this.spYearTo.Location = new System.Drawing.Point(192, 40);
 			this.spYearTo.Minimum = 1;
-			this.spYearTo.Name = TextHelpers.OffsetChars("ᓝᓡᓝᓂᓎᓊᓛᑦ");
+			this.spYearTo.Name = StringDecoder.DecodeString("ᓝᓡᓝᓂᓎᓊᓛᑦ");
 			this.spYearTo.Size = new System.Drawing.Size(72, 21);
 			this.spYearTo.TabIndex = 6;
 			this.spYearTo.TextAlignment = Janus.Windows.GridEX.TextAlignment.Center;
@@ -410,13 +410,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// UIRadioButton2
 			// 
 			this.UIRadioButton2.BackColor = System.Drawing.Color.Transparent;
-			this.UIRadioButton2.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIRadioButton2.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIRadioButton2.Location = new System.Drawing.Point(88, 16);
-			this.UIRadioButton2.Name = TextHelpers.OffsetChars("ᓛᓋᒹᓛᓘᓏᓒᓝᑦ");
+			this.UIRadioButton2.Name = StringDecoder.DecodeString("ᓛᓋᒹᓛᓘᓏᓒᓝᑦ");
 			this.UIRadioButton2.ShowFocusRectangle = false;
 			this.UIRadioButton2.Size = new System.Drawing.Size(56, 23);
 			this.UIRadioButton2.TabIndex = 1;
-			this.UIRadioButton2.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓏᓒᓝᑦ");
+			this.UIRadioButton2.Text = StringDecoder.DecodeString("ᒹᓛᓘᓏᓒᓝᑦ");
 			this.UIRadioButton2.UseThemes = false;
 			this.UIRadioButton2.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.UIRadioButton2.CheckedChanged += new System.EventHandler(this.optActual_CheckedChanged);
@@ -425,14 +425,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// 
 			this.UIRadioButton1.BackColor = System.Drawing.Color.Transparent;
 			this.UIRadioButton1.Checked = true;
-			this.UIRadioButton1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIRadioButton1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIRadioButton1.Location = new System.Drawing.Point(8, 16);
-			this.UIRadioButton1.Name = TextHelpers.OffsetChars("ᓛᓋᒼᓊᓕᓎᓜᑦ");
+			this.UIRadioButton1.Name = StringDecoder.DecodeString("ᓛᓋᒼᓊᓕᓎᓜᑦ");
 			this.UIRadioButton1.ShowFocusRectangle = false;
 			this.UIRadioButton1.Size = new System.Drawing.Size(56, 23);
 			this.UIRadioButton1.TabIndex = 0;
 			this.UIRadioButton1.TabStop = true;
-			this.UIRadioButton1.Text = TextHelpers.OffsetChars("ᒼᓊᓕᓎᓜᑦ");
+			this.UIRadioButton1.Text = StringDecoder.DecodeString("ᒼᓊᓕᓎᓜᑦ");
 			this.UIRadioButton1.UseThemes = false;
 			this.UIRadioButton1.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.UIRadioButton1.CheckedChanged += new System.EventHandler(this.optActual_CheckedChanged);
@@ -440,11 +440,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// UICheckBox1
 			// 
 			this.UICheckBox1.Location = new System.Drawing.Point(176, 16);
-			this.UICheckBox1.Name = TextHelpers.OffsetChars("ᓌᓑᓔᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
+			this.UICheckBox1.Name = StringDecoder.DecodeString("ᓌᓑᓔᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
 			this.UICheckBox1.ShowFocusRectangle = false;
 			this.UICheckBox1.Size = new System.Drawing.Size(88, 23);
 			this.UICheckBox1.TabIndex = 2;
-			this.UICheckBox1.Text = TextHelpers.OffsetChars("ᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
+			this.UICheckBox1.Text = StringDecoder.DecodeString("ᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᑦ");
 			this.UICheckBox1.UseThemes = false;
 			this.UICheckBox1.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.UICheckBox1.CheckedChanged += new System.EventHandler(this.MonthlyAverage_CheckedChanged);
@@ -452,12 +452,12 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// Label2
 			// 
 			this.Label2.BackColor = System.Drawing.Color.Transparent;
-			this.Label2.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.Label2.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Label2.Location = new System.Drawing.Point(8, 40);
-			this.Label2.Name = TextHelpers.OffsetChars("ᓌᓝᓕᒵᓊᓋᓎᓕᒚᑦ");
+			this.Label2.Name = StringDecoder.DecodeString("ᓌᓝᓕᒵᓊᓋᓎᓕᒚᑦ");
 			this.Label2.Size = new System.Drawing.Size(168, 23);
 			this.Label2.TabIndex = 5;
-			this.Label2.Text = TextHelpers.OffsetChars("ᒷᓞᓖᓋᓎᓛᒉᓘᓏᒉᓢᓎᓊᓛᓜᒉᓝᓘᒉᓌᓘᓖᓙᓊᓛᓎᑦ");
+			this.Label2.Text = StringDecoder.DecodeString("ᒷᓞᓖᓋᓎᓛᒉᓘᓏᒉᓢᓎᓊᓛᓜᒉᓝᓘᒉᓌᓘᓖᓙᓊᓛᓎᑦ");
 			this.Label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// UIGroupBox3
@@ -471,23 +471,23 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.UIGroupBox3.Controls.Add(this.lbSource);
 			this.UIGroupBox3.Controls.Add(this.cbSource);
 			this.UIGroupBox3.Controls.Add(this.UIRadioButton10);
-			this.UIGroupBox3.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIGroupBox3.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIGroupBox3.Location = new System.Drawing.Point(8, 8);
-			this.UIGroupBox3.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᓀᓑᓊᓝᑦ");
+			this.UIGroupBox3.Name = StringDecoder.DecodeString("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᓀᓑᓊᓝᑦ");
 			this.UIGroupBox3.Size = new System.Drawing.Size(272, 168);
 			this.UIGroupBox3.TabIndex = 0;
-			this.UIGroupBox3.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓝᓢᓙᓎᒉᓘᓏᒉᓒᓝᓎᓖᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
+			this.UIGroupBox3.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓝᓢᓙᓎᒉᓘᓏᒉᓒᓝᓎᓖᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
 			this.UIGroupBox3.UseThemes = false;
 			this.UIGroupBox3.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			// 
 			// cbFilterSourceID
 			// 
 			this.cbFilterSourceID.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-			this.cbFilterSourceID.DropListFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.cbFilterSourceID.DropListFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.cbFilterSourceID.Enabled = false;
 			this.cbFilterSourceID.FlatBorderColor = System.Drawing.Color.Gray;
 			this.cbFilterSourceID.Location = new System.Drawing.Point(72, 88);
-			this.cbFilterSourceID.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+			this.cbFilterSourceID.Name = StringDecoder.DecodeString("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
 			this.cbFilterSourceID.Size = new System.Drawing.Size(192, 21);
 			this.cbFilterSourceID.TabIndex = 4;
 			this.cbFilterSourceID.UseThemes = false;
@@ -497,24 +497,24 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// Label8
 			// 
 			this.Label8.BackColor = System.Drawing.Color.Transparent;
-			this.Label8.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.Label8.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Label8.Location = new System.Drawing.Point(24, 88);
-			this.Label8.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒬᓘᒰᓛᓙᑦ");
+			this.Label8.Name = StringDecoder.DecodeString("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒬᓘᒰᓛᓙᑦ");
 			this.Label8.Size = new System.Drawing.Size(40, 23);
 			this.Label8.TabIndex = 3;
-			this.Label8.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᑦ");
+			this.Label8.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᑦ");
 			this.Label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// UIRadioButton4
 			// 
 			this.UIRadioButton4.BackColor = System.Drawing.Color.Transparent;
-			this.UIRadioButton4.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIRadioButton4.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIRadioButton4.Location = new System.Drawing.Point(8, 64);
-			this.UIRadioButton4.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
+			this.UIRadioButton4.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᑦ");
 			this.UIRadioButton4.ShowFocusRectangle = false;
 			this.UIRadioButton4.Size = new System.Drawing.Size(144, 23);
 			this.UIRadioButton4.TabIndex = 2;
-			this.UIRadioButton4.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
+			this.UIRadioButton4.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
 			this.UIRadioButton4.UseThemes = false;
 			this.UIRadioButton4.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.UIRadioButton4.CheckedChanged += new System.EventHandler(this.UIRadioButton3_CheckedChanged);
@@ -523,14 +523,14 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// 
 			this.UIRadioButton6.BackColor = System.Drawing.Color.Transparent;
 			this.UIRadioButton6.Checked = true;
-			this.UIRadioButton6.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIRadioButton6.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIRadioButton6.Location = new System.Drawing.Point(8, 16);
-			this.UIRadioButton6.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᑦ");
+			this.UIRadioButton6.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒬᓘᓖᓙᓊᓗᓢᑦ");
 			this.UIRadioButton6.ShowFocusRectangle = false;
 			this.UIRadioButton6.Size = new System.Drawing.Size(104, 23);
 			this.UIRadioButton6.TabIndex = 0;
 			this.UIRadioButton6.TabStop = true;
-			this.UIRadioButton6.Text = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᑦ");
+			this.UIRadioButton6.Text = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ");
 			this.UIRadioButton6.UseThemes = false;
 			this.UIRadioButton6.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.UIRadioButton6.CheckedChanged += new System.EventHandler(this.UIRadioButton3_CheckedChanged);
@@ -538,13 +538,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// UIRadioButton7
 			// 
 			this.UIRadioButton7.BackColor = System.Drawing.Color.Transparent;
-			this.UIRadioButton7.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIRadioButton7.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIRadioButton7.Location = new System.Drawing.Point(8, 40);
-			this.UIRadioButton7.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᑦ");
+			this.UIRadioButton7.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᑦ");
 			this.UIRadioButton7.ShowFocusRectangle = false;
 			this.UIRadioButton7.Size = new System.Drawing.Size(72, 23);
 			this.UIRadioButton7.TabIndex = 1;
-			this.UIRadioButton7.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᑦ");
+			this.UIRadioButton7.Text = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ");
 			this.UIRadioButton7.UseThemes = false;
 			this.UIRadioButton7.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.UIRadioButton7.CheckedChanged += new System.EventHandler(this.UIRadioButton3_CheckedChanged);
@@ -552,22 +552,22 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// lbSource
 			// 
 			this.lbSource.BackColor = System.Drawing.Color.Transparent;
-			this.lbSource.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lbSource.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lbSource.Location = new System.Drawing.Point(24, 136);
-			this.lbSource.Name = TextHelpers.OffsetChars("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒹᓛᓍᒰᓛᓙᑦ");
+			this.lbSource.Name = StringDecoder.DecodeString("ᓕᓋᓕᒪᓗᓊᓕᓢᓜᓎᒹᓛᓍᒰᓛᓙᑦ");
 			this.lbSource.Size = new System.Drawing.Size(40, 23);
 			this.lbSource.TabIndex = 6;
-			this.lbSource.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᑦ");
+			this.lbSource.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᑦ");
 			this.lbSource.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// cbSource
 			// 
 			this.cbSource.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-			this.cbSource.DropListFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.cbSource.DropListFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.cbSource.Enabled = false;
 			this.cbSource.FlatBorderColor = System.Drawing.Color.Gray;
 			this.cbSource.Location = new System.Drawing.Point(72, 136);
-			this.cbSource.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+			this.cbSource.Name = StringDecoder.DecodeString("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
 			this.cbSource.Size = new System.Drawing.Size(192, 21);
 			this.cbSource.TabIndex = 7;
 			this.cbSource.UseThemes = false;
@@ -577,13 +577,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// UIRadioButton10
 			// 
 			this.UIRadioButton10.BackColor = System.Drawing.Color.Transparent;
-			this.UIRadioButton10.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIRadioButton10.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIRadioButton10.Location = new System.Drawing.Point(8, 112);
-			this.UIRadioButton10.Name = TextHelpers.OffsetChars("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
+			this.UIRadioButton10.Name = StringDecoder.DecodeString("ᓛᓋᒪᓗᓊᓕᓢᓜᓎᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᑦ");
 			this.UIRadioButton10.ShowFocusRectangle = false;
 			this.UIRadioButton10.Size = new System.Drawing.Size(128, 23);
 			this.UIRadioButton10.TabIndex = 5;
-			this.UIRadioButton10.Text = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
+			this.UIRadioButton10.Text = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒉᓐᓛᓘᓞᓙᓒᓗᓐᑦ");
 			this.UIRadioButton10.UseThemes = false;
 			this.UIRadioButton10.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
 			this.UIRadioButton10.CheckedChanged += new System.EventHandler(this.UIRadioButton3_CheckedChanged);
@@ -592,22 +592,22 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// 
 			this.UIGroupBox1.BackColor = System.Drawing.Color.Transparent;
 			this.UIGroupBox1.Controls.Add(this.UIComboBox1);
-			this.UIGroupBox1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIGroupBox1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIGroupBox1.Location = new System.Drawing.Point(288, 88);
-			this.UIGroupBox1.Name = TextHelpers.OffsetChars("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
+			this.UIGroupBox1.Name = StringDecoder.DecodeString("ᓐᓛᓙᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
 			this.UIGroupBox1.Size = new System.Drawing.Size(272, 48);
 			this.UIGroupBox1.TabIndex = 2;
-			this.UIGroupBox1.Text = TextHelpers.OffsetChars("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓒᓝᓎᓖᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
+			this.UIGroupBox1.Text = StringDecoder.DecodeString("ᒼᓎᓕᓎᓌᓝᒉᓝᓑᓎᒉᓒᓝᓎᓖᒉᓝᓘᒉᓊᓗᓊᓕᓢᓜᓎᑦ");
 			this.UIGroupBox1.UseThemes = false;
 			this.UIGroupBox1.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
 			// 
 			// UIComboBox1
 			// 
 			this.UIComboBox1.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-			this.UIComboBox1.DropListFont = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.UIComboBox1.DropListFont = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.UIComboBox1.FlatBorderColor = System.Drawing.Color.Gray;
 			this.UIComboBox1.Location = new System.Drawing.Point(8, 16);
-			this.UIComboBox1.Name = TextHelpers.OffsetChars("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
+			this.UIComboBox1.Name = StringDecoder.DecodeString("ᓕᓜᓝᒪᓗᓊᓕᓢᓜᓎᒲᓝᓎᓖᑦ");
 			this.UIComboBox1.Size = new System.Drawing.Size(256, 21);
 			this.UIComboBox1.TabIndex = 0;
 			this.UIComboBox1.UseThemes = false;
@@ -617,13 +617,13 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			// Label1
 			// 
 			this.Label1.BackColor = System.Drawing.Color.Transparent;
-			this.Label1.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.Label1.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Label1.ForeColor = System.Drawing.Color.Blue;
 			this.Label1.Location = new System.Drawing.Point(288, 144);
-			this.Label1.Name = TextHelpers.OffsetChars("ᓌᓝᓕᒵᓊᓋᓎᓕᒛᑦ");
+			this.Label1.Name = StringDecoder.DecodeString("ᓌᓝᓕᒵᓊᓋᓎᓕᒛᑦ");
 			this.Label1.Size = new System.Drawing.Size(272, 32);
 			this.Label1.TabIndex = 17;
-			this.Label1.Text = TextHelpers.OffsetChars("ᒻᓒᓐᓑᓝᒉᓌᓕᓒᓌᓔᒉᓘᓗᒉᓝᓑᓎᒉᓐᓛᓊᓙᓑᒉᓝᓘᒉᓐᓎᓗᓎᓛᓊᓝᓎᒉᓊᒉᓙᓊᓙᓎᓛᒉᓛᓎᓙᓘᓛᓝᒉᓘᓛᒉᓜᓎᓎᒉᓘᓝᓑᓎᓛᒉᓘᓙᓝᓒᓘᓗᓜᒗᑦ");
+			this.Label1.Text = StringDecoder.DecodeString("ᒻᓒᓐᓑᓝᒉᓌᓕᓒᓌᓔᒉᓘᓗᒉᓝᓑᓎᒉᓐᓛᓊᓙᓑᒉᓝᓘᒉᓐᓎᓗᓎᓛᓊᓝᓎᒉᓊᒉᓙᓊᓙᓎᓛᒉᓛᓎᓙᓘᓛᓝᒉᓘᓛᒉᓜᓎᓎᒉᓘᓝᓑᓎᓛᒉᓘᓙᓝᓒᓘᓗᓜᒗᑦ");
 			this.Label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
 			// frmTrend
@@ -638,8 +638,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.Controls.Add(this.UIButton3);
 			this.Controls.Add(this.UIButton4);
 			this.MinimumSize = new System.Drawing.Size(736, 616);
-			this.Name = TextHelpers.OffsetChars("ᓏᓛᓖᒽᓛᓎᓗᓍᑦ");
-			this.Text = TextHelpers.OffsetChars("ᒽᓛᓎᓗᓍᒉᒪᓗᓊᓕᓢᓜᓒᓜᑦ");
+			this.Name = StringDecoder.DecodeString("ᓏᓛᓖᒽᓛᓎᓗᓍᑦ");
+			this.Text = StringDecoder.DecodeString("ᒽᓛᓎᓗᓍᒉᒪᓗᓊᓕᓢᓜᓒᓜᑦ");
 			this.Load += new System.EventHandler(this.frmTrend_Load);
 			this.Enter += new System.EventHandler(this.frmTrend_Enter);
 			((System.ComponentModel.ISupportInitialize)(this.chart1)).EndInit();
@@ -665,8 +665,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
             SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyGroupFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 			PRIVEDEX.Engine.HelperClasses.EntityCollection ds = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyGroupManager.MGRGetCollectionActive(srt);
 			cbFilterSourceID.DataSource = ds;
-			cbFilterSourceID.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-			cbFilterSourceID.ValueMember = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ");
+			cbFilterSourceID.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+			cbFilterSourceID.ValueMember = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒲᒭᑦ");
             // With no rows, SelectedIndex is left at -1, so SelectedValue stays null for any later
             // group-member query.
             if (ds.Count != 0)      // force change the groupid
@@ -677,8 +677,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
             SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srtpg = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductGroupFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
             PRIVEDEX.Engine.HelperClasses.EntityCollection dspg = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupManager.MGRGetCollectionActive(srtpg);
 			cbSource.DataSource = dspg;
-			cbSource.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-			cbSource.ValueMember = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ");
+			cbSource.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+			cbSource.ValueMember = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒲᒭᑦ");
             if (dspg.Count != 0)      // force change the groupid
             {
                 cbSource.SelectedIndex = 0;
@@ -712,8 +712,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                     SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyFieldIndex.Display, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyManager.MGRGetCollectionActive(srt);
                     UIComboBox1.DataSource = res;
-                    UIComboBox1.DisplayMember = TextHelpers.OffsetChars("ᒭᓒᓜᓙᓕᓊᓢᑦ");
-                    UIComboBox1.ValueMember = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ");
+                    UIComboBox1.DisplayMember = StringDecoder.DecodeString("ᒭᓒᓜᓙᓕᓊᓢᑦ");
+                    UIComboBox1.ValueMember = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒲᒭᑦ");
                     if (UIComboBox1.Items.Count != 0)
                     {
                         UIComboBox1.SelectedIndex = 0;
@@ -724,8 +724,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                     SD.LLBLGen.Pro.ORMSupportClasses.SortExpression srt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.ProductFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductManager.MGRGetCollectionActive(srt);
                     UIComboBox1.DataSource = res;
-                    UIComboBox1.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-                    UIComboBox1.ValueMember = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ");
+                    UIComboBox1.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+                    UIComboBox1.ValueMember = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ");
                     if (UIComboBox1.Items.Count != 0)
                     {
                         UIComboBox1.SelectedIndex = 0;
@@ -738,8 +738,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                     // a selected group; if it fails, the catch below runs.
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyGroupMemberManager.MGRGetCollectionForGroup((int)cbFilterSourceID.SelectedValue, srt);
                     UIComboBox1.DataSource = res;
-                    UIComboBox1.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-                    UIComboBox1.ValueMember = TextHelpers.OffsetChars("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ");
+                    UIComboBox1.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+                    UIComboBox1.ValueMember = StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ");
                     // With exactly one member, the first entry is selected; otherwise the second
                     // entry is selected.
                     if (UIComboBox1.Items.Count == 1)
@@ -758,8 +758,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                     // cbSource.
                     PRIVEDEX.Engine.HelperClasses.EntityCollection res = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupMemberManager.MGRGetCollectionForGroup((int)cbSource.SelectedValue, srt);
                     UIComboBox1.DataSource = res;
-                    UIComboBox1.DisplayMember = TextHelpers.OffsetChars("ᒷᓊᓖᓎᑦ");
-                    UIComboBox1.ValueMember = TextHelpers.OffsetChars("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ");
+                    UIComboBox1.DisplayMember = StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ");
+                    UIComboBox1.ValueMember = StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒰᓛᓘᓞᓙᒶᓎᓖᓋᓎᓛᒲᒭᑦ");
                     if (UIComboBox1.Items.Count == 1)
                     {
                         UIComboBox1.SelectedIndex = 0;
@@ -794,7 +794,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
             System.DateTime dtStart, dtEnd, dtMonth;
             double dValue = 0;
             double dMonthValue = 0;
-            if (UIComboBox1.Text != TextHelpers.OffsetChars("ᑦ"))
+            if (UIComboBox1.Text != StringDecoder.DecodeString("ᑦ"))
             {
                 try
                 {
@@ -804,11 +804,11 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                     chart1.ResetAutoValues();
                     // The zero-valued base series, kept out of the legend, gives the x axis its
                     // twelve month positions before any year is added.
-                    Dundas.Charting.WinControl.Series srBase = new Dundas.Charting.WinControl.Series(TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ"));
-                    srBase.ChartArea = TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
-                    srBase.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+                    Dundas.Charting.WinControl.Series srBase = new Dundas.Charting.WinControl.Series(StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ"));
+                    srBase.ChartArea = StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ");
+                    srBase.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
                     srBase.Color = System.Drawing.Color.White;
-                    srBase.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+                    srBase.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
                     srBase.ShowInLegend = false;
                     srBase.XValueType = Dundas.Charting.WinControl.ChartValueTypes.DateTime;
                     srBase.YValueType = Dundas.Charting.WinControl.ChartValueTypes.Double;
@@ -823,7 +823,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                     for (int iMonth = 0; iMonth <= 11; iMonth++)
                     {
                         dtMonth = dtStart.AddMonths(iMonth);
-                        chart1.Series[TextHelpers.OffsetChars("ᒪᓡᓎᓜᑦ")].Points.AddXY(dtMonth, 0);
+                        chart1.Series[StringDecoder.DecodeString("ᒪᓡᓎᓜᑦ")].Points.AddXY(dtMonth, 0);
                     }
 
                     // Text is converted on each redraw. If that throws, the outer catch leaves
@@ -860,20 +860,20 @@ namespace PRIVEDEX.Analysis.Windows.Forms
                         // Rows are matched to a month by comparing both dates formatted with this
                         // string, not by comparing DateTime values. The same string also builds
                         // the series name and legend text.
-                        string sMonthFormat = TextHelpers.OffsetChars("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
-                        string sPeriod = dtStart.ToString(sMonthFormat) + TextHelpers.OffsetChars("ᒉᒽᓘᒉᑦ") + dtEnd.ToString(sMonthFormat);
+                        string sMonthFormat = StringDecoder.DecodeString("ᒶᒶᒶᒉᓢᓢᓢᓢᑦ");
+                        string sPeriod = dtStart.ToString(sMonthFormat) + StringDecoder.DecodeString("ᒉᒽᓘᒉᑦ") + dtEnd.ToString(sMonthFormat);
                         Dundas.Charting.WinControl.Series srYear = new Dundas.Charting.WinControl.Series(sPeriod);
                         srYear.LegendText = sPeriod;
-                        srYear.ChartType = TextHelpers.OffsetChars("ᒵᓒᓗᓎᑦ");
+                        srYear.ChartType = StringDecoder.DecodeString("ᒵᓒᓗᓎᑦ");
                         srYear.ShowInLegend = true;
                         srYear.BorderWidth = 3;
                         srYear.MarkerBorderColor = System.Drawing.Color.Black;
                         srYear.MarkerColor = System.Drawing.Color.Transparent;
                         srYear.MarkerStyle = Dundas.Charting.WinControl.MarkerStyle.Circle;
-                        srYear.ToolTip = TextHelpers.OffsetChars("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒉᓏᓘᓛᒉᒌᒿᒪᒵᓁᓤᒶᒶᒶᓦᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
-                        srYear.Font = new System.Drawing.Font(TextHelpers.OffsetChars("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
+                        srYear.ToolTip = StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᒉᒑᒙᒙᒙᓜᒒᒉᓏᓘᓛᒉᒌᒿᒪᒵᓁᓤᒶᒶᒶᓦᒣᒉᒌᒿᒪᒵᓤᒌᒕᒌᒌᒙᓦᑦ");
+                        srYear.Font = new System.Drawing.Font(StringDecoder.DecodeString("ᒿᓎᓛᓍᓊᓗᓊᑦ"), 8.25F);
                         srYear.FontColor = System.Drawing.Color.Black;
-                        srYear.LabelFormat = TextHelpers.OffsetChars("ᒷᒙᑦ");
+                        srYear.LabelFormat = StringDecoder.DecodeString("ᒷᒙᑦ");
                         srYear.ShowLabelAsValue = false;
 
                         dValue = 0;
@@ -914,19 +914,19 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 
                     // The title repeats the item, year count, basis and running-total choice, so a
                     // printed or copied chart describes itself.
-                    string sTitle = UIComboBox1.Text + TextHelpers.OffsetChars("ᒉᒖᒉᑦ") + spYearTo.Text + TextHelpers.OffsetChars("ᒉᓂᓎᓊᓛᑦ");
+                    string sTitle = UIComboBox1.Text + StringDecoder.DecodeString("ᒉᒖᒉᑦ") + spYearTo.Text + StringDecoder.DecodeString("ᒉᓂᓎᓊᓛᑦ");
                     if (UIRadioButton1.Checked == true)
                     {
-                        sTitle += TextHelpers.OffsetChars("ᒉᒼᓊᓕᓎᓜᑦ");
+                        sTitle += StringDecoder.DecodeString("ᒉᒼᓊᓕᓎᓜᑦ");
                     }
                     else
                     {
-                        sTitle += TextHelpers.OffsetChars("ᒉᒹᓛᓘᓏᓒᓝᑦ");
+                        sTitle += StringDecoder.DecodeString("ᒉᒹᓛᓘᓏᓒᓝᑦ");
                     }
-                    sTitle += TextHelpers.OffsetChars("ᒉᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᒉᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᑦ");
+                    sTitle += StringDecoder.DecodeString("ᒉᒹᓎᓛᓏᓘᓛᓖᓊᓗᓌᓎᒉᒬᓘᓖᓙᓊᓛᓒᓜᓘᓗᑦ");
                     if (UICheckBox1.Checked == true)
                     {
-                        sTitle += TextHelpers.OffsetChars("ᒉᓤᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᓦᑦ");
+                        sTitle += StringDecoder.DecodeString("ᒉᓤᒬᓞᓖᓞᓕᓊᓝᓒᓟᓎᓦᑦ");
                     }
                     chart1.Titles[0].Text = sTitle;
                     chart1.Refresh();
@@ -1063,8 +1063,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		{
             // Setting Text raises spYearTo_TextChanged, which redraws before the zoom reset. The
             // explicit refresh below then draws once more with the reset axis.
-            spYearTo.Text = TextHelpers.OffsetChars("ᒛᑦ");
-			((Dundas.Charting.WinControl.AxisScale)chart1.ChartAreas[TextHelpers.OffsetChars("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ")].AxisX).View.ZoomReset(0);
+            spYearTo.Text = StringDecoder.DecodeString("ᒛᑦ");
+			((Dundas.Charting.WinControl.AxisScale)chart1.ChartAreas[StringDecoder.DecodeString("ᓌᓑᓊᓛᓝᒪᓛᓎᓊᒚᑦ")].AxisX).View.ZoomReset(0);
 			Chart_Refresh();
 		}
 
@@ -1094,34 +1094,34 @@ namespace PRIVEDEX.Analysis.Windows.Forms
         /// </summary>
         string Report_Params()
         {
-            string ReportParam = TextHelpers.OffsetChars("ᑦ");
+            string ReportParam = StringDecoder.DecodeString("ᑦ");
 
             if (UIRadioButton7.Checked == true)
             {
-                ReportParam += TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
+                ReportParam += StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
             }
             if (UIRadioButton10.Checked == true)
             {
-                ReportParam = ReportParam + TextHelpers.OffsetChars("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + (cbSource.SelectedValue.ToString()) + TextHelpers.OffsetChars("ᔕᑦ");
+                ReportParam = ReportParam + StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ") + (cbSource.SelectedValue.ToString()) + StringDecoder.DecodeString("ᔕᑦ");
             }
             if (UIRadioButton6.Checked == true)
             {
-                ReportParam += TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
+                ReportParam += StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
             }
             if (UIRadioButton4.Checked == true)
             {
-                ReportParam = ReportParam + TextHelpers.OffsetChars("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + (cbFilterSourceID.SelectedValue.ToString()) + TextHelpers.OffsetChars("ᔕᑦ");
+                ReportParam = ReportParam + StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ") + (cbFilterSourceID.SelectedValue.ToString()) + StringDecoder.DecodeString("ᔕᑦ");
             }
             if (UIRadioButton1.Checked == true)
             {
-                ReportParam += TextHelpers.OffsetChars("ᒼᒪᒵᒮᒼᔕᑦ");
+                ReportParam += StringDecoder.DecodeString("ᒼᒪᒵᒮᒼᔕᑦ");
             }
             else
             {
-                ReportParam += TextHelpers.OffsetChars("ᒹᒻᒸᒯᒲᒽᔕᑦ");
+                ReportParam += StringDecoder.DecodeString("ᒹᒻᒸᒯᒲᒽᔕᑦ");
             }
             // Convert.ToInt32 turns a null SelectedValue into 0.
-            ReportParam += System.Convert.ToInt32(UIComboBox1.SelectedValue) + TextHelpers.OffsetChars("ᔕᑦ");
+            ReportParam += System.Convert.ToInt32(UIComboBox1.SelectedValue) + StringDecoder.DecodeString("ᔕᑦ");
             ReportParam += spYearTo.Text.ToString();
 
             return ReportParam;

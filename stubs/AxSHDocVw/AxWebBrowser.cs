@@ -10,19 +10,19 @@ namespace AxSHDocVw
 	public class AxWebBrowser : Control, ISupportInitialize
 	{
 		public AxHost.State OcxState { get; set; }
-		public string LocationURL { get; private set; }
+		private string mUrl;
 
 		public void Navigate(string url, ref object flags, ref object targetFrameName, ref object postData, ref object headers)
 		{
-			LocationURL = url;
+			mUrl = url;
 			Invalidate();
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			if (LocationURL != null)
-				e.Graphics.DrawString(LocationURL, Font, SystemBrushes.ControlText, 4, 4);
+			if (mUrl != null)
+				e.Graphics.DrawString(mUrl, Font, SystemBrushes.ControlText, 4, 4);
 		}
 
 		public void BeginInit() { }

@@ -285,7 +285,7 @@ namespace Janus.Windows.GridEX
 			if (CurrentRow == null || CurrentRow.Index != e.RowIndex)
 				MakeCurrent(Rows[e.RowIndex]);
 			if (RowDoubleClick != null)
-				RowDoubleClick(this, new RowActionEventArgs(new GridEXRow(Rows[e.RowIndex])));
+				RowDoubleClick(this, new RowActionEventArgs());
 		}
 	}
 }

@@ -84,6 +84,11 @@ namespace Janus.Windows.GridEX.EditControls
 			{
 				Text = ((IFormattable)mValue).ToString(mFormatString, CultureInfo.CurrentCulture);
 			}
+			catch (FormatException)
+			{
+				// A format for another number type (such as "d" on a Double) shows the plain number.
+				Text = Convert.ToString(mValue, CultureInfo.CurrentCulture);
+			}
 			finally
 			{
 				mShowing = false;

@@ -19,7 +19,7 @@ namespace Janus.Windows.GridEX
 	public enum EditType { NoEdit, TextBox, Checkbox }
 	public enum TextAlignment { Empty, Near, Center, Far, Right }
 	public enum AggregateFunction { None, Count, Sum }
-	public enum ConditionOperator { Equal, NotEqual, Less, Greater }
+	public enum ConditionOperator { Equal, Less }
 	public enum TriState { Empty, True, False }
 	public enum SortOrder { Ascending, Descending }
 	public enum FocusStyle { None, Solid }
@@ -30,8 +30,6 @@ namespace Janus.Windows.GridEX
 
 	public class RowActionEventArgs : EventArgs
 	{
-		public RowActionEventArgs(GridEXRow row) { Row = row; }
-		public GridEXRow Row { get; private set; }
 	}
 
 	public class GridEXFormatStyle
@@ -128,13 +126,7 @@ namespace Janus.Windows.GridEX
 		internal bool Matches(object value)
 		{
 			int? c = Compare(value, Value1);
-			switch (ConditionOperator)
-			{
-				case ConditionOperator.Equal: return c == 0;
-				case ConditionOperator.NotEqual: return c != 0;
-				case ConditionOperator.Less: return c < 0;
-				default: return c > 0;
-			}
+			return ConditionOperator == ConditionOperator.Less ? c < 0 : c == 0;
 		}
 
 		/// <summary>Compares a cell value with a condition value in the cell value's type; null when they can't be compared.</summary>
@@ -233,7 +225,6 @@ namespace Janus.Windows.GridEX
 		public GridEXCellCollection Cells { get; private set; }
 		public object DataRow { get { return mRow.DataBoundItem; } }
 		public RowType RowType { get { return RowType.Record; } }
-		public int Position { get { return mRow.Index; } }
 	}
 
 	public class GridEXCellCollection
@@ -248,11 +239,7 @@ namespace Janus.Windows.GridEX
 	{
 		private readonly System.Windows.Forms.DataGridViewCell mCell;
 		internal GridEXCell(System.Windows.Forms.DataGridViewCell cell) { mCell = cell; }
-		public object Value
-		{
-			get { return mCell.Value; }
-			set { mCell.Value = value; }
-		}
+		public object Value { get { return mCell.Value; } }
 	}
 
 	/// <summary>A selected item: the current record row of the grid.</summary>
@@ -268,7 +255,6 @@ namespace Janus.Windows.GridEX
 	{
 		private readonly List<GridEXSelectedItem> mList = new List<GridEXSelectedItem>();
 		internal GridEXSelectedItemCollection(GridEXRow current) { if (current != null) mList.Add(new GridEXSelectedItem(current)); }
-		public int Count { get { return mList.Count; } }
 		/// <summary>Throws ArgumentOutOfRangeException when nothing is selected, as callers expect.</summary>
 		public GridEXSelectedItem this[int index] { get { return mList[index]; } }
 	}

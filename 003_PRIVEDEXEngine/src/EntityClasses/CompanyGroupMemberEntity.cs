@@ -579,9 +579,9 @@ namespace PRIVEDEX.Engine.EntityClasses
 				// cleared, so the old group no longer notifies this entity.
 				_companyGroup.NameChanged -= new EventHandler(OnCompanyGroup_NameChanged);
 				// Passes the foreign key field index, CompanyGroupID, and the group's collection
-				// name "CompanyGroupMemberCollection" to the base desync, together with the
+				// name "CompanyGroupMember" to the base desync, together with the
 				// caller's dirty and navigator flags.
-				PerformDesetupSyncRelatedEntity( _companyGroup, "CompanyGroup", Relations.CompanyGroupEntityUsingCompanyGroupID, true, markEntityAsDirty, "CompanyGroupMemberCollection", cleanUpNavigator, new int[1] {(int)CompanyGroupMemberFieldIndex.CompanyGroupID});
+				PerformDesetupSyncRelatedEntity( _companyGroup, "CompanyGroup", Relations.CompanyGroupEntityUsingCompanyGroupID, true, markEntityAsDirty, "CompanyGroupMember", cleanUpNavigator, new int[1] {(int)CompanyGroupMemberFieldIndex.CompanyGroupID});
 				// Cleared whatever cleanUpNavigator was, so after any desync CompanyGroup returns
 				// null until a new group is linked.
 				_companyGroup = null;
@@ -838,8 +838,8 @@ namespace PRIVEDEX.Engine.EntityClasses
 				{
 					_companyGroupMemberCompanyMap = new PRIVEDEX.Engine.HelperClasses.EntityCollection(new PRIVEDEX.Engine.FactoryClasses.CompanyGroupMemberCompanyMapEntityFactory());
 					// Registers this entity as the collection's owner under the name
-					// "CompanyGroupMemberCollection".
-					_companyGroupMemberCompanyMap.SetContainingEntityInfo(this, "CompanyGroupMemberCollection");
+					// "CompanyGroupMember".
+					_companyGroupMemberCompanyMap.SetContainingEntityInfo(this, "CompanyGroupMember");
 				}
 				return _companyGroupMemberCompanyMap;
 			}
@@ -883,14 +883,14 @@ namespace PRIVEDEX.Engine.EntityClasses
 						// Setting null while no group is linked does nothing.
 						if(_companyGroup != null)
 						{
-							_companyGroup.UnsetRelatedEntity(this, "CompanyGroupMemberCollection");
+							_companyGroup.UnsetRelatedEntity(this, "CompanyGroupMember");
 						}
 					}
 					else
 					{
 						// Hands this entity to the new group under its collection name,
-						// "CompanyGroupMemberCollection".
-						value.SetRelatedEntity(this, "CompanyGroupMemberCollection");
+						// "CompanyGroupMember".
+						value.SetRelatedEntity(this, "CompanyGroupMember");
 					}
 				}
 			}

@@ -999,12 +999,12 @@ namespace PRIVEDEX.Engine.EntityClasses
 						{
 							// The current product is asked to drop the link; _product is cleared
 							// by DesetupSyncProduct.
-							_product.UnsetRelatedEntity(this, "CubeDealItemUser");
+							_product.UnsetRelatedEntity(this, "Cube");
 						}
 					}
 					else
 					{
-						((IEntity2)value).SetRelatedEntity(this, "CubeDealItemUser");
+						((IEntity2)value).SetRelatedEntity(this, "Cube");
 					}
 				}
 			}
@@ -1677,7 +1677,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			{
 				// Removes the handler added in SetupSyncProduct before the link is dropped.
 				_product.NameChanged -= new EventHandler(OnProduct_NameChanged);
-				base.PerformDesetupSyncRelatedEntity(_product, "Product", CubeDealItemUserEntity.Relations.ProductEntityUsingProductID, true, signalRelatedEntityManyToOne, "CubeDealItemUser", resetFK, new int[] { (int)CubeDealItemUserFieldIndex.ProductID });		
+				base.PerformDesetupSyncRelatedEntity(_product, "Product", CubeDealItemUserEntity.Relations.ProductEntityUsingProductID, true, signalRelatedEntityManyToOne, "Cube", resetFK, new int[] { (int)CubeDealItemUserFieldIndex.ProductID });		
 				_product = null;
 			}
 		}

@@ -377,7 +377,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			{
 				case "Deal":
 					// Goes through the Deal property, not the field. Outside deserialization that
-					// hands the link to the deal's SetRelatedEntity with "LogActions". The cast
+					// hands the link to the deal's SetRelatedEntity with "LogAction". The cast
 					// throws InvalidCastException if the entity is of another type.
 					this.Deal = (DealEntity)entity;
 					break;
@@ -511,10 +511,10 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// Does nothing when no deal is loaded, so it is safe to call repeatedly.
 			if(_Deal!=null)
 			{
-				// Passes the relation, the name "LogActions" that the deal uses for this side,
+				// Passes the relation, the name "LogAction" that the deal uses for this side,
 				// whether to notify the deal, whether to reset the foreign key, and the index of
 				// DealID as that key field.
-				base.PerformDesetupSyncRelatedEntity( _Deal, "Deal", Relations.DealEntityUsingDealID, true, signalRelatedEntity, "LogActions", resetFKFields, new int[] { (int)LogActionFieldIndex.DealID } );
+				base.PerformDesetupSyncRelatedEntity( _Deal, "Deal", Relations.DealEntityUsingDealID, true, signalRelatedEntity, "LogAction", resetFKFields, new int[] { (int)LogActionFieldIndex.DealID } );
 				// Cleared only after the base has unsynced, because the call above still needs the
 				// reference.
 				_Deal = null;
@@ -550,8 +550,8 @@ namespace PRIVEDEX.Engine.EntityClasses
 				// this entity.
 				_LogActionType.NameChanged -= new EventHandler(OnLogActionType_NameChanged);
 				// Same arguments as for the deal, with LogActionTypeID as the foreign key field
-				// and "LogActions" as this side's name on the type.
-				base.PerformDesetupSyncRelatedEntity( _LogActionType, "LogActionType", Relations.LogActionTypeEntityUsingLogActionTypeID, true, signalRelatedEntity, "LogActions", resetFKFields, new int[] { (int)LogActionFieldIndex.LogActionTypeID } );
+				// and "LogAction" as this side's name on the type.
+				base.PerformDesetupSyncRelatedEntity( _LogActionType, "LogActionType", Relations.LogActionTypeEntityUsingLogActionTypeID, true, signalRelatedEntity, "LogAction", resetFKFields, new int[] { (int)LogActionFieldIndex.LogActionTypeID } );
 				// Cleared last; while the field is null, LogActionType_Name reads the string
 				// default.
 				_LogActionType = null;
@@ -1490,22 +1490,22 @@ namespace PRIVEDEX.Engine.EntityClasses
 				}
 				else
 				{
-					// Null asks the current deal, if any, to unset this entity under "LogActions",
+					// Null asks the current deal, if any, to unset this entity under "LogAction",
 					// and does nothing when none is loaded. A non-null deal is asked to set this
-					// entity under "LogActions"; either way the field is changed through the
+					// entity under "LogAction"; either way the field is changed through the
 					// callbacks, not here.
 					if(value==null)
 					{
 						if(_Deal != null)
 						{
-							// Passes this entity and the "LogActions" name to the deal's
+							// Passes this entity and the "LogAction" name to the deal's
 							// UnsetRelatedEntity.
-							_Deal.UnsetRelatedEntity(this, "LogActions");
+							_Deal.UnsetRelatedEntity(this, "LogAction");
 						}
 					}
 					else
 					{
-						((IEntity2)value).SetRelatedEntity(this, "LogActions");
+						((IEntity2)value).SetRelatedEntity(this, "LogAction");
 					}
 				}
 			}
@@ -1531,19 +1531,19 @@ namespace PRIVEDEX.Engine.EntityClasses
 				else
 				{
 					// Same routing as Deal: unset through the current type, or set through the new
-					// type, under "LogActions".
+					// type, under "LogAction".
 					if(value==null)
 					{
 						if(_LogActionType != null)
 						{
-							// Passes this entity and the "LogActions" name to the type's
+							// Passes this entity and the "LogAction" name to the type's
 							// UnsetRelatedEntity.
-							_LogActionType.UnsetRelatedEntity(this, "LogActions");
+							_LogActionType.UnsetRelatedEntity(this, "LogAction");
 						}
 					}
 					else
 					{
-						((IEntity2)value).SetRelatedEntity(this, "LogActions");
+						((IEntity2)value).SetRelatedEntity(this, "LogAction");
 					}
 				}
 			}

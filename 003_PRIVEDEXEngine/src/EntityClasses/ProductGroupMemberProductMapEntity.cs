@@ -430,7 +430,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 				_product.NameChanged -= new EventHandler(OnProduct_NameChanged);
 				_product.CodeChanged -= new EventHandler(OnProduct_CodeChanged);
 				_product.DeletedChanged -= new EventHandler(OnProduct_DeletedChanged);
-				base.PerformDesetupSyncRelatedEntity( _product, "Product", Relations.ProductEntityUsingProductID, true, signalRelatedEntityManyToOne, "ProductGroupMemberProductMaps", resetFKFields, new int[] { (int)ProductGroupMemberProductMapFieldIndex.ProductID } );		
+				base.PerformDesetupSyncRelatedEntity( _product, "Product", Relations.ProductEntityUsingProductID, true, signalRelatedEntityManyToOne, "ProductGroupMemberProductMap", resetFKFields, new int[] { (int)ProductGroupMemberProductMapFieldIndex.ProductID } );		
 				_product = null;
 			}
 		}
@@ -462,7 +462,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			if(_productGroupMember!=null)
 			{
 				_productGroupMember.NameChanged -= new EventHandler(OnProductGroupMember_NameChanged);
-				base.PerformDesetupSyncRelatedEntity( _productGroupMember, "ProductGroupMember", Relations.ProductGroupMemberEntityUsingProductGroupMemberID, true, signalRelatedEntityManyToOne, "ProductGroupMemberProductMaps", resetFKFields, new int[] { (int)ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID } );		
+				base.PerformDesetupSyncRelatedEntity( _productGroupMember, "ProductGroupMember", Relations.ProductGroupMemberEntityUsingProductGroupMemberID, true, signalRelatedEntityManyToOne, "ProductGroupMemberProductMap", resetFKFields, new int[] { (int)ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID } );		
 				_productGroupMember = null;
 			}
 		}
@@ -623,12 +623,12 @@ namespace PRIVEDEX.Engine.EntityClasses
 					{
 						if(_product != null)
 						{
-							_product.UnsetRelatedEntity(this, "ProductGroupMemberProductMaps");
+							_product.UnsetRelatedEntity(this, "ProductGroupMemberProductMap");
 						}
 					}
 					else
 					{
-						((IEntity2)value).SetRelatedEntity(this, "ProductGroupMemberProductMaps");
+						((IEntity2)value).SetRelatedEntity(this, "ProductGroupMemberProductMap");
 					}
 				}
 			}
@@ -651,12 +651,12 @@ namespace PRIVEDEX.Engine.EntityClasses
 					{
 						if(_productGroupMember != null)
 						{
-							_productGroupMember.UnsetRelatedEntity(this, "ProductGroupMemberProductMaps");
+							_productGroupMember.UnsetRelatedEntity(this, "ProductGroupMemberProductMap");
 						}
 					}
 					else
 					{
-						((IEntity2)value).SetRelatedEntity(this, "ProductGroupMemberProductMaps");
+						((IEntity2)value).SetRelatedEntity(this, "ProductGroupMemberProductMap");
 					}
 				}
 			}

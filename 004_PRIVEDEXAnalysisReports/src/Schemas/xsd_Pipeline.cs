@@ -55,18 +55,18 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
         protected xsd_Pipeline(SerializationInfo serializationInfo, StreamingContext f)
         {
             // The stored value is XML schema text, read back through ReadXmlSchema below.
-            object o = serializationInfo.GetValue(a.bz("ᓁᓖᓕᒼᓌᓑᓎᓖᓊᑦ"), typeof (string));
+            object o = serializationInfo.GetValue(StringDecoder.DecodeString("ᓁᓖᓕᒼᓌᓑᓎᓖᓊᑦ"), typeof (string));
             if (o != null)
             {
                 // A plain DataSet parses the schema so the typed table can be built from its
                 // settings before any columns are merged in.
                 DataSet ds = new DataSet();
                 ds.ReadXmlSchema(new XmlTextReader(new System.IO.StringReader((string) o)));
-                if (ds.Tables[a.bz("ᒽᓊᓋᓕᓎᑦ")] != null)
+                if (ds.Tables[StringDecoder.DecodeString("ᒽᓊᓋᓕᓎᑦ")] != null)
                 {
                     // The copy constructor copies table settings but creates no columns; the
                     // columns arrive through the Merge call that follows.
-                    Tables.Add(new _TableDataTable(ds.Tables[a.bz("ᒽᓊᓋᓕᓎᑦ")]));
+                    Tables.Add(new _TableDataTable(ds.Tables[StringDecoder.DecodeString("ᒽᓊᓋᓕᓎᑦ")]));
                 }
                 // Copies the dataset-level settings so that the values stored in the schema
                 // replace the defaults.
@@ -163,9 +163,9 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
             // ReadXml reads both schema and data, so the Merge below brings in the rows as well as
             // the columns.
             ds.ReadXml(r);
-            if (ds.Tables[a.bz("ᒽᓊᓋᓕᓎᑦ")] != null)
+            if (ds.Tables[StringDecoder.DecodeString("ᒽᓊᓋᓕᓎᑦ")] != null)
             {
-                Tables.Add(new _TableDataTable(ds.Tables[a.bz("ᒽᓊᓋᓕᓎᑦ")]));
+                Tables.Add(new _TableDataTable(ds.Tables[StringDecoder.DecodeString("ᒽᓊᓋᓕᓎᑦ")]));
             }
             DataSetName = ds.DataSetName;
             Prefix = ds.Prefix;
@@ -200,7 +200,7 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
         /// </summary>
         internal void InitVars()
         {
-            _table = (_TableDataTable) Tables[a.bz("ᒽᓊᓋᓕᓎᑦ")];
+            _table = (_TableDataTable) Tables[StringDecoder.DecodeString("ᒽᓊᓋᓕᓎᑦ")];
             if ((_table != null))
             {
                 _table.InitVars();
@@ -213,10 +213,10 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
         /// </summary>
         private void Init()
         {
-            DataSetName = a.bz("ᓡᓜᓍᓈᒹᓒᓙᓎᓕᓒᓗᓎᑦ");
-            Prefix = a.bz("ᑦ");
-            Namespace = a.bz("ᓑᓝᓝᓙᒣᒘᒘᓝᓎᓖᓙᓞᓛᓒᒗᓘᓛᓐᒘᓡᓜᓍᓈᒹᓒᓙᓎᓕᓒᓗᓎᒗᓡᓜᓍᑦ");
-            Locale = new System.Globalization.CultureInfo(a.bz("ᓎᓗᒖᒰᒫᑦ"));
+            DataSetName = StringDecoder.DecodeString("ᓡᓜᓍᓈᒹᓒᓙᓎᓕᓒᓗᓎᑦ");
+            Prefix = StringDecoder.DecodeString("ᑦ");
+            Namespace = StringDecoder.DecodeString("ᓑᓝᓝᓙᒣᒘᒘᓝᓎᓖᓙᓞᓛᓒᒗᓘᓛᓐᒘᓡᓜᓍᓈᒹᓒᓙᓎᓕᓒᓗᓎᒗᓡᓜᓍᑦ");
+            Locale = new System.Globalization.CultureInfo(StringDecoder.DecodeString("ᓎᓗᒖᒰᒫᑦ"));
             CaseSensitive = false;
             EnforceConstraints = true;
             // The parameterless table constructor calls InitClass, so the table arrives with its
@@ -267,7 +267,7 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
             /// Used by Init and CreateInstance. It creates the table under its fixed name and
             /// defines every column.
             /// </summary>
-            internal _TableDataTable() : base(a.bz("ᒽᓊᓋᓕᓎᑦ"))
+            internal _TableDataTable() : base(StringDecoder.DecodeString("ᒽᓊᓋᓕᓎᑦ"))
             {
                 InitClass();
             }
@@ -428,16 +428,16 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
             /// </summary>
             internal void InitVars()
             {
-                _dateColumn = Columns[a.bz("ᒭᓊᓝᓎᑦ")];
-                _sPColumn = Columns[a.bz("ᒼᒹᑦ")];
-                _sMColumn = Columns[a.bz("ᒼᒶᑦ")];
-                _nameColumn = Columns[a.bz("ᒷᓊᓖᓎᑦ")];
-                _companyColumn = Columns[a.bz("ᒬᓘᓖᓙᓊᓗᓢᑦ")];
-                _stageColumn = Columns[a.bz("ᒼᓝᓊᓐᓎᑦ")];
-                _valueColumn = Columns[a.bz("ᒿᓊᓕᓞᓎᑦ")];
-                _marginColumn = Columns[a.bz("ᒶᓊᓛᓐᓒᓗᑦ")];
-                _weightingColumn = Columns[a.bz("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")];
-                _weightedColumn = Columns[a.bz("ᓀᓎᓒᓐᓑᓝᓎᓍᑦ")];
+                _dateColumn = Columns[StringDecoder.DecodeString("ᒭᓊᓝᓎᑦ")];
+                _sPColumn = Columns[StringDecoder.DecodeString("ᒼᒹᑦ")];
+                _sMColumn = Columns[StringDecoder.DecodeString("ᒼᒶᑦ")];
+                _nameColumn = Columns[StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ")];
+                _companyColumn = Columns[StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ")];
+                _stageColumn = Columns[StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ")];
+                _valueColumn = Columns[StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᑦ")];
+                _marginColumn = Columns[StringDecoder.DecodeString("ᒶᓊᓛᓐᓒᓗᑦ")];
+                _weightingColumn = Columns[StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ")];
+                _weightedColumn = Columns[StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᑦ")];
             }
 
             /// <summary>
@@ -446,25 +446,25 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
             /// </summary>
             private void InitClass()
             {
-                _dateColumn = new DataColumn(a.bz("ᒭᓊᓝᓎᑦ"), typeof (DateTime), null, MappingType.Element);
+                _dateColumn = new DataColumn(StringDecoder.DecodeString("ᒭᓊᓝᓎᑦ"), typeof (DateTime), null, MappingType.Element);
                 Columns.Add(_dateColumn);
-                _sPColumn = new DataColumn(a.bz("ᒼᒹᑦ"), typeof (string), null, MappingType.Element);
+                _sPColumn = new DataColumn(StringDecoder.DecodeString("ᒼᒹᑦ"), typeof (string), null, MappingType.Element);
                 Columns.Add(_sPColumn);
-                _sMColumn = new DataColumn(a.bz("ᒼᒶᑦ"), typeof (string), null, MappingType.Element);
+                _sMColumn = new DataColumn(StringDecoder.DecodeString("ᒼᒶᑦ"), typeof (string), null, MappingType.Element);
                 Columns.Add(_sMColumn);
-                _nameColumn = new DataColumn(a.bz("ᒷᓊᓖᓎᑦ"), typeof (string), null, MappingType.Element);
+                _nameColumn = new DataColumn(StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), typeof (string), null, MappingType.Element);
                 Columns.Add(_nameColumn);
-                _companyColumn = new DataColumn(a.bz("ᒬᓘᓖᓙᓊᓗᓢᑦ"), typeof (string), null, MappingType.Element);
+                _companyColumn = new DataColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), typeof (string), null, MappingType.Element);
                 Columns.Add(_companyColumn);
-                _stageColumn = new DataColumn(a.bz("ᒼᓝᓊᓐᓎᑦ"), typeof (string), null, MappingType.Element);
+                _stageColumn = new DataColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), typeof (string), null, MappingType.Element);
                 Columns.Add(_stageColumn);
-                _valueColumn = new DataColumn(a.bz("ᒿᓊᓕᓞᓎᑦ"), typeof (double), null, MappingType.Element);
+                _valueColumn = new DataColumn(StringDecoder.DecodeString("ᒿᓊᓕᓞᓎᑦ"), typeof (double), null, MappingType.Element);
                 Columns.Add(_valueColumn);
-                _marginColumn = new DataColumn(a.bz("ᒶᓊᓛᓐᓒᓗᑦ"), typeof (double), null, MappingType.Element);
+                _marginColumn = new DataColumn(StringDecoder.DecodeString("ᒶᓊᓛᓐᓒᓗᑦ"), typeof (double), null, MappingType.Element);
                 Columns.Add(_marginColumn);
-                _weightingColumn = new DataColumn(a.bz("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof (double), null, MappingType.Element);
+                _weightingColumn = new DataColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), typeof (double), null, MappingType.Element);
                 Columns.Add(_weightingColumn);
-                _weightedColumn = new DataColumn(a.bz("ᓀᓎᓒᓐᓑᓝᓎᓍᑦ"), typeof (double), null, MappingType.Element);
+                _weightedColumn = new DataColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᑦ"), typeof (double), null, MappingType.Element);
                 Columns.Add(_weightedColumn);
                 // Name is read-only, while Company, Stage, Value, Margin, Weighting and Weighted
                 // reject DBNull. Date, SP, SM and Name accept nulls, which is why only those four
@@ -587,7 +587,7 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
                     }
                     catch (InvalidCastException x)
                     {
-                        throw new StrongTypingException(a.bz("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
+                        throw new StrongTypingException(StringDecoder.DecodeString("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
                     }
                 }
                 set { this[_table.DateColumn] = value; }
@@ -603,7 +603,7 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
                     }
                     catch (InvalidCastException x)
                     {
-                        throw new StrongTypingException(a.bz("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
+                        throw new StrongTypingException(StringDecoder.DecodeString("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
                     }
                 }
                 set { this[_table.SPColumn] = value; }
@@ -619,7 +619,7 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
                     }
                     catch (InvalidCastException x)
                     {
-                        throw new StrongTypingException(a.bz("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
+                        throw new StrongTypingException(StringDecoder.DecodeString("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
                     }
                 }
                 set { this[_table.SMColumn] = value; }
@@ -635,7 +635,7 @@ namespace PRIVEDEX.Analysis.Reports.Schemas
                     }
                     catch (InvalidCastException x)
                     {
-                        throw new StrongTypingException(a.bz("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
+                        throw new StrongTypingException(StringDecoder.DecodeString("ᒬᓊᓗᓗᓘᓝᒉᓐᓎᓝᒉᓟᓊᓕᓞᓎᒉᓋᓎᓌᓊᓞᓜᓎᒉᓒᓝᒉᓒᓜᒉᒭᒫᒷᓞᓕᓕᒗᑦ"), x);
                     }
                 }
                 set { this[_table.NameColumn] = value; }
