@@ -32,6 +32,7 @@ namespace PRIVEDEX.Interface.Windows
 		private MenuItem					MNUWebsite;
 		private MenuItem					MNUSendEmailToSupport;
 		private MenuItem					MNUBackupData;
+		private MenuItem					MNUManual;
 		private System.ComponentModel.IContainer components;
 
 		private string CTLApplication;
@@ -94,6 +95,7 @@ namespace PRIVEDEX.Interface.Windows
 			this.MNUWebsite = new System.Windows.Forms.MenuItem();
 			this.MNUSendEmailToSupport = new System.Windows.Forms.MenuItem();
 			this.MNUAbout = new System.Windows.Forms.MenuItem();
+			this.MNUManual = new System.Windows.Forms.MenuItem();
 			this.panAppInterfaceFoot = new Janus.Windows.UI.StatusBar.UIStatusBar();
 			this.ctlUser = new ctlPersonalMenu();
 			this.SuspendLayout();
@@ -182,12 +184,16 @@ namespace PRIVEDEX.Interface.Windows
 			this.MNUHelp.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 																					this.MNUWebsite,
 																					this.MNUSendEmailToSupport,
+																					this.MNUManual,
 																					this.MNUAbout});
 			this.MNUHelp.Text = StringDecoder.DecodeString("ᒱᓎᓕᓙᑦ");
 			// 
 			// MNUAbout
 			// 
-			this.MNUAbout.Index = 2;
+			this.MNUManual.Index = 2;
+			this.MNUManual.Text = "Register";
+			this.MNUManual.Click += new System.EventHandler(this.MNUManual_Click);
+			this.MNUAbout.Index = 3;
 			this.MNUAbout.Text = StringDecoder.DecodeString("ᒪᓋᓘᓞᓝᑦ");
 			this.MNUAbout.Click += new System.EventHandler(this.MNUAbout_Click);
 			// 
