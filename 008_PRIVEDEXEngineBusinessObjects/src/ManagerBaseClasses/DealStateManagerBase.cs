@@ -33,8 +33,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		/// <summary>CTor</summary>
 		protected DealStateManagerBase()
 		{
-			// Builds the shared sort expression: one clause, ascending on the DealState Sequence
-			// field, so Sequence values 3, 1, 2 are ordered 1, 2, 3. Because defaultSorter is
+			// Builds the shared sort expression: one clause, ascending on the DealState key
+			// field, so DealStateID values 300, 100, 200 are ordered 100, 200, 300. Because defaultSorter is
 			// static, each construction replaces the single value that every caller reads with an
 			// equal expression. Within this class only FetchDealCollection reads it.
 			defaultSorter = new SortExpression(SortClauseFactory.Create(DealStateFieldIndex.DealStateID, SortOperator.Ascending));

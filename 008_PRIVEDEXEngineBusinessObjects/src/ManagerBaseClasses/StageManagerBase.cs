@@ -35,7 +35,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// defaultSorter is static but is assigned here, in the instance constructor. It stays
 			// null until the first derived manager object is created, and each later construction
-			// replaces it with a new but equal OrderNumber-ascending expression. Static callers
+			// replaces it with a new but equal SortIndex-ascending expression. Static callers
 			// such as FetchDealCollection read it directly, so before any construction they pass a
 			// null sorter.
 			defaultSorter = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortIndex, SortOperator.Ascending));

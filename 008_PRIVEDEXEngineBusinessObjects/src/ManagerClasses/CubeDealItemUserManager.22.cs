@@ -22,12 +22,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         #region Custom records
 
         /// <summary>
-        /// Returns one row per product and group member pair, holding the sum of the chosen amount
+        /// Returns one row per month and group member pair, holding the sum of the chosen amount
         /// column over the matching deal items of one company. The two flags pick the column:
-        /// export false with showManualUpload true sums ManualUploadVolume, export false alone sums
-        /// FinalVolume, export true with showManualUpload true sums ManualUploadValue, and export
-        /// true alone sums FinalValue. When nothing matches, the result is an empty table rather
-        /// than null.
+        /// export false with showManualUpload true sums UserLineSaleValue, export false alone sums
+        /// UserLineProfitValue, export true with showManualUpload true sums UserWeightedLineSaleValue,
+        /// and export true alone sums UserWeightedLineProfitValue. When nothing matches, the result
+        /// is an empty table rather than null.
         /// </summary>
         public static System.Data.DataTable MGRGetMonthProductGroupValueForecastTable_Company(int CompanyId
             , System.DateTime MonthDateFrom, System.DateTime MonthDateTo
@@ -41,8 +41,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             // null.
             try
             {
-                // A date equal to the value parsed from this time-only string is treated as not
-                // supplied.
+                // A date equal to 1900-01-01 is treated as not supplied.
                 if ((MonthDateFrom == new DateTime(1900, 1, 1)) || (MonthDateTo == new DateTime(1900, 1, 1)))
                 {
                     // This exception never leaves the method, because the catch below turns it
@@ -158,8 +157,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter.PredicateExpression.AddWithOr(filter2);
 
                     // Grouping on the two non-aggregated fields is what turns the Sum in field 2
-                    // into one total per product and member. Example: items for product 7 under
-                    // member 3 with FinalVolume 10 and 5 give one row (7, 3, 15).
+                    // into one total per month and member. Example: items of one month under
+                    // member "A" with values 10 and 5 give one row (month, "A", 15).
                     SD.LLBLGen.Pro.ORMSupportClasses.IGroupByCollection groupByClause = new SD.LLBLGen.Pro.ORMSupportClasses.GroupByCollection();
                     groupByClause.Add(resultsetFields[0]);
                     groupByClause.Add(resultsetFields[1]);
@@ -170,7 +169,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                                                                     (new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(resultsetFields[2]
                                                                         , null, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending));
                     // Zero means no row limit, and true allows duplicate rows. Since the rows are
-                    // grouped, each product and member pair already appears once.
+                    // grouped, each month and member pair already appears once.
                     adapter.FetchTypedList(resultsetFields, dt, filter, 0, sortClause, true, groupByClause);
                     return dt;
                 }
@@ -300,7 +299,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter.PredicateExpression.AddWithOr(filter2);
 
                     // The grouping is the same as in the company version, so items from several
-                    // companies of the member fold into one total per product and member.
+                    // companies of the member fold into one total per month and member.
                     SD.LLBLGen.Pro.ORMSupportClasses.IGroupByCollection groupByClause = new SD.LLBLGen.Pro.ORMSupportClasses.GroupByCollection();
                     groupByClause.Add(resultsetFields[0]);
                     groupByClause.Add(resultsetFields[1]);

@@ -151,14 +151,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // 100 or 200.
                     objRelationPredicateBucket.PredicateExpression.AddWithOr(objProductGroupGermiliPredicate);
 
-                    // Grouping by year and member name makes the Sum produce one row per pair; for
-                    // example, two matching rows with the same YearNumber and member name and
-                    // amounts 10 and 5 give one row with Amount 15.
+                    // Grouping by month and member name makes the Sum produce one row per pair; for
+                    // example, two matching rows with the same CubeMonth and member name and
+                    // values 10 and 5 give one row with CubeItemValue 15.
                     SD.LLBLGen.Pro.ORMSupportClasses.IGroupByCollection groupByCollection = new SD.LLBLGen.Pro.ORMSupportClasses.GroupByCollection();
                     groupByCollection.Add(objResultFields[0]);
                     groupByCollection.Add(objResultFields[1]);
 
-                    // Rows are ordered by summed Amount, largest first, not by year.
+                    // Rows are ordered by summed CubeItemValue, largest first, not by month.
                     SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sortExpression = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(objResultFields[2], null, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Descending));
 
                     DataTable objResult = new DataTable();

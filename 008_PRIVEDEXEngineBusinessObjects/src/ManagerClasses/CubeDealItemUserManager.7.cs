@@ -42,8 +42,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			// (possibly with no rows) or null, and must tell the two apart.
 			try {
 
-				// The single | evaluates both comparisons. If either period equals the date
-				// converted from that string, the thrown exception is caught below and the method
+				// The single | evaluates both comparisons. If either period equals 1900-01-01,
+				// the thrown exception is caught below and the method
 				// returns null instead of querying.
 				if (StartPeriod == new DateTime(1900, 1, 1) | EndPeriod == new DateTime(1900, 1, 1))
 					throw new Exception("Start date and End date must be provided in valid format");

@@ -46,8 +46,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.Utilities
             
 			try
 			{
-                // Only the exact value "Y" selects the first literal. Any other value selects the
-                // second.
+                // Only the exact value "Y" selects the fixed literal. Any other value selects the
+                // ConnectionString setting.
                 if (PRIVEDEX.Generic.PRIVEDEXConfigSetting.GetSetting("EncryptConnectionStrings") == "Y")
                 {
                     sConnectin = @"aQBkAF8AcABlAHIAcwBvAG4AIABTAGUAeABmAEkAbgBkAGkAdgBpAGQAdQBhAGwAcwAgAGQAZQBmAHMALgAgAFEAcABxAGoAaADQAIABTAGUAeABmAEkAbgBkAGkAdgBpAGQAdQBhAGwAcwAgAGEAZABhAGMANwB2AHIAagBzAGQAZABpAGoAdgBoAHEALwBqADMARABKAFcARABEAFIA\\" + sPath;
