@@ -66,6 +66,15 @@ namespace Janus.Windows.EditControls
 		public bool UseThemes { get; set; }
 		public VisualStyle VisualStyle { get; set; }
 
+		// A newly bound list starts with no selection and raises nothing while it binds, so the
+		// caller's first SelectedIndex raises its change.
+		private bool binding;
+		protected override void OnDataSourceChanged(System.EventArgs e) { Rebind(() => base.OnDataSourceChanged(e)); }
+		protected override void OnDisplayMemberChanged(System.EventArgs e) { Rebind(() => base.OnDisplayMemberChanged(e)); }
+		protected override void OnSelectedIndexChanged(System.EventArgs e) { if (!binding) base.OnSelectedIndexChanged(e); }
+		protected override void OnSelectedValueChanged(System.EventArgs e) { if (!binding) base.OnSelectedValueChanged(e); }
+		private void Rebind(System.Action bind) { binding = true; try { bind(); SelectedIndex = -1; } finally { binding = false; } }
+
 		public ComboStyle ComboStyle
 		{
 			get { return DropDownStyle == ComboBoxStyle.DropDownList ? ComboStyle.DropDownList : ComboStyle.Combo; }
