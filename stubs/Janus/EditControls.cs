@@ -22,6 +22,19 @@ namespace Janus.Windows.EditControls
 		public UIStateStyles StateStyles { get; } = new UIStateStyles();
 		public ImageHorizontalAlignment ImageHorizontalAlignment { get; set; }
 		public Size ImageSize { get; set; }
+
+		// Mono's Button closes a modal form before its Click handlers run; as in .NET, this one closes it
+		// after them, only if a handler has not cleared the form's result (so a dialog can refuse OK).
+		static readonly System.Reflection.FieldInfo FormResult = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+		protected override void OnClick(System.EventArgs e)
+		{
+			Form form = FindForm(); DialogResult r = DialogResult;
+			if (r == DialogResult.None || form == null || !form.Modal || FormResult == null) { base.OnClick(e); return; }
+			DialogResult = DialogResult.None;
+			try { FormResult.SetValue(form, r); base.OnClick(e); }
+			finally { DialogResult = r; }
+			if (form.DialogResult == r) form.DialogResult = r;
+		}
 	}
 
 	public class UICheckBox : CheckBox

@@ -74,6 +74,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			if(IsReadOnly) { throw new InvalidOperationException("This collection is read-only."); }
 			int index = _entities.IndexOf(entityToAdd);
+			// a stored entity fetched again is the one already held (equal primary keys)
+			if(index < 0 && !entityToAdd.IsNew) { index = _entities.FindIndex(e => SameStored(e, entityToAdd)); }
 			if(index >= 0) { return index; }
 			if(_containingEntity != null)
 			{
@@ -88,6 +90,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				OnListChanged(ListChangedType.ItemAdded, index);
 			}
 			return index;
+		}
+
+		private static bool SameStored(IEntity2 a, IEntity2 b)
+		{
+			if(a.IsNew || a.GetType() != b.GetType()) { return false; }
+			for(int i = 0; i < a.Fields.Count; i++)
+			{
+				if(a.Fields[i].IsPrimaryKey && !Equals(a.Fields[i].CurrentValue, b.Fields[i].CurrentValue)) { return false; }
+			}
+			return true;
 		}
 
 		public void Remove(IEntity2 entityToRemove)
