@@ -25,21 +25,27 @@ namespace PRIVEDEX.Analysis.Reports
     /// </summary>
     public static class Constants
     {
+        /// <summary>The first field of one of the screens' option literals: its token.</summary>
+        private static string Token(string options)
+        {
+            return PRIVEDEX.Generic.PRIVEDEXFunction.GetDelimitedField(StringDecoder.DecodeString(options), 1, FIELDDELIMITDEFAULT);
+        }
+
         /// <summary>Between option fields.</summary>
         public static readonly string FIELDDELIMITDEFAULT = StringDecoder.DecodeString("ᔕᑦ");
         /// <summary>Between the ids of one field (the comparison's ticked subjects).</summary>
         public static readonly string ITEMDELIMITDEFAULT = StringDecoder.DecodeString("ᒌᑦ");
         /// <summary>Report on the whole business (frmHome's first field), or unweighted forecast.</summary>
-        public static readonly string TOTAL = StringDecoder.DecodeString("ᒽᒸᒽᒪᒵᑦ");
-        public static readonly string ACTUAL = StringDecoder.DecodeString("ᒪᒬᒽᒾᒪᒵᑦ");
-        public static readonly string WEIGHTED = StringDecoder.DecodeString("ᓀᒮᒲᒰᒱᒽᒮᒭᑦ");
-        public static readonly string FORECAST = StringDecoder.DecodeString("ᒯᒸᒻᒮᒬᒪᒼᒽᑦ");
+        public static readonly string TOTAL = Token("ᒽᒸᒽᒪᒵᔕᑦ");
+        public static readonly string ACTUAL = Token("ᒪᒬᒽᒾᒪᒵᔕᑦ");
+        public static readonly string WEIGHTED = Token("ᓀᒮᒲᒰᒱᒽᒮᒭᔕᑦ");
+        public static readonly string FORECAST = Token("ᒯᒸᒻᒮᒬᒪᒼᒽᔕᑦ");
         /// <summary>Sales values (otherwise profit).</summary>
-        public static readonly string SALES = StringDecoder.DecodeString("ᒼᒪᒵᒮᒼᑦ");
-        public static readonly string PRODUCT = StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᑦ");
-        public static readonly string PRODUCTGROUP = StringDecoder.DecodeString("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᑦ");
-        public static readonly string COMPANY = StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᑦ");
-        public static readonly string COMPANYGROUP = StringDecoder.DecodeString("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᑦ");
+        public static readonly string SALES = Token("ᒼᒪᒵᒮᒼᔕᑦ");
+        public static readonly string PRODUCT = Token("ᒹᒻᒸᒭᒾᒬᒽᔕᒙᔕᑦ");
+        public static readonly string PRODUCTGROUP = Token("ᒹᒻᒸᒭᒾᒬᒽᒰᒻᒹᔕᑦ");
+        public static readonly string COMPANY = Token("ᒬᒸᒶᒹᒪᒷᓂᔕᒙᔕᑦ");
+        public static readonly string COMPANYGROUP = Token("ᒬᒸᒶᒹᒪᒷᓂᒰᒻᒹᔕᑦ");
         /// <summary>frmHome's summary (top slices) overview.</summary>
         public static readonly string SUMMARY = StringDecoder.DecodeString("ᒼᒾᒶᒶᒪᒻᓂᑦ");
     }

@@ -105,7 +105,26 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public void OpenConnection()
 		{
 			IDbConnection connection = GetActiveConnection();
-			if(connection.State != ConnectionState.Open) { connection.Open(); }
+			if(connection.State != ConnectionState.Open)
+			{
+				KeepDatabaseAttached();
+				connection.Open();
+			}
+		}
+
+		// An embedded database engine shuts down when its last connection closes, and one thread
+		// attaching while another's last connection closes crashes it: one connection per
+		// connection string stays open for the life of the process.
+		private static readonly Dictionary<string, IDbConnection> _attached = new Dictionary<string, IDbConnection>();
+		private void KeepDatabaseAttached()
+		{
+			lock(_attached)
+			{
+				if(_attached.ContainsKey(ConnectionString)) { return; }
+				IDbConnection keeper = CreateNewPhysicalConnection(ConnectionString);
+				keeper.Open();
+				_attached[ConnectionString] = keeper;
+			}
 		}
 
 		public void CloseConnection()
