@@ -113,15 +113,24 @@ namespace Dundas.Charting.WinControl
 			if (f.X1 <= f.X0) { f.X0 -= 1; f.X1 += 1; }
 			if (y1 <= y0) y1 = y0 + 1;
 			// About five steps of 1, 2 or 5 times a power of ten, widened until the axis format
-			// gives every tick a label of its own.
+			// gives every tick a label of its own that reads as the tick's value.
 			string format = area.AxisY.LabelStyle.Format;
 			for (f.YStep = NiceStep((y1 - y0) / 5); ; f.YStep = NiceStep(f.YStep * 1.01))
 			{
 				f.Y0 = Math.Floor(y0 / f.YStep) * f.YStep;
 				f.Y1 = Math.Ceiling(y1 / f.YStep) * f.YStep;
 				List<string> labels = new List<string>();
-				for (double v = f.Y0; v <= f.Y1 + f.YStep / 2; v += f.YStep) labels.Add(Format(v, format, "N0"));
-				if (labels.Distinct().Count() == labels.Count || labels.Count <= 2) return f;
+				bool own = true;
+				for (double v = f.Y0; v <= f.Y1 + f.YStep / 2; v += f.YStep)
+				{
+					// "#,###" writes 0 as nothing; a label that is no number is only checked for being distinct.
+					string label = Format(v, format, "N0");
+					double shown = 0;
+					if (label.Length == 0 || double.TryParse(label, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.CurrentCulture, out shown))
+						own &= Math.Abs(shown - v) < f.YStep / 1000;
+					labels.Add(label);
+				}
+				if (own && labels.Distinct().Count() == labels.Count) return f;
 			}
 		}
 

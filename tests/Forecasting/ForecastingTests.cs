@@ -249,7 +249,7 @@ namespace PRIVEDEX.Tests.Forecasting
 		[Fact]
 		public void ClosesDealsAsWonOrLostWithAReason()
 		{
-			DealEntity lost = Deal("Lost deal", 1), won = Deal("Won deal", 1);
+			DealEntity lost = Deal("Lost deal", 1), won = Deal("Won deal", 1), rival = Deal("Rival deal", 1);
 			Open();
 			Select(lost);
 			Run(() => Press(list, "_ctlButton_Remove"), f =>
@@ -263,8 +263,15 @@ namespace PRIVEDEX.Tests.Forecasting
 			});
 			Select(won);
 			Run(() => Press(list, "_ctlButton_Remove"), Ok(f => Find<RadioButton>(f, "rbWon").Checked = true, "btnOK"));
+			Select(rival);
+			Run(() => Press(list, "_ctlButton_Remove"), Ok(f => { Find<RadioButton>(f, "rbLostCompetition").Checked = true; Find<Control>(f, "txtCompetitionReason").Text = "rival"; }, "btnOK"));
 			Assert.Equal(new object[] { 300, "Budget cut", 200 }, new object[] { DealManager.MGRGetEntity(lost.DealID).DealStateID, DealManager.MGRGetEntity(lost.DealID).LostNote, DealManager.MGRGetEntity(won.DealID).DealStateID });
 			Assert.Empty(Shown());
+			// The qualified-out list shows the deal lost to the competition with its stage.
+			Find<RadioButton>(list, "_ctlRadioButton_RadioButtonOption7").Checked = true;
+			Find<DateTimePicker>(list, "TheDatePicker").Value = DateTime.Now.AddDays(1);
+			Assert.Equal(new[] { "Rival deal" }, Shown());
+			Assert.Contains("Proposal", Find<DataGridView>(list, "ft").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue));
 			WaitForCubes();
 			Assert.Equal(200, CubeDealItemUserManager.MGRGetCollectionForDeal(won.DealID).Cast<CubeDealItemUserEntity>().Single().DealStateID);
 		}

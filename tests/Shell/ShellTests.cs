@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -39,7 +41,7 @@ namespace PRIVEDEX.Tests.Shell
 			App.Dispose();
 		}
 
-		static IEnumerable<Control> All(Control c)
+		public static IEnumerable<Control> All(Control c)
 		{
 			return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 		}
@@ -157,6 +159,32 @@ namespace PRIVEDEX.Tests.Shell
 			Assert.True(register.Visible);
 			Assert.Equal(0, new LicenseFile().GetLicenseCode());
 			register.Dispose();
+		}
+
+		[Fact]
+		public void Backup_SavesACopyOfTheDatabaseInUse()
+		{
+			shell.Login("password");
+			var company = CompanyManager.MGRCreateNew(); company.Name = company.Display = "Backed up"; CompanyManager.MGRAdd(company);
+			string folder = Path.Combine(Path.GetTempPath(), "privedex-backup-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try
+			{
+				Shell.Dialogs(() => app.Menu.MenuItems[0].MenuItems[2].PerformClick(), f =>
+				{
+					Shell.All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(folder, "copy");
+					Shell.All(f).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+					return DialogResult.OK;
+				});
+				string copy = Directory.GetFiles(folder).Single();
+				Assert.Equal(File.ReadAllBytes(db.FilePath), File.ReadAllBytes(copy));
+				var isql = Process.Start(new ProcessStartInfo("isql-fb", "-q " + copy) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+				isql.StandardInput.WriteLine("SELECT Name FROM Company;");
+				isql.StandardInput.Close();
+				Assert.Contains("Backed up", isql.StandardOutput.ReadToEnd());
+				isql.WaitForExit();
+			}
+			finally { Directory.Delete(folder, true); }
 		}
 
 		static T Field<T>(object o, string name)

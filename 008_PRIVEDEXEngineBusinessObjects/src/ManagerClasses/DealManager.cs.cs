@@ -1733,7 +1733,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		public static EntityCollection MGRGetCollectionQualifiedWithM1Entities(ISortExpression s, DateTime d)
 		{
 			// Qualified-out list: deals in state 400 with a type 193 row on or before d, written
-			// for a change from 100 to 400. The prefetch here loads the company, state and
+			// for a change from 100 to 400. The prefetch here loads the company, state, stage and
 			// weighting.
 			try
 			{
@@ -1742,6 +1742,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					PrefetchPath2 p = new PrefetchPath2((int)EntityType.DealEntity);
 					p.Add(DealEntity.PrefetchPathCompany);
 					p.Add(DealEntity.PrefetchPathDealState);
+					p.Add(DealEntity.PrefetchPathStage);
 					p.Add(DealEntity.PrefetchPathWeighting);
 
 					RelationPredicateBucket filter = new RelationPredicateBucket();

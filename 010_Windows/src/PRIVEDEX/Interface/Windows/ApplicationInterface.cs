@@ -386,7 +386,7 @@ namespace PRIVEDEX.Interface.Windows
 
             if (lobjFile.ShowDialog() == DialogResult.OK)
             {
-                File.Copy(PRIVEDEXFunction.GetApplicationPath() + StringDecoder.DecodeString("ᒭᓊᓝᓊᓋᓊᓜᓎᓅᒼᒪᒫᒮᒻᒗᒼᒭᒼᑦ"), lobjFile.FileName, true);
+                File.Copy(Path.Combine(Application.StartupPath, PRIVEDEXConfigSetting.GetSetting("DatabaseFile")), lobjFile.FileName, true);
             }
         }
 		#region ᐃᓚᖏᑦ
