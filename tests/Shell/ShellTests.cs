@@ -231,6 +231,9 @@ namespace PRIVEDEX.Tests.Shell
 				thread.SetApartmentState(ApartmentState.STA);
 				thread.Start();
 				thread.Join();
+				// Exit posts its quit message to the first UI thread's queue, this one: take it off,
+				// or the next modal dialog shown here ends at once.
+				Application.DoEvents();
 				Assert.Null(error);
 				Assert.Equal(new[] { "frmRegister" }, Shell.Names(dialogs));
 				Assert.True(shell.App.IsDisposed);
