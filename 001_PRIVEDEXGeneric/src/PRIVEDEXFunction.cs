@@ -271,14 +271,14 @@ namespace PRIVEDEX.Generic {
 		public static int MonthDiff(DateTime inDateFrom, DateTime inDateTo) {
 			int i = 0;
 			if(inDateFrom < inDateTo) {
-				for(i=0; (inDateFrom.AddMonths(i) <= inDateTo); i++){}
+				for(i=0; (inDateFrom.AddMonths(i) < inDateTo); i++){}
 				if(i != 0) {
 					return i;
 				} else {
 					return 0;
 				}
 			} else if(inDateFrom > inDateTo) {
-				for(i=0; (inDateTo.AddMonths(i) <= inDateFrom); i++){}
+				for(i=0; (inDateTo.AddMonths(i) < inDateFrom); i++){}
 				if(i != 0) {
 					return i;
 				} else {
