@@ -29,8 +29,11 @@ namespace PRIVEDEX.Generic {
 					fiTemporaryFile.Delete();
 				}
 				FileStream fs = new FileStream(strTemporaryPath, FileMode.Create);
-				this.Save(fs);
-				fs.Close();
+				try {
+					this.Save(fs);
+				} finally {
+					fs.Close();
+				}
 				fiTemporaryFile.CopyTo(inFilename, true);
 				fiTemporaryFile.Delete();
 			}
@@ -75,8 +78,12 @@ namespace PRIVEDEX.Generic {
 				if(fiTestPath.Exists) {
 					FileStream fs = null;
 					fs = new FileStream(inFilename, FileMode.Open);
-					object obj = this.Load(fs, inType);
-					fs.Close();
+					object obj;
+					try {
+						obj = this.Load(fs, inType);
+					} finally {
+						fs.Close();
+					}
 					return obj;
 				} else {
 					object obj = Activator.CreateInstance(inType);
