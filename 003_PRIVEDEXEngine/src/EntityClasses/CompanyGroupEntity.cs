@@ -398,7 +398,15 @@ namespace PRIVEDEX.Engine.EntityClasses
 		/// <value>Value to set</value>
 		public virtual System.Boolean Deleted
 		{
-			get { return (System.Boolean)GetCurrentFieldValue((int)CompanyGroupFieldIndex.Deleted); }
+			get
+			{
+				object valueToReturn = GetCurrentFieldValue((int)CompanyGroupFieldIndex.Deleted);
+				if(valueToReturn == null)
+				{
+					valueToReturn = PRIVEDEX.Engine.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
 			set	{ SetNewFieldValue((int)CompanyGroupFieldIndex.Deleted, value); }
 		}
 		
