@@ -402,7 +402,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 
 			// Restricts the join to rows whose member ID equals this entity's current
 			// CompanyGroupMemberID.
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(PRIVEDEX.Engine.FactoryClasses.EntityFieldFactory.Create(CompanyGroupMemberFieldIndex.CompanyGroupMemberID), null, ComparisonOperator.Equal, this.CompanyGroupMemberID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(PRIVEDEX.Engine.FactoryClasses.EntityFieldFactory.Create(CompanyGroupMemberFieldIndex.CompanyGroupMemberID), null, ComparisonOperator.Equal, this.CompanyGroupMemberID, "CompanyGroupMemberEntity__"));
 
 			return bucket;
 		}
