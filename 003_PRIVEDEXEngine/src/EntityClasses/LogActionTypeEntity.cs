@@ -320,7 +320,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			toReturn.Relations.Add(LogActionEntity.Relations.DealEntityUsingDealID, "LogAction_", string.Empty, JoinHint.None);
 			// Filters on this entity's current id; for example, id 7 limits the joined deals to
 			// those with a log action of type 7.
-			toReturn.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(LogActionTypeFieldIndex.LogActionTypeID), null, ComparisonOperator.Equal, this.LogActionTypeID));
+			toReturn.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(LogActionTypeFieldIndex.LogActionTypeID), null, ComparisonOperator.Equal, this.LogActionTypeID, "LogActionTypeEntity__"));
 			return toReturn;
 		}
 
