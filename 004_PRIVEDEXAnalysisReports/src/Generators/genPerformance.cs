@@ -274,11 +274,11 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             // The range is split at today: actual runs up to today and forecast starts the day
             // after. With today as day T and a range of T-30 to T+60, the else branch sets actual
             // from T-30 and forecast from T+1. When the range starts on or after today, the actual
-            // start becomes the 1900 value and forecast starts at DateFrom, so a range starting
-            // exactly on T gives forecast from T while actual still ends on T.
+            // start becomes T+1, after its end of T, so actual is empty and forecast starts at
+            // DateFrom.
             if (Convert.ToDateTime(DateFrom) >= STDToday )
             {
-                STDDateFrom = Convert.ToDateTime("1900-01-01 00:00:00");
+                STDDateFrom = STDToday.AddDays(1);
                 STDForecastDateFrom = Convert.ToDateTime(DateFrom);
             }
             else
@@ -288,13 +288,13 @@ namespace PRIVEDEX.Analysis.Reports.Generators
             }
 
             // For a range ending before today, actual ends at DateTo and the forecast end becomes
-            // the 1900 value, which lies before the forecast start of T+1. Otherwise actual ends
+            // T, before the forecast start of T+1, so forecast is empty. Otherwise actual ends
             // at today and forecast ends at DateTo, so the T-30 to T+60 example gives actual T-30
             // to T and forecast T+1 to T+60.
             if (Convert.ToDateTime(DateTo) < STDToday)
             {
                 STDDateTo = Convert.ToDateTime(DateTo);
-                STDForecastDateTo = Convert.ToDateTime("1900-01-01 00:00:00");
+                STDForecastDateTo = STDToday;
             }
             else
             {
@@ -513,10 +513,9 @@ namespace PRIVEDEX.Analysis.Reports.Generators
 
             CubePerformanceDataTable = new DataTable();
 
-            // Targets are read from the actual start to the forecast end, so this range starts at
-            // the 1900 value when DateFrom is today or later and ends at it when DateTo is before
-            // today. No report type or ID filter is passed.
-            CubePerformanceDataTable = TargetManager.MGRGetMonthValueTargetTable(STDDateFrom, STDForecastDateTo, bIncludeActualValues);
+            // Targets are read over the whole chosen range, from DateFrom to DateTo. No report
+            // type or ID filter is passed.
+            CubePerformanceDataTable = TargetManager.MGRGetMonthValueTargetTable(Convert.ToDateTime(DateFrom), Convert.ToDateTime(DateTo), bIncludeActualValues);
 
             // Only whole-business reports carry target amounts, labelled Target. Every other report type
             // still gets one TargetVR row per returned month, with TypeID ReportSelection and
