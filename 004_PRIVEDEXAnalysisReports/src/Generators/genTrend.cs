@@ -264,8 +264,9 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                new PRIVEDEX.Generic.Windows.Forms.ctlMessageBox().CTLShowMessage(ex.Message);
             }
         }
 
@@ -324,8 +325,9 @@ namespace PRIVEDEX.Analysis.Reports.Generators
                     m_Title += " Exclusive trend";
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                new PRIVEDEX.Generic.Windows.Forms.ctlMessageBox().CTLShowMessage(ex.Message);
             }
         }
 
