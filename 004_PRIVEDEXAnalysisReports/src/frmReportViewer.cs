@@ -43,6 +43,10 @@ namespace PRIVEDEX.Analysis.Reports {
 				if (components != null) {
 					components.Dispose();
 				}
+				if (report != null) {
+					report.Dispose();
+					report = null;
+				}
 			}
 			base.Dispose( disposing );
 		}
