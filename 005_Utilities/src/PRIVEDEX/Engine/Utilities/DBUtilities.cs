@@ -217,7 +217,7 @@ namespace PRIVEDEX.Engine.Utilities
             }
             catch
             {
-                return DateTime.Now;
+                return DateTime.Now.AddMonths(-1);
             }
         }
 
