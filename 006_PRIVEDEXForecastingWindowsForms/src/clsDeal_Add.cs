@@ -14,23 +14,34 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		private void ProcessCubes()
 		{
-			global::PRIVEDEX.Engine.Cubes.CubeManager.ProcessAllCubes();
+			try
+			{
+				global::PRIVEDEX.Engine.Cubes.CubeManager.ProcessAllCubes();
+			}
+			catch (global::System.Exception ex)
+			{
+				global::System.Diagnostics.Trace.WriteLine("clsDeal_Add:ProcessCubes Method" + ex.ToString());
+			}
 		}
 
 		public void RunCode()
 		{
 			try
 			{
-				frmDeal_Add frmAdd = new frmDeal_Add();
-				if (frmAdd.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
+				using (frmDeal_Add frmAdd = new frmDeal_Add())
 				{
-					frmDeal_Modify frmModify = new frmDeal_Modify();
-					frmModify.CTLDealID = frmAdd.CTLAddedEntity.DealID;
-					frmModify.CTLIsDealOpen = true;
-					frmModify.ShowDialog();
-					// ShowDialog blocks, so this starts after the modify dialog closes; the thread
-					// is never joined, and exceptions in ProcessCubes escape this catch.
-					new global::System.Threading.Thread(new global::System.Threading.ThreadStart(this.ProcessCubes)).Start();
+					if (frmAdd.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
+					{
+						using (frmDeal_Modify frmModify = new frmDeal_Modify())
+						{
+							frmModify.CTLDealID = frmAdd.CTLAddedEntity.DealID;
+							frmModify.CTLIsDealOpen = true;
+							frmModify.ShowDialog();
+						}
+						// ShowDialog blocks, so this starts after the modify dialog closes; the thread
+						// is never joined, and exceptions in ProcessCubes are handled there.
+						new global::System.Threading.Thread(new global::System.Threading.ThreadStart(this.ProcessCubes)).Start();
+					}
 				}
 			}
 			catch (global::System.Exception ex)
