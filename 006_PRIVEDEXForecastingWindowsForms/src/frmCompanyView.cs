@@ -758,6 +758,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			}
 			catch(Exception exThrown)
 			{
+				this.DialogResult = DialogResult.None;
 				ctlMessageBox ctlMBControlMessage = new ctlMessageBox();
 				ctlMBControlMessage.CTLShowMessage("A problem has occurred in: frmCompanyView: ctlPBSave_Click" + exThrown.Message);
 			}	
