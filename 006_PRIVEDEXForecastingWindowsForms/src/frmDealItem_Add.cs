@@ -52,6 +52,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         public frmDealItem_Add()
         {
             InitializeComponent();
+            SwitchControls();
         }     
      
 		/// <summary>
