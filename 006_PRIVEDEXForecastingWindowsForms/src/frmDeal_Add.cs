@@ -544,6 +544,8 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                 {
                     c = null;
                 }
+
+                dlgComp.Dispose();
             }
             catch (System.Exception ex)
             {
