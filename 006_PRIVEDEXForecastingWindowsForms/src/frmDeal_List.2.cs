@@ -396,7 +396,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabel_ModifiedDate.Name = "_ctlLabel_ModifiedDate";
             this._ctlLabel_ModifiedDate.Size = new System.Drawing.Size(72, 23);
             this._ctlLabel_ModifiedDate.TabIndex = 31;
-            this._ctlLabel_ModifiedDate.Text = "Modified Date:";
+            this._ctlLabel_ModifiedDate.Text = "Profit Value:";
             this._ctlLabel_ModifiedDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // _ctlLabelBlueBorder_ModifiedDate
@@ -421,7 +421,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabel3.Name = "_ctlLabel3";
             this._ctlLabel3.Size = new System.Drawing.Size(72, 23);
             this._ctlLabel3.TabIndex = 25;
-            this._ctlLabel3.Text = "Created Date:";
+            this._ctlLabel3.Text = "Sale Value:";
             this._ctlLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // _ctlLabelBlueBorder_ModifiedBy
@@ -446,7 +446,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabel1.Name = "_ctlLabel1";
             this._ctlLabel1.Size = new System.Drawing.Size(72, 23);
             this._ctlLabel1.TabIndex = 27;
-            this._ctlLabel1.Text = "Created Date:";
+            this._ctlLabel1.Text = "Cost Value:";
             this._ctlLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // _ctlLabelBlueBorder_CreatedDate
@@ -471,7 +471,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabel2.Name = "_ctlLabel2";
             this._ctlLabel2.Size = new System.Drawing.Size(48, 23);
             this._ctlLabel2.TabIndex = 29;
-            this._ctlLabel2.Text = "Version:";
+            this._ctlLabel2.Text = "Margin:";
             this._ctlLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // _ctlLabelBlueBorder_CreatedBy
