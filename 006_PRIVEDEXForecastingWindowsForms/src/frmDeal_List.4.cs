@@ -96,6 +96,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 								ctlMessageBox.CTLShowMessage(exception.Message);
 							}
 						}
+						ctlDynamicDialog.Dispose();
 					}
 				}
 			}
