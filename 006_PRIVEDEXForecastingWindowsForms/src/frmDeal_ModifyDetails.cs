@@ -526,7 +526,8 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			
 			try
 			{
-				frmCompanyAdd myfrm = new frmCompanyAdd();
+				using (frmCompanyAdd myfrm = new frmCompanyAdd())
+				{
 				DialogResult dlg = myfrm.ShowDialog();
 				if (dlg == DialogResult.OK) 
 				{
@@ -547,6 +548,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 				else
 				{
 					myCompany = null;
+				}
 				}
 			}
 			catch (Exception eX)
@@ -599,8 +601,8 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 				}
 				
 				// Only deals whose state ID is 100 get the date check. The picked value is
-				// compared with the current date and time.
-				if (myDealEntity.DealStateID == 100 && this.ctlDealDate.Value < DateTime.Now)
+				// compared with the current date.
+				if (myDealEntity.DealStateID == 100 && this.ctlDealDate.Value.Date < DateTime.Today)
 				{
 					this.ctlErrorValidateDealDate.SetError(this.ctlDealDate, "Cannot place an active deal in the past!");
 					iCheck = false;
@@ -635,6 +637,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			{
 				ctlMessageBox myMessage = new ctlMessageBox();
 				myMessage.CTLShowMessage("Error Editing Opportunity - " + eX.Message);			
+				this.DialogResult = DialogResult.None;
 			}
 		}
 
