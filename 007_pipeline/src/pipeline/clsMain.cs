@@ -52,9 +52,9 @@ namespace pipeline
             ApplicationLock = false;
             foreach (Process clsApplication in ApplicationInstances)
             {
-                // Any entry with a different ID counts as another copy. The first one found sets
-                // the lock and ends the search.
-                if (clsApplication.Id != CurrentProcess.Id)
+                // Any entry with a different ID that started earlier counts as another copy. The
+                // first one found sets the lock and ends the search.
+                if (clsApplication.Id != CurrentProcess.Id && StartedBefore(clsApplication, CurrentProcess))
                 {
                     MessageBox = new ctlMessageBox();
                     MessageBox.CTLShowMessage(TextDecoder.Decode("ᒪᓗᓘᓝᓑᓎᓛᒉᓌᓘᓙᓢᒉᓘᓏᒉᑦ") + System.Windows.Forms.Application.ProductName + TextDecoder.Decode("ᒉᓒᓜᒉᓊᓕᓛᓎᓊᓍᓢᒉᓛᓞᓗᓗᓒᓗᓐᒗᒉᓂᓘᓞᒉᓌᓊᓗᓗᓘᓝᒉᓑᓊᓟᓎᒉᒛᒉᓌᓘᓙᓒᓎᓜᒉᓘᓏᒉᓝᓑᓒᓜᒉᓊᓙᓙᓕᓒᓌᓊᓝᓒᓘᓗᒉᓛᓞᓗᓗᓒᓗᓐᒉᓊᓝᒉᓝᓑᓎᒉᓜᓊᓖᓎᒉᓝᓒᓖᓎᒗᑦ"));
@@ -73,6 +73,26 @@ namespace pipeline
             else
             {
                 System.Windows.Forms.Application.Exit();
+            }
+        }
+
+        /// <summary>
+        /// Tells whether the other process started before the current one, using the ID to order
+        /// processes that started at the same time
+        /// </summary>
+        private static bool StartedBefore(Process other, Process current)
+        {
+            try
+            {
+                return other.StartTime < current.StartTime || (other.StartTime == current.StartTime && other.Id < current.Id);
+            }
+            catch (InvalidOperationException)
+            {
+                return false;
+            }
+            catch (Exception)
+            {
+                return true;
             }
         }
 
