@@ -511,7 +511,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// Before anything is deleted, the members are loaded into toDelete's own
 			// CompanyGroupMember collection through the same adapter that will perform the
 			// deletes.
-			var toFetchForCompanyGroupMember = ManagerBase.FetchCollection(toDelete.CompanyGroupMember, adapter);
+			var toFetchForCompanyGroupMember = FetchCompanyGroupMemberCollection(toDelete, adapter);
 			// Each member is deleted through CompanyGroupMemberManagerBase.DeleteWithRelations on
 			// the shared adapter, so that method handles the member's own dependents. The bool it
 			// returns is discarded: a member delete that reports false neither stops the loop nor
