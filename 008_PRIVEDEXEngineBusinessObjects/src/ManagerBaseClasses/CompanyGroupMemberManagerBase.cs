@@ -316,7 +316,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// returns the count of rows removed, 0 when nothing matched. Unlike
 			// DeleteWithRelations, this path neither loads nor deletes any
 			// CompanyGroupMemberCompanyMap rows.
-			return adapter.DeleteEntitiesDirectly( "CompanyGroupMemberCollection", filterBucket);
+			return adapter.DeleteEntitiesDirectly( "CompanyGroupMemberEntity", filterBucket);
 		}
 		
 		/// <summary>
@@ -1171,7 +1171,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// The map rows are loaded into the entity's own map collection first, because they can
 			// be deleted only once they are known. The entity needs only its key for this fetch.
-			PRIVEDEX.Engine.HelperClasses.EntityCollection relatedColl = ManagerBase.FetchCollection(entity.CompanyGroupMemberCompanyMap, adapter);
+			PRIVEDEX.Engine.HelperClasses.EntityCollection relatedColl = FetchCompanyGroupMemberCompanyMapCollection(entity, adapter);
 			// Each map row is removed before the member, so no map row still refers to the member
 			// when the member is deleted. For a member with three map rows, the calls go map, map,
 			// map, then the member.
