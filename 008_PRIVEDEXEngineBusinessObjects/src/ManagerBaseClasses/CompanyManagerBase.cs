@@ -2743,8 +2743,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// Children are handled before the company: group-membership maps first, then
 			// CubeDealItemUser rows, then deals. Each set is loaded into the company's own
-			// collection through ManagerBase.FetchCollection so the loop has entities to pass on.
-			EntityCollection selectedEntities = ManagerBase.FetchCollection(entityToDelete.CompanyGroupMemberCompanyMap, adapter);
+			// collection through the related-collection fetch methods above so the loop has entities to pass on.
+			EntityCollection selectedEntities = FetchCompanyGroupMemberCompanyMapCollection(entityToDelete, adapter);
 			foreach(PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberCompanyMapEntity toDelete in selectedEntities)
 			{
 				// Each map entity is handed to its own manager's DeleteWithRelations with the same
@@ -2753,7 +2753,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			}
 			// selectedEntities is reused for the next set; the map collection is no longer needed
 			// once its entities have been passed on.
-			selectedEntities = ManagerBase.FetchCollection(entityToDelete.CubeDealItemUser, adapter);
+			selectedEntities = FetchCubeDealItemUserCollection(entityToDelete, adapter);
 			foreach(PRIVEDEX.Engine.EntityClasses.CubeDealItemUserEntity toDelete in selectedEntities)
 			{
 				// Each CubeDealItemUser entity goes to its own manager's DeleteWithRelations,
@@ -2761,7 +2761,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 				CubeDealItemUserManagerBase.DeleteWithRelations(toDelete, adapter);
 			}
 			// Deals are the last set handled before the company.
-			selectedEntities = ManagerBase.FetchCollection(entityToDelete.Deal, adapter);
+			selectedEntities = FetchDealCollection(entityToDelete, adapter);
 			foreach(PRIVEDEX.Engine.EntityClasses.DealEntity toDelete in selectedEntities)
 			{
 				// Each deal is passed to DealManagerBase.DeleteWithRelations on the same adapter.
