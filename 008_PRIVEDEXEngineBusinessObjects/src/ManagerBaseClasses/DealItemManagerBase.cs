@@ -238,7 +238,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		/// <returns>The result of the delete action of the entity.</returns>
 		public static bool DeleteWithRelations(PRIVEDEX.Engine.EntityClasses.DealItemEntity entity, IDataAccessAdapter adapter)
 		{
-			EntityCollection relatedCollectioin = ManagerBase.FetchCollection(entity.CubeDealItemUser, adapter);
+			EntityCollection relatedCollectioin = FetchCubeDealItemUserCollection(entity, adapter);
 			
 			foreach(CubeDealItemUserEntity storedEntity in relatedCollectioin)
 			{
