@@ -3491,7 +3491,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// delete all related entities in relation: CubeDealItemUser
 			
-			EntityCollection toBeDeleted0 = ManagerBase.FetchCollection(entityToDelete.CubeDealItemUser, adapter);
+			EntityCollection toBeDeleted0 = ManagerBase.FetchCollection(entityToDelete.CubeDealItemUser, entityToDelete.GetRelationInfoCubeDealItemUser(), 0, null, adapter);
 
 			// CubeDealItemUser rows go first. Besides the deal, they also link to DealItem,
 			// Company and Product, as the Via relations show, so they are removed before the
@@ -3506,7 +3506,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 
 			// delete all related entities in relation: DealItem
 			
-			EntityCollection toBeDeleted1 = ManagerBase.FetchCollection(entityToDelete.DealItem, adapter);
+			EntityCollection toBeDeleted1 = ManagerBase.FetchCollection(entityToDelete.DealItem, entityToDelete.GetRelationInfoDealItem(), 0, null, adapter);
 
 			// Items are deleted after the CubeDealItemUser rows, each passed to
 			// DealItemManagerBase.DeleteWithRelations on the shared adapter.
@@ -3518,7 +3518,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 
 			// delete all related entities in relation: LogAction
 			
-			EntityCollection toBeDeleted2 = ManagerBase.FetchCollection(entityToDelete.LogAction, adapter);
+			EntityCollection toBeDeleted2 = ManagerBase.FetchCollection(entityToDelete.LogAction, entityToDelete.GetRelationInfoLogAction(), 0, null, adapter);
 
 			// Log entries are the last children removed before the deal itself.
 			foreach(LogActionEntity subEntity in toBeDeleted2)
