@@ -1372,7 +1372,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			EntityCollection relatedCollection;
 			// Loads the state's deals into its own Deal collection; the instance needs only its
 			// key. For a state with deals 10, 11 and 12 this yields three entities to delete.
-			relatedCollection = ManagerBase.FetchCollection(instanceToDelete.Deal, adapter);
+			relatedCollection = FetchDealCollection(instanceToDelete, adapter);
 			// Each deal goes through DealManagerBase.DeleteWithRelations on the same adapter, so
 			// whatever that method removes along with a deal is removed on this adapter too.
 			foreach(DealEntity relatedEntity in relatedCollection)
