@@ -755,7 +755,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// LogAction rows are fetched again through the given adapter into entity.LogAction, so
 			// the children deleted are the rows in the database now, not whatever the caller's
 			// entity held in memory.
-			EntityCollection LogActionCollection = ManagerBase.FetchCollection(entity.LogAction, adapter);
+			EntityCollection LogActionCollection = ManagerBase.FetchCollection(entity.LogAction, entity.GetRelationInfoLogAction(), 0, defaultSorter, adapter);
 			// Children go before the type row so that no LogAction still refers to it when it is
 			// deleted; each one goes through LogActionManagerBase.DeleteWithRelations, so its own
 			// dependents are removed first in turn. With three LogAction rows, three nested
