@@ -774,11 +774,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// an adapter.
 			try
 			{
-				// FetchEntity fills toFetch in place and its return value is ignored. The method
-				// therefore returns the same reference it was given whether or not a matching row
-				// exists, and it never returns null when no exception occurs.
-				adapter.FetchEntity(toFetch, path);
-				return toFetch;
+				// FetchEntity fills toFetch in place and reports whether a matching row was found.
+				// The method returns the same reference it was given when a row exists, and null
+				// when no matching row exists.
+				return adapter.FetchEntity(toFetch, path) ? toFetch : null;
 			}
 			catch(ORMQueryExecutionException ex)
 			{
