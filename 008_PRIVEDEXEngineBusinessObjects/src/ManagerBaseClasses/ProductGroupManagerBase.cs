@@ -531,7 +531,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// The group's own ProductGroupMember collection is handed to
 			// ManagerBase.FetchCollection with the same adapter, and the collection it returns is
 			// what the loop walks. This is why toDelete needs only its key set.
-			EntityCollection ProductGroupMemberCollection = ManagerBase.FetchCollection(toDelete.ProductGroupMember, adapter);
+			EntityCollection ProductGroupMemberCollection = ManagerBase.FetchCollection(toDelete.ProductGroupMember, toDelete.GetRelationInfoProductGroupMember(), 0, (ISortExpression)null, adapter);
 			foreach(ProductGroupMemberEntity entityToDelete in ProductGroupMemberCollection)
 			{
 				// Each member goes through its own manager's cascade delete on the same adapter,
