@@ -1131,7 +1131,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static bool DeleteWithRelations(PRIVEDEX.Engine.EntityClasses.ProductGroupMemberEntity clientToSave, IDataAccessAdapter adapter)
 		{
 			// Fetch relation: ProductGroupMemberProductMap
-			EntityCollection productGroupMemberProductMapCollection = ManagerBase.FetchCollection(clientToSave.ProductGroupMemberProductMap, adapter);
+			EntityCollection productGroupMemberProductMapCollection = ProductGroupMemberManagerBase.FetchProductGroupMemberProductMapCollection(clientToSave, adapter);
 			// The mappings are deleted before the member, so no mapping row still refers to the
 			// member when its row goes. Each mapping goes through the mapping manager's
 			// DeleteWithRelations on this same adapter.
