@@ -2383,7 +2383,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static bool DeleteWithRelations(ProductEntity product, IDataAccessAdapter adapterToUse)
 		{
 		    // relations to delete go here
-			EntityCollection toDelete0 = ManagerBase.FetchCollection(product.CubeDealItemUser, adapterToUse);
+			EntityCollection toDelete0 = FetchCubeDealItemUserCollection(product, adapterToUse);
 			// The product's CubeDealItemUser collection is loaded through
 			// ManagerBase.FetchCollection and then walked. For a product with 3 such rows, 2
 			// DealItem rows and 1 map row, this method makes 6 child DeleteWithRelations calls
@@ -2399,7 +2399,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			}
 			// The DealItem rows are loaded only after all CubeDealItemUser deletions have
 			// finished.
-			EntityCollection toDelete1 = ManagerBase.FetchCollection(product.DealItem, adapterToUse);
+			EntityCollection toDelete1 = FetchDealItemCollection(product, adapterToUse);
 			foreach(DealItemEntity toDeleteItem in toDelete1)
 			{
 			    // Each DealItem goes through DealItemManagerBase.DeleteWithRelations on the shared
@@ -2409,7 +2409,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			}
 			// The ProductGroupMemberProductMap rows are the last dependent set handled before the
 			// product itself.
-			EntityCollection toDelete2 = ManagerBase.FetchCollection(product.ProductGroupMemberProductMap, adapterToUse);
+			EntityCollection toDelete2 = FetchProductGroupMemberProductMapCollection(product, adapterToUse);
 			foreach(ProductGroupMemberProductMapEntity toDeleteItem in toDelete2)
 			{
 			    // Map entries are removed one by one through their manager's DeleteWithRelations,
