@@ -1437,7 +1437,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static bool DeleteWithRelations(StageEntity entityToDelete, IDataAccessAdapter adapter)
 		{
 			// delete all depending entities
-			EntityCollection dealCollection = FetchCollection(entityToDelete.Deal, adapter);
+			EntityCollection dealCollection = FetchDealCollection(entityToDelete, adapter);
 			// Before this loop, the Deals are fetched into the entity's Deal collection on the
 			// same adapter. Each is then handed to DealManagerBase.DeleteWithRelations. No
 			// transaction is started here, so a caller that needs the cascade to be all-or-nothing
