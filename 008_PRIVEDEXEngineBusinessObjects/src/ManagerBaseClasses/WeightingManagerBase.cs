@@ -1250,9 +1250,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		public static bool DeleteWithRelations(WeightingEntity weightingEntity, IDataAccessAdapter dataAccessAdapter)
 		{
 			// first get the related entities and delete them first
-			EntityCollection deleteCollection = ManagerBase.FetchCollection(weightingEntity.Deal, dataAccessAdapter);
-			// The deals come from the two-argument ManagerBase.FetchCollection, which receives
-			// only the weightingEntity.Deal collection and the adapter. The foreach casts each
+			EntityCollection deleteCollection = FetchDealCollection(weightingEntity, dataAccessAdapter);
+			// The deals come from FetchDealCollection, which limits them to those related to this
+			// weighting through its relation filter. The foreach casts each
 			// element to DealEntity, so an element of another type would throw
 			// InvalidCastException.
 			foreach(DealEntity deleteEntity in deleteCollection)
