@@ -118,10 +118,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// null, which signals failure.
 					return dataToCreate;
 				}
-			} catch 
+			} catch (Exception ex)
 			{ 
-				// The bare catch discards the exception, so its cause is not available to the
-				// caller.
+				// The exception is written to the trace output; the caller still only sees
+				// null.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -188,8 +189,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					adapter.FetchTypedList(fields, dataToCreate, bucket, 0, sortby, true ,groupby );
 					return dataToCreate;
 				}
-			} catch 
+			} catch (Exception ex)
 			{ 
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -255,8 +257,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					adapter.FetchTypedList(fields, dataToCreate, bucket, 0, sortby, true ,groupby );
 					return dataToCreate;
 				}
-			} catch 
+			} catch (Exception ex)
 			{ 
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -321,9 +324,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					adapter.FetchTypedList(fields, dataToCreate, bucket, 0, sortby, true ,groupby );
 					return dataToCreate;
 				}
-			} catch 
+			} catch (Exception ex)
 			{ 
 				// Any failure, including an invalid date, ends here and returns null.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
