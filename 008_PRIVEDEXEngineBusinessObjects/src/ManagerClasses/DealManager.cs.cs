@@ -565,7 +565,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 						{
 							LogActionEntity r301 = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
 							r301.LogActionTypeID = 192;
-								r301.ActionDetails = "Lost Competition, " + p.LostNote + ".";
+								r301.ActionDetails = "Lost Delays, " + p.LostNote + ".";
 							LogActionManager.MGRAdd(r301, ref uow);
 						}
 						if (p.DealStateID == 400)
@@ -580,7 +580,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					{
 						r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
 						r.LogActionTypeID = 199;
-						r.ActionDetails = "Changed State from Open to Closed.";
+						r.ActionDetails = "Changed State from " + e.DealState_Name + " to " + DealStateManagerBase.Fetch(p.DealStateID).Name + ".";
 						LogActionManager.MGRAdd(r, ref uow);
 					}
 				}
