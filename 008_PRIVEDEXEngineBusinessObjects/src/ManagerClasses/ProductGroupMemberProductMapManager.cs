@@ -1294,8 +1294,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses.ManagerBase.FetchCollection(entCol, bucket, adapter);
 
 					// Only the first match is returned. With several matches, which one comes
-					// first is not fixed. With none, reading Items[0] throws and the catch below
-					// rewraps it, so callers get an exception rather than null.
+					// first is not fixed. With none, null is returned.
+					if (entCol.Count == 0)
+					{
+						return null;
+					}
 					return (PRIVEDEX.Engine.EntityClasses.ProductGroupMemberProductMapEntity)entCol.Items[0];
 				}
 			}
