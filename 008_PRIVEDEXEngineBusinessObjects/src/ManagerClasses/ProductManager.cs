@@ -422,6 +422,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					PrefetchPath2 path = new PrefetchPath2((int)EntityType.ProductEntity);
 					// M:1 relation not found. Is not contained in the prefetch path.
 					Fetch(tmpEntity, path, adapter);
+					if(tmpEntity.IsNew)
+						return null;
 					return tmpEntity;
 				}
 			}
