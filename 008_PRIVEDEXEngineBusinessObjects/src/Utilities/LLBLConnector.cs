@@ -33,13 +33,21 @@ namespace PRIVEDEX.Engine.BusinessObjects.Utilities
 
 		public void RunScript(string sCommand)
 		{
-			System.Data.IDbCommand Cmd = conn.CreateCommand();
-			Cmd.CommandText = sCommand;
-			// The connection is opened just for this command and closed after it, so it stays
-			// closed between calls.
-			Cmd.Connection.Open();
-			Cmd.ExecuteNonQuery();
-			Cmd.Connection.Close();
+			using (System.Data.IDbCommand Cmd = conn.CreateCommand())
+			{
+				Cmd.CommandText = sCommand;
+				// The connection is opened just for this command and closed after it, so it stays
+				// closed between calls.
+				Cmd.Connection.Open();
+				try
+				{
+					Cmd.ExecuteNonQuery();
+				}
+				finally
+				{
+					Cmd.Connection.Close();
+				}
+			}
 		}
 	}
 }
