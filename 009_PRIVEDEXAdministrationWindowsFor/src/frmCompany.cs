@@ -116,12 +116,14 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		{
 			try
 			{
-				frmCompanyAdd F2 = new frmCompanyAdd();
+				using( frmCompanyAdd F2 = new frmCompanyAdd() )
+				{
 				DialogResult DR = F2.ShowDialog();
 				// A cancelled dialog returns null, as does the catch below, so the caller must
 				// handle null as "nothing added".
 				if( DR == DialogResult.OK ) { return F2.CTLCompany; }
 				else { return null; }
+				}
 			}
 			catch( Exception E2 )
 			{ ctlMessageBox CTL = new ctlMessageBox(); CTL.CTLShowMessage( "An error ocurred in frmManageCompanyEntity.RunFormAdd()\r\n" + E2.Message ); return null; }
@@ -131,7 +133,8 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		{
 			try
 			{
-				frmCompanyModify F2 = new frmCompanyModify();
+				using( frmCompanyModify F2 = new frmCompanyModify() )
+				{
 				// The cast throws if Data is not a CompanyEntity; the catch below turns that into
 				// a message and nothing is opened.
 				F2.CTLCompany = ( CompanyEntity )Data;
@@ -140,6 +143,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				// data as it was.
 				if( DR == DialogResult.OK )
 				{ ctlAdmin001.CTLGridDataSource = CompanyManager.MGRGetCollectionAll( sortID ); }
+				}
 			}
 			catch( Exception E2 )
 			{ ctlMessageBox CTL = new ctlMessageBox(); CTL.CTLShowMessage( "An error ocurred in frmManageCompanyEntity.RunFormModify()\r\n" + E2.Message ); }
