@@ -179,9 +179,14 @@ namespace PRIVEDEX.Administration.Windows.Forms
 						Msg.CTLShowMessage(Error.Message);
 						return null;
 					}
+					finally
+					{
+						myctl.Dispose();
+					}
 				}
 				else
 				{
+					myctl.Dispose();
 					return null;
 				}
 			}
@@ -230,6 +235,14 @@ namespace PRIVEDEX.Administration.Windows.Forms
 						ctlMessageBox Msg = new ctlMessageBox();
 						Msg.CTLShowMessage(Error.Message);
 					}
+					finally
+					{
+						myctl.Dispose();
+					}
+				}
+				else
+				{
+					myctl.Dispose();
 				}
 			}
 			catch(Exception Error)
@@ -257,6 +270,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 					                                          "dess medlemmar?");
 
 				DialogResult myDlgResult = myctl.ShowDialog();
+				myctl.Dispose();
 				if(myDlgResult == DialogResult.OK)
 				{
 					try
@@ -332,9 +346,14 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 						return null;
 					}
+					finally
+					{
+						myctl.Dispose();
+					}
 				}
 				else
 				{
+					myctl.Dispose();
 					return null;
 				}
 			}
@@ -388,6 +407,14 @@ namespace PRIVEDEX.Administration.Windows.Forms
 						ctlMessageBox Msg = new ctlMessageBox();
 						Msg.CTLShowMessage(Error.Message);
 					}
+					finally
+					{
+						myctl.Dispose();
+					}
+				}
+				else
+				{
+					myctl.Dispose();
 				}
 
 			}
@@ -421,6 +448,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				myctl.CTLShowMessage("Ta bort företagsgruppmedlem", "Är du säker på att du vill ta bort den valda företagsgruppmedlemmen?");
 
 				DialogResult myDlgResult = myctl.ShowDialog();
+				myctl.Dispose();
 				if(myDlgResult == DialogResult.OK)
 				{
 					try
