@@ -138,7 +138,15 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		{
 			// Reads the whole collection again each time the form gains focus, so the grid shows
 			// rows changed since the last load.
-			ctl_main.CTLGridDataSource = ProductManager.MGRGetCollectionAll(m_sortSpecification);
+			try
+			{
+				ctl_main.CTLGridDataSource = ProductManager.MGRGetCollectionAll(m_sortSpecification);
+			}
+			catch (Exception ex)
+			{
+				ctlMessageBox mb = new ctlMessageBox();
+				mb.CTLShowMessage("Error in form: " + ex.Message);
+			}
 		}
 		
 		private void OnLeaveForm(object sender, System.EventArgs e)
@@ -156,13 +164,14 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		/// </summary>
 		public IEntity2 RunFormAdd()
 		{
+			ctlDynamicDialog cdlg = null;
 			try
 			{
 				// The entity is created before the dialog opens and is simply dropped if the user
 				// cancels.
 				ProductEntity productEntity = ProductManager.MGRCreateNew();
 
-				ctlDynamicDialog cdlg = new ctlDynamicDialog();
+				cdlg = new ctlDynamicDialog();
 					
 				cdlg.CTLTitle = "Add Product";
 			
@@ -225,16 +234,24 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				mb.CTLShowMessage("Error in form: " + ex.Message);
 				return null;
 			}
+			finally
+			{
+				if (cdlg != null)
+				{
+					cdlg.Dispose();
+				}
+			}
 		}
 		
 		public void RunFormModify(SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entity)
 		{
+			ctlDynamicDialog cdlg = null;
 			try
 			{
 				// An entity that is not a ProductEntity throws here and is reported by the outer
 				// catch before any dialog opens.
 				ProductEntity productEntity = (ProductEntity)entity;
-				ctlDynamicDialog cdlg = new ctlDynamicDialog();
+				cdlg = new ctlDynamicDialog();
 				cdlg.CTLTitle = "Modify Product";
 				cdlg.CTLAddInputText("Name", productEntity.Name, 50, "Name" , true);
 				cdlg.CTLAddInputText("Code", productEntity.Code, 50, "Code" , false);
@@ -281,6 +298,13 @@ namespace PRIVEDEX.Administration.Windows.Forms
 			{
 				ctlMessageBox mb = new ctlMessageBox();
 				mb.CTLShowMessage("Error in form " + ex.Message);
+			}
+			finally
+			{
+				if (cdlg != null)
+				{
+					cdlg.Dispose();
+				}
 			}
 		}
 		
