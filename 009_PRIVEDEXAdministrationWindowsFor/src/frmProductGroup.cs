@@ -198,7 +198,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		public IEntity2 RunFormAddGroup()
 		{
 			ProductGroupEntity iEntity;
-			ctlDynamicDialog iDialog;
+			ctlDynamicDialog iDialog = null;
 			DialogResult iDialogResult;
 
 			var iBox = new ctlMessageBox();
@@ -251,6 +251,13 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 				return null;
 			}
+			finally
+			{
+				if (iDialog != null)
+				{
+					iDialog.Dispose();
+				}
+			}
 		} //RunFormAddGroup
 
 		/// <summary>
@@ -294,6 +301,8 @@ namespace PRIVEDEX.Administration.Windows.Forms
 						iBox.CTLShowMessage("frmProductGroup_RunFormModifyGroup / Error modifying existing product group (D): " + ex.Message);
 					}
 				}
+
+				iDialog.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -336,6 +345,8 @@ namespace PRIVEDEX.Administration.Windows.Forms
 						iBox.CTLShowMessage(ex.Message);
 					}
 				}
+
+				iOKCancelDialog.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -378,7 +389,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		public IEntity2 RunFormAddItem(IEntity2 pEntity)
 		{
 			ProductGroupMemberEntity iEntity2;
-			ctlDynamicDialog iDialog;
+			ctlDynamicDialog iDialog = null;
 			DialogResult iDialogResult;
 
 			var iBox = new ctlMessageBox();
@@ -432,6 +443,13 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 				return null;
 			}
+			finally
+			{
+				if (iDialog != null)
+				{
+					iDialog.Dispose();
+				}
+			}
 		}
 
 		/// <summary>
@@ -476,6 +494,8 @@ namespace PRIVEDEX.Administration.Windows.Forms
 						iBox.CTLShowMessage("frmProductGroup_RunFormModifyItem / Error modifying existing product group member (K): " + ex.Message);
 					}
 				}
+
+				iDialog.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -522,6 +542,8 @@ namespace PRIVEDEX.Administration.Windows.Forms
 						iBox.CTLShowMessage(ex.Message);
 					}
 				}
+
+				iOKCancelDialog.Dispose();
 			}
 			catch (Exception ex)
 			{
