@@ -155,12 +155,14 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				frmTargetsAdd frmTargetsAdd = new frmTargetsAdd();
 		
 				DialogResult dialogResult = frmTargetsAdd.ShowDialog();
+				DateTime startMonth = frmTargetsAdd.dtpStart.Value;
+				frmTargetsAdd.Dispose();
 				if(dialogResult == DialogResult.OK)
 				{
 					this.ctlAdmin001.CTLGridDataSource = TargetManager.MGRGetCollectionAll(this.fieldExpression);
 					foreach(TargetEntity target in this.ctlAdmin001.CTLGridDataSource)
 					{
-						if(target.ApplicableMonth == frmTargetsAdd.dtpStart.Value) { return target; }
+						if(target.ApplicableMonth == startMonth) { return target; }
 					}
 				}
 				return null;
@@ -219,6 +221,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 					}
 
 				}
+				ctlDynamicDialog.Dispose();
 			}
 			catch(Exception ex)
 			{
