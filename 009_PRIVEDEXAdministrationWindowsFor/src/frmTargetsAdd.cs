@@ -3,7 +3,7 @@
  * per month through TargetManager. The Load handler fills in the month pickers. The Save click
  * checks that the end month is not before the start month. It then writes the start month alone
  * when MonthDiff of the two is zero, or else loops over the range. In the loop each month gets the
- * full values, or, with the period option checked, the totals divided by MonthDiff. For each
+ * full values, or, with the period option checked, the totals divided by MonthDiff plus one. For each
  * month, an existing record found by applicable month is updated; otherwise a new record is added.
  */
 using System;
@@ -465,9 +465,9 @@ namespace PRIVEDEX.Administration.Windows.Forms
             }
             else
             {
-                // With MonthDiff returning n, the loop visits n months: the start month plus 0
-                // through n - 1 months. MonthDiff is evaluated again on every pass.
-                for (int i = 0; i < PRIVEDEXFunction.MonthDiff(dtpStart.Value, dtpEnd.Value); i++)
+                // With MonthDiff returning n, the loop visits n + 1 months: the start month plus 0
+                // through n months. MonthDiff is evaluated again on every pass.
+                for (int i = 0; i <= PRIVEDEXFunction.MonthDiff(dtpStart.Value, dtpEnd.Value); i++)
                 {
                     DateTime targetStart = dtpStart.Value;
                     targetMonth = targetStart.AddMonths(i);
@@ -480,11 +480,11 @@ namespace PRIVEDEX.Administration.Windows.Forms
                     }
                     else
                     {
-                        // Splits the totals evenly by n; for example, a sale target of 12000 with
-                        // n = 12 gives 1000 to each month, so the n written months add back up to
+                        // Splits the totals evenly by n + 1; for example, a sale target of 12000 with
+                        // n = 11 gives 1000 to each month, so the n + 1 written months add back up to
                         // the total.
-                        saleTarget = (double)txtValue.Value / PRIVEDEXFunction.MonthDiff(dtpStart.Value, dtpEnd.Value);
-                        profitTarget = (double)txtProfit.Value / PRIVEDEXFunction.MonthDiff(dtpStart.Value, dtpEnd.Value);
+                        saleTarget = (double)txtValue.Value / (PRIVEDEXFunction.MonthDiff(dtpStart.Value, dtpEnd.Value) + 1);
+                        profitTarget = (double)txtProfit.Value / (PRIVEDEXFunction.MonthDiff(dtpStart.Value, dtpEnd.Value) + 1);
                     }
 
                     // Applies the same update-or-add step as the single-month branch to each
