@@ -291,6 +291,7 @@ namespace PRIVEDEX.Interface.Windows
 			objAbout.CTLProduct = CTLApplication;
 			objAbout.CTLVersion = CTLVersion;
 			objAbout.ShowDialog();
+			objAbout.Dispose();
 		}
 		//Events
 		private void Login_Click(object sender, System.EventArgs e)
