@@ -24,11 +24,12 @@ namespace PRIVEDEX.Interface.Windows
 
 		private void xInteractivePasswordChanging()
 		{
+			ctlDynamicDialog objForm = null;
 			try
 			{
 				SystemEntity curEntity = SystemManager.MGRGetEntity(1);
 				//  Question number one: Verify old password
-				ctlDynamicDialog objForm = new ctlDynamicDialog();
+				objForm = new ctlDynamicDialog();
 				objForm.CTLTitle					=	StringDecoder.DecodeString("ᒬᓑᓊᓗᓐᓎᒉᒹᓊᓜᓜᓠᓘᓛᓍᑦ");				
 				objForm.CTLAddInputPassword(StringDecoder.DecodeString("ᒸᓕᓍᒉᒹᓊᓜᓜᓠᓘᓛᓍᑦ"), StringDecoder.DecodeString("ᑦ"),50,StringDecoder.DecodeString("ᓒᓗᓙᒸᓕᓍᑦ"), false);
 				objForm.CTLAddInputPassword(StringDecoder.DecodeString("ᒷᓎᓠᒉᒹᓊᓜᓜᓠᓘᓛᓍᑦ"), StringDecoder.DecodeString("ᑦ"),50,StringDecoder.DecodeString("ᓒᓗᓙᒷᓎᓠᑦ"), false);
@@ -67,6 +68,10 @@ namespace PRIVEDEX.Interface.Windows
 			{
 				ctlMessageBox objMessage = new ctlMessageBox();
 				objMessage.CTLShowMessage(StringDecoder.DecodeString("ᒮᓛᓛᓘᓛᒉᓙᓊᓜᓜᓠᓘᓛᓍᒉᓛᓎᓖᓊᓒᓗᓜᒉᓞᓗᓌᓑᓊᓗᓐᓎᓍᒉᒖᒉᑦ") + ex.Message);
+			}
+			finally
+			{
+				if (objForm != null) objForm.Dispose();
 			}
 		}
 	}
