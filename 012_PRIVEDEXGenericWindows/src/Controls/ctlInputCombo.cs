@@ -100,7 +100,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
         {
             // The cast expects the value member to give int values; the key read here becomes
             // CTLReturnValue.
-            this.intID = (int)this.ctlBaseCombo.SelectedValue;
+            this.intID = (this.ctlBaseCombo.SelectedValue == null) ? 0 : (int)this.ctlBaseCombo.SelectedValue;
         }
 
         #region IInputControl Members
