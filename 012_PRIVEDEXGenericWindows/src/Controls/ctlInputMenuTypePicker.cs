@@ -209,8 +209,9 @@ namespace PRIVEDEX.Generic.Windows.Controls
 
 		private void cboMenuType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// Overwrites the cache whenever the combo's selection changes.
-			_selectedValueString =  this.cboMenuType.SelectedValue.ToString();
+			// Overwrites the cache whenever the combo's selection changes to an item.
+			if (this.cboMenuType.SelectedValue != null)
+				_selectedValueString =  this.cboMenuType.SelectedValue.ToString();
 		}
 	}
 }
