@@ -1,6 +1,6 @@
 /*
  * Pairs a label with a month/year spinner and checks the chosen date against a caller-set range.
- * CTLIsValidated compares the picker's full DateTime with _minDate and _maxDate and, on failure,
+ * CTLIsValidated compares the picker's month and year with those of _minDate and _maxDate and, on failure,
  * adds a message to the error icon that gives the range as month name and year. Both bounds start
  * at the moment the control is built, so CTLMinimumValue and CTLMaximumValue must be set before
  * validation is useful. Messages are appended to any text already on the icon, so
@@ -209,17 +209,16 @@ namespace PRIVEDEX.Generic.Windows.Controls
 			{
 					bool isValidated = true;
 
-					// The comparison uses the whole DateTime, not only month and year, so a value
-					// in the minimum's month but earlier in time still fails while the message
-					// names that same month.
-					if(ctlDatePicker.Value < _minDate)
+					// Only the month and year are compared, matching what the picker shows and
+					// what the message names.
+					if(new DateTime(ctlDatePicker.Value.Year, ctlDatePicker.Value.Month, 1) < new DateTime(_minDate.Year, _minDate.Month, 1))
 					{
 						errorProvider.SetError(ctlDatePicker, errorProvider.GetError(ctlDatePicker)+ " is invalid. \nPlease enter a Month/Year between " + _minDate.ToString("MMMM/yyyy") + " and " + _maxDate.ToString("MMMM/yyyy"));
 						isValidated = false;
 					}
 					// Kept separate from the check above; when the minimum is later than the
 					// maximum a value can trip both checks and the message is added twice.
-					if(ctlDatePicker.Value > _maxDate)
+					if(new DateTime(ctlDatePicker.Value.Year, ctlDatePicker.Value.Month, 1) > new DateTime(_maxDate.Year, _maxDate.Month, 1))
 					{
 						errorProvider.SetError(ctlDatePicker, errorProvider.GetError(ctlDatePicker)+ " is invalid. \nPlease enter a Month/Year between " + _minDate.ToString("MMMM/yyyy") + " and " + _maxDate.ToString("MMMM/yyyy"));
 						isValidated = false;
