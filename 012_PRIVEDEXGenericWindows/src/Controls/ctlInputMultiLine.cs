@@ -188,7 +188,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
 				{
 					// GetError returns the current message, so each call made without a reset adds
 					// the same text again.
-					errorProvider.SetError(this.ctlMultiLine, errorProvider.GetError(ctlMultiLine) + "Required value for " + ".\n");
+					errorProvider.SetError(this.ctlMultiLine, errorProvider.GetError(ctlMultiLine) + "Required value for " + lblLabel.Text + ".\n");
 					isValidated = false;
 				}
 				return isValidated;
