@@ -187,7 +187,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
 				{
 					// Adds to the existing message instead of replacing it, so two validations
 					// without a reset show the text twice.
-					errorProvider.SetError(this.ctlMultiLine, errorProvider.GetError(ctlMultiLine) + "Required value for " + ".\n");
+					errorProvider.SetError(this.ctlMultiLine, errorProvider.GetError(ctlMultiLine) + "Required value for " + this.lblLabel.Text + ".\n");
 					isValidated = false;
 				}
 				return isValidated;
