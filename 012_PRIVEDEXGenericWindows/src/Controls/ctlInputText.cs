@@ -193,7 +193,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
 				if(_required && ctlTextBox.Text.Length == 0)
 				{
 					// Keeps any earlier message on the box and adds this one after it.
-					errorProvider.SetError(ctlTextBox, errorProvider.GetError(ctlTextBox) + "Required value for " + ".\n");
+					errorProvider.SetError(ctlTextBox, errorProvider.GetError(ctlTextBox) + "Required value for " + lblLabel.Text + ".\n");
 					isValidated = false;
 				}
 				return isValidated;
