@@ -643,6 +643,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 			this.clbSelectSubject.Sorted = true;
 			this.clbSelectSubject.TabIndex = 0;
 			this.clbSelectSubject.SelectedIndexChanged += new System.EventHandler(this.clbSelectSubject_SelectedIndexChanged);
+			this.clbSelectSubject.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.clbSelectSubject_ItemCheck);
 			// 
 			// gridSelectSubject
 			// 
@@ -1182,6 +1183,15 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		private void clbSelectSubject_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			DrawGraph();
+		}
+
+		/// <summary>
+		/// ItemCheck fires before the new state is stored, so the redraw is queued until
+		/// CheckedItems reflects it.
+		/// </summary>
+		private void clbSelectSubject_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)
+		{
+			this.BeginInvoke(new System.Windows.Forms.MethodInvoker(DrawGraph));
 		}
 
 		private void btnOk_Click(object sender, System.EventArgs e)
