@@ -293,7 +293,7 @@ namespace PRIVEDEX.Administration.Windows.Controls
             this.CTLCheckBoxDeleted.ShowFocusRectangle = false;
             this.CTLCheckBoxDeleted.Size = new System.Drawing.Size(136, 23);
             this.CTLCheckBoxDeleted.TabIndex = 13;
-            this.CTLCheckBoxDeleted.Text = "Show deleted items";
+            this.CTLCheckBoxDeleted.Text = "Hide deleted items";
             this.CTLCheckBoxDeleted.UseThemes = false;
             this.CTLCheckBoxDeleted.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
             this.CTLCheckBoxDeleted.CheckedChanged += new System.EventHandler(this.CTLCheckBoxDeleted_CheckedChanged);
