@@ -556,7 +556,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// The predicate is on Company.CompanyID, so only rows joined back to this company are
 			// kept. Example: if company 42 has map rows pointing to groups 3 and 7, those two
 			// groups are selected.
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID, "__CompanyEntity__"));
 			return bucket;
 		}
 		
@@ -570,7 +570,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// DealItemID.
 			bucket.Relations.Add(CompanyEntity.Relations.CubeDealItemUserEntityUsingCompanyID, "__CompanyEntity__", "CubeDealItemUser_", JoinHint.None);
 			bucket.Relations.Add(CubeDealItemUserEntity.Relations.DealItemEntityUsingDealItemID, "CubeDealItemUser_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID, "__CompanyEntity__"));
 			return bucket;
 		}
 		
@@ -584,7 +584,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// the second relation differs, here ending at Deal through DealID.
 			bucket.Relations.Add(CompanyEntity.Relations.CubeDealItemUserEntityUsingCompanyID, "__CompanyEntity__", "CubeDealItemUser_", JoinHint.None);
 			bucket.Relations.Add(CubeDealItemUserEntity.Relations.DealEntityUsingDealID, "CubeDealItemUser_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID, "__CompanyEntity__"));
 			return bucket;
 		}
 		
@@ -597,7 +597,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// Same chain through CubeDealItemUser_, ending at Product through ProductID.
 			bucket.Relations.Add(CompanyEntity.Relations.CubeDealItemUserEntityUsingCompanyID, "__CompanyEntity__", "CubeDealItemUser_", JoinHint.None);
 			bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID, "CubeDealItemUser_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID, "__CompanyEntity__"));
 			return bucket;
 		}
 		
@@ -612,7 +612,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// states 1, 1 and 2, the join reaches state 1 twice and state 2 once.
 			bucket.Relations.Add(CompanyEntity.Relations.DealEntityUsingCompanyID, "__CompanyEntity__", "Deal_", JoinHint.None);
 			bucket.Relations.Add(DealEntity.Relations.DealStateEntityUsingDealStateID, "Deal_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID, "__CompanyEntity__"));
 			return bucket;
 		}
 		
@@ -625,7 +625,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// Same route through Deal_, following each deal's StageID to Stage.
 			bucket.Relations.Add(CompanyEntity.Relations.DealEntityUsingCompanyID, "__CompanyEntity__", "Deal_", JoinHint.None);
 			bucket.Relations.Add(DealEntity.Relations.StageEntityUsingStageID, "Deal_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID, "__CompanyEntity__"));
 			return bucket;
 		}
 		
@@ -638,7 +638,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// Same route through Deal_, following each deal's WeightingID to Weighting.
 			bucket.Relations.Add(CompanyEntity.Relations.DealEntityUsingCompanyID, "__CompanyEntity__", "Deal_", JoinHint.None);
 			bucket.Relations.Add(DealEntity.Relations.WeightingEntityUsingWeightingID, "Deal_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(CompanyFieldIndex.CompanyID), null, ComparisonOperator.Equal, this.CompanyID, "__CompanyEntity__"));
 			return bucket;
 		}
 		#endregion

@@ -592,7 +592,12 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{ 
 			get
 			{
-				return (System.Boolean)GetCurrentFieldValue((int)DealStateFieldIndex.Deleted);
+				object value = GetCurrentFieldValue((int)DealStateFieldIndex.Deleted);
+				if(value == null)
+				{
+					value = PRIVEDEX.Engine.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)value;
 			}
 			set { SetNewFieldValue((int)DealStateFieldIndex.Deleted, value); }
 		}

@@ -358,7 +358,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			bucket.Relations.Add(DealEntity.Relations.CompanyEntityUsingCompanyID, "Deal_", string.Empty, JoinHint.None);
 			// The filter sits on the Weighting key, so the result is every company reached by any
 			// deal of this weighting, one row per join match.
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(WeightingFieldIndex.WeightingID), null, ComparisonOperator.Equal, this.WeightingID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(WeightingFieldIndex.WeightingID), null, ComparisonOperator.Equal, this.WeightingID, "__WeightingEntity__"));
 			return bucket;
 		}
 
@@ -371,7 +371,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// Same two-step join as the Company bucket, but ending at DealState through the deal's
 			// DealStateID.
 			bucket.Relations.Add(DealEntity.Relations.DealStateEntityUsingDealStateID, "Deal_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(WeightingFieldIndex.WeightingID), null, ComparisonOperator.Equal, this.WeightingID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(WeightingFieldIndex.WeightingID), null, ComparisonOperator.Equal, this.WeightingID, "__WeightingEntity__"));
 			return bucket;
 		}
 
@@ -383,7 +383,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			bucket.Relations.Add(WeightingEntity.Relations.DealEntityUsingWeightingID, "__WeightingEntity__", "Deal_", JoinHint.None);
 			// Same two-step join, ending at Stage through the deal's StageID.
 			bucket.Relations.Add(DealEntity.Relations.StageEntityUsingStageID, "Deal_", string.Empty, JoinHint.None);
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(WeightingFieldIndex.WeightingID), null, ComparisonOperator.Equal, this.WeightingID));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(WeightingFieldIndex.WeightingID), null, ComparisonOperator.Equal, this.WeightingID, "__WeightingEntity__"));
 			return bucket;
 		}
 
