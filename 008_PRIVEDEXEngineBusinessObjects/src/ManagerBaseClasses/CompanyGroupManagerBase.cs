@@ -219,7 +219,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// entities first. It returns the number of rows removed, which is 0 when no group has
 			// that name. Unlike DeleteWithRelations, nothing here removes the group's
 			// CompanyGroupMember rows beforehand.
-			return adapter.DeleteEntitiesDirectly("CompanyGroup", bucket); 
+			return adapter.DeleteEntitiesDirectly("CompanyGroupEntity", bucket); 
 		}
 
 

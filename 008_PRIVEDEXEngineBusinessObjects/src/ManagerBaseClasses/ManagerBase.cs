@@ -816,9 +816,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// or supply a temporary adapter.
 			try
 			{
-				// Whatever the adapter returns is passed back unchanged, including its result when
-				// no row matches the bucket.
-				return adapter.FetchNewEntity(entityFactory, relationPredicateBucket, path);
+				// The adapter returns an empty new entity when no row matches the bucket; that
+				// case is passed back as null.
+				IEntity2 toReturn = adapter.FetchNewEntity(entityFactory, relationPredicateBucket, path);
+				return toReturn.IsNew ? null : toReturn;
 			}
 			catch(ORMQueryExecutionException ex)
 			{

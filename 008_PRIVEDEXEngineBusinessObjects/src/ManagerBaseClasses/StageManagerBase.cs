@@ -293,7 +293,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 			// loading any entities first. Unlike DeleteWithRelations, it therefore does not delete
 			// the Stage's Deals beforehand. The int is the number of rows the database reports as
 			// deleted.
-			return adapter.DeleteEntitiesDirectly("Stage", bucket);
+			return adapter.DeleteEntitiesDirectly("StageEntity", bucket);
 		}
 		#endregion
 		

@@ -460,6 +460,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// row.
 					PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity entityToReturn =  new PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity(companyGroupMemberID);
 					PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses.ManagerBase.Fetch(entityToReturn, path, (IDataAccessAdapter) adapter);										
+					if(entityToReturn.IsNew)
+						return null;
 
 					// MGRUpdate calls this method to read the stored copy of a member before it
 					// queues a save.

@@ -123,8 +123,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return table;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -214,10 +215,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return table;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // A group id with no matching deals yields an empty table, so null here means an
                 // exception occurred.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -307,8 +309,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return table;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

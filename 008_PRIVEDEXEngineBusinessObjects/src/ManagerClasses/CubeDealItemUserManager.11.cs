@@ -109,10 +109,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 return dt;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // Every exception inside the try ends here and is discarded, so the result is null
+                // Every exception inside the try ends here and is only traced, so the result is null
                 // whatever went wrong.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -178,8 +179,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 return dt;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -251,10 +253,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 return dt;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // As in the other two methods, a null here means either a rejected date or a
                 // failed fetch.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

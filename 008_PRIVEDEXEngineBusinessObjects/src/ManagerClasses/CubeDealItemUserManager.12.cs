@@ -86,10 +86,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return dt;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// Every exception is swallowed here, so null alone cannot tell a rejected date
 				// from a failed fetch.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -151,8 +152,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return dt;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -209,10 +211,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return dt;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// Like the other methods, this turns both the date check and any database error
 				// into null.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}

@@ -165,11 +165,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                 }
             }
-                catch
+                catch (Exception ex)
             {
                
                 // Every exception lands here, including the sentinel-date throw and database
-                // errors, and its details are dropped.
+                // errors, and its details go only to the trace output.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
 
@@ -280,10 +281,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
             }
         }
-        catch
+        catch (Exception ex)
         {
 
             // Any exception, including the sentinel-date throw, returns null without details.
+            System.Diagnostics.Trace.TraceError(ex.ToString());
             return null;
         }
 
@@ -387,11 +389,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
 
                 // Any exception becomes null, so callers cannot tell an error from a sentinel
                 // date.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
 

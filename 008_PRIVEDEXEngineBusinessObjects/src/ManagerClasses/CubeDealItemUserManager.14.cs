@@ -132,10 +132,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return dataTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Any exception, whether from the date check, query generation or the database, is
                 // swallowed here and surfaces only as a null result.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -220,9 +221,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return dataTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Every failure is reported only as null.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -309,9 +311,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return dataTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Any failure, including the date check, returns null.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

@@ -178,8 +178,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return data;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -245,8 +246,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return data;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -314,8 +316,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return data;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -381,8 +384,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return data;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

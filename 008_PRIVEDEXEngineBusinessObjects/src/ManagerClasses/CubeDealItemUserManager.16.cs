@@ -96,9 +96,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // The cause of the failure is not kept, so callers can only test for null.
+                // The cause of the failure is only traced, so callers can only test for null.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
    
@@ -155,8 +156,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
 
@@ -211,8 +213,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
 
@@ -274,8 +277,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
 
@@ -333,8 +337,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
 

@@ -106,10 +106,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return dt;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// A failed month check or query gives null, while a valid range with no matching
 				// rows gives an empty table.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -198,9 +199,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return dt;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// Callers get null for an unset month or any query failure.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -297,9 +299,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return dt;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// Callers get null both for an unset month and for a failed query.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}

@@ -116,10 +116,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Any failure, including the sentinel-date throw, a connection error or a bad
                 // field mapping, yields null.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -198,10 +199,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {             
                 // Null signals failure here as well, so a group with no matching rows still
                 // returns an empty table rather than null.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -281,10 +283,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                             return resultTable;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         // Null is returned on any exception, so callers cannot tell a bad date
                         // from a database error.
+                        System.Diagnostics.Trace.TraceError(ex.ToString());
                         return null;
                     }
                 }

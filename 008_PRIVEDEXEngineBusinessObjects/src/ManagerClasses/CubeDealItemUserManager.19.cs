@@ -126,10 +126,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 // Every failure, from the sentinel check, connection, or SQL, collapses to null,
                 // so callers must test for null before reading rows.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -211,10 +212,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 // As in the other methods, any exception becomes a null return instead of
                 // propagating.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -304,10 +306,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 // A failure in the joins or the group filter also yields null rather than an
                 // exception.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

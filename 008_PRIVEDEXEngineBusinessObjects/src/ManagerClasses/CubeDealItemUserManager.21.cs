@@ -146,7 +146,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return results;
                 }
             }
-            catch { return null; }
+            catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); return null; }
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return results;
                 }
             }
-            catch { return null; }
+            catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); return null; }
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return results;
                 }
             }
-            catch { return null; }
+            catch (Exception ex) { System.Diagnostics.Trace.TraceError(ex.ToString()); return null; }
         }
 
         

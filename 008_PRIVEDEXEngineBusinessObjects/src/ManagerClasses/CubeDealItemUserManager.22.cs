@@ -175,11 +175,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 // Any failure, whether a rejected date, a connection error or a query error,
                 // discards the partly built table and returns null. Callers must check for null
                 // before reading rows.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -314,9 +315,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 // Failures are reported only as null. The exception itself is not passed on.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

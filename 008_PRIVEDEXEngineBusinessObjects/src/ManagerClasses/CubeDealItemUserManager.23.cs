@@ -170,9 +170,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return objResult;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // The exception is discarded, so nothing about the cause reaches the caller.
+                // The exception is only traced, so nothing about the cause reaches the caller.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

@@ -136,10 +136,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return auxTable;
 				}
 			}
-			catch					// Something happened with the Database, and a error is caught
+			catch (Exception ex)					// Something happened with the Database, and a error is caught
 			{
 				// Callers cannot tell a database failure from a rejected argument, since both give
 				// null here.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 			#endregion
@@ -188,8 +189,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return auxTable;
 				}
 			}
-			catch					// Something happened with the Database, and a error is caught
+			catch (Exception ex)					// Something happened with the Database, and a error is caught
 			{
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 			#endregion
@@ -243,8 +245,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return auxTable;
 				}
 			}
-			catch					// Something happened with the Database, and a error is caught
+			catch (Exception ex)					// Something happened with the Database, and a error is caught
 			{
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 			#endregion
@@ -305,8 +308,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return auxTable;
 				}
 			}
-			catch					// Something happened with the Database, and a error is caught
+			catch (Exception ex)					// Something happened with the Database, and a error is caught
 			{
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 			#endregion
@@ -361,8 +365,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return auxTable;
 				}
 			}
-			catch					// Something happened with the Database, and a error is caught
+			catch (Exception ex)					// Something happened with the Database, and a error is caught
 			{
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 			#endregion

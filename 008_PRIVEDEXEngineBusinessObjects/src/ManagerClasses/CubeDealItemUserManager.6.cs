@@ -130,10 +130,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return resultTable;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// A failed input check and a database error both give null, while a valid query
 				// with no matches gives an empty table.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -189,9 +190,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return resultTable;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// Same contract as the monthly query: any failure returns null.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 		}
@@ -240,8 +242,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -294,8 +297,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -349,10 +353,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Null on any failure, as in the other methods; an empty table means the group had
                 // no matching rows in range.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

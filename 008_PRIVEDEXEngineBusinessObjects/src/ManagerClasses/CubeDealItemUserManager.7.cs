@@ -98,9 +98,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return MyDataTable;
 				}
 			}
-			catch {
+			catch (Exception ex) {
 				// Any exception, whether from the sentinel check, the connection or the query, is
-				// reduced to null, and its details are not kept.
+				// reduced to null, and its details go only to the trace output.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 
@@ -164,8 +165,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 				}
 			}
-			catch {
+			catch (Exception ex) {
 				// On failure this returns null, the same as the other methods.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 
@@ -231,9 +233,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				}
 
 			}
-			catch {
+			catch (Exception ex) {
 				// Errors are swallowed here too; callers cannot tell a bad member id apart from a
 				// database failure.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 
@@ -296,8 +299,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				}
 
 			}
-			catch {
+			catch (Exception ex) {
 				// Null here means the query failed or a period equalled the sentinel date.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 
@@ -368,9 +372,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return MyDataTable;
 				}
 			}
-			catch {
+			catch (Exception ex) {
 				// As in every method here, any exception becomes null, and an empty table means no
 				// rows matched.
+				System.Diagnostics.Trace.TraceError(ex.ToString());
 				return null;
 			}
 

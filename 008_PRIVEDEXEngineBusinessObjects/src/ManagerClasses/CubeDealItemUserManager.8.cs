@@ -96,9 +96,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return ret;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Null signals any failure, which is distinct from an empty table.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -174,10 +175,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return ret;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Any failure, including an unset date or a database error in the subquery,
                 // returns null.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -244,9 +246,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return ret;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Null on any failure, as in the other methods.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -309,9 +312,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return ret;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Null on any failure, so callers must check it before reading rows.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }

@@ -107,10 +107,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Any failure, whether from the argument check, the connection or the query, is
                 // swallowed here, so null is the only error signal callers get.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -181,9 +182,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // As above, every failure becomes a null return.
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -263,8 +265,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
@@ -359,8 +362,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     return resultTable;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
