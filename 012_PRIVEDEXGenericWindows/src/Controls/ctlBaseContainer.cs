@@ -13,7 +13,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
 		/// </summary>
 		protected const string REQUIRED_FIELD = "A value is required.\n";
 		/// <summary>
-		/// Range message: INTERVAL_START + minimum + INTERVAL_END + maximum.
+		/// Range message: label + INTERVAL_START + minimum + INTERVAL_END + maximum.
 		/// </summary>
 		protected const string INTERVAL_START = " is invalid. \nPlease enter a value between ";
 		protected const string INTERVAL_END = " and ";

@@ -172,22 +172,22 @@ namespace PRIVEDEX.Generic.Windows.Controls
             {
                 bool blnValidation = true;
 
-                // This is a plain DateTime comparison, so any time-of-day part in the value or in
-                // the limit counts toward the result.
-                if (this.ctlDate.Value < this.datMinimum)
+                // Only the dates are compared, matching what the picker shows, so a time-of-day
+                // part in the value or in the limit does not count toward the result.
+                if (this.ctlDate.Value.Date < this.datMinimum.Date)
                 {
-                    // The message is the existing error text followed by INTERVAL_START, the
-                    // minimum, INTERVAL_END and the maximum, with each date written as
+                    // The message is the existing error text followed by the label, INTERVAL_START,
+                    // the minimum, INTERVAL_END and the maximum, with each date written as
                     // day/abbreviated month/year.
-                    this.ctlErrorProvider.SetError(this.ctlDate, this.ctlErrorProvider.GetError(this.ctlDate) + INTERVAL_START + this.datMinimum.ToString("dd/MMM/yyyy") + INTERVAL_END + this.datMaximum.ToString("dd/MMM/yyyy"));
+                    this.ctlErrorProvider.SetError(this.ctlDate, this.ctlErrorProvider.GetError(this.ctlDate) + this.ctlLabel.Text + INTERVAL_START + this.datMinimum.ToString("dd/MMM/yyyy") + INTERVAL_END + this.datMaximum.ToString("dd/MMM/yyyy"));
                     blnValidation = false;
                 }
 
                 // This check does not depend on the first one. Both can fire only when the minimum
                 // is later than the maximum, and then the interval text is appended twice.
-                if (this.ctlDate.Value > this.datMaximum)
+                if (this.ctlDate.Value.Date > this.datMaximum.Date)
                 {
-                    this.ctlErrorProvider.SetError(this.ctlDate, this.ctlErrorProvider.GetError(this.ctlDate) + INTERVAL_START + this.datMinimum.ToString("dd/MMM/yyyy") + INTERVAL_END + this.datMaximum.ToString("dd/MMM/yyyy"));
+                    this.ctlErrorProvider.SetError(this.ctlDate, this.ctlErrorProvider.GetError(this.ctlDate) + this.ctlLabel.Text + INTERVAL_START + this.datMinimum.ToString("dd/MMM/yyyy") + INTERVAL_END + this.datMaximum.ToString("dd/MMM/yyyy"));
                     blnValidation = false;
                 }
 

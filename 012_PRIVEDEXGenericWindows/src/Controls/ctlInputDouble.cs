@@ -191,7 +191,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
                 {
                     // The limits are written with the box's format string. Under the default N4, a
                     // minimum of 1 appears as 1.0000 in a culture that uses a dot for decimals.
-                    this.ctlErrorProvider.SetError(this.ctlDouble, this.ctlErrorProvider.GetError(this.ctlDouble) + INTERVAL_START + this.dblMinimum.ToString(this.ctlDouble.FormatString) + INTERVAL_END + this.dblMaximum.ToString(this.ctlDouble.FormatString));
+                    this.ctlErrorProvider.SetError(this.ctlDouble, this.ctlErrorProvider.GetError(this.ctlDouble) + this.ctlLabel.Text + INTERVAL_START + this.dblMinimum.ToString(this.ctlDouble.FormatString) + INTERVAL_END + this.dblMaximum.ToString(this.ctlDouble.FormatString));
                     blnValidation = false;
                 }
 
@@ -199,7 +199,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
                 {
                     // This check does not depend on the first one. Both can fire only when the
                     // minimum exceeds the maximum, and then the interval text is appended twice.
-                    this.ctlErrorProvider.SetError(this.ctlDouble, this.ctlErrorProvider.GetError(this.ctlDouble) + INTERVAL_START + this.dblMinimum.ToString(this.ctlDouble.FormatString) + INTERVAL_END + this.dblMaximum.ToString(this.ctlDouble.FormatString));
+                    this.ctlErrorProvider.SetError(this.ctlDouble, this.ctlErrorProvider.GetError(this.ctlDouble) + this.ctlLabel.Text + INTERVAL_START + this.dblMinimum.ToString(this.ctlDouble.FormatString) + INTERVAL_END + this.dblMaximum.ToString(this.ctlDouble.FormatString));
                     blnValidation = false;
                 }
 

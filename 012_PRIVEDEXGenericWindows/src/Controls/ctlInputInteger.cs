@@ -193,7 +193,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
                     // The limits are written with the box's format string. Under the default N0, a
                     // maximum of 1500 appears as 1,500 in a culture that groups digits with
                     // commas.
-                    this.ctlErrorProvider.SetError(this.ctlInteger, this.ctlErrorProvider.GetError(this.ctlInteger) + INTERVAL_START + this.intMinimum.ToString(this.ctlInteger.FormatString) + INTERVAL_END + this.intMaximum.ToString(this.ctlInteger.FormatString));
+                    this.ctlErrorProvider.SetError(this.ctlInteger, this.ctlErrorProvider.GetError(this.ctlInteger) + this.ctlLabel.Text + INTERVAL_START + this.intMinimum.ToString(this.ctlInteger.FormatString) + INTERVAL_END + this.intMaximum.ToString(this.ctlInteger.FormatString));
                     blnValidation = false;
                 }
 
@@ -201,7 +201,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
                 // exceeds the maximum, and then the interval text is appended twice.
                 if ((int) this.ctlInteger.Value > this.intMaximum)
                 {
-                    this.ctlErrorProvider.SetError(this.ctlInteger, this.ctlErrorProvider.GetError(this.ctlInteger) + INTERVAL_START + this.intMinimum.ToString(this.ctlInteger.FormatString) + INTERVAL_END + this.intMaximum.ToString(this.ctlInteger.FormatString));
+                    this.ctlErrorProvider.SetError(this.ctlInteger, this.ctlErrorProvider.GetError(this.ctlInteger) + this.ctlLabel.Text + INTERVAL_START + this.intMinimum.ToString(this.ctlInteger.FormatString) + INTERVAL_END + this.intMaximum.ToString(this.ctlInteger.FormatString));
                     blnValidation = false;
                 }
 

@@ -193,7 +193,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
 				// it fail.
 				if(_selectedValueString == "" || this.cboMenuType.Text == "")
 				{
-					errorProvider.SetError(this.cboMenuType, errorProvider.GetError(this.cboMenuType) + " is required. \n");
+					errorProvider.SetError(this.cboMenuType, errorProvider.GetError(this.cboMenuType) + this.lblLabel.Text + " is required. \n");
 					isValidated = false;
 				}
 				return isValidated;

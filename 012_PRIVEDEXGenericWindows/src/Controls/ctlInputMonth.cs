@@ -213,14 +213,14 @@ namespace PRIVEDEX.Generic.Windows.Controls
 					// what the message names.
 					if(new DateTime(ctlDatePicker.Value.Year, ctlDatePicker.Value.Month, 1) < new DateTime(_minDate.Year, _minDate.Month, 1))
 					{
-						errorProvider.SetError(ctlDatePicker, errorProvider.GetError(ctlDatePicker)+ " is invalid. \nPlease enter a Month/Year between " + _minDate.ToString("MMMM/yyyy") + " and " + _maxDate.ToString("MMMM/yyyy"));
+						errorProvider.SetError(ctlDatePicker, errorProvider.GetError(ctlDatePicker)+ lblLabel.Text + " is invalid. \nPlease enter a Month/Year between " + _minDate.ToString("MMMM/yyyy") + " and " + _maxDate.ToString("MMMM/yyyy"));
 						isValidated = false;
 					}
 					// Kept separate from the check above; when the minimum is later than the
 					// maximum a value can trip both checks and the message is added twice.
 					if(new DateTime(ctlDatePicker.Value.Year, ctlDatePicker.Value.Month, 1) > new DateTime(_maxDate.Year, _maxDate.Month, 1))
 					{
-						errorProvider.SetError(ctlDatePicker, errorProvider.GetError(ctlDatePicker)+ " is invalid. \nPlease enter a Month/Year between " + _minDate.ToString("MMMM/yyyy") + " and " + _maxDate.ToString("MMMM/yyyy"));
+						errorProvider.SetError(ctlDatePicker, errorProvider.GetError(ctlDatePicker)+ lblLabel.Text + " is invalid. \nPlease enter a Month/Year between " + _minDate.ToString("MMMM/yyyy") + " and " + _maxDate.ToString("MMMM/yyyy"));
 						isValidated = false;
 					}
 				return isValidated;
