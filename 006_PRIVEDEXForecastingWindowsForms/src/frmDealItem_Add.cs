@@ -424,6 +424,10 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         /// </summary>
         private void UpdateProductValues()
         {                                   
+            if (ctlCombo_ProductID.SelectedValue == null)
+            {
+                return;
+            }
             ProductEntity product = ProductManager.MGRGetEntity( (int)ctlCombo_ProductID.SelectedValue );
             double costPrice = product.UnitCost;            
             double sellingPrice = product.UnitPrice;                      
@@ -632,7 +636,16 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             // The line margin is the displayed percentage turned back into a fraction, so it is
             // also capped at 0.9999 when it comes from margin mode.
             addedEntity.LineMargin = Convert.ToDouble(ctlTextBox_Margin.Value, System.Globalization.CultureInfo.CurrentCulture) / 100;
+            try
+            {
             SaveItem();
+            }
+            catch (Exception ex)
+            {
+                PRIVEDEX.Generic.Windows.Forms.ctlMessageBox message = new PRIVEDEX.Generic.Windows.Forms.ctlMessageBox();
+                message.CTLShowMessage(ex.Message);
+                DialogResult = DialogResult.None;
+            }
 		}
 
         /// <summary>

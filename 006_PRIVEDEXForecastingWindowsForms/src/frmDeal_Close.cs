@@ -618,7 +618,16 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 					}
 			
 					//call save to save the deal value
+					try
+					{
                     DealManager.MGRUpdate(this.deal);
+					}
+					catch(Exception ex)
+					{
+						ctlMessageBox ctlMB = new ctlMessageBox();
+						ctlMB.CTLShowMessage(ex.Message);
+						this.DialogResult = System.Windows.Forms.DialogResult.None;
+					}
 				}
 			}
 			else

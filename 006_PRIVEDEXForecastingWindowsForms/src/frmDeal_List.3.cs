@@ -161,6 +161,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 					ft.CTLHighlightReturnRow();
 					ModifyForm();
 				}
+				frm.Dispose();
 				ft.CTLHighlightReturnRow();
 
 			}
@@ -201,6 +202,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 					}
 
 					frm.ShowDialog();
+					frm.Dispose();
 					
 					
 					//update cubes
@@ -243,6 +245,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 					frm.CTLDealID = ft.CTLRowID;
 					frm.CTLDealName = (string)ft.CTLSelectedRowValue(2);
 					frm.ShowDialog();
+					frm.Dispose();
 				}
 				ft.CTLHighlightReturnRow();
 			}
@@ -270,6 +273,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 					frm.CTLDealID = ft.CTLRowID;
 
 					DialogResult result = frm.ShowDialog();
+					frm.Dispose();
 					if(result == DialogResult.OK)
 					{
 						//update cubes
@@ -358,6 +362,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 							ctlMB.CTLShowMessage(ex.Message);
 						}
 					}
+					ctlDD.Dispose();
 				}
 			}
 			catch(Exception ex)
@@ -434,6 +439,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 							ctlMB.CTLShowMessage(ex.Message);
 						}
 					}
+					ctlDD.Dispose();
 				}
 			}
 			catch(Exception ex)
@@ -450,7 +456,14 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		/// </summary>
 		private void ProcessCubes()
 		{
-			CubeManager.ProcessAllCubes();
+			try
+			{
+				CubeManager.ProcessAllCubes();
+			}
+			catch (Exception ex)
+			{
+				System.Diagnostics.Trace.WriteLine("frmDeal_List:ProcessCubes Method" + ex.ToString());
+			}
 		}
 		#endregion 
 

@@ -573,6 +573,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 				}
 				System.IO.File.WriteAllText(dialog.FileName, text.ToString());
 			}
+			dialog.Dispose();
 		}
 
 		private void miRefreshBusinesses_Click(object sender, EventArgs e)

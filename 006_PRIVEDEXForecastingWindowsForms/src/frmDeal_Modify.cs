@@ -1016,6 +1016,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             ctlOKCancelDialog d = new ctlOKCancelDialog();
             d.CTLShowMessage("Reopen Deal", "Are you sure you wish to reopen this deal?");
             DialogResult r = d.ShowDialog();
+            d.Dispose();
             if (r == DialogResult.OK)
             {
                 // The state, change time, cleared lost note and recalc flag are all set on the
@@ -1075,6 +1076,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                 frmDeal_ModifyDetails frm = new frmDeal_ModifyDetails();
                 frm.CTLDealID = this.dealID;
                 DialogResult r = frm.ShowDialog();
+                frm.Dispose();
                 if (r == DialogResult.OK)
                 {
                     this.RefreshDealDetails();
@@ -1105,6 +1107,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                     this.grdDealItems.CTLSetReturnRowID(frm.CTLAddedEntity.DealItemID);
                     RefreshDealItems();
                 }
+                frm.Dispose();
 
                 // Runs after any refresh, because rebinding the grid replaces its rows.
                 grdDealItems.CTLHighlightReturnRow();
@@ -1128,6 +1131,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                     frm.CTLDealItemID = this.grdDealItems.CTLRowID;
 
                     DialogResult r = frm.ShowDialog();
+                    frm.Dispose();
                     if (r == DialogResult.OK)
                     {
                         RefreshDealItems();
@@ -1155,6 +1159,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                     ctlOKCancelDialog d = new ctlOKCancelDialog();
                     d.CTLShowMessage("Remove Item", "Are you sure you wish to remove this item from this deal?");
                     DialogResult r = d.ShowDialog();
+                    d.Dispose();
 
                     if (r == DialogResult.OK)
                     {
@@ -1184,6 +1189,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                 // the deal field.
                 frm.CTLCompany = this.deal.Company;
                 DialogResult r = frm.ShowDialog();
+                frm.Dispose();
                 if (r == DialogResult.OK)
                 {
                     this.RefreshDealDetails();

@@ -103,7 +103,12 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		{
 			// Re-queries the whole collection on every Enter, so changes saved from other screens
 			// show up, at the cost of a full reload each time.
+			try
+			{
 			ctlAdmin001.CTLGridDataSource = CompanyManager.MGRGetCollectionAll( sortID );
+			}
+			catch( Exception E2 )
+			{ ctlMessageBox CTL = new ctlMessageBox(); CTL.CTLShowMessage( "Error in form: " + E2.Message ); }
 		}
 
 		private void frmCompany_Leave( object Sender , EventArgs E )
@@ -162,6 +167,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				ctlOKCancelDialog CTLOKCancelDialog = new ctlOKCancelDialog();
 				CTLOKCancelDialog.CTLShowMessage( "Company entry." , "Are you sure you want to delete this entry?" );
 				DialogResult DR = CTLOKCancelDialog.ShowDialog();
+				CTLOKCancelDialog.Dispose();
 				if( DR == DialogResult.OK )
 				{
 					// The inner catch shows the manager's message on its own, without the outer

@@ -131,7 +131,15 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		/// </summary>
 		private void FetchGroups(object sender, System.EventArgs e)
 		{
+			try
+			{
 			mycontrol.CTLGridGroupsDataSource = CompanyGroupManager.MGRGetCollectionAll(null);
+			}
+			catch(Exception Error)
+			{
+				ctlMessageBox Msg = new ctlMessageBox();
+				Msg.CTLShowMessage("Error in form: " + Error.Message);
+			}
 		}
 		
 		private void UnselectRow(object sender, System.EventArgs e)

@@ -166,7 +166,15 @@ namespace PRIVEDEX.Administration.Windows.Forms
     /// </summary>
     private void frmCompanyGroupMap_Enter(object sender, System.EventArgs e)
     {
+      try
+      {
         this._ctlControl.CTLGridGroupsDataSource = CompanyGroupManager.MGRGetCollectionAll(null);
+      }
+      catch (System.Exception exceptionGeneric)
+      {
+        var showError = new ctlMessageBox();
+        showError.CTLShowMessage("Error in form: " + exceptionGeneric.Message);
+      }
     }
 
     private void frmCompanyGroupMap_Leave(object sender, System.EventArgs e)

@@ -326,6 +326,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				ctl_dlg.CTLShowMessage("Delete product", "Would you like to delete the selected product?" );
 				
 				DialogResult decision = ctl_dlg.ShowDialog();
+				ctl_dlg.Dispose();
 
 				if (decision == DialogResult.OK)
 				{

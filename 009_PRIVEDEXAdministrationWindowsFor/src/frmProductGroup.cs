@@ -174,7 +174,16 @@ namespace PRIVEDEX.Administration.Windows.Forms
 		{
 			// Reloads every group from the manager each time the form is entered, replacing
 			// whatever the groups grid showed; the members grid is not reloaded here.
+			try
+			{
 			this.adminControl.CTLGridGroupsDataSource = ProductGroupManager.MGRGetCollectionAll(null);
+			}
+			catch (Exception ex)
+			{
+				var iBox = new ctlMessageBox();
+
+				iBox.CTLShowMessage("Error in form: " + ex.Message);
+			}
 		} //frmProductGroup_Enter
 
 		/// <summary>

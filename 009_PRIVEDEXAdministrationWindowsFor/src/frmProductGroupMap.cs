@@ -152,7 +152,15 @@ namespace PRIVEDEX.Administration.Windows.Forms
         {
             // Rebinds the groups on every entry, so that group changes made since the last visit
             // appear.
+            try
+            {
             cAdmin003.CTLGridGroupsDataSource = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.ProductGroupManager.MGRGetCollectionAll(null);
+            }
+            catch (Exception ex)
+            {
+                ctlMessageBox cMessageBox = new ctlMessageBox();
+                cMessageBox.CTLShowMessage("Error in form: " + ex.Message);
+            }
         }
 
         private void FormLeaveEvent(object sender, EventArgs e)

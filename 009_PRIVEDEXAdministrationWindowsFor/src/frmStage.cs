@@ -130,9 +130,17 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 		private void frmStage_Enter(object sender, System.EventArgs e)
 		{
-			// The grid is re-queried on every activation. There is no try/catch here, so an
-			// exception from the query is not turned into a message box.
+			// The grid is re-queried on every activation. An exception from the query is turned
+			// into a message box.
+			try
+			{
 			this.ctlAdmin001.CTLGridDataSource = StageManager.MGRGetCollectionAll(this.fieldExpression);
+			}
+			catch(Exception ex)
+			{
+				ctlMessageBox ctlMessageBox = new ctlMessageBox();
+				ctlMessageBox.CTLShowMessage("Error in form: " + ex.Message);
+			}
 		}
 
 		private void frmStage_Leave(object sender, System.EventArgs e)

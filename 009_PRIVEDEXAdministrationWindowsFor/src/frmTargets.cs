@@ -130,9 +130,17 @@ namespace PRIVEDEX.Administration.Windows.Forms
 
 		private void frmTargets_Enter(object sender, System.EventArgs e)
 		{
-			// The grid is re-queried on each activation with no try/catch, so a query failure is
-			// not shown as a message box here.
+			// The grid is re-queried on each activation, and a query failure is shown as a message
+			// box here.
+			try
+			{
 			this.ctlAdmin001.CTLGridDataSource = TargetManager.MGRGetCollectionAll(this.fieldExpression);
+			}
+			catch(Exception ex)
+			{
+				ctlMessageBox ctlMessageBox = new ctlMessageBox();
+				ctlMessageBox.CTLShowMessage("Error in form: " + ex.Message);
+			}
 		}
 
 		private void frmTargets_Leave(object sender, System.EventArgs e)
@@ -248,6 +256,7 @@ namespace PRIVEDEX.Administration.Windows.Forms
 				ctlOKCancelDialog ctlOKCancelDialog = new ctlOKCancelDialog();
 				ctlOKCancelDialog.CTLShowMessage("حذف دسترسی","آیا می خواهید این آیتم را حذف نمائید؟ ");
 				DialogResult dialogResult = ctlOKCancelDialog.ShowDialog();
+				ctlOKCancelDialog.Dispose();
 
 				if(dialogResult == DialogResult.OK)
 				{

@@ -432,6 +432,8 @@ namespace PRIVEDEX.Administration.Windows.Forms
             // close even though nothing was saved.
             if (!result) { this.DialogResult = DialogResult.None; return; }
 
+            try
+            {
             // Equal start and end months take this branch, which writes the full values to the
             // start month whichever option is checked, so nothing is divided.
             if (PRIVEDEXFunction.MonthDiff(dtpStart.Value, dtpEnd.Value) == 0)
@@ -509,6 +511,13 @@ namespace PRIVEDEX.Administration.Windows.Forms
                     }
 
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                PRIVEDEX.Generic.Windows.Forms.ctlMessageBox messageBox = new PRIVEDEX.Generic.Windows.Forms.ctlMessageBox();
+                messageBox.CTLShowMessage(ex.Message);
+                this.DialogResult = DialogResult.None;
             }
             
 

@@ -111,7 +111,15 @@ namespace PRIVEDEX.Administration.Windows.Forms
         {
             // Requeries on every Enter so that changes saved elsewhere show up when the user comes
             // back to this form.
+            try
+            {
             this.CTLGrid.CTLGridDataSource = WeightingManager.MGRGetCollectionAll(iSortOrder);
+            }
+            catch (Exception ex)
+            {
+                ctlMessageBox messageForm = new ctlMessageBox();
+                messageForm.CTLShowMessage("Error in form: " + ex.Message);
+            }
         }
 
         private void frmReturnRowID_Leave(object sender, System.EventArgs e)

@@ -389,6 +389,7 @@ namespace PRIVEDEX.Interface.Windows
             {
                 File.Copy(Path.Combine(Application.StartupPath, PRIVEDEXConfigSetting.GetSetting("DatabaseFile")), lobjFile.FileName, true);
             }
+            lobjFile.Dispose();
         }
 		#region ᐃᓚᖏᑦ
 		private void ShowMainForm()
@@ -436,6 +437,7 @@ namespace PRIVEDEX.Interface.Windows
 				{
 					frmRollDemo frmDemo = new frmRollDemo();
 					frmDemo.ShowDialog();
+					frmDemo.Dispose();
 					this.Refresh();
 				}
 				this.Refresh();
