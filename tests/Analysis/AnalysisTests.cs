@@ -91,6 +91,11 @@ namespace PRIVEDEX.Tests.Analysis
 			Assert.Equal(3, chart.Series.Count);
 			Assert.Equal(0.25, At(chart.Series["Acme"], -2));
 			Assert.Equal(0.3, At(chart.Series["Beta"], -3));
+			// Unticking the company that is already selected redraws without it.
+			CheckedListBox subjects = AnalysisData.Field<CheckedListBox>(comparison, "clbSelectSubject");
+			subjects.SetItemChecked(subjects.SelectedIndex, false);
+			Application.DoEvents();
+			Assert.Equal(2, chart.Series.Count);
 		}
 
 		/// <summary>Clicks a form's report menu item and returns the data set the report viewer it opens was handed.</summary>
@@ -132,6 +137,24 @@ namespace PRIVEDEX.Tests.Analysis
 			Assert.Contains("WeightedVR|" + M(-3) + "|Beta|300", rows);
 			Assert.Contains("ForecastVR|" + M(1) + "|Beta|500", rows);
 			Assert.Contains("TargetVR|" + M(-2) + "|Target|1000", rows);
+		}
+
+		[Fact]
+		public void HomePerformanceReportOverARangeWhollyAheadOrBehindToday()
+		{
+			Form home = data.Open("frmHome");
+			var from = AnalysisData.Field<DateTimePicker>(home, "dtpFrom");
+			var to = AnalysisData.Field<DateTimePicker>(home, "dtpTo");
+			string title;
+			from.Value = AnalysisData.Month(1); to.Value = AnalysisData.Month(2);
+			string[] rows = Rows(Report(home, "mnuPerformanceReport", out title).Tables["Overview"], "Header", "Date", "TypeID", "Value");
+			Assert.Contains("ForecastVR|" + M(1) + "|Beta|500", rows);
+			Assert.DoesNotContain(rows, r => r.StartsWith("WeightedVR"));
+			from.Value = AnalysisData.Month(-3); to.Value = AnalysisData.Month(-2);
+			rows = Rows(Report(home, "mnuPerformanceReport", out title).Tables["Overview"], "Header", "Date", "TypeID", "Value");
+			Assert.Contains("WeightedVR|" + M(-2) + "|Acme|250", rows);
+			Assert.Contains("TargetVR|" + M(-2) + "|Target|1000", rows);
+			Assert.DoesNotContain(rows, r => r.StartsWith("ForecastVR"));
 		}
 
 		[Fact]

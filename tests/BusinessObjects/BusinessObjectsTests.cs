@@ -74,6 +74,15 @@ namespace PRIVEDEX.Tests.BusinessObjects
 		}
 
 		[Fact]
+		public void AStateChangeIsAuditedWithTheStatesItMovesBetween()
+		{
+			var deal = Deal(Company("State Co"), 301, March);
+			deal = DealManager.MGRGetEntityWithM1Entities(deal.DealID); deal.DealStateID = 100; DealManager.MGRUpdate(deal);
+			var details = LogActionManager.MGRGetCollectionForDeal(deal.DealID, null).Items.Cast<LogActionEntity>().Where(l => l.LogActionTypeID >= 190).OrderBy(l => l.LogActionTypeID).Select(l => l.ActionDetails);
+			Assert.Equal(new[] { "Lost Delays, .", "Changed State from Lost - Delays to Open." }, details);
+		}
+
+		[Fact]
 		public void CubeProcessingFillsTheCubeAndEveryDimensionSumsTheRowsPutIn()
 		{
 			var group = CompanyGroupManager.MGRCreateNew(); group.Name = "Region"; CompanyGroupManager.MGRAdd(group);

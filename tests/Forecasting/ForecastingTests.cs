@@ -208,8 +208,9 @@ namespace PRIVEDEX.Tests.Forecasting
 			Open();
 			Select(deal);
 			Run(() => Menu(list, "TheMenuItemEditGroup"),
-				f => { Run(() => Press(f, "btnModifyDetails"), Ok(g => Find<TextBox>(g, "ctlName").Text = "New name", "ctlOK")); return DialogResult.Cancel; });
+				f => { Run(() => Press(f, "btnModifyDetails"), Ok(g => { Find<TextBox>(g, "ctlName").Text = "New name"; Find<DateTimePicker>(g, "ctlDealDate").Value = DateTime.Today; }, "ctlOK")); return DialogResult.Cancel; });
 			Assert.Equal("New name", DealManager.MGRGetEntity(deal.DealID).Name);
+			Assert.Equal(DateTime.Today, DealManager.MGRGetEntity(deal.DealID).DealDate.Date);
 			Assert.Equal(new[] { "New name" }, Shown());
 		}
 
@@ -220,17 +221,20 @@ namespace PRIVEDEX.Tests.Forecasting
 			Open();
 			Select(deal);
 			var totals = new List<double>();
+			bool marginBoxShown = true;
 			Action total = () => { var d = DealManager.MGRGetEntity(deal.DealID); totals.Add(d.DealSaleValue); totals.Add(d.DealCostValue); };
 			Func<double, Func<Form, DialogResult>> quantity = q => Ok(f => Find<Janus.Windows.GridEX.EditControls.NumericEditBox>(f, "ctlTextBox_Quantity").Value = q, "ctlButton_OK");
 			Run(() => Menu(list, "TheMenuItemEditGroup"),
 				f =>
 				{
-					Run(() => Press(f, "btnAddItem"), quantity(2)); total();
+					Run(() => Press(f, "btnAddItem"), g => { marginBoxShown = Find<Control>(g, "ctlTextBox_Margin").Visible; return quantity(2)(g); }); total();
 					Run(() => Press(f, "btnModifyItem"), quantity(3)); total();
 					Run(() => Press(f, "btnRemoveItem"), g => DialogResult.OK); total();
 					return DialogResult.Cancel;
 				});
 			Assert.Equal(new double[] { 200, 120, 300, 180, 0, 0 }, totals);
+			// The dialog opens in price mode, where the margin is worked out, not typed.
+			Assert.False(marginBoxShown);
 		}
 
 		[Fact]

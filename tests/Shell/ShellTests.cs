@@ -193,6 +193,13 @@ namespace PRIVEDEX.Tests.Shell
 		}
 
 		[Fact]
+		public void Login_OnADemoDatabaseWithoutActuals_RollsNothing()
+		{
+			var system = SystemManager.MGRGetEntity(1); system.IsDemo = true; SystemManager.MGRUpdate(system);
+			Assert.DoesNotContain("frmRollDemo", Shell.Names(shell.Login("password", f => f is frmRollDemo ? DialogResult.None : DialogResult.Cancel)));
+		}
+
+		[Fact]
 		public void Login_OnADemoDatabase_RollsItsDatesSoTheLatestActualsAreLastMonth()
 		{
 			var system = SystemManager.MGRGetEntity(1); system.IsDemo = true; SystemManager.MGRUpdate(system);
