@@ -505,9 +505,9 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         //Private Methods
         private void NewCompany_Selected()
         {
-            // c holds the company returned by the child dialog so its ID can be reselected once
+            // newCompany holds the company returned by the child dialog so its ID can be reselected once
             // the list is rebound.
-            PRIVEDEX.Engine.EntityClasses.CompanyEntity c = null;
+            PRIVEDEX.Engine.EntityClasses.CompanyEntity newCompany = null;
             
             try
             {
@@ -521,28 +521,28 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
                     //Get the new company
-                    c = dlgComp.CTLCompany;
+                    newCompany = dlgComp.CTLCompany;
 
                     //Reload the companies
                     SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorter = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
                     // The whole active company list is fetched again, sorted by name, so the new
                     // company appears in the combo; the same query runs in the Load handler.
-                    PRIVEDEX.Engine.HelperClasses.EntityCollection ca = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyManager.MGRGetCollectionActive(sorter);
-                    cboCompany.DataSource = ca;
+                    PRIVEDEX.Engine.HelperClasses.EntityCollection companyCollection = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyManager.MGRGetCollectionActive(sorter);
+                    cboCompany.DataSource = companyCollection;
                     cboCompany.DisplayMember = "Name";
                     cboCompany.ValueMember = "CompanyID";
 
                     //If companies already in combo, and selected company != 0
-                    if ((cboCompany.Items.Count != 0) & (c.CompanyID != 0))
+                    if ((cboCompany.Items.Count != 0) & (newCompany.CompanyID != 0))
                     {
                         // Selecting by CompanyID relies on ValueMember being set above; an ID of
                         // zero is skipped and the current selection is left as it is.
-                        cboCompany.SelectedValue = c.CompanyID;
+                        cboCompany.SelectedValue = newCompany.CompanyID;
                     }
                 }
                 else
                 {
-                    c = null;
+                    newCompany = null;
                 }
 
                 dlgComp.Dispose();
@@ -666,11 +666,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         private void frmDeal_Add_Load(object sender, System.EventArgs e)
         {                                    
             //Load Combo for companies
-            SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorterTlmt = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
+            SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sortercompany = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.CompanyFieldIndex.Name, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
             // Only active companies are listed, ordered by name; the first one is preselected when
             // the list is not empty, so the default deal name below has a value.
-            PRIVEDEX.Engine.HelperClasses.EntityCollection t = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyManager.MGRGetCollectionActive(sorterTlmt);
-            cboCompany.DataSource = t;
+            PRIVEDEX.Engine.HelperClasses.EntityCollection companyCollection = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.CompanyManager.MGRGetCollectionActive(sortercompany);
+            cboCompany.DataSource = companyCollection;
             cboCompany.DisplayMember = "Name";
             cboCompany.ValueMember = "CompanyID";
             if (cboCompany.Items.Count != 0)
@@ -682,8 +682,8 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorterstage = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.StageFieldIndex.SortIndex, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
             // Stages and weightings below are ordered by their SortIndex, not by their
             // display text.
-            PRIVEDEX.Engine.HelperClasses.EntityCollection d = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.StageManager.MGRGetCollectionActive(sorterstage);
-            cboStage.DataSource = d;
+            PRIVEDEX.Engine.HelperClasses.EntityCollection stageCollection = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.StageManager.MGRGetCollectionActive(sorterstage);
+            cboStage.DataSource = stageCollection;
             cboStage.DisplayMember = "Name";
             cboStage.ValueMember = "StageID";
             if (cboStage.Items.Count != 0)
@@ -693,8 +693,8 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
             //Load Combo for Weightings - only active ones
             SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sorterweighting = new SD.LLBLGen.Pro.ORMSupportClasses.SortExpression(PRIVEDEX.Engine.FactoryClasses.SortClauseFactory.Create(PRIVEDEX.Engine.WeightingFieldIndex.SortIndex, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
-            PRIVEDEX.Engine.HelperClasses.EntityCollection dw = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.WeightingManager.MGRGetCollectionActive(sorterweighting);
-            cboWeighting.DataSource = dw;
+            PRIVEDEX.Engine.HelperClasses.EntityCollection weightingCollection = PRIVEDEX.Engine.BusinessObjects.ManagerClasses.WeightingManager.MGRGetCollectionActive(sorterweighting);
+            cboWeighting.DataSource = weightingCollection;
             cboWeighting.DisplayMember = "Display";
             cboWeighting.ValueMember = "WeightingID";
             if (cboWeighting.Items.Count != 0)

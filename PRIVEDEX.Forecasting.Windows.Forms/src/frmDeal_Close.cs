@@ -2,7 +2,7 @@
  * Closes one deal as won or lost and saves the outcome. The caller sets CTLDealID before showing
  * the form. The Load handler then fetches the deal by that ID and fills in the name label and win
  * date. All four outcome radio buttons route through OnSelectionChanged, which enables only the
- * input that belongs to the checked option. Button2_Click, the OK handler, checks that a lost
+ * input that belongs to the checked option. btnOK_Click, the OK handler, checks that a lost
  * outcome has a reason, writes the state, note or win date onto the loaded entity and saves it
  * through DealManager. It keeps the form open when a reason is missing.
  */
@@ -195,7 +195,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			this.btnOK.TabStop = false;
 			this.btnOK.Text = "OK";
 			this.btnOK.UseThemes = false;
-			this.btnOK.Click += new System.EventHandler(this.Button2_Click);
+			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			// 
 			// lblDeal
 			// 
@@ -533,7 +533,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			}
 		}
 
-		private void Button2_Click(object sender, System.EventArgs e)
+		private void btnOK_Click(object sender, System.EventArgs e)
 		{
 			// With no option checked, the else branch sets Cancel, so the form closes without
 			// saving.

@@ -1,9 +1,9 @@
 /*
- * Lists deals by the checked status option and the es date, shows the current deal's items and
+ * Lists deals by the checked status option and the date in TheDatePicker, shows the current deal's items and
  * values, and runs the dialogs that add, edit, close, restage or redate a deal. DealSearch builds
  * a key with DealRecordsChangedFlag and queries only when that key differs from the one stored in
- * gq, putting the result in gp and binding it to ft; DealCarriageSearch then fills fu and the
- * value labels for ft's current row. Every action that saves a change sets gq to "REFRESHSEARCH"
+ * _dealRecordsChangedFlag, putting the result in _dealCollection and binding it to _ctlGrid_DealList; DealCarriageSearch then fills _ctlGrid_GroupItemList and the
+ * value labels for _ctlGrid_DealList's current row. Every action that saves a change sets _dealRecordsChangedFlag to "REFRESHSEARCH"
  * to force the next DealSearch to query again, and most also start unjoined threads for
  * ProcessCubes and LoadObjectCountsAndValues. Each dialog action calls CTLSetReturnRowID before
  * its dialog and CTLHighlightReturnRow afterwards.
@@ -29,55 +29,55 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 	{
 		#region DealSearch
 		/// <summary>
-		/// Runs the query only when DealRecordsChangedFlag differs from the key in gq; with
+		/// Runs the query only when DealRecordsChangedFlag differs from the key in _dealRecordsChangedFlag; with
 		/// unchanged options the call does nothing, not even refreshing the item display.
 		/// </summary>
 		private void DealSearch()
 		{
-			if(DealRecordsChangedFlag() != gq)
+			if(DealRecordsChangedFlag() != _dealRecordsChangedFlag)
 			{
-				// Orders results by Priority, then by CloseDate within equal priority, both
+				// Orders results by DealMonth, then by DealDate within equal month, both
 				// ascending.
 				ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(DealFieldIndex.DealMonth, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 				sortExpression.Add(SortClauseFactory.Create(DealFieldIndex.DealDate, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 
-				// Each checked option replaces gp and gq, so if more than one were checked the
-				// last block would win; only the ex query passes ez's selected value, unboxed to
+				// Each checked option replaces _dealCollection and _dealRecordsChangedFlag, so if more than one were checked the
+				// last block would win; only the _ctlRadioButton_OpenScenario query passes _ctlCombo_OpenScenario's selected value, unboxed to
 				// int, which throws if that value is null or not an int.
 				if(_ctlRadioButton_RadioButtonOption1.Checked)
 				{
 					// The open query takes no date, matching the date-free "OPEN" key.
-					gp = DealManager.MGRGetCollectionOpenWithM1Entities(sortExpression);
-					gq = DealRecordsChangedFlag();
+					_dealCollection = DealManager.MGRGetCollectionOpenWithM1Entities(sortExpression);
+					_dealRecordsChangedFlag = DealRecordsChangedFlag();
 				}
 				if(_ctlRadioButton_RadioButtonOption3.Checked)
 				{
-					gp = DealManager.MGRGetCollectionWonWithM1Entities(sortExpression, this.TheDatePicker.Value);
-					gq = DealRecordsChangedFlag();
+					_dealCollection = DealManager.MGRGetCollectionWonWithM1Entities(sortExpression, this.TheDatePicker.Value);
+					_dealRecordsChangedFlag = DealRecordsChangedFlag();
 				}
 				if(_ctlRadioButton_RadioButtonOption5.Checked)
 				{
-					gp = DealManager.MGRGetCollectionLostCWithM1Entities(sortExpression, this.TheDatePicker.Value);
-					gq = DealRecordsChangedFlag();
+					_dealCollection = DealManager.MGRGetCollectionLostCWithM1Entities(sortExpression, this.TheDatePicker.Value);
+					_dealRecordsChangedFlag = DealRecordsChangedFlag();
 				}
 				if(_ctlRadioButton_RadioButtonOption6.Checked)
 				{
-					gp = DealManager.MGRGetCollectionLostOWithM1Entities(sortExpression, this.TheDatePicker.Value);
-					gq = DealRecordsChangedFlag();
+					_dealCollection = DealManager.MGRGetCollectionLostOWithM1Entities(sortExpression, this.TheDatePicker.Value);
+					_dealRecordsChangedFlag = DealRecordsChangedFlag();
 				}
 				if(_ctlRadioButton_RadioButtonOption7.Checked)
 				{
-					gp = DealManager.MGRGetCollectionQualifiedWithM1Entities(sortExpression, this.TheDatePicker.Value);
-					gq = DealRecordsChangedFlag();
+					_dealCollection = DealManager.MGRGetCollectionQualifiedWithM1Entities(sortExpression, this.TheDatePicker.Value);
+					_dealRecordsChangedFlag = DealRecordsChangedFlag();
 				}
-				if(ex.Checked)
+				if(_ctlRadioButton_OpenScenario.Checked)
 				{
-					gp = DealManager.MGRGetCollectionOpenWhereWithM1Entities((int)_ctlCombo_ITM_APP.SelectedValue, this.TheDatePicker.Value, sortExpression);
-					gq = DealRecordsChangedFlag();
+					_dealCollection = DealManager.MGRGetCollectionOpenWhereWithM1Entities((int)_ctlCombo_OpenScenario.SelectedValue, this.TheDatePicker.Value, sortExpression);
+					_dealRecordsChangedFlag = DealRecordsChangedFlag();
 				}
-				// Rebinds ft even when no option matched, then loads the items and values for
+				// Rebinds _ctlGrid_DealList even when no option matched, then loads the items and values for
 				// whichever row is current.
-				ft.CTLDataSource = gp;
+				_ctlGrid_DealList.CTLDataSource = _dealCollection;
 				DealCarriageSearch();
 			}
 		}
@@ -86,9 +86,9 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		#region DealSearchFlag
 		/// <summary>
-		/// Builds the key from the checked option and, except for ds, the date part of es, so a
-		/// change of time alone never counts as a change. Example: with ds checked, moving es
-		/// yields "OPEN" both times and DealSearch skips the query; with ex checked and ez at 3,
+		/// Builds the key from the checked option and, except for _ctlRadioButton_RadioButtonOption1, the date part of TheDatePicker, so a
+		/// change of time alone never counts as a change. Example: with _ctlRadioButton_RadioButtonOption1 checked, moving TheDatePicker
+		/// yields "OPEN" both times and DealSearch skips the query; with _ctlRadioButton_OpenScenario checked and _ctlCombo_OpenScenario at 3,
 		/// the key starts "WHERE3 " followed by the date.
 		/// </summary>
 		private string DealRecordsChangedFlag()
@@ -103,8 +103,8 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			{return "LOSTO" + TheDatePicker.Value.Date;}
 			if(_ctlRadioButton_RadioButtonOption7.Checked)
 			{return "QUALIFIED" + TheDatePicker.Value.Date;}
-			if(ex.Checked)
-			{return "WHERE" + _ctlCombo_ITM_APP.SelectedValue.ToString() + " " + TheDatePicker.Value.Date;}
+			if(_ctlRadioButton_OpenScenario.Checked)
+			{return "WHERE" + _ctlCombo_OpenScenario.SelectedValue.ToString() + " " + TheDatePicker.Value.Date;}
 
 			return "";
 		}
@@ -114,24 +114,24 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		#region DealCarriageSearch
 		/// <summary>
-		/// Clears fu before loading so that, if any step throws, the empty catch leaves fu empty
-		/// while W, X, V and Y keep their previous text.
+		/// Clears _ctlGrid_GroupItemList before loading so that, if any step throws, the empty catch leaves it empty
+		/// while _ctlLabelBlueBorder_SaleValue, _CostValue, _ProfitValue and _Margin keep their previous text.
 		/// </summary>
 		private void DealCarriageSearch()
 		{
 			try
 			{
 				_ctlGrid_GroupItemList.CTLDataSource = null;
-				DealEntity dealEntity = DealManager.MGRGetEntityWithM1Entities(ft.CTLRowID);
+				DealEntity dealEntity = DealManager.MGRGetEntityWithM1Entities(_ctlGrid_DealList.CTLRowID);
 				_ctlGrid_GroupItemList.CTLDataSource = DealItemManager.MGRGetCollectionForDeal(dealEntity.DealID, null);
 				
 				// The "#,##0" format rounds to whole numbers with group separators, so 12345.6
 				// shows as 12,346; "p" shows a fraction such as 0.25 as 25 percent with two
 				// decimals.
-				_ctlLabelBlueBorder_ModifiedBy.Text = dealEntity.DealSaleValue.ToString("#,##0");
-				_ctlLabelBlueBorder_CreatedDate.Text = dealEntity.DealCostValue.ToString("#,##0");		
-				_ctlLabelBlueBorder_ModifiedDate.Text = dealEntity.DealProfitValue.ToString  ("#,##0");
-				_ctlLabelBlueBorder_CreatedBy .Text = dealEntity.Margin.ToString  ("p");
+				_ctlLabelBlueBorder_SaleValue.Text = dealEntity.DealSaleValue.ToString("#,##0");
+				_ctlLabelBlueBorder_CostValue.Text = dealEntity.DealCostValue.ToString("#,##0");		
+				_ctlLabelBlueBorder_ProfitValue.Text = dealEntity.DealProfitValue.ToString  ("#,##0");
+				_ctlLabelBlueBorder_Margin .Text = dealEntity.Margin.ToString  ("p");
 			}
 			catch{}
 		}
@@ -149,20 +149,20 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			try
 			{
-				ft.CTLSetReturnRowID();
+				_ctlGrid_DealList.CTLSetReturnRowID();
 
 				frmDeal_Add frm = new frmDeal_Add();
 				DialogResult result = frm.ShowDialog();
 				if(result == DialogResult.OK)
 				{
-					ft.CTLSetReturnRowID(frm.CTLAddedEntity.DealID);
-					gq = "REFRESHSEARCH";
+					_ctlGrid_DealList.CTLSetReturnRowID(frm.CTLAddedEntity.DealID);
+					_dealRecordsChangedFlag = "REFRESHSEARCH";
 					DealSearch();
-					ft.CTLHighlightReturnRow();
+					_ctlGrid_DealList.CTLHighlightReturnRow();
 					ModifyForm();
 				}
 				frm.Dispose();
-				ft.CTLHighlightReturnRow();
+				_ctlGrid_DealList.CTLHighlightReturnRow();
 
 			}
 			catch(Exception ex)
@@ -177,22 +177,22 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		#region ModifyForm
 		/// <summary>
-		/// Only re-highlights when ft is not on a record row. The dialog result is ignored, so
+		/// Only re-highlights when _ctlGrid_DealList is not on a record row. The dialog result is ignored, so
 		/// cubes, summaries and the list are refreshed after every close, including a cancel.
 		/// </summary>
 		private void ModifyForm()
 		{
 			try
 			{
-				if(ft.CTLIsRecordRow)
+				if(_ctlGrid_DealList.CTLIsRecordRow)
 				{
-					ft.CTLSetReturnRowID();
+					_ctlGrid_DealList.CTLSetReturnRowID();
 					
 					frmDeal_Modify frm = new frmDeal_Modify();
-					frm.CTLDealID = ft.CTLRowID;
-					// The edit dialog treats the deal as open when ds or ex is checked, the two
+					frm.CTLDealID = _ctlGrid_DealList.CTLRowID;
+					// The edit dialog treats the deal as open when _ctlRadioButton_RadioButtonOption1 or _ctlRadioButton_OpenScenario is checked, the two
 					// options whose lists come from open-deal queries.
-					if(_ctlRadioButton_RadioButtonOption1.Checked | ex.Checked )
+					if(_ctlRadioButton_RadioButtonOption1.Checked | _ctlRadioButton_OpenScenario.Checked )
 					{
 						frm.CTLIsDealOpen = true;
 					}
@@ -215,10 +215,10 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 					// No key built by DealRecordsChangedFlag equals "REFRESHSEARCH", so this
 					// guarantees DealSearch queries again.
-					gq = "REFRESHSEARCH";
+					_dealRecordsChangedFlag = "REFRESHSEARCH";
 					DealSearch();
 				}
-				ft.CTLHighlightReturnRow();
+				_ctlGrid_DealList.CTLHighlightReturnRow();
 			}
 			catch(Exception ex)
 			{
@@ -237,17 +237,17 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			try
 			{
-				if(ft.CTLIsRecordRow)
+				if(_ctlGrid_DealList.CTLIsRecordRow)
 				{
-					ft.CTLSetReturnRowID();
+					_ctlGrid_DealList.CTLSetReturnRowID();
 					
 					frmDeal_Changes frm = new frmDeal_Changes();
-					frm.CTLDealID = ft.CTLRowID;
-					frm.CTLDealName = (string)ft.CTLSelectedRowValue(2);
+					frm.CTLDealID = _ctlGrid_DealList.CTLRowID;
+					frm.CTLDealName = (string)_ctlGrid_DealList.CTLSelectedRowValue(2);
 					frm.ShowDialog();
 					frm.Dispose();
 				}
-				ft.CTLHighlightReturnRow();
+				_ctlGrid_DealList.CTLHighlightReturnRow();
 			}
 			catch(Exception ex)
 			{
@@ -265,12 +265,12 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			try
 			{
-				if(ft.CTLIsRecordRow)
+				if(_ctlGrid_DealList.CTLIsRecordRow)
 				{
-					ft.CTLSetReturnRowID();
+					_ctlGrid_DealList.CTLSetReturnRowID();
 					
 					frmDeal_Close frm = new frmDeal_Close();
-					frm.CTLDealID = ft.CTLRowID;
+					frm.CTLDealID = _ctlGrid_DealList.CTLRowID;
 
 					DialogResult result = frm.ShowDialog();
 					frm.Dispose();
@@ -282,11 +282,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 						Thread myUpdateStatsThread = new Thread(new ThreadStart(LoadObjectCountsAndValues));
 						myUpdateStatsThread.Start(); // thread will call the method contained in it 
 
-						gq = "REFRESHSEARCH";
+						_dealRecordsChangedFlag = "REFRESHSEARCH";
 						DealSearch();
 					}
 				}
-				ft.CTLHighlightReturnRow();
+				_ctlGrid_DealList.CTLHighlightReturnRow();
 			}
 			catch(Exception ex)
 			{
@@ -305,10 +305,10 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			try
 			{
-				if(ft.CTLIsRecordRow)
+				if(_ctlGrid_DealList.CTLIsRecordRow)
 				{
-					ft.CTLSetReturnRowID();
-					DealEntity dealEntity = (DealEntity)ft.CTLRow;
+					_ctlGrid_DealList.CTLSetReturnRowID();
+					DealEntity dealEntity = (DealEntity)_ctlGrid_DealList.CTLRow;
 					// A DealStateID of 200 leaves the method at once, before the return row is
 					// highlighted again.
 					if(dealEntity.DealStateID == 200)
@@ -347,9 +347,9 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 								Thread myUpdateStatsThread = new Thread(new ThreadStart(LoadObjectCountsAndValues));
 								myUpdateStatsThread.Start(); // thread will call the method contained in it 
 
-								gq = "REFRESHSEARCH";
+								_dealRecordsChangedFlag = "REFRESHSEARCH";
 								DealSearch();
-								ft.CTLHighlightReturnRow();
+								_ctlGrid_DealList.CTLHighlightReturnRow();
 
 							}
 						}
@@ -381,10 +381,10 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			try
 			{
-				if(ft.CTLIsRecordRow)
+				if(_ctlGrid_DealList.CTLIsRecordRow)
 				{
-					ft.CTLSetReturnRowID();
-					DealEntity dealEntity = (DealEntity)ft.CTLRow;
+					_ctlGrid_DealList.CTLSetReturnRowID();
+					DealEntity dealEntity = (DealEntity)_ctlGrid_DealList.CTLRow;
 					ISortExpression sortExpression = new SortExpression(SortClauseFactory.Create(StageFieldIndex.SortIndex, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator.Ascending));
 					PRIVEDEX.Engine.HelperClasses.EntityCollection stageCollection = StageManager.MGRGetCollectionActive(sortExpression);
 
@@ -427,9 +427,9 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 								Thread myUpdateStatsThread = new Thread(new ThreadStart(LoadObjectCountsAndValues));
 								myUpdateStatsThread.Start(); // thread will call the method contained in it 
 
-								gq = "REFRESHSEARCH";
+								_dealRecordsChangedFlag = "REFRESHSEARCH";
 								DealSearch();
-								ft.CTLHighlightReturnRow();
+								_ctlGrid_DealList.CTLHighlightReturnRow();
 
 							}
 						}
@@ -471,7 +471,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		#region LoadPerformanceObjectCountsAndValues
 		/// <summary>
-		/// Fills the summary labels with a count and GetTotal for each status as at es, the open
+		/// Fills the summary labels with a count and GetTotal for each status as at TheDatePicker, the open
 		/// set taking no date; the edit actions start it on threads of their own.
 		/// </summary>
 		private void LoadObjectCountsAndValues()
@@ -509,54 +509,54 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			_ctlLabelBlueBorder_Option2Value.Text = GetTotal(tempDealCollection).ToString("#,##0");
 
 			//total close
-			_ctlLabelBlueBorder_FromUsers.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Option3Value.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			// The nine calls below differ only in the first argument, 1 to 9, each filling its own
 			// count, GetTotal and GetTotalCloseValue labels.
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(1, this.TheDatePicker.Value);
 			_ctlLabelBlueBorder_Row1Col1.Text =  tempDealCollection.Count.ToString("#,##0");
 			_ctlLabelBlueBorder_Row1Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder11.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row1Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(2, this.TheDatePicker.Value);
 			_ctlLabelBlueBorder_Row2Col1.Text =  tempDealCollection.Count.ToString("#,##0");
 			_ctlLabelBlueBorder_Row2Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder10.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row2Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(3, this.TheDatePicker.Value);
 			_ctlLabelBlueBorder_Row3Col1.Text =  tempDealCollection.Count.ToString("#,##0");
 			_ctlLabelBlueBorder_Row3Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder9.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row3Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(4, this.TheDatePicker.Value);
-			_ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row4Col1.Text =  tempDealCollection.Count.ToString("#,##0");
 			_ctlLabelBlueBorder_Row4Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder8.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row4Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(5, this.TheDatePicker.Value);
-			_ctlLabelBlueBorder_FromReferences.Text =  tempDealCollection.Count.ToString("#,##0");
-			_ctlLabelBlueBorder_ToVariance.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder7.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row5Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row5Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row5Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(6, this.TheDatePicker.Value);
-			_ctlLabelBlueBorder_ToPercentage.Text =  tempDealCollection.Count.ToString("#,##0");
-			_ctlLabelBlueBorder_ToInterval.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder6.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row6Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row6Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row6Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(7, this.TheDatePicker.Value);
-			_ctlLabelBlueBorder_FromValue.Text =  tempDealCollection.Count.ToString("#,##0");
-			_ctlLabelBlueBorder_ChangeValue.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder5.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row7Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row7Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row7Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(8, this.TheDatePicker.Value);
-			_ctlLabelBlueBorder_ToValue.Text =  tempDealCollection.Count.ToString("#,##0");
-			_ctlLabelBlueBorder_ChangeFromValue.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder4.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row8Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row8Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row8Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 
 			tempDealCollection = DealManager.MGRGetCollectionOpenWhereSummary(9, this.TheDatePicker.Value);
-			_ctlLabelBlueBorder_FromUserFieldReferences.Text =  tempDealCollection.Count.ToString("#,##0");
-			_ctlLabelBlueBorder_ToSchedules.Text =  GetTotal(tempDealCollection).ToString("#,##0");
-			_ctlLabelBlueBorder3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row9Col1.Text =  tempDealCollection.Count.ToString("#,##0");
+			_ctlLabelBlueBorder_Row9Col2.Text =  GetTotal(tempDealCollection).ToString("#,##0");
+			_ctlLabelBlueBorder_Row9Col3.Text =  GetTotalCloseValue(tempDealCollection).ToString("#,##0");
 		}
 		#endregion
 	}

@@ -57,69 +57,69 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlTab = new PRIVEDEX.Generic.Windows.Controls.ctlTab();
             this.ctlTabPage1 = new Janus.Windows.UI.Tab.UITabPage();
             this._ctlButton_Process = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
-            this.ft = new PRIVEDEX.Generic.Windows.Controls.ctlGrid();
-            this.TheDataSetListGroupsContextMenu = new System.Windows.Forms.ContextMenu();
-            this.TheMenuItemNewGroup = new System.Windows.Forms.MenuItem();
-            this.TheMenuItemEditGroup = new System.Windows.Forms.MenuItem();
-            this.TheMenuItemCopyGroup = new System.Windows.Forms.MenuItem();
-            this.TheMenuItemDeleteGroup = new System.Windows.Forms.MenuItem();
+            this._ctlGrid_DealList = new PRIVEDEX.Generic.Windows.Controls.ctlGrid();
+            this.TheDealListContextMenu = new System.Windows.Forms.ContextMenu();
+            this.TheMenuItemNewDeal = new System.Windows.Forms.MenuItem();
+            this.TheMenuItemEditDeal = new System.Windows.Forms.MenuItem();
+            this.TheMenuItemChangeWeighting = new System.Windows.Forms.MenuItem();
+            this.TheMenuItemCloseDeal = new System.Windows.Forms.MenuItem();
             this.menuItem1 = new System.Windows.Forms.MenuItem();
-            this.TheMenuItemDeleteGroupItems = new System.Windows.Forms.MenuItem();
-            this.CopySelectedCell = new System.Windows.Forms.MenuItem();
+            this.TheMenuItemChangeStage = new System.Windows.Forms.MenuItem();
+            this.TheMenuItemChangeDate = new System.Windows.Forms.MenuItem();
             this.TheMenuItemExportToExcel = new System.Windows.Forms.MenuItem();
             this._ctlGroupBox1 = new PRIVEDEX.Generic.Windows.Controls.ctlGroupBox();
-            this._ctlLabel_ModifiedDate = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this._ctlLabelBlueBorder_ModifiedDate = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabel3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this._ctlLabelBlueBorder_ModifiedBy = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabel1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this._ctlLabelBlueBorder_CreatedDate = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabel2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this._ctlLabelBlueBorder_CreatedBy = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabel_ProfitValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
+            this._ctlLabelBlueBorder_ProfitValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabel_SaleValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
+            this._ctlLabelBlueBorder_SaleValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabel_CostValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
+            this._ctlLabelBlueBorder_CostValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabel_Margin = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
+            this._ctlLabelBlueBorder_Margin = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this._ctlGrid_GroupItemList = new PRIVEDEX.Generic.Windows.Controls.ctlGrid();
-            this._ctlCombo_ITM_APP = new PRIVEDEX.Generic.Windows.Controls.ctlCombo();
-            this._ctlLabel_ITM_APP = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this.ex = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
-            this._ctlButton_AssignDefaultGroup = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
+            this._ctlCombo_OpenScenario = new PRIVEDEX.Generic.Windows.Controls.ctlCombo();
+            this._ctlLabel_OpenScenario = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
+            this._ctlRadioButton_OpenScenario = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
+            this._ctlButton_DealChanges = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this._ctlButton_Add = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
-            this._ctlButton_Remove = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
+            this._ctlButton_CloseDeal = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this._ctlRadioButton_RadioButtonOption7 = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
             this._ctlRadioButton_RadioButtonOption6 = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
             this._ctlRadioButton_RadioButtonOption5 = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
             this._ctlRadioButton_RadioButtonOption3 = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
             this._ctlRadioButton_RadioButtonOption1 = new PRIVEDEX.Generic.Windows.Controls.ctlRadioButton();
-            this._ctlButton_Help = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
+            this._ctlButton_ChangeWeighting = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this.ctlTabPage2 = new Janus.Windows.UI.Tab.UITabPage();
-            this._ctlLabel_ITM_APP_DATA_LINK = new System.Windows.Forms.PictureBox();
-            this._ctlLabelBlueBorder_FromUsers = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder4 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder5 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder6 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder7 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder8 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder9 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder10 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder11 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder12 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabel11 = new System.Windows.Forms.PictureBox();
-            this._ctlRadioButton_RadioButtonOption10 = new System.Windows.Forms.PictureBox();
-            this._ctlRadioButton_RadioButtonOption9 = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this._ctlLabelBlueBorder_ToSchedules = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_FromUserFieldReferences = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_ToFieldReferences = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_ChangeFromValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_ToValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabel8 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_ChangeValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_FromValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_ToInterval = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_ToPercentage = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_ToVariance = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabelBlueBorder_FromReferences = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._pictureBox_HelpIcon2 = new System.Windows.Forms.PictureBox();
+            this._ctlLabelBlueBorder_Option3Value = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Option3Caption = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row9Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row8Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row7Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row6Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row5Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row4Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row3Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row2Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row1Col3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_HeaderCol3 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._pictureBox_HelpIcon = new System.Windows.Forms.PictureBox();
+            this._pictureBox_ChangedIcon = new System.Windows.Forms.PictureBox();
+            this._ctlLabel_Note = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
+            this._ctlLabelBlueBorder_Row9Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row9Col1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row9Caption = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row8Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row8Col1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row8Caption = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row7Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row7Col1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row6Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row6Col1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row5Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row5Col1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this._ctlLabelBlueBorder_Row4Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
+            this._ctlLabelBlueBorder_Row4Col1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this._ctlLabelBlueBorder_Row3Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this._ctlLabelBlueBorder_Row3Col1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this._ctlLabelBlueBorder_Row2Col2 = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
@@ -156,14 +156,14 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow2Caption = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this._ctlLabelBlueBorder_TopRow1Caption = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this._ctlLabel_Section1 = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
-            this._ctlButton_Help2 = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
+            this._ctlButton_PipelineReport = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this._ctlLabel_Date = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
             this.TheDatePicker = new PRIVEDEX.Generic.Windows.Controls.ctlDatePicker();
-            this._ctlButton_ExportToExcel_GroupItemList = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
+            this._ctlButton_ExportToExcel = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             ((System.ComponentModel.ISupportInitialize)(this._ctlTab)).BeginInit();
             this._ctlTab.SuspendLayout();
             this.ctlTabPage1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ft)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_DealList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this._ctlGroupBox1)).BeginInit();
             this._ctlGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_GroupItemList)).BeginInit();
@@ -205,20 +205,20 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             // 
             // ctlTabPage1
             // 
-            this.ctlTabPage1.Controls.Add(this.ft);
+            this.ctlTabPage1.Controls.Add(this._ctlGrid_DealList);
             this.ctlTabPage1.Controls.Add(this._ctlGroupBox1);
-            this.ctlTabPage1.Controls.Add(this._ctlCombo_ITM_APP);
-            this.ctlTabPage1.Controls.Add(this._ctlLabel_ITM_APP);
-            this.ctlTabPage1.Controls.Add(this.ex);
-            this.ctlTabPage1.Controls.Add(this._ctlButton_AssignDefaultGroup);
+            this.ctlTabPage1.Controls.Add(this._ctlCombo_OpenScenario);
+            this.ctlTabPage1.Controls.Add(this._ctlLabel_OpenScenario);
+            this.ctlTabPage1.Controls.Add(this._ctlRadioButton_OpenScenario);
+            this.ctlTabPage1.Controls.Add(this._ctlButton_DealChanges);
             this.ctlTabPage1.Controls.Add(this._ctlButton_Add);
-            this.ctlTabPage1.Controls.Add(this._ctlButton_Remove);
+            this.ctlTabPage1.Controls.Add(this._ctlButton_CloseDeal);
             this.ctlTabPage1.Controls.Add(this._ctlRadioButton_RadioButtonOption7);
             this.ctlTabPage1.Controls.Add(this._ctlRadioButton_RadioButtonOption6);
             this.ctlTabPage1.Controls.Add(this._ctlRadioButton_RadioButtonOption5);
             this.ctlTabPage1.Controls.Add(this._ctlRadioButton_RadioButtonOption3);
             this.ctlTabPage1.Controls.Add(this._ctlRadioButton_RadioButtonOption1);
-            this.ctlTabPage1.Controls.Add(this._ctlButton_Help);
+            this.ctlTabPage1.Controls.Add(this._ctlButton_ChangeWeighting);
             this.ctlTabPage1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.ctlTabPage1.Location = new System.Drawing.Point(1, 22);
             this.ctlTabPage1.Name = "ctlTabPage1";
@@ -265,97 +265,97 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_Process.UseThemes = false;
             this._ctlButton_Process.Click += new System.EventHandler(this.miRefreshBusinesses_Click);
             // 
-            // ft
+            // _ctlGrid_DealList
             // 
-            this.ft.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.False;
-            this.ft.AlternatingColors = true;
-            this.ft.AlternatingRowFormatStyle.BackColor = System.Drawing.Color.AliceBlue;
-            this.ft.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this._ctlGrid_DealList.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.False;
+            this._ctlGrid_DealList.AlternatingColors = true;
+            this._ctlGrid_DealList.AlternatingRowFormatStyle.BackColor = System.Drawing.Color.AliceBlue;
+            this._ctlGrid_DealList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left) 
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.ft.BackColor = System.Drawing.Color.Gainsboro;
-            this.ft.ContextMenu = this.TheDataSetListGroupsContextMenu;
-            this.ft.ControlStyle.ControlColor = System.Drawing.Color.LightGray;
-            this.ft.ControlStyle.ScrollBarColor = System.Drawing.Color.WhiteSmoke;
-            this.ft.CTLAllowColumnGrouping = true;
-            this.ft.CTLDataSource = null;
+            this._ctlGrid_DealList.BackColor = System.Drawing.Color.Gainsboro;
+            this._ctlGrid_DealList.ContextMenu = this.TheDealListContextMenu;
+            this._ctlGrid_DealList.ControlStyle.ControlColor = System.Drawing.Color.LightGray;
+            this._ctlGrid_DealList.ControlStyle.ScrollBarColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlGrid_DealList.CTLAllowColumnGrouping = true;
+            this._ctlGrid_DealList.CTLDataSource = null;
             grdGroupList_Layout_0.LayoutString = resources.GetString("grdGroupList_Layout_0.LayoutString");
-            this.ft.DesignTimeLayout = grdGroupList_Layout_0;
-            this.ft.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this.ft.GridLines = Janus.Windows.GridEX.GridLines.Horizontal;
-            this.ft.GroupByBoxFormatStyle.BackColor = System.Drawing.Color.Silver;
-            this.ft.GroupByBoxFormatStyle.BackColorGradient = System.Drawing.Color.WhiteSmoke;
-            this.ft.GroupByBoxFormatStyle.BackgroundGradientMode = Janus.Windows.GridEX.BackgroundGradientMode.Vertical;
-            this.ft.GroupByBoxInfoFormatStyle.BackColor = System.Drawing.Color.Transparent;
-            this.ft.GroupByBoxInfoFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this.ft.GroupMode = Janus.Windows.GridEX.GroupMode.Collapsed;
-            this.ft.GroupRowFormatStyle.BackColor = System.Drawing.Color.LightGray;
-            this.ft.Location = new System.Drawing.Point(8, 56);
-            this.ft.Name = "ft";
-            this.ft.RowFormatStyle.BackColor = System.Drawing.Color.White;
-            this.ft.Size = new System.Drawing.Size(696, 240);
-            this.ft.TabIndex = 22;
-            this.ft.ThemedAreas = Janus.Windows.GridEX.ThemedArea.None;
-            this.ft.TreeLineColor = System.Drawing.Color.DimGray;
-            this.ft.VisualStyleAreas.CheckBoxStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this.ft.VisualStyleAreas.ControlBorderStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this.ft.VisualStyleAreas.HeadersStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this.ft.VisualStyleAreas.ScrollBarsStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
-            this.ft.CTLOnRowSelected += new System.EventHandler(this.miProperties_Click);
-            this.ft.CTLOnRowChanged += new System.EventHandler(this.TheDataSetListGroups_CTLOnRowChanged);
+            this._ctlGrid_DealList.DesignTimeLayout = grdGroupList_Layout_0;
+            this._ctlGrid_DealList.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlGrid_DealList.GridLines = Janus.Windows.GridEX.GridLines.Horizontal;
+            this._ctlGrid_DealList.GroupByBoxFormatStyle.BackColor = System.Drawing.Color.Silver;
+            this._ctlGrid_DealList.GroupByBoxFormatStyle.BackColorGradient = System.Drawing.Color.WhiteSmoke;
+            this._ctlGrid_DealList.GroupByBoxFormatStyle.BackgroundGradientMode = Janus.Windows.GridEX.BackgroundGradientMode.Vertical;
+            this._ctlGrid_DealList.GroupByBoxInfoFormatStyle.BackColor = System.Drawing.Color.Transparent;
+            this._ctlGrid_DealList.GroupByBoxInfoFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlGrid_DealList.GroupMode = Janus.Windows.GridEX.GroupMode.Collapsed;
+            this._ctlGrid_DealList.GroupRowFormatStyle.BackColor = System.Drawing.Color.LightGray;
+            this._ctlGrid_DealList.Location = new System.Drawing.Point(8, 56);
+            this._ctlGrid_DealList.Name = "_ctlGrid_DealList";
+            this._ctlGrid_DealList.RowFormatStyle.BackColor = System.Drawing.Color.White;
+            this._ctlGrid_DealList.Size = new System.Drawing.Size(696, 240);
+            this._ctlGrid_DealList.TabIndex = 22;
+            this._ctlGrid_DealList.ThemedAreas = Janus.Windows.GridEX.ThemedArea.None;
+            this._ctlGrid_DealList.TreeLineColor = System.Drawing.Color.DimGray;
+            this._ctlGrid_DealList.VisualStyleAreas.CheckBoxStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this._ctlGrid_DealList.VisualStyleAreas.ControlBorderStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this._ctlGrid_DealList.VisualStyleAreas.HeadersStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this._ctlGrid_DealList.VisualStyleAreas.ScrollBarsStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
+            this._ctlGrid_DealList.CTLOnRowSelected += new System.EventHandler(this.miProperties_Click);
+            this._ctlGrid_DealList.CTLOnRowChanged += new System.EventHandler(this._ctlGrid_DealList_CTLOnRowChanged);
             // 
-            // TheDataSetListGroupsContextMenu
+            // TheDealListContextMenu
             // 
-            this.TheDataSetListGroupsContextMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-            this.TheMenuItemNewGroup,
-            this.TheMenuItemEditGroup,
-            this.TheMenuItemCopyGroup,
-            this.TheMenuItemDeleteGroup,
+            this.TheDealListContextMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.TheMenuItemNewDeal,
+            this.TheMenuItemEditDeal,
+            this.TheMenuItemChangeWeighting,
+            this.TheMenuItemCloseDeal,
             this.menuItem1,
-            this.TheMenuItemDeleteGroupItems,
-            this.CopySelectedCell,
+            this.TheMenuItemChangeStage,
+            this.TheMenuItemChangeDate,
             this.TheMenuItemExportToExcel});
             // 
-            // TheMenuItemNewGroup
+            // TheMenuItemNewDeal
             // 
-            this.TheMenuItemNewGroup.Index = 0;
-            this.TheMenuItemNewGroup.Text = "New";
-            this.TheMenuItemNewGroup.Click += new System.EventHandler(this.TheMenuItemNewGroup_Click);
+            this.TheMenuItemNewDeal.Index = 0;
+            this.TheMenuItemNewDeal.Text = "New";
+            this.TheMenuItemNewDeal.Click += new System.EventHandler(this.TheMenuItemNewDeal_Click);
             // 
-            // TheMenuItemEditGroup
+            // TheMenuItemEditDeal
             // 
-            this.TheMenuItemEditGroup.Index = 1;
-            this.TheMenuItemEditGroup.Text = "Edit";
-            this.TheMenuItemEditGroup.Click += new System.EventHandler(this.miProperties_Click);
+            this.TheMenuItemEditDeal.Index = 1;
+            this.TheMenuItemEditDeal.Text = "Edit";
+            this.TheMenuItemEditDeal.Click += new System.EventHandler(this.miProperties_Click);
             // 
-            // TheMenuItemCopyGroup
+            // TheMenuItemChangeWeighting
             // 
-            this.TheMenuItemCopyGroup.Index = 2;
-            this.TheMenuItemCopyGroup.Text = "Copy";
-            this.TheMenuItemCopyGroup.Click += new System.EventHandler(this.miChangeWeighting_Click);
+            this.TheMenuItemChangeWeighting.Index = 2;
+            this.TheMenuItemChangeWeighting.Text = "Copy";
+            this.TheMenuItemChangeWeighting.Click += new System.EventHandler(this.miChangeWeighting_Click);
             // 
-            // TheMenuItemDeleteGroup
+            // TheMenuItemCloseDeal
             // 
-            this.TheMenuItemDeleteGroup.Index = 3;
-            this.TheMenuItemDeleteGroup.Text = "Delete";
-            this.TheMenuItemDeleteGroup.Click += new System.EventHandler(this.TheMenuItemDeleteGroup_Click);
+            this.TheMenuItemCloseDeal.Index = 3;
+            this.TheMenuItemCloseDeal.Text = "Delete";
+            this.TheMenuItemCloseDeal.Click += new System.EventHandler(this.TheMenuItemCloseDeal_Click);
             // 
             // menuItem1
             // 
             this.menuItem1.Index = 4;
             this.menuItem1.Text = "-";
             // 
-            // TheMenuItemDeleteGroupItems
+            // TheMenuItemChangeStage
             // 
-            this.TheMenuItemDeleteGroupItems.Index = 5;
-            this.TheMenuItemDeleteGroupItems.Text = "Delete Group Items";
-            this.TheMenuItemDeleteGroupItems.Click += new System.EventHandler(this.TheMenuItemDeleteGroupItems_Click);
+            this.TheMenuItemChangeStage.Index = 5;
+            this.TheMenuItemChangeStage.Text = "Delete Group Items";
+            this.TheMenuItemChangeStage.Click += new System.EventHandler(this.TheMenuItemChangeStage_Click);
             // 
-            // CopySelectedCell
+            // TheMenuItemChangeDate
             // 
-            this.CopySelectedCell.Index = 6;
-            this.CopySelectedCell.Text = "Copy Grid Data";
-            this.CopySelectedCell.Click += new System.EventHandler(this.CopyCellContents);
+            this.TheMenuItemChangeDate.Index = 6;
+            this.TheMenuItemChangeDate.Text = "Copy Grid Data";
+            this.TheMenuItemChangeDate.Click += new System.EventHandler(this.TheMenuItemChangeDate_Click);
             // 
             // TheMenuItemExportToExcel
             // 
@@ -368,14 +368,14 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlGroupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
                         | System.Windows.Forms.AnchorStyles.Right)));
             this._ctlGroupBox1.BackColor = System.Drawing.Color.Transparent;
-            this._ctlGroupBox1.Controls.Add(this._ctlLabel_ModifiedDate);
-            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_ModifiedDate);
-            this._ctlGroupBox1.Controls.Add(this._ctlLabel3);
-            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_ModifiedBy);
-            this._ctlGroupBox1.Controls.Add(this._ctlLabel1);
-            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_CreatedDate);
-            this._ctlGroupBox1.Controls.Add(this._ctlLabel2);
-            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_CreatedBy);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabel_ProfitValue);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_ProfitValue);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabel_SaleValue);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_SaleValue);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabel_CostValue);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_CostValue);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabel_Margin);
+            this._ctlGroupBox1.Controls.Add(this._ctlLabelBlueBorder_Margin);
             this._ctlGroupBox1.Controls.Add(this._ctlGrid_GroupItemList);
             this._ctlGroupBox1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this._ctlGroupBox1.FormatStyle.ForeColor = System.Drawing.Color.Black;
@@ -387,105 +387,105 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlGroupBox1.UseThemes = false;
             this._ctlGroupBox1.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2003;
             // 
-            // _ctlLabel_ModifiedDate
+            // _ctlLabel_ProfitValue
             // 
-            this._ctlLabel_ModifiedDate.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabel_ModifiedDate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabel_ModifiedDate.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel_ModifiedDate.Location = new System.Drawing.Point(376, 136);
-            this._ctlLabel_ModifiedDate.Name = "_ctlLabel_ModifiedDate";
-            this._ctlLabel_ModifiedDate.Size = new System.Drawing.Size(72, 23);
-            this._ctlLabel_ModifiedDate.TabIndex = 31;
-            this._ctlLabel_ModifiedDate.Text = "Profit Value:";
-            this._ctlLabel_ModifiedDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabel_ProfitValue.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabel_ProfitValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabel_ProfitValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabel_ProfitValue.Location = new System.Drawing.Point(376, 136);
+            this._ctlLabel_ProfitValue.Name = "_ctlLabel_ProfitValue";
+            this._ctlLabel_ProfitValue.Size = new System.Drawing.Size(72, 23);
+            this._ctlLabel_ProfitValue.TabIndex = 31;
+            this._ctlLabel_ProfitValue.Text = "Profit Value:";
+            this._ctlLabel_ProfitValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // _ctlLabelBlueBorder_ModifiedDate
+            // _ctlLabelBlueBorder_ProfitValue
             // 
-            this._ctlLabelBlueBorder_ModifiedDate.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabelBlueBorder_ModifiedDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ModifiedDate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ModifiedDate.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ModifiedDate.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ModifiedDate.Location = new System.Drawing.Point(448, 136);
-            this._ctlLabelBlueBorder_ModifiedDate.Name = "_ctlLabelBlueBorder_ModifiedDate";
-            this._ctlLabelBlueBorder_ModifiedDate.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ModifiedDate.TabIndex = 32;
-            this._ctlLabelBlueBorder_ModifiedDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_ProfitValue.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabelBlueBorder_ProfitValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_ProfitValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_ProfitValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_ProfitValue.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_ProfitValue.Location = new System.Drawing.Point(448, 136);
+            this._ctlLabelBlueBorder_ProfitValue.Name = "_ctlLabelBlueBorder_ProfitValue";
+            this._ctlLabelBlueBorder_ProfitValue.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_ProfitValue.TabIndex = 32;
+            this._ctlLabelBlueBorder_ProfitValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // _ctlLabel3
+            // _ctlLabel_SaleValue
             // 
-            this._ctlLabel3.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabel3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabel3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel3.Location = new System.Drawing.Point(8, 136);
-            this._ctlLabel3.Name = "_ctlLabel3";
-            this._ctlLabel3.Size = new System.Drawing.Size(72, 23);
-            this._ctlLabel3.TabIndex = 25;
-            this._ctlLabel3.Text = "Sale Value:";
-            this._ctlLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabel_SaleValue.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabel_SaleValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabel_SaleValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabel_SaleValue.Location = new System.Drawing.Point(8, 136);
+            this._ctlLabel_SaleValue.Name = "_ctlLabel_SaleValue";
+            this._ctlLabel_SaleValue.Size = new System.Drawing.Size(72, 23);
+            this._ctlLabel_SaleValue.TabIndex = 25;
+            this._ctlLabel_SaleValue.Text = "Sale Value:";
+            this._ctlLabel_SaleValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // _ctlLabelBlueBorder_ModifiedBy
+            // _ctlLabelBlueBorder_SaleValue
             // 
-            this._ctlLabelBlueBorder_ModifiedBy.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabelBlueBorder_ModifiedBy.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ModifiedBy.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ModifiedBy.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ModifiedBy.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ModifiedBy.Location = new System.Drawing.Point(80, 136);
-            this._ctlLabelBlueBorder_ModifiedBy.Name = "_ctlLabelBlueBorder_ModifiedBy";
-            this._ctlLabelBlueBorder_ModifiedBy.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ModifiedBy.TabIndex = 26;
-            this._ctlLabelBlueBorder_ModifiedBy.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_SaleValue.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabelBlueBorder_SaleValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_SaleValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_SaleValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_SaleValue.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_SaleValue.Location = new System.Drawing.Point(80, 136);
+            this._ctlLabelBlueBorder_SaleValue.Name = "_ctlLabelBlueBorder_SaleValue";
+            this._ctlLabelBlueBorder_SaleValue.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_SaleValue.TabIndex = 26;
+            this._ctlLabelBlueBorder_SaleValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // _ctlLabel1
+            // _ctlLabel_CostValue
             // 
-            this._ctlLabel1.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabel1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabel1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel1.Location = new System.Drawing.Point(192, 136);
-            this._ctlLabel1.Name = "_ctlLabel1";
-            this._ctlLabel1.Size = new System.Drawing.Size(72, 23);
-            this._ctlLabel1.TabIndex = 27;
-            this._ctlLabel1.Text = "Cost Value:";
-            this._ctlLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabel_CostValue.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabel_CostValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabel_CostValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabel_CostValue.Location = new System.Drawing.Point(192, 136);
+            this._ctlLabel_CostValue.Name = "_ctlLabel_CostValue";
+            this._ctlLabel_CostValue.Size = new System.Drawing.Size(72, 23);
+            this._ctlLabel_CostValue.TabIndex = 27;
+            this._ctlLabel_CostValue.Text = "Cost Value:";
+            this._ctlLabel_CostValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // _ctlLabelBlueBorder_CreatedDate
+            // _ctlLabelBlueBorder_CostValue
             // 
-            this._ctlLabelBlueBorder_CreatedDate.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabelBlueBorder_CreatedDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_CreatedDate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_CreatedDate.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_CreatedDate.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_CreatedDate.Location = new System.Drawing.Point(264, 136);
-            this._ctlLabelBlueBorder_CreatedDate.Name = "_ctlLabelBlueBorder_CreatedDate";
-            this._ctlLabelBlueBorder_CreatedDate.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_CreatedDate.TabIndex = 28;
-            this._ctlLabelBlueBorder_CreatedDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_CostValue.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabelBlueBorder_CostValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_CostValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_CostValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_CostValue.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_CostValue.Location = new System.Drawing.Point(264, 136);
+            this._ctlLabelBlueBorder_CostValue.Name = "_ctlLabelBlueBorder_CostValue";
+            this._ctlLabelBlueBorder_CostValue.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_CostValue.TabIndex = 28;
+            this._ctlLabelBlueBorder_CostValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // _ctlLabel2
+            // _ctlLabel_Margin
             // 
-            this._ctlLabel2.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabel2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabel2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel2.Location = new System.Drawing.Point(560, 136);
-            this._ctlLabel2.Name = "_ctlLabel2";
-            this._ctlLabel2.Size = new System.Drawing.Size(48, 23);
-            this._ctlLabel2.TabIndex = 29;
-            this._ctlLabel2.Text = "Margin:";
-            this._ctlLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabel_Margin.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabel_Margin.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabel_Margin.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabel_Margin.Location = new System.Drawing.Point(560, 136);
+            this._ctlLabel_Margin.Name = "_ctlLabel_Margin";
+            this._ctlLabel_Margin.Size = new System.Drawing.Size(48, 23);
+            this._ctlLabel_Margin.TabIndex = 29;
+            this._ctlLabel_Margin.Text = "Margin:";
+            this._ctlLabel_Margin.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // _ctlLabelBlueBorder_CreatedBy
+            // _ctlLabelBlueBorder_Margin
             // 
-            this._ctlLabelBlueBorder_CreatedBy.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabelBlueBorder_CreatedBy.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_CreatedBy.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_CreatedBy.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_CreatedBy.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_CreatedBy.Location = new System.Drawing.Point(608, 136);
-            this._ctlLabelBlueBorder_CreatedBy.Name = "_ctlLabelBlueBorder_CreatedBy";
-            this._ctlLabelBlueBorder_CreatedBy.Size = new System.Drawing.Size(80, 21);
-            this._ctlLabelBlueBorder_CreatedBy.TabIndex = 30;
-            this._ctlLabelBlueBorder_CreatedBy.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Margin.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabelBlueBorder_Margin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Margin.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Margin.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Margin.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Margin.Location = new System.Drawing.Point(608, 136);
+            this._ctlLabelBlueBorder_Margin.Name = "_ctlLabelBlueBorder_Margin";
+            this._ctlLabelBlueBorder_Margin.Size = new System.Drawing.Size(80, 21);
+            this._ctlLabelBlueBorder_Margin.TabIndex = 30;
+            this._ctlLabelBlueBorder_Margin.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // _ctlGrid_GroupItemList
             // 
@@ -527,12 +527,12 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlGrid_GroupItemList.VisualStyleAreas.HeadersStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
             this._ctlGrid_GroupItemList.VisualStyleAreas.ScrollBarsStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
             // 
-            // _ctlCombo_ITM_APP
+            // _ctlCombo_OpenScenario
             // 
-            this._ctlCombo_ITM_APP.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-            this._ctlCombo_ITM_APP.DropListFont = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlCombo_ITM_APP.Enabled = false;
-            this._ctlCombo_ITM_APP.FlatBorderColor = System.Drawing.Color.Gray;
+            this._ctlCombo_OpenScenario.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
+            this._ctlCombo_OpenScenario.DropListFont = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlCombo_OpenScenario.Enabled = false;
+            this._ctlCombo_OpenScenario.FlatBorderColor = System.Drawing.Color.Gray;
             uiComboBoxItem18.FormatStyle.Alpha = 0;
             uiComboBoxItem18.Text = "PRIVEDEX Forecasting Manager";
             uiComboBoxItem18.Value = 1;
@@ -560,7 +560,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             uiComboBoxItem26.FormatStyle.Alpha = 0;
             uiComboBoxItem26.Text = "PRIVEDEX Scheduling Satellite Manager";
             uiComboBoxItem26.Value = 9;
-            this._ctlCombo_ITM_APP.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
+            this._ctlCombo_OpenScenario.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
             uiComboBoxItem18,
             uiComboBoxItem19,
             uiComboBoxItem20,
@@ -570,78 +570,78 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             uiComboBoxItem24,
             uiComboBoxItem25,
             uiComboBoxItem26});
-            this._ctlCombo_ITM_APP.Location = new System.Drawing.Point(112, 32);
-            this._ctlCombo_ITM_APP.MaxDropDownItems = 10;
-            this._ctlCombo_ITM_APP.Name = "_ctlCombo_ITM_APP";
-            this._ctlCombo_ITM_APP.Size = new System.Drawing.Size(256, 21);
-            this._ctlCombo_ITM_APP.TabIndex = 14;
-            this._ctlCombo_ITM_APP.UseThemes = false;
-            this._ctlCombo_ITM_APP.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
-            this._ctlCombo_ITM_APP.SelectedIndexChanged += new System.EventHandler(this.ctlcContractValue_ValueChanged);
+            this._ctlCombo_OpenScenario.Location = new System.Drawing.Point(112, 32);
+            this._ctlCombo_OpenScenario.MaxDropDownItems = 10;
+            this._ctlCombo_OpenScenario.Name = "_ctlCombo_OpenScenario";
+            this._ctlCombo_OpenScenario.Size = new System.Drawing.Size(256, 21);
+            this._ctlCombo_OpenScenario.TabIndex = 14;
+            this._ctlCombo_OpenScenario.UseThemes = false;
+            this._ctlCombo_OpenScenario.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
+            this._ctlCombo_OpenScenario.SelectedIndexChanged += new System.EventHandler(this._ctlCombo_OpenScenario_SelectedIndexChanged);
             // 
-            // _ctlLabel_ITM_APP
+            // _ctlLabel_OpenScenario
             // 
-            this._ctlLabel_ITM_APP.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabel_ITM_APP.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel_ITM_APP.Location = new System.Drawing.Point(376, 32);
-            this._ctlLabel_ITM_APP.Name = "_ctlLabel_ITM_APP";
-            this._ctlLabel_ITM_APP.Size = new System.Drawing.Size(176, 23);
-            this._ctlLabel_ITM_APP.TabIndex = 13;
-            this._ctlLabel_ITM_APP.Text = "Application Manager To Use:";
-            this._ctlLabel_ITM_APP.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabel_OpenScenario.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabel_OpenScenario.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabel_OpenScenario.Location = new System.Drawing.Point(376, 32);
+            this._ctlLabel_OpenScenario.Name = "_ctlLabel_OpenScenario";
+            this._ctlLabel_OpenScenario.Size = new System.Drawing.Size(176, 23);
+            this._ctlLabel_OpenScenario.TabIndex = 13;
+            this._ctlLabel_OpenScenario.Text = "Application Manager To Use:";
+            this._ctlLabel_OpenScenario.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ex
+            // _ctlRadioButton_OpenScenario
             // 
-            this.ex.BackColor = System.Drawing.Color.Transparent;
-            this.ex.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this.ex.Location = new System.Drawing.Point(8, 32);
-            this.ex.Name = "ex";
-            this.ex.ShowFocusRectangle = false;
-            this.ex.Size = new System.Drawing.Size(104, 23);
-            this.ex.TabIndex = 12;
-            this.ex.Text = "Offline Mode";
-            this.ex.UseThemes = false;
-            this.ex.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
-            this.ex.CheckedChanged += new System.EventHandler(this.TheRadionButton_CheckedChanged);
+            this._ctlRadioButton_OpenScenario.BackColor = System.Drawing.Color.Transparent;
+            this._ctlRadioButton_OpenScenario.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlRadioButton_OpenScenario.Location = new System.Drawing.Point(8, 32);
+            this._ctlRadioButton_OpenScenario.Name = "_ctlRadioButton_OpenScenario";
+            this._ctlRadioButton_OpenScenario.ShowFocusRectangle = false;
+            this._ctlRadioButton_OpenScenario.Size = new System.Drawing.Size(104, 23);
+            this._ctlRadioButton_OpenScenario.TabIndex = 12;
+            this._ctlRadioButton_OpenScenario.Text = "Offline Mode";
+            this._ctlRadioButton_OpenScenario.UseThemes = false;
+            this._ctlRadioButton_OpenScenario.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
+            this._ctlRadioButton_OpenScenario.CheckedChanged += new System.EventHandler(this.TheRadionButton_CheckedChanged);
             // 
-            // _ctlButton_AssignDefaultGroup
+            // _ctlButton_DealChanges
             // 
-            this._ctlButton_AssignDefaultGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this._ctlButton_AssignDefaultGroup.Appearance = Janus.Windows.UI.Appearance.Flat;
-            this._ctlButton_AssignDefaultGroup.BackColor = System.Drawing.Color.Transparent;
-            this._ctlButton_AssignDefaultGroup.FlatBorderColor = System.Drawing.Color.Gray;
-            this._ctlButton_AssignDefaultGroup.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlButton_AssignDefaultGroup.HighlightActiveButton = false;
-            this._ctlButton_AssignDefaultGroup.Image = ((System.Drawing.Image)(resources.GetObject("BtnDeleteResource.Image")));
-            this._ctlButton_AssignDefaultGroup.Location = new System.Drawing.Point(440, 480);
-            this._ctlButton_AssignDefaultGroup.Name = "_ctlButton_AssignDefaultGroup";
-            this._ctlButton_AssignDefaultGroup.ShowFocusRectangle = false;
-            this._ctlButton_AssignDefaultGroup.Size = new System.Drawing.Size(136, 24);
-            this._ctlButton_AssignDefaultGroup.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_AssignDefaultGroup.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_AssignDefaultGroup.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_AssignDefaultGroup.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_AssignDefaultGroup.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_AssignDefaultGroup.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_AssignDefaultGroup.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_AssignDefaultGroup.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_AssignDefaultGroup.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_AssignDefaultGroup.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_AssignDefaultGroup.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_AssignDefaultGroup.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_AssignDefaultGroup.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_AssignDefaultGroup.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_AssignDefaultGroup.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_AssignDefaultGroup.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_AssignDefaultGroup.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_AssignDefaultGroup.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_AssignDefaultGroup.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_AssignDefaultGroup.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_AssignDefaultGroup.TabIndex = 10;
-            this._ctlButton_AssignDefaultGroup.TabStop = false;
-            this._ctlButton_AssignDefaultGroup.Text = "Mark as Default";
-            this._ctlButton_AssignDefaultGroup.UseThemes = false;
-            this._ctlButton_AssignDefaultGroup.Click += new System.EventHandler(this.miReports_Click);
+            this._ctlButton_DealChanges.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this._ctlButton_DealChanges.Appearance = Janus.Windows.UI.Appearance.Flat;
+            this._ctlButton_DealChanges.BackColor = System.Drawing.Color.Transparent;
+            this._ctlButton_DealChanges.FlatBorderColor = System.Drawing.Color.Gray;
+            this._ctlButton_DealChanges.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlButton_DealChanges.HighlightActiveButton = false;
+            this._ctlButton_DealChanges.Image = ((System.Drawing.Image)(resources.GetObject("BtnDeleteResource.Image")));
+            this._ctlButton_DealChanges.Location = new System.Drawing.Point(440, 480);
+            this._ctlButton_DealChanges.Name = "_ctlButton_DealChanges";
+            this._ctlButton_DealChanges.ShowFocusRectangle = false;
+            this._ctlButton_DealChanges.Size = new System.Drawing.Size(136, 24);
+            this._ctlButton_DealChanges.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_DealChanges.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_DealChanges.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_DealChanges.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_DealChanges.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_DealChanges.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_DealChanges.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_DealChanges.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_DealChanges.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_DealChanges.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_DealChanges.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_DealChanges.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_DealChanges.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_DealChanges.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_DealChanges.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_DealChanges.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_DealChanges.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_DealChanges.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_DealChanges.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_DealChanges.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_DealChanges.TabIndex = 10;
+            this._ctlButton_DealChanges.TabStop = false;
+            this._ctlButton_DealChanges.Text = "Mark as Default";
+            this._ctlButton_DealChanges.UseThemes = false;
+            this._ctlButton_DealChanges.Click += new System.EventHandler(this.miReports_Click);
             // 
             // _ctlButton_Add
             // 
@@ -680,46 +680,46 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlButton_Add.TabStop = false;
             this._ctlButton_Add.Text = "Add New Group";
             this._ctlButton_Add.UseThemes = false;
-            this._ctlButton_Add.Click += new System.EventHandler(this.TheMenuItemNewGroup_Click);
+            this._ctlButton_Add.Click += new System.EventHandler(this.TheMenuItemNewDeal_Click);
             // 
-            // _ctlButton_Remove
+            // _ctlButton_CloseDeal
             // 
-            this._ctlButton_Remove.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this._ctlButton_Remove.Appearance = Janus.Windows.UI.Appearance.Flat;
-            this._ctlButton_Remove.BackColor = System.Drawing.Color.Transparent;
-            this._ctlButton_Remove.FlatBorderColor = System.Drawing.Color.Gray;
-            this._ctlButton_Remove.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlButton_Remove.HighlightActiveButton = false;
-            this._ctlButton_Remove.Image = ((System.Drawing.Image)(resources.GetObject("BtnRemoveResource.Image")));
-            this._ctlButton_Remove.Location = new System.Drawing.Point(152, 480);
-            this._ctlButton_Remove.Name = "_ctlButton_Remove";
-            this._ctlButton_Remove.ShowFocusRectangle = false;
-            this._ctlButton_Remove.Size = new System.Drawing.Size(136, 24);
-            this._ctlButton_Remove.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Remove.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_Remove.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Remove.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Remove.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Remove.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_Remove.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Remove.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Remove.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Remove.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Remove.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Remove.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Remove.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Remove.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Remove.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Remove.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Remove.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Remove.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Remove.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Remove.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Remove.TabIndex = 11;
-            this._ctlButton_Remove.TabStop = false;
-            this._ctlButton_Remove.Text = "Remove Group";
-            this._ctlButton_Remove.UseThemes = false;
-            this._ctlButton_Remove.Click += new System.EventHandler(this.TheMenuItemDeleteGroup_Click);
+            this._ctlButton_CloseDeal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this._ctlButton_CloseDeal.Appearance = Janus.Windows.UI.Appearance.Flat;
+            this._ctlButton_CloseDeal.BackColor = System.Drawing.Color.Transparent;
+            this._ctlButton_CloseDeal.FlatBorderColor = System.Drawing.Color.Gray;
+            this._ctlButton_CloseDeal.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlButton_CloseDeal.HighlightActiveButton = false;
+            this._ctlButton_CloseDeal.Image = ((System.Drawing.Image)(resources.GetObject("BtnRemoveResource.Image")));
+            this._ctlButton_CloseDeal.Location = new System.Drawing.Point(152, 480);
+            this._ctlButton_CloseDeal.Name = "_ctlButton_CloseDeal";
+            this._ctlButton_CloseDeal.ShowFocusRectangle = false;
+            this._ctlButton_CloseDeal.Size = new System.Drawing.Size(136, 24);
+            this._ctlButton_CloseDeal.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_CloseDeal.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_CloseDeal.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_CloseDeal.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_CloseDeal.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_CloseDeal.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_CloseDeal.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_CloseDeal.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_CloseDeal.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_CloseDeal.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_CloseDeal.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_CloseDeal.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_CloseDeal.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_CloseDeal.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_CloseDeal.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_CloseDeal.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_CloseDeal.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_CloseDeal.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_CloseDeal.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_CloseDeal.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_CloseDeal.TabIndex = 11;
+            this._ctlButton_CloseDeal.TabStop = false;
+            this._ctlButton_CloseDeal.Text = "Remove Group";
+            this._ctlButton_CloseDeal.UseThemes = false;
+            this._ctlButton_CloseDeal.Click += new System.EventHandler(this.TheMenuItemCloseDeal_Click);
             // 
             // _ctlRadioButton_RadioButtonOption7
             // 
@@ -791,77 +791,77 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlRadioButton_RadioButtonOption1.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
             this._ctlRadioButton_RadioButtonOption1.CheckedChanged += new System.EventHandler(this.TheRadionButton_CheckedChanged);
             // 
-            // _ctlButton_Help
+            // _ctlButton_ChangeWeighting
             // 
-            this._ctlButton_Help.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this._ctlButton_Help.Appearance = Janus.Windows.UI.Appearance.Flat;
-            this._ctlButton_Help.BackColor = System.Drawing.Color.Transparent;
-            this._ctlButton_Help.FlatBorderColor = System.Drawing.Color.Gray;
-            this._ctlButton_Help.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlButton_Help.HighlightActiveButton = false;
-            this._ctlButton_Help.Image = ((System.Drawing.Image)(resources.GetObject("BtnSearchResource.Image")));
-            this._ctlButton_Help.Location = new System.Drawing.Point(296, 480);
-            this._ctlButton_Help.Name = "_ctlButton_Help";
-            this._ctlButton_Help.ShowFocusRectangle = false;
-            this._ctlButton_Help.Size = new System.Drawing.Size(136, 24);
-            this._ctlButton_Help.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_Help.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_Help.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Help.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Help.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Help.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help.TabIndex = 9;
-            this._ctlButton_Help.TabStop = false;
-            this._ctlButton_Help.Text = "Assign All Group Items";
-            this._ctlButton_Help.UseThemes = false;
-            this._ctlButton_Help.Click += new System.EventHandler(this.miChangeWeighting_Click);
+            this._ctlButton_ChangeWeighting.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this._ctlButton_ChangeWeighting.Appearance = Janus.Windows.UI.Appearance.Flat;
+            this._ctlButton_ChangeWeighting.BackColor = System.Drawing.Color.Transparent;
+            this._ctlButton_ChangeWeighting.FlatBorderColor = System.Drawing.Color.Gray;
+            this._ctlButton_ChangeWeighting.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlButton_ChangeWeighting.HighlightActiveButton = false;
+            this._ctlButton_ChangeWeighting.Image = ((System.Drawing.Image)(resources.GetObject("BtnSearchResource.Image")));
+            this._ctlButton_ChangeWeighting.Location = new System.Drawing.Point(296, 480);
+            this._ctlButton_ChangeWeighting.Name = "_ctlButton_ChangeWeighting";
+            this._ctlButton_ChangeWeighting.ShowFocusRectangle = false;
+            this._ctlButton_ChangeWeighting.Size = new System.Drawing.Size(136, 24);
+            this._ctlButton_ChangeWeighting.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ChangeWeighting.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_ChangeWeighting.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ChangeWeighting.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ChangeWeighting.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ChangeWeighting.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_ChangeWeighting.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ChangeWeighting.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ChangeWeighting.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ChangeWeighting.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_ChangeWeighting.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ChangeWeighting.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ChangeWeighting.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ChangeWeighting.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_ChangeWeighting.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ChangeWeighting.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ChangeWeighting.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ChangeWeighting.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_ChangeWeighting.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ChangeWeighting.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ChangeWeighting.TabIndex = 9;
+            this._ctlButton_ChangeWeighting.TabStop = false;
+            this._ctlButton_ChangeWeighting.Text = "Assign All Group Items";
+            this._ctlButton_ChangeWeighting.UseThemes = false;
+            this._ctlButton_ChangeWeighting.Click += new System.EventHandler(this.miChangeWeighting_Click);
             // 
             // ctlTabPage2
             // 
-            this.ctlTabPage2.Controls.Add(this._ctlLabel_ITM_APP_DATA_LINK);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_FromUsers);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder2);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder3);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder4);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder5);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder6);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder7);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder8);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder9);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder10);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder11);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder12);
-            this.ctlTabPage2.Controls.Add(this._ctlLabel11);
-            this.ctlTabPage2.Controls.Add(this._ctlRadioButton_RadioButtonOption10);
-            this.ctlTabPage2.Controls.Add(this._ctlRadioButton_RadioButtonOption9);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ToSchedules);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_FromUserFieldReferences);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ToFieldReferences);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ChangeFromValue);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ToValue);
-            this.ctlTabPage2.Controls.Add(this._ctlLabel8);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ChangeValue);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_FromValue);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ToInterval);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ToPercentage);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_ToVariance);
-            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_FromReferences);
+            this.ctlTabPage2.Controls.Add(this._pictureBox_HelpIcon2);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Option3Value);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Option3Caption);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row9Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row8Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row7Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row6Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row5Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row4Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row3Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row2Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row1Col3);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_HeaderCol3);
+            this.ctlTabPage2.Controls.Add(this._pictureBox_HelpIcon);
+            this.ctlTabPage2.Controls.Add(this._pictureBox_ChangedIcon);
+            this.ctlTabPage2.Controls.Add(this._ctlLabel_Note);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row9Col2);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row9Col1);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row9Caption);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row8Col2);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row8Col1);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row8Caption);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row7Col2);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row7Col1);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row6Col2);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row6Col1);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row5Col2);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row5Col1);
             this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row4Col2);
-            this.ctlTabPage2.Controls.Add(this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD);
+            this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row4Col1);
             this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row3Col2);
             this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row3Col1);
             this.ctlTabPage2.Controls.Add(this._ctlLabelBlueBorder_Row2Col2);
@@ -904,388 +904,388 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.ctlTabPage2.TabIndex = 1;
             this.ctlTabPage2.Text = "ToDeals Conversion";
             // 
-            // _ctlLabel_ITM_APP_DATA_LINK
+            // _pictureBox_HelpIcon2
             // 
-            this._ctlLabel_ITM_APP_DATA_LINK.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabel_ITM_APP_DATA_LINK.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel_ITM_APP_DATA_LINK.Image = ((System.Drawing.Image)(resources.GetObject("BtnHelpResource.Image")));
-            this._ctlLabel_ITM_APP_DATA_LINK.Location = new System.Drawing.Point(512, 224);
-            this._ctlLabel_ITM_APP_DATA_LINK.Name = "_ctlLabel_ITM_APP_DATA_LINK";
-            this._ctlLabel_ITM_APP_DATA_LINK.Size = new System.Drawing.Size(32, 32);
-            this._ctlLabel_ITM_APP_DATA_LINK.TabIndex = 88;
-            this._ctlLabel_ITM_APP_DATA_LINK.TabStop = false;
+            this._pictureBox_HelpIcon2.BackColor = System.Drawing.Color.Transparent;
+            this._pictureBox_HelpIcon2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._pictureBox_HelpIcon2.Image = ((System.Drawing.Image)(resources.GetObject("BtnHelpResource.Image")));
+            this._pictureBox_HelpIcon2.Location = new System.Drawing.Point(512, 224);
+            this._pictureBox_HelpIcon2.Name = "_pictureBox_HelpIcon2";
+            this._pictureBox_HelpIcon2.Size = new System.Drawing.Size(32, 32);
+            this._pictureBox_HelpIcon2.TabIndex = 88;
+            this._pictureBox_HelpIcon2.TabStop = false;
             // 
-            // _ctlLabelBlueBorder_FromUsers
+            // _ctlLabelBlueBorder_Option3Value
             // 
-            this._ctlLabelBlueBorder_FromUsers.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabelBlueBorder_FromUsers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_FromUsers.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_FromUsers.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_FromUsers.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_FromUsers.Location = new System.Drawing.Point(184, 200);
-            this._ctlLabelBlueBorder_FromUsers.Name = "_ctlLabelBlueBorder_FromUsers";
-            this._ctlLabelBlueBorder_FromUsers.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_FromUsers.TabIndex = 87;
-            this._ctlLabelBlueBorder_FromUsers.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_FromUsers.Click += new System.EventHandler(this.TheComponent_Click);
+            this._ctlLabelBlueBorder_Option3Value.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabelBlueBorder_Option3Value.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Option3Value.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Option3Value.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Option3Value.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Option3Value.Location = new System.Drawing.Point(184, 200);
+            this._ctlLabelBlueBorder_Option3Value.Name = "_ctlLabelBlueBorder_Option3Value";
+            this._ctlLabelBlueBorder_Option3Value.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Option3Value.TabIndex = 87;
+            this._ctlLabelBlueBorder_Option3Value.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Option3Value.Click += new System.EventHandler(this.ShowOpenDeals_Click);
             // 
-            // _ctlLabelBlueBorder2
+            // _ctlLabelBlueBorder_Option3Caption
             // 
-            this._ctlLabelBlueBorder2.BackColor = System.Drawing.Color.LightGray;
-            this._ctlLabelBlueBorder2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder2.ForeColor = System.Drawing.Color.Black;
-            this._ctlLabelBlueBorder2.Location = new System.Drawing.Point(24, 200);
-            this._ctlLabelBlueBorder2.Name = "_ctlLabelBlueBorder2";
-            this._ctlLabelBlueBorder2.Size = new System.Drawing.Size(152, 21);
-            this._ctlLabelBlueBorder2.TabIndex = 86;
-            this._ctlLabelBlueBorder2.Text = "From User Group:";
-            this._ctlLabelBlueBorder2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabelBlueBorder_Option3Caption.BackColor = System.Drawing.Color.LightGray;
+            this._ctlLabelBlueBorder_Option3Caption.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Option3Caption.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Option3Caption.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Option3Caption.ForeColor = System.Drawing.Color.Black;
+            this._ctlLabelBlueBorder_Option3Caption.Location = new System.Drawing.Point(24, 200);
+            this._ctlLabelBlueBorder_Option3Caption.Name = "_ctlLabelBlueBorder_Option3Caption";
+            this._ctlLabelBlueBorder_Option3Caption.Size = new System.Drawing.Size(152, 21);
+            this._ctlLabelBlueBorder_Option3Caption.TabIndex = 86;
+            this._ctlLabelBlueBorder_Option3Caption.Text = "From User Group:";
+            this._ctlLabelBlueBorder_Option3Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // _ctlLabelBlueBorder3
+            // _ctlLabelBlueBorder_Row9Col3
             // 
-            this._ctlLabelBlueBorder3.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder3.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder3.Location = new System.Drawing.Point(408, 480);
-            this._ctlLabelBlueBorder3.Name = "_ctlLabelBlueBorder3";
-            this._ctlLabelBlueBorder3.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder3.TabIndex = 85;
-            this._ctlLabelBlueBorder3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder3.Click += new System.EventHandler(this.TheComponent_Click_101);
+            this._ctlLabelBlueBorder_Row9Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row9Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row9Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row9Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row9Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row9Col3.Location = new System.Drawing.Point(408, 480);
+            this._ctlLabelBlueBorder_Row9Col3.Name = "_ctlLabelBlueBorder_Row9Col3";
+            this._ctlLabelBlueBorder_Row9Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row9Col3.TabIndex = 85;
+            this._ctlLabelBlueBorder_Row9Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row9Col3.Click += new System.EventHandler(this.ShowOpenScenario9Deals_Click);
             // 
-            // _ctlLabelBlueBorder4
+            // _ctlLabelBlueBorder_Row8Col3
             // 
-            this._ctlLabelBlueBorder4.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder4.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder4.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder4.Location = new System.Drawing.Point(408, 456);
-            this._ctlLabelBlueBorder4.Name = "_ctlLabelBlueBorder4";
-            this._ctlLabelBlueBorder4.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder4.TabIndex = 84;
-            this._ctlLabelBlueBorder4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder4.Click += new System.EventHandler(this.TheComponent_Click_100);
+            this._ctlLabelBlueBorder_Row8Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row8Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row8Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row8Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row8Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row8Col3.Location = new System.Drawing.Point(408, 456);
+            this._ctlLabelBlueBorder_Row8Col3.Name = "_ctlLabelBlueBorder_Row8Col3";
+            this._ctlLabelBlueBorder_Row8Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row8Col3.TabIndex = 84;
+            this._ctlLabelBlueBorder_Row8Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row8Col3.Click += new System.EventHandler(this.ShowOpenScenario8Deals_Click);
             // 
-            // _ctlLabelBlueBorder5
+            // _ctlLabelBlueBorder_Row7Col3
             // 
-            this._ctlLabelBlueBorder5.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder5.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder5.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder5.Location = new System.Drawing.Point(408, 432);
-            this._ctlLabelBlueBorder5.Name = "_ctlLabelBlueBorder5";
-            this._ctlLabelBlueBorder5.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder5.TabIndex = 83;
-            this._ctlLabelBlueBorder5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder5.Click += new System.EventHandler(this.TheComponent_Click_99);
+            this._ctlLabelBlueBorder_Row7Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row7Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row7Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row7Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row7Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row7Col3.Location = new System.Drawing.Point(408, 432);
+            this._ctlLabelBlueBorder_Row7Col3.Name = "_ctlLabelBlueBorder_Row7Col3";
+            this._ctlLabelBlueBorder_Row7Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row7Col3.TabIndex = 83;
+            this._ctlLabelBlueBorder_Row7Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row7Col3.Click += new System.EventHandler(this.ShowOpenScenario7Deals_Click);
             // 
-            // _ctlLabelBlueBorder6
+            // _ctlLabelBlueBorder_Row6Col3
             // 
-            this._ctlLabelBlueBorder6.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder6.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder6.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder6.Location = new System.Drawing.Point(408, 408);
-            this._ctlLabelBlueBorder6.Name = "_ctlLabelBlueBorder6";
-            this._ctlLabelBlueBorder6.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder6.TabIndex = 82;
-            this._ctlLabelBlueBorder6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder6.Click += new System.EventHandler(this.TheComponent_Click_98);
+            this._ctlLabelBlueBorder_Row6Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row6Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row6Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row6Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row6Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row6Col3.Location = new System.Drawing.Point(408, 408);
+            this._ctlLabelBlueBorder_Row6Col3.Name = "_ctlLabelBlueBorder_Row6Col3";
+            this._ctlLabelBlueBorder_Row6Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row6Col3.TabIndex = 82;
+            this._ctlLabelBlueBorder_Row6Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row6Col3.Click += new System.EventHandler(this.ShowOpenScenario6Deals_Click);
             // 
-            // _ctlLabelBlueBorder7
+            // _ctlLabelBlueBorder_Row5Col3
             // 
-            this._ctlLabelBlueBorder7.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder7.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder7.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder7.Location = new System.Drawing.Point(408, 384);
-            this._ctlLabelBlueBorder7.Name = "_ctlLabelBlueBorder7";
-            this._ctlLabelBlueBorder7.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder7.TabIndex = 81;
-            this._ctlLabelBlueBorder7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder7.Click += new System.EventHandler(this.TheComponent_Click_97);
+            this._ctlLabelBlueBorder_Row5Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row5Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row5Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row5Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row5Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row5Col3.Location = new System.Drawing.Point(408, 384);
+            this._ctlLabelBlueBorder_Row5Col3.Name = "_ctlLabelBlueBorder_Row5Col3";
+            this._ctlLabelBlueBorder_Row5Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row5Col3.TabIndex = 81;
+            this._ctlLabelBlueBorder_Row5Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row5Col3.Click += new System.EventHandler(this.ShowOpenScenario5Deals_Click);
             // 
-            // _ctlLabelBlueBorder8
+            // _ctlLabelBlueBorder_Row4Col3
             // 
-            this._ctlLabelBlueBorder8.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder8.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder8.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder8.Location = new System.Drawing.Point(408, 360);
-            this._ctlLabelBlueBorder8.Name = "_ctlLabelBlueBorder8";
-            this._ctlLabelBlueBorder8.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder8.TabIndex = 80;
-            this._ctlLabelBlueBorder8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder8.Click += new System.EventHandler(this.TheComponent_Click_96);
+            this._ctlLabelBlueBorder_Row4Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row4Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row4Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row4Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row4Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row4Col3.Location = new System.Drawing.Point(408, 360);
+            this._ctlLabelBlueBorder_Row4Col3.Name = "_ctlLabelBlueBorder_Row4Col3";
+            this._ctlLabelBlueBorder_Row4Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row4Col3.TabIndex = 80;
+            this._ctlLabelBlueBorder_Row4Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row4Col3.Click += new System.EventHandler(this.ShowOpenScenario4Deals_Click);
             // 
-            // _ctlLabelBlueBorder9
+            // _ctlLabelBlueBorder_Row3Col3
             // 
-            this._ctlLabelBlueBorder9.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder9.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder9.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder9.Location = new System.Drawing.Point(408, 336);
-            this._ctlLabelBlueBorder9.Name = "_ctlLabelBlueBorder9";
-            this._ctlLabelBlueBorder9.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder9.TabIndex = 79;
-            this._ctlLabelBlueBorder9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder9.Click += new System.EventHandler(this.TheComponent_Click_95);
+            this._ctlLabelBlueBorder_Row3Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row3Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row3Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row3Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row3Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row3Col3.Location = new System.Drawing.Point(408, 336);
+            this._ctlLabelBlueBorder_Row3Col3.Name = "_ctlLabelBlueBorder_Row3Col3";
+            this._ctlLabelBlueBorder_Row3Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row3Col3.TabIndex = 79;
+            this._ctlLabelBlueBorder_Row3Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row3Col3.Click += new System.EventHandler(this.ShowOpenScenario3Deals_Click);
             // 
-            // _ctlLabelBlueBorder10
+            // _ctlLabelBlueBorder_Row2Col3
             // 
-            this._ctlLabelBlueBorder10.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder10.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder10.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder10.Location = new System.Drawing.Point(408, 312);
-            this._ctlLabelBlueBorder10.Name = "_ctlLabelBlueBorder10";
-            this._ctlLabelBlueBorder10.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder10.TabIndex = 78;
-            this._ctlLabelBlueBorder10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder10.Click += new System.EventHandler(this.TheComponent_Click_94);
+            this._ctlLabelBlueBorder_Row2Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row2Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row2Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row2Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row2Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row2Col3.Location = new System.Drawing.Point(408, 312);
+            this._ctlLabelBlueBorder_Row2Col3.Name = "_ctlLabelBlueBorder_Row2Col3";
+            this._ctlLabelBlueBorder_Row2Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row2Col3.TabIndex = 78;
+            this._ctlLabelBlueBorder_Row2Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row2Col3.Click += new System.EventHandler(this.ShowOpenScenario2Deals_Click);
             // 
-            // _ctlLabelBlueBorder11
+            // _ctlLabelBlueBorder_Row1Col3
             // 
-            this._ctlLabelBlueBorder11.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder11.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder11.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder11.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder11.Location = new System.Drawing.Point(408, 288);
-            this._ctlLabelBlueBorder11.Name = "_ctlLabelBlueBorder11";
-            this._ctlLabelBlueBorder11.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder11.TabIndex = 77;
-            this._ctlLabelBlueBorder11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder11.Click += new System.EventHandler(this.TheComponent_Click_93);
+            this._ctlLabelBlueBorder_Row1Col3.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row1Col3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row1Col3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row1Col3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row1Col3.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row1Col3.Location = new System.Drawing.Point(408, 288);
+            this._ctlLabelBlueBorder_Row1Col3.Name = "_ctlLabelBlueBorder_Row1Col3";
+            this._ctlLabelBlueBorder_Row1Col3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row1Col3.TabIndex = 77;
+            this._ctlLabelBlueBorder_Row1Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row1Col3.Click += new System.EventHandler(this.ShowOpenScenario1Deals_Click);
             // 
-            // _ctlLabelBlueBorder12
+            // _ctlLabelBlueBorder_HeaderCol3
             // 
-            this._ctlLabelBlueBorder12.BackColor = System.Drawing.Color.LightGray;
-            this._ctlLabelBlueBorder12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder12.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder12.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder12.ForeColor = System.Drawing.Color.Black;
-            this._ctlLabelBlueBorder12.Location = new System.Drawing.Point(408, 264);
-            this._ctlLabelBlueBorder12.Name = "_ctlLabelBlueBorder12";
-            this._ctlLabelBlueBorder12.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder12.TabIndex = 76;
-            this._ctlLabelBlueBorder12.Text = "Change By Interval:";
-            this._ctlLabelBlueBorder12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_HeaderCol3.BackColor = System.Drawing.Color.LightGray;
+            this._ctlLabelBlueBorder_HeaderCol3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_HeaderCol3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_HeaderCol3.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_HeaderCol3.ForeColor = System.Drawing.Color.Black;
+            this._ctlLabelBlueBorder_HeaderCol3.Location = new System.Drawing.Point(408, 264);
+            this._ctlLabelBlueBorder_HeaderCol3.Name = "_ctlLabelBlueBorder_HeaderCol3";
+            this._ctlLabelBlueBorder_HeaderCol3.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_HeaderCol3.TabIndex = 76;
+            this._ctlLabelBlueBorder_HeaderCol3.Text = "Change By Interval:";
+            this._ctlLabelBlueBorder_HeaderCol3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // _ctlLabel11
+            // _pictureBox_HelpIcon
             // 
-            this._ctlLabel11.BackColor = System.Drawing.Color.Transparent;
-            this._ctlLabel11.Image = ((System.Drawing.Image)(resources.GetObject("BtnHelpResource.Image1")));
-            this._ctlLabel11.Location = new System.Drawing.Point(408, 168);
-            this._ctlLabel11.Name = "_ctlLabel11";
-            this._ctlLabel11.Size = new System.Drawing.Size(32, 32);
-            this._ctlLabel11.TabIndex = 52;
-            this._ctlLabel11.TabStop = false;
+            this._pictureBox_HelpIcon.BackColor = System.Drawing.Color.Transparent;
+            this._pictureBox_HelpIcon.Image = ((System.Drawing.Image)(resources.GetObject("BtnHelpResource.Image1")));
+            this._pictureBox_HelpIcon.Location = new System.Drawing.Point(408, 168);
+            this._pictureBox_HelpIcon.Name = "_pictureBox_HelpIcon";
+            this._pictureBox_HelpIcon.Size = new System.Drawing.Size(32, 32);
+            this._pictureBox_HelpIcon.TabIndex = 52;
+            this._pictureBox_HelpIcon.TabStop = false;
             // 
-            // _ctlRadioButton_RadioButtonOption10
+            // _pictureBox_ChangedIcon
             // 
-            this._ctlRadioButton_RadioButtonOption10.BackColor = System.Drawing.Color.Transparent;
-            this._ctlRadioButton_RadioButtonOption10.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlRadioButton_RadioButtonOption10.Image = ((System.Drawing.Image)(resources.GetObject("BtnChangedResource.Image")));
-            this._ctlRadioButton_RadioButtonOption10.Location = new System.Drawing.Point(512, 120);
-            this._ctlRadioButton_RadioButtonOption10.Name = "_ctlRadioButton_RadioButtonOption10";
-            this._ctlRadioButton_RadioButtonOption10.Size = new System.Drawing.Size(32, 32);
-            this._ctlRadioButton_RadioButtonOption10.TabIndex = 51;
-            this._ctlRadioButton_RadioButtonOption10.TabStop = false;
+            this._pictureBox_ChangedIcon.BackColor = System.Drawing.Color.Transparent;
+            this._pictureBox_ChangedIcon.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._pictureBox_ChangedIcon.Image = ((System.Drawing.Image)(resources.GetObject("BtnChangedResource.Image")));
+            this._pictureBox_ChangedIcon.Location = new System.Drawing.Point(512, 120);
+            this._pictureBox_ChangedIcon.Name = "_pictureBox_ChangedIcon";
+            this._pictureBox_ChangedIcon.Size = new System.Drawing.Size(32, 32);
+            this._pictureBox_ChangedIcon.TabIndex = 51;
+            this._pictureBox_ChangedIcon.TabStop = false;
             // 
-            // _ctlRadioButton_RadioButtonOption9
+            // _ctlLabel_Note
             // 
-            this._ctlRadioButton_RadioButtonOption9.BackColor = System.Drawing.Color.Transparent;
-            this._ctlRadioButton_RadioButtonOption9.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlRadioButton_RadioButtonOption9.ForeColor = System.Drawing.Color.Blue;
-            this._ctlRadioButton_RadioButtonOption9.Location = new System.Drawing.Point(456, 160);
-            this._ctlRadioButton_RadioButtonOption9.Name = "_ctlRadioButton_RadioButtonOption9";
-            this._ctlRadioButton_RadioButtonOption9.Size = new System.Drawing.Size(152, 56);
-            this._ctlRadioButton_RadioButtonOption9.TabIndex = 50;
-            this._ctlRadioButton_RadioButtonOption9.Text = "* Assignments that are linked to tasks, milestones, or deliverables at the selecte" +
+            this._ctlLabel_Note.BackColor = System.Drawing.Color.Transparent;
+            this._ctlLabel_Note.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabel_Note.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabel_Note.Location = new System.Drawing.Point(456, 160);
+            this._ctlLabel_Note.Name = "_ctlLabel_Note";
+            this._ctlLabel_Note.Size = new System.Drawing.Size(152, 56);
+            this._ctlLabel_Note.TabIndex = 50;
+            this._ctlLabel_Note.Text = "* Assignments that are linked to tasks, milestones, or deliverables at the selecte" +
                 "d level will be converted into Resource deals.\r\n";
-            this._ctlRadioButton_RadioButtonOption9.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this._ctlLabel_Note.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // _ctlLabelBlueBorder_ToSchedules
+            // _ctlLabelBlueBorder_Row9Col2
             // 
-            this._ctlLabelBlueBorder_ToSchedules.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_ToSchedules.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ToSchedules.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ToSchedules.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ToSchedules.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ToSchedules.Location = new System.Drawing.Point(296, 480);
-            this._ctlLabelBlueBorder_ToSchedules.Name = "_ctlLabelBlueBorder_ToSchedules";
-            this._ctlLabelBlueBorder_ToSchedules.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ToSchedules.TabIndex = 49;
-            this._ctlLabelBlueBorder_ToSchedules.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_ToSchedules.Click += new System.EventHandler(this.TheComponent_Click_101);
+            this._ctlLabelBlueBorder_Row9Col2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row9Col2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row9Col2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row9Col2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row9Col2.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row9Col2.Location = new System.Drawing.Point(296, 480);
+            this._ctlLabelBlueBorder_Row9Col2.Name = "_ctlLabelBlueBorder_Row9Col2";
+            this._ctlLabelBlueBorder_Row9Col2.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row9Col2.TabIndex = 49;
+            this._ctlLabelBlueBorder_Row9Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row9Col2.Click += new System.EventHandler(this.ShowOpenScenario9Deals_Click);
             // 
-            // _ctlLabelBlueBorder_FromUserFieldReferences
+            // _ctlLabelBlueBorder_Row9Col1
             // 
-            this._ctlLabelBlueBorder_FromUserFieldReferences.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_FromUserFieldReferences.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_FromUserFieldReferences.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_FromUserFieldReferences.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_FromUserFieldReferences.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_FromUserFieldReferences.Location = new System.Drawing.Point(184, 480);
-            this._ctlLabelBlueBorder_FromUserFieldReferences.Name = "_ctlLabelBlueBorder_FromUserFieldReferences";
-            this._ctlLabelBlueBorder_FromUserFieldReferences.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_FromUserFieldReferences.TabIndex = 48;
-            this._ctlLabelBlueBorder_FromUserFieldReferences.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_FromUserFieldReferences.Click += new System.EventHandler(this.TheComponent_Click_101);
+            this._ctlLabelBlueBorder_Row9Col1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row9Col1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row9Col1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row9Col1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row9Col1.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row9Col1.Location = new System.Drawing.Point(184, 480);
+            this._ctlLabelBlueBorder_Row9Col1.Name = "_ctlLabelBlueBorder_Row9Col1";
+            this._ctlLabelBlueBorder_Row9Col1.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row9Col1.TabIndex = 48;
+            this._ctlLabelBlueBorder_Row9Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row9Col1.Click += new System.EventHandler(this.ShowOpenScenario9Deals_Click);
             // 
-            // _ctlLabelBlueBorder_ToFieldReferences
+            // _ctlLabelBlueBorder_Row9Caption
             // 
-            this._ctlLabelBlueBorder_ToFieldReferences.BackColor = System.Drawing.Color.LightGray;
-            this._ctlLabelBlueBorder_ToFieldReferences.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ToFieldReferences.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ToFieldReferences.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ToFieldReferences.ForeColor = System.Drawing.Color.Black;
-            this._ctlLabelBlueBorder_ToFieldReferences.Location = new System.Drawing.Point(24, 480);
-            this._ctlLabelBlueBorder_ToFieldReferences.Name = "_ctlLabelBlueBorder_ToFieldReferences";
-            this._ctlLabelBlueBorder_ToFieldReferences.Size = new System.Drawing.Size(152, 21);
-            this._ctlLabelBlueBorder_ToFieldReferences.TabIndex = 47;
-            this._ctlLabelBlueBorder_ToFieldReferences.Text = "To Field References:";
-            this._ctlLabelBlueBorder_ToFieldReferences.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_ToFieldReferences.Click += new System.EventHandler(this.TheComponent_Click_101);
+            this._ctlLabelBlueBorder_Row9Caption.BackColor = System.Drawing.Color.LightGray;
+            this._ctlLabelBlueBorder_Row9Caption.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row9Caption.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row9Caption.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row9Caption.ForeColor = System.Drawing.Color.Black;
+            this._ctlLabelBlueBorder_Row9Caption.Location = new System.Drawing.Point(24, 480);
+            this._ctlLabelBlueBorder_Row9Caption.Name = "_ctlLabelBlueBorder_Row9Caption";
+            this._ctlLabelBlueBorder_Row9Caption.Size = new System.Drawing.Size(152, 21);
+            this._ctlLabelBlueBorder_Row9Caption.TabIndex = 47;
+            this._ctlLabelBlueBorder_Row9Caption.Text = "To Field References:";
+            this._ctlLabelBlueBorder_Row9Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabelBlueBorder_Row9Caption.Click += new System.EventHandler(this.ShowOpenScenario9Deals_Click);
             // 
-            // _ctlLabelBlueBorder_ChangeFromValue
+            // _ctlLabelBlueBorder_Row8Col2
             // 
-            this._ctlLabelBlueBorder_ChangeFromValue.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_ChangeFromValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ChangeFromValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ChangeFromValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ChangeFromValue.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ChangeFromValue.Location = new System.Drawing.Point(296, 456);
-            this._ctlLabelBlueBorder_ChangeFromValue.Name = "_ctlLabelBlueBorder_ChangeFromValue";
-            this._ctlLabelBlueBorder_ChangeFromValue.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ChangeFromValue.TabIndex = 46;
-            this._ctlLabelBlueBorder_ChangeFromValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_ChangeFromValue.Click += new System.EventHandler(this.TheComponent_Click_100);
+            this._ctlLabelBlueBorder_Row8Col2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row8Col2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row8Col2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row8Col2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row8Col2.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row8Col2.Location = new System.Drawing.Point(296, 456);
+            this._ctlLabelBlueBorder_Row8Col2.Name = "_ctlLabelBlueBorder_Row8Col2";
+            this._ctlLabelBlueBorder_Row8Col2.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row8Col2.TabIndex = 46;
+            this._ctlLabelBlueBorder_Row8Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row8Col2.Click += new System.EventHandler(this.ShowOpenScenario8Deals_Click);
             // 
-            // _ctlLabelBlueBorder_ToValue
+            // _ctlLabelBlueBorder_Row8Col1
             // 
-            this._ctlLabelBlueBorder_ToValue.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_ToValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ToValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ToValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ToValue.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ToValue.Location = new System.Drawing.Point(184, 456);
-            this._ctlLabelBlueBorder_ToValue.Name = "_ctlLabelBlueBorder_ToValue";
-            this._ctlLabelBlueBorder_ToValue.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ToValue.TabIndex = 45;
-            this._ctlLabelBlueBorder_ToValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_ToValue.Click += new System.EventHandler(this.TheComponent_Click_100);
+            this._ctlLabelBlueBorder_Row8Col1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row8Col1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row8Col1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row8Col1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row8Col1.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row8Col1.Location = new System.Drawing.Point(184, 456);
+            this._ctlLabelBlueBorder_Row8Col1.Name = "_ctlLabelBlueBorder_Row8Col1";
+            this._ctlLabelBlueBorder_Row8Col1.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row8Col1.TabIndex = 45;
+            this._ctlLabelBlueBorder_Row8Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row8Col1.Click += new System.EventHandler(this.ShowOpenScenario8Deals_Click);
             // 
-            // _ctlLabel8
+            // _ctlLabelBlueBorder_Row8Caption
             // 
-            this._ctlLabel8.BackColor = System.Drawing.Color.LightGray;
-            this._ctlLabel8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabel8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabel8.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel8.ForeColor = System.Drawing.Color.Black;
-            this._ctlLabel8.Location = new System.Drawing.Point(24, 456);
-            this._ctlLabel8.Name = "_ctlLabel8";
-            this._ctlLabel8.Size = new System.Drawing.Size(152, 21);
-            this._ctlLabel8.TabIndex = 44;
-            this._ctlLabel8.Text = "Change Value From:";
-            this._ctlLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabel8.Click += new System.EventHandler(this.TheComponent_Click_100);
+            this._ctlLabelBlueBorder_Row8Caption.BackColor = System.Drawing.Color.LightGray;
+            this._ctlLabelBlueBorder_Row8Caption.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row8Caption.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row8Caption.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row8Caption.ForeColor = System.Drawing.Color.Black;
+            this._ctlLabelBlueBorder_Row8Caption.Location = new System.Drawing.Point(24, 456);
+            this._ctlLabelBlueBorder_Row8Caption.Name = "_ctlLabelBlueBorder_Row8Caption";
+            this._ctlLabelBlueBorder_Row8Caption.Size = new System.Drawing.Size(152, 21);
+            this._ctlLabelBlueBorder_Row8Caption.TabIndex = 44;
+            this._ctlLabelBlueBorder_Row8Caption.Text = "Change Value From:";
+            this._ctlLabelBlueBorder_Row8Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this._ctlLabelBlueBorder_Row8Caption.Click += new System.EventHandler(this.ShowOpenScenario8Deals_Click);
             // 
-            // _ctlLabelBlueBorder_ChangeValue
+            // _ctlLabelBlueBorder_Row7Col2
             // 
-            this._ctlLabelBlueBorder_ChangeValue.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_ChangeValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ChangeValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ChangeValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ChangeValue.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ChangeValue.Location = new System.Drawing.Point(296, 432);
-            this._ctlLabelBlueBorder_ChangeValue.Name = "_ctlLabelBlueBorder_ChangeValue";
-            this._ctlLabelBlueBorder_ChangeValue.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ChangeValue.TabIndex = 43;
-            this._ctlLabelBlueBorder_ChangeValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_ChangeValue.Click += new System.EventHandler(this.TheComponent_Click_99);
+            this._ctlLabelBlueBorder_Row7Col2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row7Col2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row7Col2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row7Col2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row7Col2.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row7Col2.Location = new System.Drawing.Point(296, 432);
+            this._ctlLabelBlueBorder_Row7Col2.Name = "_ctlLabelBlueBorder_Row7Col2";
+            this._ctlLabelBlueBorder_Row7Col2.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row7Col2.TabIndex = 43;
+            this._ctlLabelBlueBorder_Row7Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row7Col2.Click += new System.EventHandler(this.ShowOpenScenario7Deals_Click);
             // 
-            // _ctlLabelBlueBorder_FromValue
+            // _ctlLabelBlueBorder_Row7Col1
             // 
-            this._ctlLabelBlueBorder_FromValue.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_FromValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_FromValue.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_FromValue.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_FromValue.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_FromValue.Location = new System.Drawing.Point(184, 432);
-            this._ctlLabelBlueBorder_FromValue.Name = "_ctlLabelBlueBorder_FromValue";
-            this._ctlLabelBlueBorder_FromValue.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_FromValue.TabIndex = 42;
-            this._ctlLabelBlueBorder_FromValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_FromValue.Click += new System.EventHandler(this.TheComponent_Click_99);
+            this._ctlLabelBlueBorder_Row7Col1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row7Col1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row7Col1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row7Col1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row7Col1.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row7Col1.Location = new System.Drawing.Point(184, 432);
+            this._ctlLabelBlueBorder_Row7Col1.Name = "_ctlLabelBlueBorder_Row7Col1";
+            this._ctlLabelBlueBorder_Row7Col1.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row7Col1.TabIndex = 42;
+            this._ctlLabelBlueBorder_Row7Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row7Col1.Click += new System.EventHandler(this.ShowOpenScenario7Deals_Click);
             // 
-            // _ctlLabelBlueBorder_ToInterval
+            // _ctlLabelBlueBorder_Row6Col2
             // 
-            this._ctlLabelBlueBorder_ToInterval.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_ToInterval.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ToInterval.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ToInterval.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ToInterval.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ToInterval.Location = new System.Drawing.Point(296, 408);
-            this._ctlLabelBlueBorder_ToInterval.Name = "_ctlLabelBlueBorder_ToInterval";
-            this._ctlLabelBlueBorder_ToInterval.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ToInterval.TabIndex = 41;
-            this._ctlLabelBlueBorder_ToInterval.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_ToInterval.Click += new System.EventHandler(this.TheComponent_Click_98);
+            this._ctlLabelBlueBorder_Row6Col2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row6Col2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row6Col2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row6Col2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row6Col2.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row6Col2.Location = new System.Drawing.Point(296, 408);
+            this._ctlLabelBlueBorder_Row6Col2.Name = "_ctlLabelBlueBorder_Row6Col2";
+            this._ctlLabelBlueBorder_Row6Col2.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row6Col2.TabIndex = 41;
+            this._ctlLabelBlueBorder_Row6Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row6Col2.Click += new System.EventHandler(this.ShowOpenScenario6Deals_Click);
             // 
-            // _ctlLabelBlueBorder_ToPercentage
+            // _ctlLabelBlueBorder_Row6Col1
             // 
-            this._ctlLabelBlueBorder_ToPercentage.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_ToPercentage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ToPercentage.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ToPercentage.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ToPercentage.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ToPercentage.Location = new System.Drawing.Point(184, 408);
-            this._ctlLabelBlueBorder_ToPercentage.Name = "_ctlLabelBlueBorder_ToPercentage";
-            this._ctlLabelBlueBorder_ToPercentage.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ToPercentage.TabIndex = 40;
-            this._ctlLabelBlueBorder_ToPercentage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_ToPercentage.Click += new System.EventHandler(this.TheComponent_Click_98);
+            this._ctlLabelBlueBorder_Row6Col1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row6Col1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row6Col1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row6Col1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row6Col1.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row6Col1.Location = new System.Drawing.Point(184, 408);
+            this._ctlLabelBlueBorder_Row6Col1.Name = "_ctlLabelBlueBorder_Row6Col1";
+            this._ctlLabelBlueBorder_Row6Col1.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row6Col1.TabIndex = 40;
+            this._ctlLabelBlueBorder_Row6Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row6Col1.Click += new System.EventHandler(this.ShowOpenScenario6Deals_Click);
             // 
-            // _ctlLabelBlueBorder_ToVariance
+            // _ctlLabelBlueBorder_Row5Col2
             // 
-            this._ctlLabelBlueBorder_ToVariance.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_ToVariance.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_ToVariance.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_ToVariance.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_ToVariance.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_ToVariance.Location = new System.Drawing.Point(296, 384);
-            this._ctlLabelBlueBorder_ToVariance.Name = "_ctlLabelBlueBorder_ToVariance";
-            this._ctlLabelBlueBorder_ToVariance.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_ToVariance.TabIndex = 39;
-            this._ctlLabelBlueBorder_ToVariance.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_ToVariance.Click += new System.EventHandler(this.TheComponent_Click_97);
+            this._ctlLabelBlueBorder_Row5Col2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row5Col2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row5Col2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row5Col2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row5Col2.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row5Col2.Location = new System.Drawing.Point(296, 384);
+            this._ctlLabelBlueBorder_Row5Col2.Name = "_ctlLabelBlueBorder_Row5Col2";
+            this._ctlLabelBlueBorder_Row5Col2.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row5Col2.TabIndex = 39;
+            this._ctlLabelBlueBorder_Row5Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row5Col2.Click += new System.EventHandler(this.ShowOpenScenario5Deals_Click);
             // 
-            // _ctlLabelBlueBorder_FromReferences
+            // _ctlLabelBlueBorder_Row5Col1
             // 
-            this._ctlLabelBlueBorder_FromReferences.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabelBlueBorder_FromReferences.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabelBlueBorder_FromReferences.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabelBlueBorder_FromReferences.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabelBlueBorder_FromReferences.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabelBlueBorder_FromReferences.Location = new System.Drawing.Point(184, 384);
-            this._ctlLabelBlueBorder_FromReferences.Name = "_ctlLabelBlueBorder_FromReferences";
-            this._ctlLabelBlueBorder_FromReferences.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabelBlueBorder_FromReferences.TabIndex = 38;
-            this._ctlLabelBlueBorder_FromReferences.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_FromReferences.Click += new System.EventHandler(this.TheComponent_Click_97);
+            this._ctlLabelBlueBorder_Row5Col1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row5Col1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row5Col1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row5Col1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row5Col1.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row5Col1.Location = new System.Drawing.Point(184, 384);
+            this._ctlLabelBlueBorder_Row5Col1.Name = "_ctlLabelBlueBorder_Row5Col1";
+            this._ctlLabelBlueBorder_Row5Col1.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row5Col1.TabIndex = 38;
+            this._ctlLabelBlueBorder_Row5Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row5Col1.Click += new System.EventHandler(this.ShowOpenScenario5Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row4Col2
             // 
@@ -1299,21 +1299,21 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row4Col2.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Row4Col2.TabIndex = 37;
             this._ctlLabelBlueBorder_Row4Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Row4Col2.Click += new System.EventHandler(this.TheComponent_Click_96);
+            this._ctlLabelBlueBorder_Row4Col2.Click += new System.EventHandler(this.ShowOpenScenario4Deals_Click);
             // 
-            // _ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD
+            // _ctlLabelBlueBorder_Row4Col1
             // 
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.ForeColor = System.Drawing.Color.Blue;
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.Location = new System.Drawing.Point(184, 360);
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.Name = "_ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD";
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.Size = new System.Drawing.Size(104, 21);
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.TabIndex = 36;
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD.Click += new System.EventHandler(this.TheComponent_Click_96);
+            this._ctlLabelBlueBorder_Row4Col1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlLabelBlueBorder_Row4Col1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._ctlLabelBlueBorder_Row4Col1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._ctlLabelBlueBorder_Row4Col1.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlLabelBlueBorder_Row4Col1.ForeColor = System.Drawing.Color.Blue;
+            this._ctlLabelBlueBorder_Row4Col1.Location = new System.Drawing.Point(184, 360);
+            this._ctlLabelBlueBorder_Row4Col1.Name = "_ctlLabelBlueBorder_Row4Col1";
+            this._ctlLabelBlueBorder_Row4Col1.Size = new System.Drawing.Size(104, 21);
+            this._ctlLabelBlueBorder_Row4Col1.TabIndex = 36;
+            this._ctlLabelBlueBorder_Row4Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this._ctlLabelBlueBorder_Row4Col1.Click += new System.EventHandler(this.ShowOpenScenario4Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row3Col2
             // 
@@ -1327,7 +1327,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row3Col2.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Row3Col2.TabIndex = 35;
             this._ctlLabelBlueBorder_Row3Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Row3Col2.Click += new System.EventHandler(this.TheComponent_Click_95);
+            this._ctlLabelBlueBorder_Row3Col2.Click += new System.EventHandler(this.ShowOpenScenario3Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row3Col1
             // 
@@ -1341,7 +1341,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row3Col1.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Row3Col1.TabIndex = 34;
             this._ctlLabelBlueBorder_Row3Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Row3Col1.Click += new System.EventHandler(this.TheComponent_Click_95);
+            this._ctlLabelBlueBorder_Row3Col1.Click += new System.EventHandler(this.ShowOpenScenario3Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row2Col2
             // 
@@ -1355,7 +1355,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row2Col2.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Row2Col2.TabIndex = 33;
             this._ctlLabelBlueBorder_Row2Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Row2Col2.Click += new System.EventHandler(this.TheComponent_Click_94);
+            this._ctlLabelBlueBorder_Row2Col2.Click += new System.EventHandler(this.ShowOpenScenario2Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row2Col1
             // 
@@ -1369,7 +1369,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row2Col1.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Row2Col1.TabIndex = 32;
             this._ctlLabelBlueBorder_Row2Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Row2Col1.Click += new System.EventHandler(this.TheComponent_Click_94);
+            this._ctlLabelBlueBorder_Row2Col1.Click += new System.EventHandler(this.ShowOpenScenario2Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row1Col2
             // 
@@ -1383,7 +1383,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row1Col2.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Row1Col2.TabIndex = 31;
             this._ctlLabelBlueBorder_Row1Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Row1Col2.Click += new System.EventHandler(this.TheComponent_Click_93);
+            this._ctlLabelBlueBorder_Row1Col2.Click += new System.EventHandler(this.ShowOpenScenario1Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row1Col1
             // 
@@ -1397,7 +1397,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row1Col1.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Row1Col1.TabIndex = 30;
             this._ctlLabelBlueBorder_Row1Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Row1Col1.Click += new System.EventHandler(this.TheComponent_Click_93);
+            this._ctlLabelBlueBorder_Row1Col1.Click += new System.EventHandler(this.ShowOpenScenario1Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row7Caption
             // 
@@ -1412,7 +1412,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row7Caption.TabIndex = 29;
             this._ctlLabelBlueBorder_Row7Caption.Text = "Row 7:";
             this._ctlLabelBlueBorder_Row7Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Row7Caption.Click += new System.EventHandler(this.TheComponent_Click_99);
+            this._ctlLabelBlueBorder_Row7Caption.Click += new System.EventHandler(this.ShowOpenScenario7Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row6Caption
             // 
@@ -1427,7 +1427,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row6Caption.TabIndex = 28;
             this._ctlLabelBlueBorder_Row6Caption.Text = "Row 6:";
             this._ctlLabelBlueBorder_Row6Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Row6Caption.Click += new System.EventHandler(this.TheComponent_Click_98);
+            this._ctlLabelBlueBorder_Row6Caption.Click += new System.EventHandler(this.ShowOpenScenario6Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row5Caption
             // 
@@ -1442,7 +1442,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row5Caption.TabIndex = 27;
             this._ctlLabelBlueBorder_Row5Caption.Text = "Row 5:";
             this._ctlLabelBlueBorder_Row5Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Row5Caption.Click += new System.EventHandler(this.TheComponent_Click_97);
+            this._ctlLabelBlueBorder_Row5Caption.Click += new System.EventHandler(this.ShowOpenScenario5Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row4Caption
             // 
@@ -1457,7 +1457,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row4Caption.TabIndex = 26;
             this._ctlLabelBlueBorder_Row4Caption.Text = "Row 4:";
             this._ctlLabelBlueBorder_Row4Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Row4Caption.Click += new System.EventHandler(this.TheComponent_Click_96);
+            this._ctlLabelBlueBorder_Row4Caption.Click += new System.EventHandler(this.ShowOpenScenario4Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row3Caption
             // 
@@ -1472,7 +1472,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row3Caption.TabIndex = 25;
             this._ctlLabelBlueBorder_Row3Caption.Text = "Row 3:";
             this._ctlLabelBlueBorder_Row3Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Row3Caption.Click += new System.EventHandler(this.TheComponent_Click_95);
+            this._ctlLabelBlueBorder_Row3Caption.Click += new System.EventHandler(this.ShowOpenScenario3Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row2Caption
             // 
@@ -1487,7 +1487,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row2Caption.TabIndex = 24;
             this._ctlLabelBlueBorder_Row2Caption.Text = "Row 2:";
             this._ctlLabelBlueBorder_Row2Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Row2Caption.Click += new System.EventHandler(this.TheComponent_Click_94);
+            this._ctlLabelBlueBorder_Row2Caption.Click += new System.EventHandler(this.ShowOpenScenario2Deals_Click);
             // 
             // _ctlLabelBlueBorder_Row1Caption
             // 
@@ -1502,7 +1502,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Row1Caption.TabIndex = 23;
             this._ctlLabelBlueBorder_Row1Caption.Text = "Row 1:";
             this._ctlLabelBlueBorder_Row1Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Row1Caption.Click += new System.EventHandler(this.TheComponent_Click_93);
+            this._ctlLabelBlueBorder_Row1Caption.Click += new System.EventHandler(this.ShowOpenScenario1Deals_Click);
             // 
             // _ctlLabelBlueBorder_HeaderCol2
             // 
@@ -1555,7 +1555,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Option2Value.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Option2Value.TabIndex = 4;
             this._ctlLabelBlueBorder_Option2Value.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Option2Value.Click += new System.EventHandler(this.TheComponent_Click);
+            this._ctlLabelBlueBorder_Option2Value.Click += new System.EventHandler(this.ShowOpenDeals_Click);
             // 
             // _ctlLabelBlueBorder_Option1Value
             // 
@@ -1569,7 +1569,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Option1Value.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_Option1Value.TabIndex = 2;
             this._ctlLabelBlueBorder_Option1Value.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_Option1Value.Click += new System.EventHandler(this.TheComponent_Click);
+            this._ctlLabelBlueBorder_Option1Value.Click += new System.EventHandler(this.ShowOpenDeals_Click);
             // 
             // _ctlLabelBlueBorder_Option2Caption
             // 
@@ -1584,7 +1584,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Option2Caption.TabIndex = 3;
             this._ctlLabelBlueBorder_Option2Caption.Text = "Caption B";
             this._ctlLabelBlueBorder_Option2Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Option2Caption.Click += new System.EventHandler(this.TheComponent_Click);
+            this._ctlLabelBlueBorder_Option2Caption.Click += new System.EventHandler(this.ShowOpenDeals_Click);
             // 
             // _ctlLabelBlueBorder_Option1Caption
             // 
@@ -1599,7 +1599,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_Option1Caption.TabIndex = 1;
             this._ctlLabelBlueBorder_Option1Caption.Text = "Caption A";
             this._ctlLabelBlueBorder_Option1Caption.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._ctlLabelBlueBorder_Option1Caption.Click += new System.EventHandler(this.TheComponent_Click);
+            this._ctlLabelBlueBorder_Option1Caption.Click += new System.EventHandler(this.ShowOpenDeals_Click);
             // 
             // _ctlLabel_Section2
             // 
@@ -1624,7 +1624,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow2Col4.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow2Col4.TabIndex = 19;
             this._ctlLabelBlueBorder_TopRow2Col4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow2Col4.Click += new System.EventHandler(this.TheComponent_Click_92);
+            this._ctlLabelBlueBorder_TopRow2Col4.Click += new System.EventHandler(this.ShowQualifiedDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow1Col4
             // 
@@ -1638,7 +1638,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow1Col4.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow1Col4.TabIndex = 14;
             this._ctlLabelBlueBorder_TopRow1Col4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow1Col4.Click += new System.EventHandler(this.TheComponent_Click_92);
+            this._ctlLabelBlueBorder_TopRow1Col4.Click += new System.EventHandler(this.ShowQualifiedDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow2Col3
             // 
@@ -1652,7 +1652,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow2Col3.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow2Col3.TabIndex = 18;
             this._ctlLabelBlueBorder_TopRow2Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow2Col3.Click += new System.EventHandler(this.TheComponent_Click_91);
+            this._ctlLabelBlueBorder_TopRow2Col3.Click += new System.EventHandler(this.ShowLostODeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow1Col3
             // 
@@ -1666,7 +1666,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow1Col3.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow1Col3.TabIndex = 13;
             this._ctlLabelBlueBorder_TopRow1Col3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow1Col3.Click += new System.EventHandler(this.TheComponent_Click_91);
+            this._ctlLabelBlueBorder_TopRow1Col3.Click += new System.EventHandler(this.ShowLostODeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow2Col2
             // 
@@ -1680,7 +1680,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow2Col2.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow2Col2.TabIndex = 17;
             this._ctlLabelBlueBorder_TopRow2Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow2Col2.Click += new System.EventHandler(this.TheComponent_Click_90);
+            this._ctlLabelBlueBorder_TopRow2Col2.Click += new System.EventHandler(this.ShowLostCDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow1Col2
             // 
@@ -1694,7 +1694,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow1Col2.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow1Col2.TabIndex = 12;
             this._ctlLabelBlueBorder_TopRow1Col2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow1Col2.Click += new System.EventHandler(this.TheComponent_Click_90);
+            this._ctlLabelBlueBorder_TopRow1Col2.Click += new System.EventHandler(this.ShowLostCDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow2Col1
             // 
@@ -1708,7 +1708,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow2Col1.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow2Col1.TabIndex = 16;
             this._ctlLabelBlueBorder_TopRow2Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow2Col1.Click += new System.EventHandler(this.TheComponent_Click_89);
+            this._ctlLabelBlueBorder_TopRow2Col1.Click += new System.EventHandler(this.ShowWonDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow1Col1
             // 
@@ -1722,7 +1722,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopRow1Col1.Size = new System.Drawing.Size(104, 21);
             this._ctlLabelBlueBorder_TopRow1Col1.TabIndex = 11;
             this._ctlLabelBlueBorder_TopRow1Col1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopRow1Col1.Click += new System.EventHandler(this.TheComponent_Click_89);
+            this._ctlLabelBlueBorder_TopRow1Col1.Click += new System.EventHandler(this.ShowWonDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopHeaderCol4
             // 
@@ -1737,7 +1737,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopHeaderCol4.TabIndex = 9;
             this._ctlLabelBlueBorder_TopHeaderCol4.Text = "Edit Changes";
             this._ctlLabelBlueBorder_TopHeaderCol4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopHeaderCol4.Click += new System.EventHandler(this.TheComponent_Click_92);
+            this._ctlLabelBlueBorder_TopHeaderCol4.Click += new System.EventHandler(this.ShowQualifiedDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopHeaderCol3
             // 
@@ -1752,7 +1752,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopHeaderCol3.TabIndex = 8;
             this._ctlLabelBlueBorder_TopHeaderCol3.Text = "New Changes";
             this._ctlLabelBlueBorder_TopHeaderCol3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopHeaderCol3.Click += new System.EventHandler(this.TheComponent_Click_91);
+            this._ctlLabelBlueBorder_TopHeaderCol3.Click += new System.EventHandler(this.ShowLostODeals_Click);
             // 
             // _ctlLabelBlueBorder_TopHeaderCol2
             // 
@@ -1767,7 +1767,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopHeaderCol2.TabIndex = 7;
             this._ctlLabelBlueBorder_TopHeaderCol2.Text = "Caption C";
             this._ctlLabelBlueBorder_TopHeaderCol2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopHeaderCol2.Click += new System.EventHandler(this.TheComponent_Click_90);
+            this._ctlLabelBlueBorder_TopHeaderCol2.Click += new System.EventHandler(this.ShowLostCDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopHeaderCol1
             // 
@@ -1782,7 +1782,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabelBlueBorder_TopHeaderCol1.TabIndex = 6;
             this._ctlLabelBlueBorder_TopHeaderCol1.Text = "Use Default";
             this._ctlLabelBlueBorder_TopHeaderCol1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this._ctlLabelBlueBorder_TopHeaderCol1.Click += new System.EventHandler(this.TheComponent_Click_89);
+            this._ctlLabelBlueBorder_TopHeaderCol1.Click += new System.EventHandler(this.ShowWonDeals_Click);
             // 
             // _ctlLabelBlueBorder_TopRow2Caption
             // 
@@ -1823,44 +1823,44 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this._ctlLabel_Section1.Text = "Section 1";
             this._ctlLabel_Section1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // _ctlButton_Help2
+            // _ctlButton_PipelineReport
             // 
-            this._ctlButton_Help2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this._ctlButton_Help2.Appearance = Janus.Windows.UI.Appearance.Flat;
-            this._ctlButton_Help2.BackColor = System.Drawing.Color.Transparent;
-            this._ctlButton_Help2.FlatBorderColor = System.Drawing.Color.Gray;
-            this._ctlButton_Help2.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlButton_Help2.HighlightActiveButton = false;
-            this._ctlButton_Help2.Image = ((System.Drawing.Image)(resources.GetObject("BtnCollapseResource.Image1")));
-            this._ctlButton_Help2.Location = new System.Drawing.Point(8, 584);
-            this._ctlButton_Help2.Name = "_ctlButton_Help2";
-            this._ctlButton_Help2.ShowFocusRectangle = false;
-            this._ctlButton_Help2.Size = new System.Drawing.Size(88, 24);
-            this._ctlButton_Help2.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help2.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_Help2.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help2.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help2.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help2.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_Help2.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help2.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help2.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help2.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Help2.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help2.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help2.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help2.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Help2.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help2.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help2.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_Help2.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_Help2.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_Help2.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_Help2.TabIndex = 3;
-            this._ctlButton_Help2.TabStop = false;
-            this._ctlButton_Help2.Text = "Help";
-            this._ctlButton_Help2.UseThemes = false;
-            this._ctlButton_Help2.Click += new System.EventHandler(this.miPipeline_Click);
+            this._ctlButton_PipelineReport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this._ctlButton_PipelineReport.Appearance = Janus.Windows.UI.Appearance.Flat;
+            this._ctlButton_PipelineReport.BackColor = System.Drawing.Color.Transparent;
+            this._ctlButton_PipelineReport.FlatBorderColor = System.Drawing.Color.Gray;
+            this._ctlButton_PipelineReport.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlButton_PipelineReport.HighlightActiveButton = false;
+            this._ctlButton_PipelineReport.Image = ((System.Drawing.Image)(resources.GetObject("BtnCollapseResource.Image1")));
+            this._ctlButton_PipelineReport.Location = new System.Drawing.Point(8, 584);
+            this._ctlButton_PipelineReport.Name = "_ctlButton_PipelineReport";
+            this._ctlButton_PipelineReport.ShowFocusRectangle = false;
+            this._ctlButton_PipelineReport.Size = new System.Drawing.Size(88, 24);
+            this._ctlButton_PipelineReport.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_PipelineReport.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_PipelineReport.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_PipelineReport.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_PipelineReport.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_PipelineReport.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_PipelineReport.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_PipelineReport.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_PipelineReport.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_PipelineReport.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_PipelineReport.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_PipelineReport.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_PipelineReport.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_PipelineReport.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_PipelineReport.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_PipelineReport.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_PipelineReport.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_PipelineReport.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_PipelineReport.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_PipelineReport.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_PipelineReport.TabIndex = 3;
+            this._ctlButton_PipelineReport.TabStop = false;
+            this._ctlButton_PipelineReport.Text = "Help";
+            this._ctlButton_PipelineReport.UseThemes = false;
+            this._ctlButton_PipelineReport.Click += new System.EventHandler(this.miPipeline_Click);
             // 
             // _ctlLabel_Date
             // 
@@ -1896,53 +1896,53 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.TheDatePicker.VisualStyle = Janus.Windows.CalendarCombo.VisualStyle.Office2003;
             this.TheDatePicker.ValueChanged += new System.EventHandler(this.ctlDatePicker_ValueChanged);
             // 
-            // _ctlButton_ExportToExcel_GroupItemList
+            // _ctlButton_ExportToExcel
             // 
-            this._ctlButton_ExportToExcel_GroupItemList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this._ctlButton_ExportToExcel_GroupItemList.Appearance = Janus.Windows.UI.Appearance.Flat;
-            this._ctlButton_ExportToExcel_GroupItemList.BackColor = System.Drawing.Color.Transparent;
-            this._ctlButton_ExportToExcel_GroupItemList.FlatBorderColor = System.Drawing.Color.Gray;
-            this._ctlButton_ExportToExcel_GroupItemList.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this._ctlButton_ExportToExcel_GroupItemList.HighlightActiveButton = false;
-            this._ctlButton_ExportToExcel_GroupItemList.Image = ((System.Drawing.Image)(resources.GetObject("BtnExportResource.Image")));
-            this._ctlButton_ExportToExcel_GroupItemList.Location = new System.Drawing.Point(232, 584);
-            this._ctlButton_ExportToExcel_GroupItemList.Name = "_ctlButton_ExportToExcel_GroupItemList";
-            this._ctlButton_ExportToExcel_GroupItemList.ShowFocusRectangle = false;
-            this._ctlButton_ExportToExcel_GroupItemList.Size = new System.Drawing.Size(160, 24);
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this._ctlButton_ExportToExcel_GroupItemList.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this._ctlButton_ExportToExcel_GroupItemList.TabIndex = 12;
-            this._ctlButton_ExportToExcel_GroupItemList.TabStop = false;
-            this._ctlButton_ExportToExcel_GroupItemList.Text = "Export Group To Excel";
-            this._ctlButton_ExportToExcel_GroupItemList.UseThemes = false;
-            this._ctlButton_ExportToExcel_GroupItemList.Click += new System.EventHandler(this.miExport_Click);
+            this._ctlButton_ExportToExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this._ctlButton_ExportToExcel.Appearance = Janus.Windows.UI.Appearance.Flat;
+            this._ctlButton_ExportToExcel.BackColor = System.Drawing.Color.Transparent;
+            this._ctlButton_ExportToExcel.FlatBorderColor = System.Drawing.Color.Gray;
+            this._ctlButton_ExportToExcel.Font = new System.Drawing.Font(resources.GetString("fontResource.FontFamily"), ((System.Single)(8.25F)), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this._ctlButton_ExportToExcel.HighlightActiveButton = false;
+            this._ctlButton_ExportToExcel.Image = ((System.Drawing.Image)(resources.GetObject("BtnExportResource.Image")));
+            this._ctlButton_ExportToExcel.Location = new System.Drawing.Point(232, 584);
+            this._ctlButton_ExportToExcel.Name = "_ctlButton_ExportToExcel";
+            this._ctlButton_ExportToExcel.ShowFocusRectangle = false;
+            this._ctlButton_ExportToExcel.Size = new System.Drawing.Size(160, 24);
+            this._ctlButton_ExportToExcel.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ExportToExcel.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_ExportToExcel.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ExportToExcel.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ExportToExcel.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ExportToExcel.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this._ctlButton_ExportToExcel.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ExportToExcel.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ExportToExcel.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ExportToExcel.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_ExportToExcel.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ExportToExcel.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ExportToExcel.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ExportToExcel.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_ExportToExcel.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ExportToExcel.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ExportToExcel.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this._ctlButton_ExportToExcel.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this._ctlButton_ExportToExcel.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this._ctlButton_ExportToExcel.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this._ctlButton_ExportToExcel.TabIndex = 12;
+            this._ctlButton_ExportToExcel.TabStop = false;
+            this._ctlButton_ExportToExcel.Text = "Export Group To Excel";
+            this._ctlButton_ExportToExcel.UseThemes = false;
+            this._ctlButton_ExportToExcel.Click += new System.EventHandler(this.miExport_Click);
             // 
             // frmDeal_List
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
             this.ClientSize = new System.Drawing.Size(728, 614);
-            this.Controls.Add(this._ctlButton_ExportToExcel_GroupItemList);
+            this.Controls.Add(this._ctlButton_ExportToExcel);
             this.Controls.Add(this._ctlLabel_Date);
             this.Controls.Add(this.TheDatePicker);
-            this.Controls.Add(this._ctlButton_Help2);
+            this.Controls.Add(this._ctlButton_PipelineReport);
             this.Controls.Add(this._ctlTab);
             this.Controls.Add(this._ctlButton_Process);
             this.MinimumSize = new System.Drawing.Size(736, 648);
@@ -1952,7 +1952,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             ((System.ComponentModel.ISupportInitialize)(this._ctlTab)).EndInit();
             this._ctlTab.ResumeLayout(false);
             this.ctlTabPage1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.ft)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_DealList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this._ctlGroupBox1)).EndInit();
             this._ctlGroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this._ctlGrid_GroupItemList)).EndInit();

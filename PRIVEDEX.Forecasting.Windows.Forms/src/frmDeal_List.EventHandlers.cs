@@ -1,10 +1,10 @@
 /*
- * Lists deals in a grid held by ft, which is rebuilt to match the checked filter option and
+ * Lists deals in a grid held by _ctlGrid_DealList, which is rebuilt to match the checked filter option and
  * refreshed by timers, menu items and filter changes, and lets a user reweight one deal.
- * Reweighting reads the selected row from ft and asks for a new weighting in a dialog. It then
+ * Reweighting reads the selected row from _ctlGrid_DealList and asks for a new weighting in a dialog. It then
  * recomputes the weighted sale, cost and profit, saves the deal, starts region and business
  * refreshes on new threads and reloads the list. Filter controls all call CTLRefreshFilter, while
- * layout changes go through ctlButton_Click, which clears ft's columns before adding the set for
+ * layout changes go through TheRadionButton_CheckedChanged, which clears _ctlGrid_DealList's columns before adding the set for
  * whichever options are checked. Two helpers sum sale or weighted sale values over a collection of
  * deals.
  */
@@ -26,7 +26,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 	public partial class frmDeal_List : ctlBaseForm, PRIVEDEX.Forecasting.Windows.Forms.IDealList
 	{
 		/// <summary>
-		/// Acts only when ft reports a record row and the deal's DealStateID is 100; otherwise it
+		/// Acts only when _ctlGrid_DealList reports a record row and the deal's DealStateID is 100; otherwise it
 		/// returns without showing a dialog. The weighting and weighted values are written onto the
 		/// entity before MGRUpdate runs, so they stay on that entity even if the save throws.
 		/// </summary>
@@ -34,12 +34,12 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			try
 			{
-				if (ft.CTLIsRecordRow)
+				if (_ctlGrid_DealList.CTLIsRecordRow)
 				{
-					// Called before ft.CTLRow is read; CTLHighlightReturnRow is called on ft after
+					// Called before _ctlGrid_DealList.CTLRow is read; CTLHighlightReturnRow is called on _ctlGrid_DealList after
 					// the list reloads below.
-					ft.CTLSetReturnRowID();
-					DealEntity dealEntity = (DealEntity)ft.CTLRow;
+					_ctlGrid_DealList.CTLSetReturnRowID();
+					DealEntity dealEntity = (DealEntity)_ctlGrid_DealList.CTLRow;
 					if (dealEntity.DealStateID == 100)
 					{
 						// Only active weightings are offered, sorted by WeightingID ascending.
@@ -81,11 +81,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 									UpdateRegionsThread.Start();
 									System.Threading.Thread UpdateBusinessesThread = new System.Threading.Thread(CTLRefreshBusiness);
 									UpdateBusinessesThread.Start();
-									// gq is set before the list reload, the same order that
+									// _dealRecordsChangedFlag is set before the list reload, the same order that
 									// miRefreshBusinesses_Click uses.
-									gq = StringDecoder.DecodeString("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
+									_dealRecordsChangedFlag = StringDecoder.DecodeString("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
 									CTLRefreshDealList();
-									ft.CTLHighlightReturnRow();
+									_ctlGrid_DealList.CTLHighlightReturnRow();
 								}
 							}
 							catch (System.Exception exception)
@@ -125,7 +125,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		}
 
 		/// <summary>
-		/// Same pass as CTLGetDealGridCountTotal but over WeightedSaleValue; deals weighted at 2500
+		/// Same pass as GetTotal but over WeightedSaleValue; deals weighted at 2500
 		/// and 500 give 3000.
 		/// </summary>
 		double GetTotalCloseValue(EntityCollection DealGrid)
@@ -143,7 +143,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		private void frmDeal_List_Load(object sender, System.EventArgs e)
 		{
-			// Columns on fu are added once, at load. CTLAddSortKey(5, ...) counts from the ID
+			// Columns on _ctlGrid_GroupItemList are added once, at load. CTLAddSortKey(5, ...) counts from the ID
 			// column at 0, so it refers to the fifth column added after the ID column.
 			_ctlGrid_GroupItemList.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓢᒉᒲᓝᓎᓖᓜᑦ"));
 			_ctlGrid_GroupItemList.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᓈᒷᓊᓖᓎᑦ"), 200, true);
@@ -154,11 +154,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			_ctlGrid_GroupItemList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒶᓊᓛᓐᓒᓗᑦ"), StringDecoder.DecodeString("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), 80, true,StringDecoder.DecodeString("ᓙᑦ"));
 			_ctlGrid_GroupItemList.CTLAddSortKey(5, false);
 
-			// Initial selections are set only after fu's columns exist.
+			// Initial selections are set only after _ctlGrid_GroupItemList's columns exist.
 			_ctlTab.SelectedIndex = 1;
-			_ctlCombo_ITM_APP.SelectedValue = 1;
+			_ctlCombo_OpenScenario.SelectedValue = 1;
 			_ctlRadioButton_RadioButtonOption1.Checked = true;
-			// es starts one month before the current time.
+			// TheDatePicker starts one month before the current time.
 			TheDatePicker.Value = System.DateTime.Now.AddMonths(-1);
 
 		}
@@ -167,7 +167,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		{
 			// CTLSetReturnRowID also runs on every row format event, not only before a
 			// reweighting.
-			ft.CTLSetReturnRowID();
+			_ctlGrid_DealList.CTLSetReturnRowID();
 
 		}
 
@@ -197,90 +197,90 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		}
 
 		/// <summary>
-		/// Rebuilds ft's columns on every click. ez is enabled only while ex is checked, and fr and
-		/// fz are visible only while ds or ex is checked. The checked options then choose the
+		/// Rebuilds _ctlGrid_DealList's columns on every click. _ctlCombo_OpenScenario is enabled only while _ctlRadioButton_OpenScenario is checked, and _ctlButton_CloseDeal and
+		/// _ctlButton_ChangeWeighting are visible only while _ctlRadioButton_RadioButtonOption1 or _ctlRadioButton_OpenScenario is checked. The checked options then choose the
 		/// column set, and the list is reloaded.
 		/// </summary>
 		private void TheRadionButton_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (ex.Checked)
+			if (_ctlRadioButton_OpenScenario.Checked)
 			{
-				_ctlCombo_ITM_APP.Enabled = true;
+				_ctlCombo_OpenScenario.Enabled = true;
 			}
 			else
 			{
-				_ctlCombo_ITM_APP.Enabled = false;
+				_ctlCombo_OpenScenario.Enabled = false;
 			}
-			if (_ctlRadioButton_RadioButtonOption1.Checked | ex.Checked)
+			if (_ctlRadioButton_RadioButtonOption1.Checked | _ctlRadioButton_OpenScenario.Checked)
 			{
-				_ctlButton_Remove.Visible = true;
-				_ctlButton_Help.Visible = true;
+				_ctlButton_CloseDeal.Visible = true;
+				_ctlButton_ChangeWeighting.Visible = true;
 			}
 			else
 			{
-				_ctlButton_Remove.Visible = false;
-				_ctlButton_Help.Visible = false;
+				_ctlButton_CloseDeal.Visible = false;
+				_ctlButton_ChangeWeighting.Visible = false;
 			}
 
 			// Clearing must come first, because each block below adds its own ID column and group
 			// totals.
-			ft.RootTable.Columns.Clear();
+			_ctlGrid_DealList.RootTable.Columns.Clear();
 		
-			if (_ctlRadioButton_RadioButtonOption1.Checked | ex.Checked)
+			if (_ctlRadioButton_RadioButtonOption1.Checked | _ctlRadioButton_OpenScenario.Checked)
 			{
-				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 90, true);
-				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
-				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+				_ctlGrid_DealList.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				_ctlGrid_DealList.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᑦ"), StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓒᓗᓐᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 90, true);
+				_ctlGrid_DealList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+				_ctlGrid_DealList.CTLAddNumberColumn(StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
 				// Group total indexes count from the ID column at 0. The ID, month and four text
 				// columns take 0 to 5, so indexes 6 and 7 are the two number columns.
-				ft.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
-				ft.CTLAddGroupHeaderTotal(7, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				_ctlGrid_DealList.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				_ctlGrid_DealList.CTLAddGroupHeaderTotal(7, StringDecoder.DecodeString("ᓀᓎᓒᓐᓑᓝᓎᓍᒉᒿᓊᓕᓞᓎᒣᑦ"));
 			}
 
 			if (_ctlRadioButton_RadioButtonOption3.Checked)
 			{
-				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+				_ctlGrid_DealList.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				_ctlGrid_DealList.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
 				// Only two text columns follow the month column here, so the single number column
 				// sits at index 4.
-				ft.CTLAddGroupHeaderTotal(4, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				_ctlGrid_DealList.CTLAddGroupHeaderTotal(4, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
 
 			}
 
 			if (_ctlRadioButton_RadioButtonOption5.Checked)
 			{
-				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓎᓝᓒᓝᓘᓛᑦ"), StringDecoder.DecodeString("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
-				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+				_ctlGrid_DealList.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				_ctlGrid_DealList.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓎᓝᓒᓝᓘᓛᑦ"), StringDecoder.DecodeString("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
 				// The ID, month and four text columns again place the number column at index 6.
-				ft.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				_ctlGrid_DealList.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
 			
 			}
 
-			// eo and en share one layout, which differs from the ep layout only in the field bound
+			// _ctlRadioButton_RadioButtonOption6 and _ctlRadioButton_RadioButtonOption7 share one layout, which differs from the _ctlRadioButton_RadioButtonOption5 layout only in the field bound
 			// to the sixth column.
 			if (_ctlRadioButton_RadioButtonOption6.Checked | _ctlRadioButton_RadioButtonOption7.Checked)
 			{
-				ft.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
-				ft.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
-				ft.CTLAddTextColumn(StringDecoder.DecodeString("ᒻᓎᓊᓜᓘᓗᑦ"), StringDecoder.DecodeString("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
-				ft.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
-				ft.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
+				_ctlGrid_DealList.CTLAddIDColumn(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"), false,StringDecoder.DecodeString("ᒸᓙᓙᓘᓛᓝᓞᓗᓒᓝᓒᓎᓜᑦ"));
+				_ctlGrid_DealList.CTLAddMonthColumn(StringDecoder.DecodeString("ᒶᓘᓗᓝᓑᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒶᓘᓗᓝᓑᑦ"), 80, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒹᓛᓘᓓᓎᓌᓝᒉᒷᓊᓖᓎᒘᒬᓘᓍᓎᑦ"), StringDecoder.DecodeString("ᒷᓊᓖᓎᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᑦ"), StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᓈᒭᓒᓜᓙᓕᓊᓢᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᑦ"), StringDecoder.DecodeString("ᒼᓝᓊᓐᓎᓈᒷᓊᓖᓎᑦ"), 90, true);
+				_ctlGrid_DealList.CTLAddTextColumn(StringDecoder.DecodeString("ᒻᓎᓊᓜᓘᓗᑦ"), StringDecoder.DecodeString("ᒵᓘᓜᓝᒷᓘᓝᓎᑦ"), 150, true);
+				_ctlGrid_DealList.CTLAddNumberColumn(StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᑦ"), StringDecoder.DecodeString("ᒭᓎᓊᓕᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), 110, true, StringDecoder.DecodeString("ᒌᒕᒌᒌᒙᑦ"));
+				_ctlGrid_DealList.CTLAddGroupHeaderTotal(6, StringDecoder.DecodeString("ᒽᓘᓝᓊᓕᒉᒿᓊᓕᓞᓎᒣᑦ"));
 			
 			}
 			CTLRefreshDealList();
@@ -301,7 +301,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		/// <summary>
 		/// Radio changes, the date picker and the value control only call CTLRefreshFilter; column
-		/// layouts change only in ctlButton_Click.
+		/// layouts change only in TheRadionButton_CheckedChanged.
 		/// </summary>
 		private void ctlRadio_CheckedChanged(object sender, System.EventArgs e)
 		{
@@ -313,7 +313,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			CTLShowSummary();
 		}
 
-		private void ctlcContractValue_ValueChanged(object sender, System.EventArgs e)
+		private void _ctlCombo_OpenScenario_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			CTLRefreshFilter();
 		}
@@ -324,102 +324,102 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		}
 
 		/// <summary>
-		/// Each title link checks one option and sets dn to index 0, whereas load sets dn to index
+		/// Each title link checks one option and sets _ctlTab to index 0, whereas load sets _ctlTab to index
 		/// 1.
 		/// </summary>
-		private void TheComponent_Click(object sender, System.EventArgs e)
+		private void ShowOpenDeals_Click(object sender, System.EventArgs e)
 		{
 			_ctlRadioButton_RadioButtonOption1.Checked = true;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_89(object sender, System.EventArgs e)
+		private void ShowWonDeals_Click(object sender, System.EventArgs e)
 		{
 			_ctlRadioButton_RadioButtonOption3.Checked = true;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_90(object sender, System.EventArgs e)
+		private void ShowLostCDeals_Click(object sender, System.EventArgs e)
 		{
 			_ctlRadioButton_RadioButtonOption5.Checked = true;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_91(object sender, System.EventArgs e)
+		private void ShowLostODeals_Click(object sender, System.EventArgs e)
 		{
 			_ctlRadioButton_RadioButtonOption6.Checked = true;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_92(object sender, System.EventArgs e)
+		private void ShowQualifiedDeals_Click(object sender, System.EventArgs e)
 		{
 			_ctlRadioButton_RadioButtonOption7.Checked = true;
 			_ctlTab.SelectedIndex = 0;
 		}
 
 		/// <summary>
-		/// All the llTitle5 links check ex and differ only in the value given to ez, from 1 to 9.
+		/// All the section 3 row links check _ctlRadioButton_OpenScenario and differ only in the value given to _ctlCombo_OpenScenario, from 1 to 9.
 		/// </summary>
-		private void TheComponent_Click_93(object sender, System.EventArgs e)
+		private void ShowOpenScenario1Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 1;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 1;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_94(object sender, System.EventArgs e)
+		private void ShowOpenScenario2Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 2;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 2;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_95(object sender, System.EventArgs e)
+		private void ShowOpenScenario3Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 3;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 3;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_96(object sender, System.EventArgs e)
+		private void ShowOpenScenario4Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 4;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 4;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_97(object sender, System.EventArgs e)
+		private void ShowOpenScenario5Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 5;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 5;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_98(object sender, System.EventArgs e)
+		private void ShowOpenScenario6Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 6;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 6;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_99(object sender, System.EventArgs e)
+		private void ShowOpenScenario7Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 7;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 7;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_100(object sender, System.EventArgs e)
+		private void ShowOpenScenario8Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 8;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 8;
 			_ctlTab.SelectedIndex = 0;
 		}
 
-		private void TheComponent_Click_101(object sender, System.EventArgs e)
+		private void ShowOpenScenario9Deals_Click(object sender, System.EventArgs e)
 		{
-			ex.Checked = true;
-			_ctlCombo_ITM_APP.SelectedValue = 9;
+			_ctlRadioButton_OpenScenario.Checked = true;
+			_ctlCombo_OpenScenario.SelectedValue = 9;
 			_ctlTab.SelectedIndex = 0;
 		}
 
@@ -429,7 +429,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 		}
 
 		/// <summary>
-		/// The list is reloaded only when ds is not checked, but the business refresh always starts
+		/// The list is reloaded only when _ctlRadioButton_RadioButtonOption1 is not checked, but the business refresh always starts
 		/// on a new thread.
 		/// </summary>
 		private void ctlGrid_UpdatingRecord(object sender, System.EventArgs e)
@@ -469,27 +469,27 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		#endregion
 
-		private void TheDataSetListGroups_CTLOnRowChanged(object sender, System.EventArgs e)
+		private void _ctlGrid_DealList_CTLOnRowChanged(object sender, System.EventArgs e)
 		{
 			DealCarriageSearch();
 		}
 
-		private void TheMenuItemNewGroup_Click(object sender, System.EventArgs e)
+		private void TheMenuItemNewDeal_Click(object sender, System.EventArgs e)
 		{
 			AddForm();
 		}
 
-		private void TheMenuItemDeleteGroup_Click(object sender, System.EventArgs e)
+		private void TheMenuItemCloseDeal_Click(object sender, System.EventArgs e)
 		{
 			CloseDealForm();
 		}
 
-		private void TheMenuItemDeleteGroupItems_Click(object sender, System.EventArgs e)
+		private void TheMenuItemChangeStage_Click(object sender, System.EventArgs e)
 		{
 			CloseDealItemsForm();
 		}
 
-		private void CopyCellContents(object sender, System.EventArgs e)
+		private void TheMenuItemChangeDate_Click(object sender, System.EventArgs e)
 		{
 			CloseDealItemsDateForm();
 		}
@@ -519,7 +519,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		void CTLRefreshAll()
 		{
-			gq = "REFRESHSEARCH";
+			_dealRecordsChangedFlag = "REFRESHSEARCH";
 			CTLRefreshFilter();
 		}
 
@@ -562,11 +562,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 			if (dialog.ShowDialog() == DialogResult.OK)
 			{
 				System.Text.StringBuilder text = new System.Text.StringBuilder();
-				for (int row = -1; row < ft.CTLRecordRowCount; row++)
+				for (int row = -1; row < _ctlGrid_DealList.CTLRecordRowCount; row++)
 				{
-					for (int column = 0; column < ft.RootTable.Columns.Count; column++)
+					for (int column = 0; column < _ctlGrid_DealList.RootTable.Columns.Count; column++)
 					{
-						object value = row < 0 ? ft.CTLGetColumnCaption(column) : ft.CTLCellValue(row, column);
+						object value = row < 0 ? _ctlGrid_DealList.CTLGetColumnCaption(column) : _ctlGrid_DealList.CTLCellValue(row, column);
 						text.Append(column == 0 ? "\"" : ",\"").Append(Convert.ToString(value).Replace("\"", "\"\"")).Append("\"");
 					}
 					text.AppendLine();
@@ -578,9 +578,9 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
 		private void miRefreshBusinesses_Click(object sender, EventArgs e)
 		{
-			// Sets gq, refreshes the grids on the UI thread, then runs the business refresh on a
+			// Sets _dealRecordsChangedFlag, refreshes the grids on the UI thread, then runs the business refresh on a
 			// new thread so the click returns without waiting for it.
-			gq = StringDecoder.DecodeString("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
+			_dealRecordsChangedFlag = StringDecoder.DecodeString("ᒯᒸᒻᒬᒮᒉᒻᒮᒯᒻᒮᒼᒱᑦ");
 			CTLRefreshGrids();
 			System.Threading.Thread UpdateSummaryThread = new System.Threading.Thread(CTLRefreshBusiness);
 			UpdateSummaryThread.Start();

@@ -28,52 +28,52 @@ namespace PRIVEDEX.Forecasting.Windows.Forms {
 		private UITabPage ctlTabPage1;
 		private UITabPage ctlTabPage2;
 		private ctlButton _ctlButton_Process;
-		private ctlRadioButton ex;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ModifiedDate;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ModifiedBy;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_CreatedDate;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_CreatedBy;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_FromUsers;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder2;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder3;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder4;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder5;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder6;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder7;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder8;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder9;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder10;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder11;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder12;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ToSchedules;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_FromUserFieldReferences;
-		private ctlButton _ctlButton_AssignDefaultGroup;
+		private ctlRadioButton _ctlRadioButton_OpenScenario;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_ProfitValue;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_SaleValue;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_CostValue;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Margin;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Option3Value;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Option3Caption;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row9Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row8Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row7Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row6Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row5Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row4Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row3Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row2Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row1Col3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_HeaderCol3;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row9Col2;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row9Col1;
+		private ctlButton _ctlButton_DealChanges;
 		private ctlButton _ctlButton_Add;
 		private ctlRadioButton _ctlRadioButton_RadioButtonOption7;
 		private ctlRadioButton _ctlRadioButton_RadioButtonOption6;
 		private ctlRadioButton _ctlRadioButton_RadioButtonOption5;
 		private ctlRadioButton _ctlRadioButton_RadioButtonOption3;
-		private ctlButton _ctlButton_Remove;
+		private ctlButton _ctlButton_CloseDeal;
 		private ctlDatePicker TheDatePicker;
-		private ctlLabel _ctlLabel_ModifiedDate;
-		private ctlLabel _ctlLabel3;
-		private ctlLabel _ctlLabel1;
-		private ctlLabel _ctlLabel2;
+		private ctlLabel _ctlLabel_ProfitValue;
+		private ctlLabel _ctlLabel_SaleValue;
+		private ctlLabel _ctlLabel_CostValue;
+		private ctlLabel _ctlLabel_Margin;
 		private ctlRadioButton _ctlRadioButton_RadioButtonOption1;
-		private ctlLabel _ctlLabel_ITM_APP;
-		private ctlCombo _ctlCombo_ITM_APP;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ToFieldReferences;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ChangeFromValue;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ToValue;
-		private ctlLabelBlueBorder _ctlLabel8;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ChangeValue;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_FromValue;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ToInterval;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ToPercentage;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_ToVariance;
-		private ctlLabelBlueBorder _ctlLabelBlueBorder_FromReferences;
+		private ctlLabel _ctlLabel_OpenScenario;
+		private ctlCombo _ctlCombo_OpenScenario;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row9Caption;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row8Col2;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row8Col1;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row8Caption;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row7Col2;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row7Col1;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row6Col2;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row6Col1;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row5Col2;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row5Col1;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row4Col2;
-		private ctlLabelBlueBorder _ctlLabel_ITM_APP_TASK_GROUP_UTL_OLD;
+		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row4Col1;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row3Col2;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row3Col1;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row2Col2;
@@ -85,7 +85,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms {
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row5Caption;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row4Caption;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row3Caption;
-		private ctlButton _ctlButton_Help;
+		private ctlButton _ctlButton_ChangeWeighting;
 		private ctlGroupBox _ctlGroupBox1;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row2Caption;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Row1Caption;
@@ -93,18 +93,18 @@ namespace PRIVEDEX.Forecasting.Windows.Forms {
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_HeaderCol1;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Option2Value;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Option1Value;
-		private ctlGrid ft;
+		private ctlGrid _ctlGrid_DealList;
 		private ctlGrid _ctlGrid_GroupItemList;
 		/// <summary>
 		/// ContextMenu and MenuItem are the classic Windows Forms menu classes. They are written
 		/// fully qualified here, although System.Windows.Forms is already imported.
 		/// </summary>
-		private System.Windows.Forms.ContextMenu TheDataSetListGroupsContextMenu;
+		private System.Windows.Forms.ContextMenu TheDealListContextMenu;
 		private System.Windows.Forms.MenuItem menuItem1;
-		private System.Windows.Forms.MenuItem TheMenuItemNewGroup;
-		private System.Windows.Forms.MenuItem TheMenuItemEditGroup;
-		private System.Windows.Forms.MenuItem TheMenuItemCopyGroup;
-		private ctlLabel _ctlRadioButton_RadioButtonOption9;
+		private System.Windows.Forms.MenuItem TheMenuItemNewDeal;
+		private System.Windows.Forms.MenuItem TheMenuItemEditDeal;
+		private System.Windows.Forms.MenuItem TheMenuItemChangeWeighting;
+		private ctlLabel _ctlLabel_Note;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Option2Caption;
 		private ctlLabel _ctlLabel_Section3;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_Option1Caption;
@@ -113,11 +113,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms {
 		private ctlLabel _ctlLabel_Section1;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_TopRow1Col4;
 		private ctlLabel _ctlLabel_Date;
-		private System.Windows.Forms.PictureBox _ctlLabel_ITM_APP_DATA_LINK;
-		private System.Windows.Forms.PictureBox _ctlLabel11;
-		private System.Windows.Forms.MenuItem TheMenuItemDeleteGroup;
-		private System.Windows.Forms.MenuItem TheMenuItemDeleteGroupItems;
-		private System.Windows.Forms.MenuItem CopySelectedCell;
+		private System.Windows.Forms.PictureBox _pictureBox_HelpIcon2;
+		private System.Windows.Forms.PictureBox _pictureBox_HelpIcon;
+		private System.Windows.Forms.MenuItem TheMenuItemCloseDeal;
+		private System.Windows.Forms.MenuItem TheMenuItemChangeStage;
+		private System.Windows.Forms.MenuItem TheMenuItemChangeDate;
 		private System.Windows.Forms.MenuItem TheMenuItemExportToExcel;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_TopRow2Col3;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_TopRow1Col3;
@@ -131,9 +131,9 @@ namespace PRIVEDEX.Forecasting.Windows.Forms {
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_TopHeaderCol1;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_TopRow2Caption;
 		private ctlLabelBlueBorder _ctlLabelBlueBorder_TopRow1Caption;
-		private System.Windows.Forms.PictureBox _ctlRadioButton_RadioButtonOption10;
-		private ctlButton _ctlButton_Help2;
-		private ctlButton _ctlButton_ExportToExcel_GroupItemList;
+		private System.Windows.Forms.PictureBox _pictureBox_ChangedIcon;
+		private ctlButton _ctlButton_PipelineReport;
+		private ctlButton _ctlButton_ExportToExcel;
 		/// <summary>
 		/// Left null until something creates it. Dispose tests for null, so a form that never
 		/// allocates the container can still be disposed without a null reference.
@@ -144,12 +144,12 @@ namespace PRIVEDEX.Forecasting.Windows.Forms {
 		/// exists while the base constructor runs. DealEntityFactory makes the collection create
 		/// deal entities when it fetches or adds rows.
 		/// </summary>
-		private EntityCollection gp = new EntityCollection(new DealEntityFactory());
+		private EntityCollection _dealCollection = new EntityCollection(new DealEntityFactory());
 		/// <summary>
 		/// Starts as an empty string rather than null, so string members can be called on it until
 		/// something assigns null.
 		/// </summary>
-		private string gq = "";
+		private string _dealRecordsChangedFlag = "";
 		
 		public frmDeal_List() {
             // Constructor code added later must come after this call, because the control fields

@@ -2,7 +2,7 @@
  * Shows one deal, loaded by its ID, with its line items in a grid, and opens child dialogs to edit
  * the details, add, change or remove items, or view the company. The caller sets CTLDealID and
  * CTLIsDealOpen before showing the form, because the Load handler reads both. Load builds the grid
- * columns, shows or hides btnMarkLost, and then calls RefreshDealItems. RefreshDealItems reloads
+ * columns, shows or hides btnReopenDeal, and then calls RefreshDealItems. RefreshDealItems reloads
  * the deal entity into the shared deal field, fills the labels and rebinds the grid. Each child
  * dialog that returns OK triggers one of these refreshes, and reopening the deal saves the
  * entity and closes the form.
@@ -52,7 +52,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel lblDateCaption;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder lblDateValue;
         private PRIVEDEX.Generic.Windows.Controls.ctlButton btnClose;
-        private PRIVEDEX.Generic.Windows.Controls.ctlButton btnMarkLost;
+        private PRIVEDEX.Generic.Windows.Controls.ctlButton btnReopenDeal;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel lblCompanyCaption;
         private PRIVEDEX.Generic.Windows.Controls.ctlLabel lblNameCaption;
         private PRIVEDEX.Generic.Windows.Controls.ctlButton btnModifyDetails;
@@ -73,14 +73,14 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         /// </summary>
         private int dealID;
         /// <summary>
-        /// Read only in the Load handler: true hides btnMarkLost, and false (the default) shows it.
+        /// Read only in the Load handler: true hides btnReopenDeal, and false (the default) shows it.
         /// </summary>
         private bool isDealOpen;
 
         private Container components = null;
         /// <summary>
         /// Entity filled by RefreshDealDetails. It stays null until the first refresh in Load, and
-        /// both ButtonClick4 and AttachCompanyView read it.
+        /// both btnReopenDeal_Click and AttachCompanyView read it.
         /// </summary>
         private DealEntity deal;
 
@@ -148,7 +148,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.lblDateCaption = new PRIVEDEX.Generic.Windows.Controls.ctlLabel();
             this.lblDateValue = new PRIVEDEX.Generic.Windows.Controls.ctlLabelBlueBorder();
             this.btnClose = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
-            this.btnMarkLost = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
+            this.btnReopenDeal = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this.btnCompany = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             this.btnOther = new PRIVEDEX.Generic.Windows.Controls.ctlButton();
             ((System.ComponentModel.ISupportInitialize)(this.grpCoreDetails)).BeginInit();
@@ -231,7 +231,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnRemoveItem.TabStop = false;
             this.btnRemoveItem.Text = "Lost Order";
             this.btnRemoveItem.UseThemes = false;
-            this.btnRemoveItem.Click += new System.EventHandler(this.ButtonClick7);
+            this.btnRemoveItem.Click += new System.EventHandler(this.btnRemoveItem_Click);
             // 
             // btnAddItem
             // 
@@ -284,7 +284,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnAddItem.TabStop = false;
             this.btnAddItem.Text = "Add Item";
             this.btnAddItem.UseThemes = false;
-            this.btnAddItem.Click += new System.EventHandler(this.ButtonClick2);
+            this.btnAddItem.Click += new System.EventHandler(this.btnAddItem_Click);
             // 
             // btnModifyItem
             // 
@@ -337,7 +337,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnModifyItem.TabStop = false;
             this.btnModifyItem.Text = "Attach Item";
             this.btnModifyItem.UseThemes = false;
-            this.btnModifyItem.Click += new System.EventHandler(this.ButtonClick3);
+            this.btnModifyItem.Click += new System.EventHandler(this.btnModifyItem_Click);
             // 
             // grdDealItems
             // 
@@ -633,7 +633,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnModifyDetails.TabStop = false;
             this.btnModifyDetails.Text = "Select Content";
             this.btnModifyDetails.UseThemes = false;
-            this.btnModifyDetails.Click += new System.EventHandler(this.ButtonClick1);
+            this.btnModifyDetails.Click += new System.EventHandler(this.btnModifyDetails_Click);
             // 
             // lblDateCaption
             // 
@@ -712,61 +712,61 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnClose.TabStop = false;
             this.btnClose.Text = "Details";
             this.btnClose.UseThemes = false;
-            this.btnClose.Click += new System.EventHandler(this.ButtonClick6);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // btnMarkLost
+            // btnReopenDeal
             // 
-            this.btnMarkLost.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnMarkLost.Appearance = Janus.Windows.UI.Appearance.Flat;
-            this.btnMarkLost.BackColor = System.Drawing.Color.Transparent;
-            this.btnMarkLost.FlatBorderColor = System.Drawing.Color.Gray;
-            this.btnMarkLost.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            this.btnMarkLost.HighlightActiveButton = false;
-            this.btnMarkLost.Image = ((System.Drawing.Image)(resources.GetObject("he.Image")));
-            this.btnMarkLost.Location = new System.Drawing.Point(560, 376);
-            this.btnMarkLost.Name = "he";
-            this.btnMarkLost.ShowFocusRectangle = false;
-            this.btnMarkLost.Size = new System.Drawing.Size(144, 24);
-            this.btnMarkLost.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnReopenDeal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnReopenDeal.Appearance = Janus.Windows.UI.Appearance.Flat;
+            this.btnReopenDeal.BackColor = System.Drawing.Color.Transparent;
+            this.btnReopenDeal.FlatBorderColor = System.Drawing.Color.Gray;
+            this.btnReopenDeal.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.btnReopenDeal.HighlightActiveButton = false;
+            this.btnReopenDeal.Image = ((System.Drawing.Image)(resources.GetObject("he.Image")));
+            this.btnReopenDeal.Location = new System.Drawing.Point(560, 376);
+            this.btnReopenDeal.Name = "he";
+            this.btnReopenDeal.ShowFocusRectangle = false;
+            this.btnReopenDeal.Size = new System.Drawing.Size(144, 24);
+            this.btnReopenDeal.StateStyles.DisabledFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
             // 
-            // btnMarkLost.StateStyles.DisabledFormatStyle
+            // btnReopenDeal.StateStyles.DisabledFormatStyle
             // 
-            this.btnMarkLost.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this.btnMarkLost.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this.btnMarkLost.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this.btnMarkLost.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnReopenDeal.StateStyles.DisabledFormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this.btnReopenDeal.StateStyles.DisabledFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this.btnReopenDeal.StateStyles.DisabledFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this.btnReopenDeal.StateStyles.FormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
             // 
-            // btnMarkLost.StateStyles.FormatStyle
+            // btnReopenDeal.StateStyles.FormatStyle
             // 
-            this.btnMarkLost.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
-            this.btnMarkLost.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this.btnMarkLost.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
-            this.btnMarkLost.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnReopenDeal.StateStyles.FormatStyle.BackColorGradient = System.Drawing.Color.Gainsboro;
+            this.btnReopenDeal.StateStyles.FormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this.btnReopenDeal.StateStyles.FormatStyle.ForeColor = System.Drawing.Color.Black;
+            this.btnReopenDeal.StateStyles.HotFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
             // 
-            // btnMarkLost.StateStyles.HotFormatStyle
+            // btnReopenDeal.StateStyles.HotFormatStyle
             // 
-            this.btnMarkLost.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this.btnMarkLost.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this.btnMarkLost.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this.btnMarkLost.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnReopenDeal.StateStyles.HotFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this.btnReopenDeal.StateStyles.HotFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this.btnReopenDeal.StateStyles.HotFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this.btnReopenDeal.StateStyles.PressedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
             // 
-            // btnMarkLost.StateStyles.PressedFormatStyle
+            // btnReopenDeal.StateStyles.PressedFormatStyle
             // 
-            this.btnMarkLost.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this.btnMarkLost.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this.btnMarkLost.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this.btnMarkLost.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnReopenDeal.StateStyles.PressedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this.btnReopenDeal.StateStyles.PressedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this.btnReopenDeal.StateStyles.PressedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this.btnReopenDeal.StateStyles.SelectedFormatStyle.BackColor = System.Drawing.Color.WhiteSmoke;
             // 
-            // btnMarkLost.StateStyles.SelectedFormatStyle
+            // btnReopenDeal.StateStyles.SelectedFormatStyle
             // 
-            this.btnMarkLost.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
-            this.btnMarkLost.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
-            this.btnMarkLost.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
-            this.btnMarkLost.TabIndex = 16;
-            this.btnMarkLost.TabStop = false;
-            this.btnMarkLost.Text = "Reopen Deal";
-            this.btnMarkLost.UseThemes = false;
-            this.btnMarkLost.Click += new System.EventHandler(this.ButtonClick4);
+            this.btnReopenDeal.StateStyles.SelectedFormatStyle.BackColorGradient = System.Drawing.Color.Silver;
+            this.btnReopenDeal.StateStyles.SelectedFormatStyle.BackgroundGradientMode = Janus.Windows.UI.BackgroundGradientMode.Vertical;
+            this.btnReopenDeal.StateStyles.SelectedFormatStyle.ForeColor = System.Drawing.Color.Black;
+            this.btnReopenDeal.TabIndex = 16;
+            this.btnReopenDeal.TabStop = false;
+            this.btnReopenDeal.Text = "Reopen Deal";
+            this.btnReopenDeal.UseThemes = false;
+            this.btnReopenDeal.Click += new System.EventHandler(this.btnReopenDeal_Click);
             // 
             // btnCompany
             // 
@@ -820,7 +820,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnCompany.TabStop = false;
             this.btnCompany.Text = "Potential Details";
             this.btnCompany.UseThemes = false;
-            this.btnCompany.Click += new System.EventHandler(this.ButtonClick5);
+            this.btnCompany.Click += new System.EventHandler(this.btnCompany_Click);
             // 
             // btnOther
             // 
@@ -875,7 +875,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.btnOther.Text = "Lost Order Details";
             this.btnOther.UseThemes = false;
             this.btnOther.Visible = false;
-            this.btnOther.Click += new System.EventHandler(this.ButtonClick9);
+            this.btnOther.Click += new System.EventHandler(this.btnOther_Click);
             // 
             // frmDeal_Modify
             // 
@@ -895,11 +895,11 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             this.Controls.Add(this.lblNameValue);
             this.Controls.Add(this.btnModifyDetails);
             this.Controls.Add(this.btnClose);
-            this.Controls.Add(this.btnMarkLost);
+            this.Controls.Add(this.btnReopenDeal);
             this.Controls.Add(this.btnCompany);
             this.Name = "frmDeal_Modify";
             this.Text = "PRIVEDEX - Deals - Details";
-            this.Load += new System.EventHandler(this.OthFOrLoad);
+            this.Load += new System.EventHandler(this.frmDeal_Modify_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grpCoreDetails)).EndInit();
             this.grpCoreDetails.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdDealItems)).EndInit();
@@ -969,15 +969,15 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         /// Columns are added before RefreshDealItems binds data, so the grid already has its
         /// columns when the collection arrives.
         /// </summary>
-        private void OthFOrLoad(object sender, System.EventArgs e)
+        private void frmDeal_Modify_Load(object sender, System.EventArgs e)
         {
             if (isDealOpen)
             {
-                this.btnMarkLost.Visible = false;
+                this.btnReopenDeal.Visible = false;
             }
             else
             {
-                this.btnMarkLost.Visible = true;
+                this.btnReopenDeal.Visible = true;
             }
 
             this.grdDealItems.CTLAddIDColumn("DealItemID", false, "Record Id");
@@ -995,22 +995,22 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
             RefreshDealItems();
         }
 
-        private void ButtonClick1(object sender, System.EventArgs e)
+        private void btnModifyDetails_Click(object sender, System.EventArgs e)
         {
             AttachDetails();
         }
 
-        private void ButtonClick2(object sender, System.EventArgs e)
+        private void btnAddItem_Click(object sender, System.EventArgs e)
         {
             AddDealItem();
         }
 
-        private void ButtonClick3(object sender, System.EventArgs e)
+        private void btnModifyItem_Click(object sender, System.EventArgs e)
         {
             AttachDealItem();
         }
 
-        private void ButtonClick4(object sender, System.EventArgs e)
+        private void btnReopenDeal_Click(object sender, System.EventArgs e)
         {
             // Nothing on the deal changes unless the user confirms with OK.
             ctlOKCancelDialog d = new ctlOKCancelDialog();
@@ -1032,18 +1032,18 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
 
         }
 
-        private void ButtonClick6(object sender, System.EventArgs e)
+        private void btnClose_Click(object sender, System.EventArgs e)
         {
             this.Close();
         }
 
-        private void ButtonClick7(object sender, System.EventArgs e)
+        private void btnRemoveItem_Click(object sender, System.EventArgs e)
         {
             RemoveDealItem();
         }
         #endregion
         #region Navigate
-        private void ButtonClick5(object sender, System.EventArgs e)
+        private void btnCompany_Click(object sender, System.EventArgs e)
         {
             AttachCompanyView();
         }
@@ -1062,7 +1062,7 @@ namespace PRIVEDEX.Forecasting.Windows.Forms
         #endregion
         #endregion
 
-        private void ButtonClick9(object sender, System.EventArgs e)
+        private void btnOther_Click(object sender, System.EventArgs e)
         {
         }
 

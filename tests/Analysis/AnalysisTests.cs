@@ -182,7 +182,7 @@ namespace PRIVEDEX.Tests.Analysis
 		{
 			Form deals = data.Open("frmDeal_List", "PRIVEDEX.Forecasting.Windows.Forms");
 			string title;
-			var set = (PRIVEDEX.Analysis.Reports.Schemas.xsd_Pipeline)Report(deals, "_ctlButton_Help2", out title);
+			var set = (PRIVEDEX.Analysis.Reports.Schemas.xsd_Pipeline)Report(deals, "_ctlButton_PipelineReport", out title);
 			Assert.Equal("Pipeline Report", title);
 			var row = set._Table.Cast<PRIVEDEX.Analysis.Reports.Schemas.xsd_Pipeline._TableRow>().Single();
 			Assert.Equal("Beta", row.Company);

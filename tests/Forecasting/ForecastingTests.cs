@@ -131,12 +131,12 @@ namespace PRIVEDEX.Tests.Forecasting
 		/// <summary>The deals the list shows.</summary>
 		List<string> Shown()
 		{
-			return Find<DataGridView>(list, "ft").Rows.Cast<DataGridViewRow>().Select(r => ((DealEntity)r.DataBoundItem).Name).ToList();
+			return Find<DataGridView>(list, "_ctlGrid_DealList").Rows.Cast<DataGridViewRow>().Select(r => ((DealEntity)r.DataBoundItem).Name).ToList();
 		}
 
 		void Select(DealEntity deal)
 		{
-			DataGridView grid = Find<DataGridView>(list, "ft");
+			DataGridView grid = Find<DataGridView>(list, "_ctlGrid_DealList");
 			DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DealEntity)r.DataBoundItem).DealID == deal.DealID);
 			grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 		}
@@ -160,7 +160,7 @@ namespace PRIVEDEX.Tests.Forecasting
 			Assert.Equal(new[] { "Open deal" }, Shown());
 			Select(open);
 			Assert.Equal(1, Find<DataGridView>(list, "_ctlGrid_GroupItemList").Rows.Count);
-			Assert.Equal("200", Label("_ctlLabelBlueBorder_ModifiedBy"));
+			Assert.Equal("200", Label("_ctlLabelBlueBorder_SaleValue"));
 			Assert.Equal("1", Label("_ctlLabelBlueBorder_Option1Value"));
 			Assert.Equal("200", Label("_ctlLabelBlueBorder_Option2Value"));
 
@@ -207,7 +207,7 @@ namespace PRIVEDEX.Tests.Forecasting
 			DealEntity deal = Deal("Old name", 1);
 			Open();
 			Select(deal);
-			Run(() => Menu(list, "TheMenuItemEditGroup"),
+			Run(() => Menu(list, "TheMenuItemEditDeal"),
 				f => { Run(() => Press(f, "btnModifyDetails"), Ok(g => { Find<TextBox>(g, "ctlName").Text = "New name"; Find<DateTimePicker>(g, "ctlDealDate").Value = DateTime.Today; }, "ctlOK")); return DialogResult.Cancel; });
 			Assert.Equal("New name", DealManager.MGRGetEntity(deal.DealID).Name);
 			Assert.Equal(DateTime.Today, DealManager.MGRGetEntity(deal.DealID).DealDate.Date);
@@ -224,7 +224,7 @@ namespace PRIVEDEX.Tests.Forecasting
 			bool marginBoxShown = true;
 			Action total = () => { var d = DealManager.MGRGetEntity(deal.DealID); totals.Add(d.DealSaleValue); totals.Add(d.DealCostValue); };
 			Func<double, Func<Form, DialogResult>> quantity = q => Ok(f => Find<Janus.Windows.GridEX.EditControls.NumericEditBox>(f, "ctlTextBox_Quantity").Value = q, "ctlButton_OK");
-			Run(() => Menu(list, "TheMenuItemEditGroup"),
+			Run(() => Menu(list, "TheMenuItemEditDeal"),
 				f =>
 				{
 					Run(() => Press(f, "btnAddItem"), g => { marginBoxShown = Find<Control>(g, "ctlTextBox_Margin").Visible; return quantity(2)(g); }); total();
@@ -243,7 +243,7 @@ namespace PRIVEDEX.Tests.Forecasting
 			DealEntity deal = Deal("Deal", 2);
 			Open();
 			Select(deal);
-			Run(() => Press(list, "_ctlButton_Help"), Ok(f => All(f).OfType<ComboBox>().Single().SelectedValue = full.WeightingID));
+			Run(() => Press(list, "_ctlButton_ChangeWeighting"), Ok(f => All(f).OfType<ComboBox>().Single().SelectedValue = full.WeightingID));
 			deal = DealManager.MGRGetEntity(deal.DealID);
 			Assert.Equal(new object[] { full.WeightingID, 200.0 }, new object[] { deal.WeightingID, deal.WeightedSaleValue });
 			WaitForCubes();
@@ -256,7 +256,7 @@ namespace PRIVEDEX.Tests.Forecasting
 			DealEntity lost = Deal("Lost deal", 1), won = Deal("Won deal", 1), rival = Deal("Rival deal", 1);
 			Open();
 			Select(lost);
-			Run(() => Press(list, "_ctlButton_Remove"), f =>
+			Run(() => Press(list, "_ctlButton_CloseDeal"), f =>
 			{
 				Find<RadioButton>(f, "rbLostOther").Checked = true;
 				Press(f, "btnOK");
@@ -266,16 +266,16 @@ namespace PRIVEDEX.Tests.Forecasting
 				return f.DialogResult;
 			});
 			Select(won);
-			Run(() => Press(list, "_ctlButton_Remove"), Ok(f => Find<RadioButton>(f, "rbWon").Checked = true, "btnOK"));
+			Run(() => Press(list, "_ctlButton_CloseDeal"), Ok(f => Find<RadioButton>(f, "rbWon").Checked = true, "btnOK"));
 			Select(rival);
-			Run(() => Press(list, "_ctlButton_Remove"), Ok(f => { Find<RadioButton>(f, "rbLostCompetition").Checked = true; Find<Control>(f, "txtCompetitionReason").Text = "rival"; }, "btnOK"));
+			Run(() => Press(list, "_ctlButton_CloseDeal"), Ok(f => { Find<RadioButton>(f, "rbLostCompetition").Checked = true; Find<Control>(f, "txtCompetitionReason").Text = "rival"; }, "btnOK"));
 			Assert.Equal(new object[] { 300, "Budget cut", 200 }, new object[] { DealManager.MGRGetEntity(lost.DealID).DealStateID, DealManager.MGRGetEntity(lost.DealID).LostNote, DealManager.MGRGetEntity(won.DealID).DealStateID });
 			Assert.Empty(Shown());
 			// The qualified-out list shows the deal lost to the competition with its stage.
 			Find<RadioButton>(list, "_ctlRadioButton_RadioButtonOption7").Checked = true;
 			Find<DateTimePicker>(list, "TheDatePicker").Value = DateTime.Now.AddDays(1);
 			Assert.Equal(new[] { "Rival deal" }, Shown());
-			Assert.Contains("Proposal", Find<DataGridView>(list, "ft").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue));
+			Assert.Contains("Proposal", Find<DataGridView>(list, "_ctlGrid_DealList").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue));
 			WaitForCubes();
 			Assert.Equal(200, CubeDealItemUserManager.MGRGetCollectionForDeal(won.DealID).Cast<CubeDealItemUserEntity>().Single().DealStateID);
 		}
@@ -288,7 +288,7 @@ namespace PRIVEDEX.Tests.Forecasting
 			Open();
 			Select(deal);
 			int rows = 0;
-			Run(() => Press(list, "_ctlButton_AssignDefaultGroup"), f => { rows = Find<DataGridView>(f, "grid").Rows.Count; return DialogResult.Cancel; });
+			Run(() => Press(list, "_ctlButton_DealChanges"), f => { rows = Find<DataGridView>(f, "grid").Rows.Count; return DialogResult.Cancel; });
 			Assert.Equal(LogActionManager.MGRGetCollectionForDeal(deal.DealID, null).Count, rows);
 			Assert.True(rows > 0);
 		}
@@ -306,9 +306,9 @@ namespace PRIVEDEX.Tests.Forecasting
 				seen.AddRange(Run(() => Press(g, "ctlPBSave")));
 				return g.DialogResult;
 			}); return DialogResult.Cancel; };
-			Run(() => Menu(list, "TheMenuItemEditGroup"), contact("Jane"));
+			Run(() => Menu(list, "TheMenuItemEditDeal"), contact("Jane"));
 			SystemEntity system = SystemManager.MGRGetEntity(1); system.IsDemo = true; SystemManager.MGRUpdate(system);
-			Run(() => Menu(list, "TheMenuItemEditGroup"), contact("Joe"));
+			Run(() => Menu(list, "TheMenuItemEditDeal"), contact("Joe"));
 			Assert.Contains(seen, s => s.Contains("No changes are allowed in demo mode"));
 			Assert.Equal("Jane", CompanyManager.MGRGetEntity(acme.CompanyID).Contact);
 		}
@@ -318,7 +318,7 @@ namespace PRIVEDEX.Tests.Forecasting
 		{
 			Deal("Deal", 1);
 			Open();
-			Press(list, "_ctlButton_Help2");
+			Press(list, "_ctlButton_PipelineReport");
 			Form report = main.MdiChildren.Single(f => f != list);
 			Assert.Contains("Deal", All(report).OfType<DataGridView>().SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value));
 		}
