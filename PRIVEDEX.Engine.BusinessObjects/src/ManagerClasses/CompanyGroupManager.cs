@@ -390,8 +390,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				// Returns a fresh entity that has not been saved; nothing is read from or written
 				// to the database.
-				CompanyGroupEntity newEntity = new CompanyGroupEntity();
-				return newEntity;
+				return new CompanyGroupEntity();
 			}
 			catch(Exception ex)
 			{
@@ -410,8 +409,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// Fetches by primary key through the base class on a short-lived adapter. The
 					// entity is returned after that adapter is disposed.
-					CompanyGroupEntity entity = CompanyGroupManagerBase.Fetch(companyGroupID, adapter);
-					return entity;
+					return CompanyGroupManagerBase.Fetch(companyGroupID, adapter);
 				}
 			}
 			catch(Exception ex)

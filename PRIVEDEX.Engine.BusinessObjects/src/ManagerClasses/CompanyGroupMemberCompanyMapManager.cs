@@ -77,12 +77,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					unit.Commit(adapter, true);		// true for saving all changes
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Only the message text of the caught exception is copied into the new one; its
 				// type, inner exception and stack trace are not carried along, so callers can tell
 				// errors apart only by this string.
-				throw new System.Exception("Error while saving Entity with manager to database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while saving Entity with manager to database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// caller sees the result in its own variable.
 				MGRAddBusinessLogic(MGREntityToAdd, ref MGRUnitOfWork);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// If the hook throws, the save queued just above stays in the caller's unit; the
 				// caller decides whether to drop that unit or commit it anyway.
-				throw new System.Exception("Error while saving Entity with manager to database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while saving Entity with manager to database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -147,11 +147,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					unit.Commit(adapter, true);		// true for recursion
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// A failed commit leaves the row in place; the caller's entity object is not
 				// changed by this method.
-				throw new System.Exception("Error while deleting entity with manager from database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while deleting entity with manager from database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -173,11 +173,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// queued on the caller's unit.
 				MGRUnitOfWork.AddForDelete(MGREntityToDelete);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Errors here come from the hook or from queuing, never from the database, since
 				// nothing has been written yet.
-				throw new System.Exception("Error while deleting entity with manager from database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while deleting entity with manager from database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -218,11 +218,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					unit.Commit(adapter, true);		// true for saving recursively as this entity exists as an n:m pair
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// A failure in the read above is reported with this update message as well, since
 				// the read happens inside the same try.
-				throw new System.Exception("Error while updating entity with manager to database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while updating entity with manager to database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -248,11 +248,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// compare them and queue follow-up work.
 				MGRUpdate(entityToUpdateWithOriginalEntities, MGREntityToUpdate, ref MGRUnitOfWork);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Errors from the read, the queuing or the hook are all wrapped here; nothing has
 				// reached the database yet.
-				throw new System.Exception("Error while updating entity with manager to database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while updating entity with manager to database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -288,11 +288,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					unit.Commit(adapter, true);		// true for recursion
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// The Deleted value already set on the caller's object is not reset when this
 				// exception is thrown.
-				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -320,11 +320,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// work to the same unit.
 				MGRMarkDeletedBusinessLogic(MGREntityToMarkDeleted, ref MGRUnitOfWork);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// If the hook throws, the entity stays queued on the caller's unit with Deleted =
 				// true.
-				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -358,10 +358,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					unit.Commit(adapter, true);		// true for recursion
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Wraps the caught message; Deleted on the caller's object stays false.
-				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -386,10 +386,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				MGRUnitOfWork.AddForSave(MGREntityToMarkActive, true);
 				MGRMarkActiveBusinessLogic(MGREntityToMarkActive, ref MGRUnitOfWork);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// If the hook throws, the restore remains queued on the caller's unit.
-				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while Marking Entity with manager as deleted from database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -450,14 +450,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			// passed to MGRAdd.
 			try
 			{
-				CompanyGroupMemberCompanyMapEntity entityToReturn = new CompanyGroupMemberCompanyMapEntity();
-				return entityToReturn;
+				return new CompanyGroupMemberCompanyMapEntity();
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// A failure here can only come from constructing the entity, since nothing else is
 				// done.
-				throw new System.Exception("Error while creating new Entity with manager.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while creating new Entity with manager.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -478,14 +477,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// The key and this adapter go to the base class's fetch; the adapter is
 					// disposed after the return value is taken, when the using block ends.
-					CompanyGroupMemberCompanyMapEntity toReturn = CompanyGroupMemberCompanyMapManagerBase.Fetch((System.Int32)MGREntityPkValue, adapter);
-					return toReturn;
+					return CompanyGroupMemberCompanyMapManagerBase.Fetch(MGREntityPkValue, adapter);
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Fetch errors are wrapped; a key with no row is not an error here.
-				throw new System.Exception("Error while fetching the Entity from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching the Entity from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -520,11 +518,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return MGREntityToFetch;
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Errors from the main fetch or from either prefetch are reported with the same
 				// message.
-				throw new System.Exception("Error while fetching the Entity from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching the Entity from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -545,9 +543,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Deleted, so every row is returned, in the order the sort clauses give.
 				return MGRGetCollectionAll(true, true, MGRSortClauses);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -567,9 +565,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// come back.
 				return MGRGetCollectionAll(true, false, MGRSortClauses);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -589,9 +587,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// back.
 				return MGRGetCollectionAll(false, true, MGRSortClauses);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all deleted Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all deleted Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -638,10 +636,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return ManagerBase.FetchCollection(toReturn, MGRPredicateBucket, 0, MGRSortClauses, adapter);
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Wraps errors from building the query or from the fetch itself.
-				throw new System.Exception("Error while fetching Entities from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching Entities from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -662,9 +660,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// soft-deleted or not.
 				return MGRGetCollectionAll(true, true, MGRSortClauses, MGRCompanyEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -683,9 +681,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Company listing limited to rows with Deleted = false.
 				return MGRGetCollectionAll(true, false, MGRSortClauses, MGRCompanyEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -705,9 +703,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Company listing limited to rows with Deleted = true.
 				return MGRGetCollectionAll(false, true, MGRSortClauses, MGRCompanyEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -755,10 +753,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return ManagerBase.FetchCollection(toReturn, MGRPredicateBucket, 0, MGRSortClauses, adapter);
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Wraps errors, including the one raised for a null company.
-				throw new System.Exception("Error while fetching Entities from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching Entities from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -778,9 +776,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Group member listing with no Deleted condition: every link row for that member.
 				return MGRGetCollectionAll(true, true, MGRSortClauses, MGRCompanyGroupMemberEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -799,9 +797,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Group member listing limited to rows with Deleted = false.
 				return MGRGetCollectionAll(true, false, MGRSortClauses, MGRCompanyGroupMemberEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -821,9 +819,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Group member listing limited to rows with Deleted = true.
 				return MGRGetCollectionAll(false, true, MGRSortClauses, MGRCompanyGroupMemberEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -868,9 +866,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return ManagerBase.FetchCollection(toReturn, MGRPredicateBucket, 0, MGRSortClauses, adapter);
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching Entities from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching Entities from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -888,9 +886,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Full listing with the linked records loaded and no Deleted condition.
 				return MGRGetCollectionAllWithM1Entities(true, true, MGRSortClauses);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -909,9 +907,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Rows with Deleted = false, each with its company and group member loaded.
 				return MGRGetCollectionAllWithM1Entities(true, false, MGRSortClauses);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -929,9 +927,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Rows with Deleted = true, each with its company and group member loaded.
 				return MGRGetCollectionAllWithM1Entities(false, true, MGRSortClauses);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all deleted Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all deleted Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -985,10 +983,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return CompanyGroupMemberCompanyMapManagerBase.FetchCollectionWithPrefetch((RelationPredicateBucket)MGRPredicateBucket, MGRSortClauses, MGRPrefetches, adapter);
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Wraps errors from the main query and from either prefetch.
-				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -1008,9 +1006,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Company listing with the linked records loaded and no Deleted condition.
 				return MGRGetCollectionAllWithM1Entities(true, true, MGRSortClauses, MGRCompanyEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1030,9 +1028,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Company listing with linked records, limited to Deleted = false.
 				return MGRGetCollectionAllWithM1Entities(true, false, MGRSortClauses, MGRCompanyEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1052,9 +1050,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Company listing with linked records, limited to Deleted = true.
 				return MGRGetCollectionAllWithM1Entities(false, true, MGRSortClauses, MGRCompanyEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1106,9 +1104,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return CompanyGroupMemberCompanyMapManagerBase.FetchCollectionWithPrefetch((RelationPredicateBucket)MGRPredicateBucket, MGRSortClauses, MGRPrefetches, adapter);
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -1127,9 +1125,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Group member listing with the linked records loaded and no Deleted condition.
 				return MGRGetCollectionAllWithM1Entities(true, true, MGRSortClauses, MGRCompanyGroupMemberEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1149,9 +1147,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Group member listing with linked records, limited to Deleted = false.
 				return MGRGetCollectionAllWithM1Entities(true, false, MGRSortClauses, MGRCompanyGroupMemberEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all active Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1171,9 +1169,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// Group member listing with linked records, limited to Deleted = true.
 				return MGRGetCollectionAllWithM1Entities(false, true, MGRSortClauses, MGRCompanyGroupMemberEntity);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1223,9 +1221,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return CompanyGroupMemberCompanyMapManagerBase.FetchCollectionWithPrefetch((RelationPredicateBucket)MGRPredicateBucket, MGRSortClauses, MGRPrefetches, adapter);
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 		#endregion
@@ -1243,9 +1241,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// worker runs and no Deleted condition applies.
 				return MGRGetCollectionAllWithM1Entities(true, true, MGRIsActive);
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
-				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching all Entitys from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1320,10 +1318,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// Errors from any of the three branches are reported with this one message.
-				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching Entities with M1 Entities from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 
@@ -1363,11 +1361,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					return (CompanyGroupMemberCompanyMapEntity)entityToFill[0];
 				}
 			}
-			catch(Exception MGRouterException)
+			catch(Exception ex)
 			{
 				// The "no entity found" case and real database errors produce the same message,
 				// apart from the wrapped text.
-				throw new System.Exception("Error while fetching the Entity from the database.\r\nOriginal message: " + MGRouterException.Message);
+				throw new System.Exception("Error while fetching the Entity from the database.\r\nOriginal message: " + ex.Message);
 			}
 		}
 

@@ -407,8 +407,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			// passed to MGRAdd.
 			try
 			{
-				PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity newEntity = new PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity();
-				return newEntity;
+				return new PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity();
 			}
 			catch(Exception ex)
 			{
@@ -430,8 +429,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				using(PRIVEDEX.Engine.DatabaseSpecific.DataAccessAdapter adapter=PRIVEDEX.Engine.BusinessObjects.Utilities.LLBLAdapter.GetNew())
 				{
-					PRIVEDEX.Engine.EntityClasses.CompanyGroupMemberEntity entityToReturn =  Fetch(companyGroupMemberID, (IDataAccessAdapter) adapter);
-					return entityToReturn;
+					return Fetch(companyGroupMemberID, adapter);
 				}
 			}
 			catch(Exception ex)

@@ -358,7 +358,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 		}
 
-		private static void Cascade(CompanyEntity e, CompanyEntity orign_e, ref UnitOfWork2 _uow)
+		private static void Cascade(CompanyEntity original_e, CompanyEntity e, ref UnitOfWork2 _uow)
 		{
 		}
 

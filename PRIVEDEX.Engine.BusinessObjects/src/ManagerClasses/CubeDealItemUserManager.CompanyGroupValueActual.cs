@@ -3,7 +3,7 @@
  * result as a two-column DataTable: a name column and a summed "Value" column. All four methods
  * follow the same order of steps. They reject the null-date sentinel, define the two result
  * fields, add the joins that reach the grouping entity, build an AND-chained filter, group by the
- * name field, sort by the sum descending and fetch. EstimateFlag only chooses which value column is
+ * name field, sort by the sum descending and fetch. Sales only chooses which value column is
  * summed. No state is shared between calls, since each call opens and disposes its own adapter,
  * and every failure, including an unset date, becomes a null return.
  */
@@ -26,7 +26,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// <summary>
         /// Sums deal item values per company group member for the passed in product, within the passed in company group.
         /// </summary>
-        public static DataTable MGRGetCompanyGroupValueActualTable_Product(int ProductGroupMemberID, DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
+        public static DataTable MGRGetCompanyGroupValueActualTable_Product(int ProductID, DateTime StartDateTime, DateTime EndDateTime, bool Sales, int CompanyGroupID)
         {
             // Any exception in this block, whether from the date check or from the database, is
             // swallowed by the catch below. Callers therefore get null instead of an exception and
@@ -52,7 +52,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // Both branches alias the sum as "Value", so the returned table has the same
                     // column name whichever value column is chosen. SQL SUM skips nulls, so a group
                     // whose chosen column is null in every row yields DBNull.
-                    if (EstimateFlag == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
@@ -72,8 +72,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression filter = new PredicateExpression();
                     filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartDateTime));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, ProductGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, ProductID));
                     // Only items whose DealStateID equals 200 and whose Deleted is false are
                     // summed.
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
@@ -107,7 +107,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// <summary>
         /// Sums deal item values per company group member of the passed in company group, limited to companies of the passed in company group member.
         /// </summary>
-        public static DataTable MGRGetCompanyGroupValueActualTable_CompanyGroupMember(int CompanyID, DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
+        public static DataTable MGRGetCompanyGroupValueActualTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime StartDateTime, DateTime EndDateTime, bool Sales, int CompanyGroupID)
         {
             try
             {
@@ -122,7 +122,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyGroupMemberName", string.Empty);
-                    if (EstimateFlag == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
@@ -148,7 +148,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression filter = new PredicateExpression();
                     filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartDateTime));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupID));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // Adds a CompanyID IN (subquery) condition. The subquery selects the CompanyID
@@ -156,7 +156,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // argument, so only items of that member's companies are summed. The final false means the set condition is not negated.
                     filter.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null,
                                                                 EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, SetOperator.In,
-                                                                PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyID), relations, false));
+                                                                PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID), relations, false));
                     relationPredicates.PredicateExpression.Add(filter);
 
                     IGroupByCollection grouping = new GroupByCollection();
@@ -188,7 +188,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// <summary>
         /// Sums deal item values per company group member of the passed in company group for the passed in product group member.
         /// </summary>
-        public static DataTable MGRGetCompanyGroupValueActualTable_ProductGroupMember(int ProductGroupMemberID, DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
+        public static DataTable MGRGetCompanyGroupValueActualTable_ProductGroupMember(int ProductGroupMemberID, DateTime StartDateTime, DateTime EndDateTime, bool Sales, int CompanyGroupID)
         {
             try
             {
@@ -202,7 +202,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyGroupMemberName", string.Empty);
-                    if (EstimateFlag == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
@@ -226,7 +226,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // An item is summed only when its product is mapped to the product group member
                     // and its company to a member of the company group.
                     filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroupID));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     
@@ -257,7 +257,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// <summary>
         /// Sums deal item values per product group member of the passed in product group.
         /// </summary>
-        public static DataTable MGRGetProductGroupValueActualTable(DateTime StartDateTime, DateTime EndDateTime, bool EstimateFlag, int CompanyGroupMemberID)
+        public static DataTable MGRGetProductGroupValueActualTable(DateTime StartDateTime, DateTime EndDateTime, bool Sales, int ProductGroupID)
         {
             try
             {
@@ -273,7 +273,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // first column carries that name rather than CompanyGroupMemberName.
                     ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", string.Empty);
-                    if (EstimateFlag == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Value", string.Empty, AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "Value", string.Empty, AggregateFunction.Sum);
@@ -291,7 +291,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression filter = new PredicateExpression();
                     filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, StartDateTime));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EndDateTime));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, CompanyGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, ProductGroupID));
                     // The same deal state and Deleted rules as in the company methods apply
                     // here.
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));

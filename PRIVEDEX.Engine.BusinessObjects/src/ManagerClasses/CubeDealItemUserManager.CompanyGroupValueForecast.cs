@@ -24,11 +24,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	{
 		/// <summary>
 		/// Sums deal value per product name for deals linked to prmProductGroupMemberID.
-		/// prmFirstDealSetting picks the weighted columns over the plain ones, and
-		/// prmConversionKgtoLt picks sale over profit, so there are four possible source
+		/// prmWeighted picks the weighted columns over the plain ones, and
+		/// prmSales picks sale over profit, so there are four possible source
 		/// columns.
 		/// </summary>
-		public static System.Data.DataTable MGRGetProductValueForecastTable_ProductGroupMember(int prmProductGroupMemberID, System.DateTime prmStartDate, System.DateTime prmEndDate, bool prmConversionKgtoLt, bool prmFirstDealSetting)
+		public static System.Data.DataTable MGRGetProductValueForecastTable_ProductGroupMember(int prmProductGroupMemberID, System.DateTime prmStartDate, System.DateTime prmEndDate, bool prmSales, bool prmWeighted)
 		{
 			try
 			{
@@ -44,16 +44,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					resultFields.DefineField(ProductFieldIndex.Name, 0, "ProductName", "");
 					// Every branch gives column 1 the alias "SUM", so callers read the sum by one
 					// column name whatever the flags.
-					if(prmFirstDealSetting == true)
+					if(prmWeighted == true)
 					{
-						if(prmConversionKgtoLt == true)
+						if(prmSales == true)
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					else
 					{
-						if(prmConversionKgtoLt == true)
+						if(prmSales == true)
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
@@ -100,7 +100,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// prmCompanyGroupID. The parameter order differs from the product-group-member method: the
 		/// dates come first and the group id comes last.
 		/// </summary>
-		public static System.Data.DataTable MGRGetCompanyGroupValueForecastTable(System.DateTime prmStartDate, System.DateTime prmEndDate, bool prmConversionKgtoLt, bool prmFirstDealSetting, int prmCompanyGroupID)
+		public static System.Data.DataTable MGRGetCompanyGroupValueForecastTable(System.DateTime prmStartDate, System.DateTime prmEndDate, bool prmSales, bool prmWeighted, int prmCompanyGroupID)
 		{
 			try
 			{
@@ -112,16 +112,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Column 0 holds the company group member's name under the alias CompanyName,
 					// not a company's own name.
 					resultFields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyName", "");
-					if(prmFirstDealSetting == true)
+					if(prmWeighted == true)
 					{
-						if(prmConversionKgtoLt == true)
+						if(prmSales == true)
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					else
 					{
-						if(prmConversionKgtoLt == true)
+						if(prmSales == true)
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
@@ -163,7 +163,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Works like the company-group table but for one product, so each row shows how much of
 		/// prmProductID one member of the group dealt in the range.
 		/// </summary>
-		public static System.Data.DataTable MGRGetCompanyGroupValueForecastTable_Product(int prmProductID, System.DateTime prmStartDate, System.DateTime prmEndDate, bool prmConversionKgtoLt, bool prmFirstDealSetting, int prmCompanyGroupID)
+		public static System.Data.DataTable MGRGetCompanyGroupValueForecastTable_Product(int prmProductID, System.DateTime prmStartDate, System.DateTime prmEndDate, bool prmSales, bool prmWeighted, int prmCompanyGroupID)
 		{
 			try
 			{
@@ -175,16 +175,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Grouping stays on the member name, not on the product, so the product filter
 					// narrows the sums without adding rows.
 					resultFields.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyName", "");
-					if(prmFirstDealSetting == true)
+					if(prmWeighted == true)
 					{
-						if(prmConversionKgtoLt == true)
+						if(prmSales == true)
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);
 					}
 					else
 					{
-						if(prmConversionKgtoLt == true)
+						if(prmSales == true)
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "SUM", "", AggregateFunction.Sum);
 						else
 							resultFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "SUM", "", AggregateFunction.Sum);

@@ -1,7 +1,7 @@
 /*
  * Three static queries each return a two-column DataTable: a group-member name in column 0 and, in
  * column 1, the summed forecast of the matching deal-item rows. Each method first rejects a
- * sentinel date. It then picks one of four value fields from the finalized and DollarView
+ * sentinel date. It then picks one of four value fields from the weighted and sales
  * flags, joins the deal-item table to the grouping tables, and ORs two predicate blocks that
  * differ only in the DealStateID they require. The adapter groups by column 0 and sorts by column 1
  * in descending order. The methods share no state: each opens and disposes its own adapter, and
@@ -33,7 +33,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// must test for null before reading rows.
         /// </summary>
         public static DataTable MGRGetCompanyGroupValueForecastTable_CompanyGroupMember(int companygroupmemberid, DateTime startdate, DateTime enddate,
-                                                                                bool DollarView, bool finalized, int constraintvalueperiodstatusid)
+                                                                                bool sales, bool weighted, int companygroupid)
         {
             try{
                 // The single | evaluates both comparisons, and either date equal to 1 January 1900
@@ -57,14 +57,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields columns = new ResultsetFields(2);
                     columns.DefineField(CompanyGroupMemberFieldIndex.Name,0,"CompanyGroupMemberName","");
 
-                    // finalized (weighted) only decides whether the weighted or the plain field is
-                    // summed; it does not change the row filter. DollarView (sales) then chooses
-                    // the sale or the profit variant. For example, finalized true with DollarView
+                    // weighted only decides whether the weighted or the plain field is
+                    // summed; it does not change the row filter. sales then chooses
+                    // the sale or the profit variant. For example, weighted true with sales
                     // false sums UserWeightedLineProfitValue.
-                    if (finalized)
+                    if (weighted)
                     {
                         
-                        if (DollarView)
+                        if (sales)
                         {
                             columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
@@ -75,7 +75,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (DollarView)
+                        if (sales)
                         {
                             columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
@@ -108,7 +108,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression subfilter = new PredicateExpression();
                     subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
                     subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companygroupid));
                     subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     // Rows marked deleted are excluded in both branches.
                     subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
@@ -132,7 +132,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         IPredicateExpression subfilterfinalized = new PredicateExpression();
                         subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
                         subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
-                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                        subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companygroupid));
                         subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                         subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                         subfilterfinalized.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null,
@@ -183,7 +183,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// Rows are still grouped by company group member name.
     /// </summary>
     public static DataTable MGRGetCompanyGroupValueForecastTable_ProductGroupMember(int productgroupmemberid, DateTime startdate, DateTime enddate,
-                                                                            bool DollarView, bool finalized, int constraintvalueperiodstatusid)
+                                                                            bool sales, bool weighted, int companygroupid)
     {
         try
         {
@@ -201,10 +201,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 // by product group member.
                 columns.DefineField(CompanyGroupMemberFieldIndex.Name, 0, "CompanyGroupMemberName", "");
 
-                if (finalized)
+                if (weighted)
                 {
 
-                    if (DollarView)
+                    if (sales)
                     {
                         columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                     }
@@ -215,7 +215,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 }
                 else
                 {
-                    if (DollarView)
+                    if (sales)
                     {
                         columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                     }
@@ -242,7 +242,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 IPredicateExpression subfilter = new PredicateExpression();
                 subfilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
                 subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
-                subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                subfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companygroupid));
                 // An equality test on the joined map row keeps only the map entries for this
                 // member. A product mapped to the member once therefore contributes once per
                 // company group member of the item's company.
@@ -257,7 +257,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 IPredicateExpression subfilterfinalized = new PredicateExpression();
                 subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
                 subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
-                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, companygroupid));
                 subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productgroupmemberid));
                 subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                 subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
@@ -298,7 +298,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     /// Totals per product group member name within the product group given as the last argument.
     /// </summary>
     public static DataTable MGRGetProductGroupValueForecastTable(DateTime startdate,  DateTime enddate,
-    bool DollarView, bool finalized, int constraintvalueperiodstatusid)
+    bool sales, bool weighted, int productgroupid)
         {
             try
             {
@@ -316,10 +316,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // merge into one row.
                     columns.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    if (finalized)
+                    if (weighted)
                     {
 
-                        if (DollarView)
+                        if (sales)
                         {
                             columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
@@ -330,7 +330,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (DollarView)
+                        if (sales)
                         {
                             columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Data", "", AggregateFunction.Sum);
                         }
@@ -355,7 +355,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
                     // Here the group is read from ProductGroupMember, not from a company group
                     // member.
-                    subfilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                    subfilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productgroupid));
                     subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     subfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -366,7 +366,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression subfilterfinalized = new PredicateExpression();
                     subfilterfinalized.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startdate));
                     subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, enddate));
-                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, constraintvalueperiodstatusid));
+                    subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productgroupid));
                     subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     subfilterfinalized.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 

@@ -39,7 +39,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// two flags pick which of four value fields is summed, but the column is always named
 		/// MonthTotal, so callers read it the same way whatever the flags.
 		/// </summary>
-		public static DataTable MGRGetMonthValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime startMonth, DateTime periodDay, bool MonthlyForecast, bool SignConvert)
+		public static DataTable MGRGetMonthValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime startMonth, DateTime periodDay, bool sales, bool weighted)
 		{
 			// Every exception below, from the input check, the database or the mapping, is caught
 			// and turned into a null return, so callers must test for null rather than catch.
@@ -60,9 +60,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Four-way choice of the summed field: only the source field changes, while
 					// the name, index and Sum aggregate stay the same, so the output has the same
 					// shape in all four cases.
-					if (SignConvert == true)
+					if (weighted == true)
 					{
-						if (MonthlyForecast == true)
+						if (sales == true)
 						{
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 						}
@@ -73,7 +73,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 					else
 					{
-						if (MonthlyForecast == true)
+						if (sales == true)
 						{
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 						}
@@ -141,10 +141,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 		/// <summary>
 		/// Sums actual quantity per company across all products for deal state 200 in the inclusive
-		/// date range, excluding deleted rows. SignConvert alone picks the field: true sums
+		/// date range, excluding deleted rows. sales alone picks the field: true sums
 		/// UserLineSaleValue, false sums UserLineProfitValue.
 		/// </summary>
-		public static DataTable MGRGetCompanyValueActualTable(DateTime startMonth, DateTime periodDay, bool SignConvert)
+		public static DataTable MGRGetCompanyValueActualTable(DateTime startMonth, DateTime periodDay, bool sales)
 		{
 			try
 			{
@@ -155,7 +155,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Rows are grouped by display name, so two companies sharing a display name come
 					// back as one row with their quantities added.
 					fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
-					if (SignConvert == true)
+					if (sales == true)
 					{
 						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
 					}
@@ -201,7 +201,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same per-company totals as the all-products version, with one extra AND condition on the
         /// cube row's own ProductID, so no product join is needed.
         /// </summary>
-        public static DataTable MGRGetCompanyValueActualTable_Product(int productID, DateTime startMonth, DateTime periodDay, bool SignConvert)
+        public static DataTable MGRGetCompanyValueActualTable_Product(int productID, DateTime startMonth, DateTime periodDay, bool sales)
         {
             try
             {
@@ -210,7 +210,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
-                    if (SignConvert == true)
+                    if (sales == true)
                     {
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
@@ -253,7 +253,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same per-company totals, limited to companies mapped to the company group
         /// companyGroupMemberID.
         /// </summary>
-        public static DataTable MGRGetCompanyValueActualTable_CompanyGroupMember(int companyGroupMemberID, DateTime startMonth, DateTime periodDay, bool SignConvert)
+        public static DataTable MGRGetCompanyValueActualTable_CompanyGroupMember(int companyGroupMemberID, DateTime startMonth, DateTime periodDay, bool sales)
         {
             try
             {
@@ -262,7 +262,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
-                    if (SignConvert == true)
+                    if (sales == true)
                     {
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }
@@ -308,7 +308,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Per-company totals limited to products mapped to product group productGroupMemberID.
         /// Unlike the monthly query, only deal state 200 is counted, with no OR branch.
         /// </summary>
-        public static DataTable MGRGetCompanyValueActualTable_ProductGroupMember(int productGroupMemberID, DateTime startMonth, DateTime periodDay, bool SignConvert)
+        public static DataTable MGRGetCompanyValueActualTable_ProductGroupMember(int productGroupMemberID, DateTime startMonth, DateTime periodDay, bool sales)
         {
             try
             {
@@ -317,7 +317,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
-                    if (SignConvert == true)
+                    if (sales == true)
                     {
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "Quantity", "", AggregateFunction.Sum);
                     }

@@ -5,7 +5,7 @@
  * by two flags. It then joins the deal items to companies (and, for the group variants, to a
  * membership map) and filters by cube date, selector id, deal state and Deleted flag, before
  * grouping by company and sorting by the sum. The three differ only in which id column the
- * companyID argument is matched against and which joins supply that column. No state is shared
+ * first argument is matched against and which joins supply that column. No state is shared
  * between calls, and every failure becomes a null return.
  */
 using System;
@@ -23,7 +23,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	{
 		/// <summary>Returns a datatable which represents a dataview of a forecast report organized by 
         /// product.</summary>
-        public static DataTable MGRGetCompanyValueForecastTable_Product(int companyID, DateTime startDate, DateTime endDate, bool includeAllActiveShells, bool isTimeBased)
+        public static DataTable MGRGetCompanyValueForecastTable_Product(int productID, DateTime startDate, DateTime endDate, bool sales, bool weighted)
         {
             // The try covers both validation and the query, so callers must test the result for
             // null rather than catch exceptions, and a null result does not tell one failure from
@@ -46,14 +46,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // definition matters.
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
-                    // The two flags select one of four source columns. Time-based (weighted) with
-                    // all shells (sales) sums UserWeightedLineSaleValue, and time-based without
-                    // them sums UserWeightedLineProfitValue. Otherwise the sum is of
+                    // The two flags select one of four source columns. weighted with
+                    // sales sums UserWeightedLineSaleValue, and weighted without
+                    // sales sums UserWeightedLineProfitValue. Otherwise the sum is of
                     // UserLineSaleValue or UserLineProfitValue. All four are aliased CompanyProductValue,
                     // so callers read the same column name whichever combination is asked for.
-                    if (isTimeBased)
+                    if (weighted)
                     {
-                        if (includeAllActiveShells)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
@@ -64,7 +64,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (includeAllActiveShells)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
@@ -85,9 +85,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression pe1 = new PredicateExpression();
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
-                    // Here the companyID argument is compared with the deal item's ProductID,
+                    // Here the productID argument is compared with the deal item's ProductID,
                     // which makes this the per-product variant.
-                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, companyID));
+                    pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, productID));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -96,7 +96,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression pe2 = new PredicateExpression();
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
-                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, companyID));
+                    pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID, ComparisonOperator.Equal, productID));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -132,7 +132,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 		/// <summary>Returns a datatable which represents a dataview of a forecast report organized by 
         /// company group.</summary>
-        public static DataTable MGRGetCompanyValueForecastTable_CompanyGroupMember(int companyID, DateTime startDate, DateTime endDate, bool includeAllActiveShells, bool isTimeBased)
+        public static DataTable MGRGetCompanyValueForecastTable_CompanyGroupMember(int companyGroupMemberID, DateTime startDate, DateTime endDate, bool sales, bool weighted)
         {
             // Same contract as the product variant: validation and query errors alike yield null.
             try
@@ -149,9 +149,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // names.
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
-                    if (isTimeBased)
+                    if (weighted)
                     {
-                        if (includeAllActiveShells)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
@@ -162,7 +162,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (includeAllActiveShells)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
@@ -182,9 +182,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression pe1 = new PredicateExpression();
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
-                    // Here companyID is matched against the member id in the membership map, so the
+                    // Here companyGroupMemberID is matched against the member id in the membership map, so the
                     // deals of every company mapped to that member are included.
-                    pe1.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe1.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupMemberID));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -193,7 +193,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression pe2 = new PredicateExpression();
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
-                    pe2.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe2.Add(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupMemberID));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -226,7 +226,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 		/// <summary>Returns a datatable which represents a dataview of a forecast report organized by 
         /// product group.</summary>
-        public static DataTable MGRGetCompanyValueForecastTable_ProductGroupMember(int companyID, DateTime startDate, DateTime endDate, bool includeAllActiveShells, bool isTimeBased)
+        public static DataTable MGRGetCompanyValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime startDate, DateTime endDate, bool sales, bool weighted)
         {
             // Same contract as the other two variants: any exception, including the date check,
             // yields null.
@@ -241,9 +241,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     PRIVEDEX.Engine.HelperClasses.ResultsetFields fields = new ResultsetFields(2);
                     fields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
-                    if (isTimeBased)
+                    if (weighted)
                     {
-                        if (includeAllActiveShells)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
@@ -254,7 +254,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (includeAllActiveShells)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CompanyProductValue", "", AggregateFunction.Sum);
                         }
@@ -275,9 +275,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression pe1 = new PredicateExpression();
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
-                    // companyID is matched against ProductGroupMemberID, so deals for any product
+                    // productGroupMemberID is matched against ProductGroupMemberID, so deals for any product
                     // of that member count toward each company's total.
-                    pe1.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe1.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     pe1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -286,7 +286,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression pe2 = new PredicateExpression();
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
-                    pe2.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, companyID));
+                    pe2.Add(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     pe2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 

@@ -25,7 +25,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the actual (Table) for a specific time range based on month level data
 		/// </summary>
 		/// <returns>DataTable</returns>
-		public static DataTable MGRGetMonthCompanyGroupValueActualTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		public static DataTable MGRGetMonthCompanyGroupValueActualTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime DateStart, DateTime DateEnd, Boolean Sales, int CompanyGroupID)
 		{
 			// The date check sits inside the try as well, so every failure returns null rather
 			// than throwing, and callers must test for null.
@@ -54,9 +54,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// under both members.
 					fields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText");
 					// Both branches give the sum the alias CubeItemValue. For example, with
-					// ApplyPayoutBalance false, UserLineProfitValue is summed but the column is
+					// Sales false, UserLineProfitValue is summed but the column is
 					// still read as CubeItemValue.
-					if (ApplyPayoutBalance) 
+					if (Sales) 
 					{
 						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
@@ -86,9 +86,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// DateStart or DateEnd is counted.
 					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual,DateEnd));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual,DateStart));
-					// The level parameter is compared with the company group ID, so it selects
+					// CompanyGroupID is compared with the member's CompanyGroupID, so it selects
 					// which company group's members form the result rows.
-					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,CompanyGroupID));
 					// Only cube rows with DealStateID equal to 200 are summed; rows in any other
 					// state are ignored.
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
@@ -132,7 +132,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Groups the same way as the method above but narrows the rows directly by product group
 		/// member through a product join, rather than through a subquery.
 		/// </summary>
-		public static DataTable MGRGetMonthCompanyGroupValueActualTable_ProductGroupMember(int ProductGroupMemberID,  DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		public static DataTable MGRGetMonthCompanyGroupValueActualTable_ProductGroupMember(int ProductGroupMemberID,  DateTime DateStart, DateTime DateEnd, Boolean Sales, int CompanyGroupID)
 		{
 			try
 			{
@@ -148,7 +148,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					//declare the fields for the select statement using type safe values
 					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate");
 					fields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText");
-					if (ApplyPayoutBalance) 
+					if (Sales) 
 					{
 						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
@@ -170,9 +170,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual,DateStart));
 					// Rows whose product is not mapped to the given product group member drop out.
 					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal,ProductGroupMemberID));
-					// As before, the level parameter selects the company group whose members
+					// As before, CompanyGroupID selects the company group whose members
 					// become the grouping keys.
-					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal,CompanyGroupID));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal,false)); //avoid deleted rows
 					bucket.PredicateExpression.Add(filters);
@@ -198,9 +198,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 		/// <summary>
 		/// This is the product-side query: it groups by product group member within the product
-		/// group given by the level parameter, with no company or member narrowing.
+		/// group given by ProductGroupID, with no company or member narrowing.
 		/// </summary>
-		public static DataTable MGRGetMonthProductGroupValueActualTable(DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		public static DataTable MGRGetMonthProductGroupValueActualTable(DateTime DateStart, DateTime DateEnd, Boolean Sales, int ProductGroupID)
 		{
 			try
 			{
@@ -218,7 +218,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// A product mapped to several members of the same product group has its rows
 					// summed under each of those members.
 					fields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText");
-					if (ApplyPayoutBalance) 
+					if (Sales) 
 					{
 						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
@@ -238,9 +238,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					IPredicateExpression filters = new PredicateExpression();
 					filters.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual,DateEnd));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual,DateStart));
-					// Here the level parameter is compared with ProductGroupID, not with a company
+					// Here ProductGroupID is compared with the member's ProductGroupID, not with a company
 					// group.
-					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,ProductGroupID));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal,false));//avoid nodeal Product 
 					bucket.PredicateExpression.Add(filters);
@@ -268,7 +268,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Matches the product-side query above and adds a filter on the cube row's own company.
 		/// </summary>
-		public static DataTable MGRGetMonthProductGroupValueActualTable_Company(int CompanyID,  DateTime DateStart, DateTime DateEnd, Boolean ApplyPayoutBalance, int DealApplicationLevelID)
+		public static DataTable MGRGetMonthProductGroupValueActualTable_Company(int CompanyID,  DateTime DateStart, DateTime DateEnd, Boolean Sales, int ProductGroupID)
 		{
 			try
 			{
@@ -286,7 +286,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// The grouping key again comes from the product group member, so the company
 					// narrows the rows but is not part of the output.
 					fields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText");
-					if (ApplyPayoutBalance) 
+					if (Sales) 
 					{
 						fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 					}
@@ -307,7 +307,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// The filter uses CompanyID stored on the cube row itself, so no company join
 					// is added to the bucket.
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal,CompanyID));
-					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,DealApplicationLevelID));
+					filters.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal,ProductGroupID));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal,200));
 					filters.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal,false));//avoid nodeal Product 
 					bucket.PredicateExpression.Add(filters);

@@ -30,7 +30,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	public sealed partial class CubeDealItemUserManager : CubeDealItemUserManagerBase
 	{
 		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by month and product, for one product group member.</summary>
-		public static DataTable MGRGetMonthProductValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime startDate, DateTime endDate, bool excludeStandardCost, bool reverseNegativeValues)
+		public static DataTable MGRGetMonthProductValueForecastTable_ProductGroupMember(int productGroupMemberID, DateTime startDate, DateTime endDate, bool sales, bool weighted)
 		{
 			// Every failure, including the exception thrown by the sentinel date check, lands in
 			// the catch below and comes back as null rather than an empty table, so callers must
@@ -56,15 +56,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					myFields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText","");
 
 					//Sum Field
-					if(reverseNegativeValues)
+					if(weighted)
 					{
-						// The two flags pick the summed column (reverseNegativeValues = weighted,
-						// excludeStandardCost = sales). Reversed and excluded gives the weighted
-						// sale value, reversed only the weighted profit, excluded only the sale
-						// value, neither the profit. Every branch defines index 2 with the alias
+						// The two flags pick the summed column. weighted and sales together
+						// give the weighted sale value, weighted only the weighted profit,
+						// sales only the sale value, neither the profit. Every branch defines index 2 with the alias
 						// CubeItemValue, so callers read one column name whatever the
 						// flags are.
-						if(excludeStandardCost)
+						if(sales)
 						{
 							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue , 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
@@ -75,7 +74,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 					else
 					{
-						if(excludeStandardCost)
+						if(sales)
 						{
 							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
@@ -152,7 +151,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		}
 
 		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by month and company group member.</summary>
-		public static DataTable MGRGetMonthCompanyGroupValueForecastTable(DateTime startDate, DateTime endDate, bool excludeStandardCost, bool reverseNegativeValues, int companyGroupMemberID)
+		public static DataTable MGRGetMonthCompanyGroupValueForecastTable(DateTime startDate, DateTime endDate, bool sales, bool weighted, int companyGroupID)
 		{
 			// Same contract as the product group query: any exception, including the date check's,
 			// is caught and null is returned.
@@ -172,11 +171,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					myFields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText","");
 
 					//Sum Field
-					if(reverseNegativeValues)
+					if(weighted)
 					{
 						// Same four-way column choice as the product group query, again always
 						// aliased CubeItemValue at index 2 so the column name never changes.
-						if(excludeStandardCost)
+						if(sales)
 						{
 							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue , 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
@@ -187,7 +186,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 					else
 					{
-						if(excludeStandardCost)
+						if(sales)
 						{
 							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
@@ -216,7 +215,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					IPredicateExpression betweenDatesFilter=new PredicateExpression();
 					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
 					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupID));
 					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,ComparisonOperator.Equal,200));
 					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
@@ -229,7 +228,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// them for forecast rows.
 					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
 					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupID));
 					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,ComparisonOperator.Equal,100));
 					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,ComparisonOperator.Equal,false));
 
@@ -262,7 +261,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		}
 
 		/// <summary>Gets a DataTable of budget and forecast values summed for the dates given, grouped by month and company group member, for one product.</summary>
-		public static DataTable MGRGetMonthCompanyGroupValueForecastTable_Product(int productID, DateTime startDate, DateTime endDate, bool excludeStandardCost, bool reverseNegativeValues, int companyGroupMemberID)
+		public static DataTable MGRGetMonthCompanyGroupValueForecastTable_Product(int productID, DateTime startDate, DateTime endDate, bool sales, bool weighted, int companyGroupID)
 		{
 			// Any exception, including the date check's, becomes a null return. A valid query that
 			// matches nothing gives an empty table instead.
@@ -282,11 +281,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					myFields.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText","");
 
 					//Sum Field
-					if(reverseNegativeValues)
+					if(weighted)
 					{
 						// The flags choose the summed column exactly as in the other two methods,
 						// always as CubeItemValue at index 2.
-						if(excludeStandardCost)
+						if(sales)
 						{
 							myFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue , 2, "CubeItemValue","",AggregateFunction.Sum);
 						}
@@ -297,7 +296,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 					else
 					{
-						if(excludeStandardCost)
+						if(sales)
 						{
 							myFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "",AggregateFunction.Sum);
 						}
@@ -325,7 +324,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					IPredicateExpression betweenDatesFilter=new PredicateExpression();
 					betweenDatesFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
 					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
-					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupID));
 					// The product condition narrows the budget branch to one product. An unknown
 					// product ID simply matches no rows and yields an empty table.
 					betweenDatesFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID,ComparisonOperator.Equal,productID));
@@ -340,7 +339,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					IPredicateExpression betweenDatesFilterForecast=new PredicateExpression();
 					betweenDatesFilterForecast.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.GreaterEqual,startDate));
 					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,ComparisonOperator.LessEqual,endDate));
-					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupMemberID));
+					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID,ComparisonOperator.Equal,companyGroupID));
 					// The product condition must sit in this branch too. Without it, forecast rows
 					// for every product of the member would be added to the sum.
 					betweenDatesFilterForecast.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.ProductID,ComparisonOperator.Equal,productID));

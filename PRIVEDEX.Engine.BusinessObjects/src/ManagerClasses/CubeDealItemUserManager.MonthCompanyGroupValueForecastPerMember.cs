@@ -27,19 +27,19 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
     {
         /// <summary>
         /// Returns summed values per CubeMonth and company group member name, for companies that
-        /// belong to member _CompanyGroupMemberID, within company group _CompanyTypeID. _Date1 is
-        /// the lower and _Date2 the upper inclusive date bound. The member restriction sits in an
+        /// belong to member _CompanyGroupMemberID, within company group _CompanyGroupID. _StartDate is
+        /// the lower and _EndDate the upper inclusive date bound. The member restriction sits in an
         /// IN subquery while the outer join still reaches every member mapping. So a company mapped
         /// to members A and B of that group adds its sums under both names.
         /// </summary>
-        public static DataTable MGRGetMonthCompanyGroupValueForecastTable_CompanyGroupMember(int _CompanyGroupMemberID, DateTime _Date1, DateTime _Date2, bool _UseActualDealSources, bool _UseForecastValue, int _CompanyTypeID)
+        public static DataTable MGRGetMonthCompanyGroupValueForecastTable_CompanyGroupMember(int _CompanyGroupMemberID, DateTime _StartDate, DateTime _EndDate, bool _Sales, bool _Weighted, int _CompanyGroupID)
         {
             try
             {
                 // Either date equal to 1/1/1900 counts as unset. The exception is caught at the
                 // end of the method, so callers only ever see null, never the message. The |
                 // operator evaluates both comparisons, which gives the same result as || here.
-                if (_Date1 == new DateTime(1900, 1, 1) | _Date2 == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
+                if (_StartDate == new DateTime(1900, 1, 1) | _EndDate == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
 
                 // The using block disposes the adapter on every exit, including the return inside
                 // it and any exception thrown by the fetch.
@@ -51,13 +51,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields _ResF = new ResultsetFields(3);
                     _ResF.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                     _ResF.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
-                    // Picks the summed column from the two flags (_UseForecastValue = weighted,
-                    // _UseActualDealSources = sales): both give the weighted sale value, forecast
-                    // alone the weighted profit, actual alone the sale value, neither the profit.
+                    // Picks the summed column from the two flags (_Weighted and
+                    // _Sales): both give the weighted sale value, _Weighted
+                    // alone the weighted profit, _Sales alone the sale value, neither the profit.
                     // Every branch names the column CubeItemValue, so callers read one column name whatever is chosen.
-                    if (_UseForecastValue)
+                    if (_Weighted)
                     {
-                        if (_UseActualDealSources)
+                        if (_Sales)
                         {
                             _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -68,7 +68,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (_UseActualDealSources)
+                        if (_Sales)
                         {
                             _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -96,12 +96,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _Rels.Add(CompanyGroupMemberCompanyMapEntity.Relations.CompanyGroupMemberEntityUsingCompanyGroupMemberID);
 
                     IPredicateExpression _SubFilter = new PredicateExpression();
-                    // CubeDate >= _Date1 and CubeDate <= _Date2, so a March report passes _Date1 =
-                    // 1 March and _Date2 = 31 March. Swapped values match no rows and give an empty
+                    // CubeDate >= _StartDate and CubeDate <= _EndDate, so a March report passes _StartDate =
+                    // 1 March and _EndDate = 31 March. Swapped values match no rows and give an empty
                     // table rather than null.
-                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
+                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _StartDate));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _EndDate));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyGroupID));
                     // Only rows with DealStateID 200 and Deleted false pass this
                     // block; the second block repeats every condition with 100 instead.
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
@@ -117,9 +117,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _FilterBucket.PredicateExpression.Add(_SubFilter);
 
                     IPredicateExpression _SubFilter2 = new PredicateExpression();
-                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
+                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _StartDate));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _EndDate));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyGroupID));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     _SubFilter2.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CompanyID), null, SetOperator.In, PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, _CompanyGroupMemberID), _Rels, false));
@@ -151,26 +151,26 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
         /// <summary>
         /// Same shape as the company member query, with CubeMonth, company group member name and
-        /// summed Value within company group _CompanyTypeID. Here the rows are restricted to
+        /// summed Value within company group _CompanyGroupID. Here the rows are restricted to
         /// products mapped to product group member _ProductGroupMemberID, by a direct join instead
         /// of an IN subquery.
         /// </summary>
-        public static DataTable MGRGetMonthCompanyGroupValueForecastTable_ProductGroupMember(int _ProductGroupMemberID, DateTime _Date1, DateTime _Date2, bool _UseActualDealSources, bool _UseForecastValue, int _CompanyTypeID)
+        public static DataTable MGRGetMonthCompanyGroupValueForecastTable_ProductGroupMember(int _ProductGroupMemberID, DateTime _StartDate, DateTime _EndDate, bool _Sales, bool _Weighted, int _CompanyGroupID)
         {
             try
             {
                 // As in the other methods, a 1/1/1900 date raises an exception that the catch
                 // turns into null.
-                if (_Date1 == new DateTime(1900, 1, 1) | _Date2 == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
+                if (_StartDate == new DateTime(1900, 1, 1) | _EndDate == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
 
                 using (DataAccessAdapter _DB = LLBLAdapter.GetNew())
                 {
                     ResultsetFields _ResF = new ResultsetFields(3);
                     _ResF.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                     _ResF.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
-                    if (_UseForecastValue)
+                    if (_Weighted)
                     {
-                        if (_UseActualDealSources)
+                        if (_Sales)
                         {
                             _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -181,7 +181,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (_UseActualDealSources)
+                        if (_Sales)
                         {
                             _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -204,9 +204,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _FilterBucket.Relations.Add(ProductEntity.Relations.ProductGroupMemberProductMapEntityUsingProductID);
 
                     IPredicateExpression _SubFilter = new PredicateExpression();
-                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
+                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _StartDate));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _EndDate));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyGroupID));
                     // Filters on the map's ProductGroupMemberID directly, so only products mapped
                     // to that member contribute.
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, _ProductGroupMemberID));
@@ -217,9 +217,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _FilterBucket.PredicateExpression.Add(_SubFilter);
 
                     IPredicateExpression _SubFilter2 = new PredicateExpression();
-                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyTypeID));
+                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _StartDate));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _EndDate));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, _CompanyGroupID));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, _ProductGroupMemberID));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
@@ -248,17 +248,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
         /// <summary>
         /// Totals per CubeMonth and product group member name, through the product chain alone with
-        /// no company joins. The value passed as _ProductGroupMemberID is the product group id,
+        /// no company joins. The value passed as _ProductGroupID is the product group id,
         /// compared with ProductGroupMemberFieldIndex.ProductGroupID, so it selects every member
         /// of that product group, each as its own CubeItemText.
         /// </summary>
-        public static DataTable MGRGetMonthProductGroupValueForecastTable(DateTime _Date1, DateTime _Date2, bool _UseActualDealSources, bool _UseForecastValue, int _ProductGroupMemberID)
+        public static DataTable MGRGetMonthProductGroupValueForecastTable(DateTime _StartDate, DateTime _EndDate, bool _Sales, bool _Weighted, int _ProductGroupID)
         {
             try
             {
                 // A 1/1/1900 date in either bound raises an exception that is caught below, so the
                 // result is null.
-                if (_Date1 == new DateTime(1900, 1, 1) | _Date2 == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
+                if (_StartDate == new DateTime(1900, 1, 1) | _EndDate == new DateTime(1900, 1, 1)) throw new System.Exception("Please use valid dates.");
 
                 using (DataAccessAdapter _DB = LLBLAdapter.GetNew())
                 {
@@ -269,9 +269,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _ResF.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
                     // Same four-way choice of summed column as the other two methods, always
                     // aliased Value.
-                    if (_UseForecastValue)
+                    if (_Weighted)
                     {
-                        if (_UseActualDealSources)
+                        if (_Sales)
                         {
                             _ResF.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -282,7 +282,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (_UseActualDealSources)
+                        if (_Sales)
                         {
                             _ResF.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -302,20 +302,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     _FilterBucket.Relations.Add(ProductGroupMemberEntity.Relations.ProductGroupEntityUsingProductGroupID);
 
                     IPredicateExpression _SubFilter = new PredicateExpression();
-                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
+                    _SubFilter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _StartDate));
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _EndDate));
                     // Rows pass this block only with that ProductGroupID, DealStateID 200
-                    // and Deleted false, between _Date1 and _Date2 inclusive.
-                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, _ProductGroupMemberID));
+                    // and Deleted false, between _StartDate and _EndDate inclusive.
+                    _SubFilter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, _ProductGroupID));
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     _SubFilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
                     _FilterBucket.PredicateExpression.Add(_SubFilter);
 
                     IPredicateExpression _SubFilter2 = new PredicateExpression();
-                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _Date1));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _Date2));
-                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, _ProductGroupMemberID));
+                    _SubFilter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, _StartDate));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, _EndDate));
+                    _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, _ProductGroupID));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     _SubFilter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 

@@ -35,7 +35,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Scopes rows to one product id; the returned table has the columns CalendarDate,
         /// CubeItemText and CubeItemValue.
         /// </summary>
-        public static DataTable MGRGetMonthCompanyValueForecastTable_Product(int intProdId, DateTime dtFromDate, DateTime dtToDate, bool bCreditDebitGiven, bool bYTXGiven)
+        public static DataTable MGRGetMonthCompanyValueForecastTable_Product(int intProdId, DateTime dtFromDate, DateTime dtToDate, bool bSales, bool bWeighted)
         {
             // The sentinel-date check throws only to reach the catch below, so passing 1 Jan 1900
             // as either date returns null without opening a connection; `|` evaluates both
@@ -57,21 +57,21 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields resultSetFields = new ResultsetFields(3);
                     resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                     resultSetFields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
-                    // bYTXGiven picks the weighted columns when true and the plain ones when false,
-                    // and bCreditDebitGiven then picks sale over profit; for example false/true
+                    // bWeighted picks the weighted columns when true and the plain ones when false,
+                    // and bSales then picks sale over profit; for example false/true
                     // sums UserLineSaleValue. The unbraced if/else under the outer else pairs as
                     // intended despite its indentation. The alias is always CubeItemValue, so
                     // callers read one column name whatever the flags.
-                    if (bYTXGiven)
+                    if (bWeighted)
                     {
-                        if (bCreditDebitGiven)
+                        if (bSales)
                             resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         else
                             resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 
                     }
                     else
-                        if (bCreditDebitGiven)
+                        if (bSales)
                         resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     else
                         resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
@@ -129,7 +129,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same fetch as the product query, but rows are scoped to the companies mapped to one
         /// company group member instead of to a product.
         /// </summary>
-        public static DataTable MGRGetMonthCompanyValueForecastTable_CompanyGroupMember(int intCompanyGroupId, DateTime dtFromDate, DateTime dtToDate, bool bCreditDebitGiven, bool bYTXGiven)
+        public static DataTable MGRGetMonthCompanyValueForecastTable_CompanyGroupMember(int intCompanyGroupMemberId, DateTime dtFromDate, DateTime dtToDate, bool bSales, bool bWeighted)
         {
             // Identical date guard: either sentinel date sends control to the catch and the method
             // returns null.
@@ -150,17 +150,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields resultSetFields = new ResultsetFields(3);
                     resultSetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                     resultSetFields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
-                    // Same flag-to-column choice as the product query, with YTD versus YTX set by
-                    // bYTXGiven and CV versus sales analysis by bCreditDebitGiven.
-                    if (bYTXGiven)
+                    // Same flag-to-column choice as the product query, with weighted versus plain set by
+                    // bWeighted and sale versus profit by bSales.
+                    if (bWeighted)
                     {
-                        if (bCreditDebitGiven)
+                        if (bSales)
                             resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         else
                             resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     }
                     else
-                        if (bCreditDebitGiven)
+                        if (bSales)
                         resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                     else
                         resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
@@ -174,15 +174,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
                     filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
                     // Group membership replaces the product filter; rows of any product count as
-                    // long as their company maps to intCompanyGroupId.
-                    filter1.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, intCompanyGroupId));
+                    // long as their company maps to intCompanyGroupMemberId.
+                    filter1.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, intCompanyGroupMemberId));
                     filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     relationBucket.PredicateExpression.Add(filter1);
                     IPredicateExpression filter2 = new PredicateExpression();
                     filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
                     filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
-                    filter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, intCompanyGroupId));
+                    filter2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, intCompanyGroupMemberId));
                     filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                     filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // As in the product query, the OR of the two branches admits levels 100 and
@@ -211,7 +211,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         /// Scopes rows to products in one product group member, reached through Product
                         /// and the product-group map.
                         /// </summary>
-                        public static DataTable MGRGetMonthCompanyValueForecastTable_ProductGroupMember(int intProdGroupId, DateTime dtFromDate, DateTime dtToDate, bool bCreditDebitGiven, bool bYTXGiven)
+                        public static DataTable MGRGetMonthCompanyValueForecastTable_ProductGroupMember(int intProdGroupMemberId, DateTime dtFromDate, DateTime dtToDate, bool bSales, bool bWeighted)
                 {
                     // The sentinel dates are refused here just as in the other two methods, so
                     // null comes back before any query runs.
@@ -232,16 +232,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                             resultSetFields.DefineField(CompanyFieldIndex.Display, 1, "CubeItemText", "");
                             // The flag choice of the summed column is the same as in the other two
                             // methods.
-                            if (bYTXGiven)
+                            if (bWeighted)
                             {
-                                if (bCreditDebitGiven)
+                                if (bSales)
                                     resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                                 else
                                     resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
 
                             }
                             else
-                                if (bCreditDebitGiven)
+                                if (bSales)
                                 resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                             else
                                 resultSetFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
@@ -256,17 +256,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                             IPredicateExpression filter1 = new PredicateExpression();
                             filter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
                             filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
-                            // Membership in intProdGroupId replaces the single-product filter; for
+                            // Membership in intProdGroupMemberId replaces the single-product filter; for
                             // example, two products in the group contribute their rows to the same
                             // company total.
-                            filter1.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, intProdGroupId));
+                            filter1.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, intProdGroupMemberId));
                             filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                             filter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                             relationBucket.PredicateExpression.Add(filter1);
                             IPredicateExpression filter2 = new PredicateExpression();
                             filter2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, dtFromDate));
                             filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtToDate));
-                            filter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, intProdGroupId));
+                            filter2.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, intProdGroupMemberId));
                             filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
                             filter2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                             // The OR again restricts the rows to levels 100 and 200 while keeping

@@ -30,10 +30,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 		/// <summary>
 		/// Returns one row per distinct CubeMonth and member pair for items whose company maps
-		/// to companyGroupMemberID and whose product maps into ProductGroupID; isnew picks whether
+		/// to companyGroupMemberID and whose product maps into ProductGroupID; sales picks whether
 		/// the sale or the profit value is summed.
 		/// </summary>
-		public static DataTable MGRGetMonthProductGroupValueActualTable_CompanyGroupMember(int companyGroupMemberID, DateTime txtMonth1, DateTime txtMonth2, bool isnew, int ProductGroupID)
+		public static DataTable MGRGetMonthProductGroupValueActualTable_CompanyGroupMember(int companyGroupMemberID, DateTime startMonth, DateTime endMonth, bool sales, int ProductGroupID)
 		{
 			// Both the month check below and any database failure land in the catch, so callers
 			// see null rather than an exception and must test for it.
@@ -41,13 +41,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				// Either bound equal to the default date counts as unset, and the query is
 				// skipped.
-				if( txtMonth1 == new DateTime(1900, 1, 1) || txtMonth2 == new DateTime(1900, 1, 1) ) 
+				if( startMonth == new DateTime(1900, 1, 1) || endMonth == new DateTime(1900, 1, 1) ) 
 				{
 					throw new Exception("Month field is invalid");
 				}
 				// The using block disposes the adapter on the normal return and when an exception
 				// leaves the block.
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					//Create an element to store the query
 					ResultsetFields columns = new ResultsetFields(3);
@@ -57,7 +57,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// Columns 0 and 1 are the grouping keys, and column 2 is the only aggregate,
 					// so the group-by below must list exactly columns[0] and columns[1].
 					columns.DefineField(ProductGroupMemberFieldIndex.Name,1,"CubeItemText","");
-					if(isnew)
+					if(sales)
 						columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 					else
 						columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
@@ -78,11 +78,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Setup the filter
 					IPredicateExpression filterRelationPredicateBucket = new PredicateExpression();
-					// txtMonth1 is the lower bound and txtMonth2 the upper, both inclusive; if
-					// txtMonth1 is later than txtMonth2 no row matches and an empty table comes
+					// startMonth is the lower bound and endMonth the upper, both inclusive; if
+					// startMonth is later than endMonth no row matches and an empty table comes
 					// back.
-					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
+					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,startMonth));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,endMonth));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,companyGroupMemberID));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,ProductGroupID));
 					// Only rows with DealStateID 200 that are not flagged Deleted are summed.
@@ -122,15 +122,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Gives the same rows as the company version but narrows items to products mapped to
 		/// productGroupMemberID rather than filtering by company.
 		/// </summary>
-		public static DataTable MGRGetMonthProductGroupValueActualTable_ProductGroupMember(int productGroupMemberID, DateTime txtMonth1, DateTime txtMonth2, bool isnew, int ProductGroupID)
+		public static DataTable MGRGetMonthProductGroupValueActualTable_ProductGroupMember(int productGroupMemberID, DateTime startMonth, DateTime endMonth, bool sales, int ProductGroupID)
 		{
 			try
 			{
-				if( txtMonth1 == new DateTime(1900, 1, 1) || txtMonth2 == new DateTime(1900, 1, 1) ) 
+				if( startMonth == new DateTime(1900, 1, 1) || endMonth == new DateTime(1900, 1, 1) ) 
 				{
 					throw new Exception("Month field is invalid");
 				}
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					//Create an element to store the query
 					ResultsetFields columns = new ResultsetFields(3);
@@ -138,7 +138,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					//Add the fields to be returned
 					columns.DefineField(CubeDealItemUserFieldIndex.CubeMonth,0,"CalendarDate","");
 					columns.DefineField(ProductGroupMemberFieldIndex.Name,1,"CubeItemText","");
-					if(isnew)
+					if(sales)
 						columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 					else
 						columns.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
@@ -159,10 +159,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					//Setup the filter
 					IPredicateExpression filterRelationPredicateBucket = new PredicateExpression();
-					// Same inclusive range as the other methods: txtMonth1 is the start and
-					// txtMonth2 the end.
-					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
+					// Same inclusive range as the other methods: startMonth is the start and
+					// endMonth the end.
+					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,startMonth));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,endMonth));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,ProductGroupID));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
@@ -214,15 +214,15 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Groups by company name instead of product group, and sums items of deal state 200 or 100
 		/// within the range.
 		/// </summary>
-		public static DataTable MGRGetMonthCompanyValueForecastTable(DateTime txtMonth1, DateTime txtMonth2, bool isnew, bool isSpecDiv)
+		public static DataTable MGRGetMonthCompanyValueForecastTable(DateTime startMonth, DateTime endMonth, bool sales, bool weighted)
 		{
 			try
 			{
-				if( txtMonth1 == new DateTime(1900, 1, 1) || txtMonth2 == new DateTime(1900, 1, 1) ) 
+				if( startMonth == new DateTime(1900, 1, 1) || endMonth == new DateTime(1900, 1, 1) ) 
 				{
 					throw new Exception("Month field is invalid");
 				}
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					//Create an element to store the query
 					ResultsetFields columns = new ResultsetFields(3);
@@ -230,12 +230,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					//Add the fields to be returned
 					columns.DefineField(CubeDealItemUserFieldIndex.CubeMonth,0,"CalendarDate","");
 					columns.DefineField(CompanyFieldIndex.Display,1,"CubeItemText","");
-					// The flags choose the summed column: isSpecDiv (weighted) with isnew (sales)
-					// gives the weighted sale value, isSpecDiv alone the weighted profit, isnew
+					// The flags choose the summed column: weighted with sales
+					// gives the weighted sale value, weighted alone the weighted profit, sales
 					// alone the sale value, and neither the profit.
-					if(isSpecDiv)
+					if(weighted)
 					{
-						if(isnew)
+						if(sales)
 						{
 							columns.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 						}
@@ -246,7 +246,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 					else
 					{
-						if(isnew)
+						if(sales)
 						{
 							columns.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue,2,"CubeItemValue","",SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
 						}
@@ -265,8 +265,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					//Setup the filter
 					IPredicateExpression filterRelationPredicateBucket = new PredicateExpression();
 					// This first block matches state 200 rows in the range that are not deleted.
-					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
-					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
+					filterRelationPredicateBucket.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,startMonth));
+					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,endMonth));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,200));
 					filterRelationPredicateBucket.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
 					relationRelationPredicateBucket.PredicateExpression.Add(filterRelationPredicateBucket);
@@ -275,8 +275,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// it is ORed in; without them, state 100 rows from any date, deleted ones
 					// included, would be summed.
 					IPredicateExpression filterRelationPredicateBucket1 = new PredicateExpression();
-					filterRelationPredicateBucket1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,txtMonth1));
-					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,txtMonth2));
+					filterRelationPredicateBucket1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual,startMonth));
+					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual,endMonth));
 					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,100));
 					filterRelationPredicateBucket1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted,SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal,false));
 					// The bucket predicate reads (block for state 200) OR (block for state 100), so

@@ -24,14 +24,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// <summary>
         /// Returns one row per month and group member pair, holding the sum of the chosen amount
         /// column over the matching deal items of one company. The two flags pick the column:
-        /// export false with showManualUpload true sums UserLineSaleValue, export false alone sums
-        /// UserLineProfitValue, export true with showManualUpload true sums UserWeightedLineSaleValue,
-        /// and export true alone sums UserWeightedLineProfitValue. When nothing matches, the result
+        /// weighted false with sales true sums UserLineSaleValue, weighted false alone sums
+        /// UserLineProfitValue, weighted true with sales true sums UserWeightedLineSaleValue,
+        /// and weighted true alone sums UserWeightedLineProfitValue. When nothing matches, the result
         /// is an empty table rather than null.
         /// </summary>
         public static System.Data.DataTable MGRGetMonthProductGroupValueForecastTable_Company(int CompanyId
             , System.DateTime MonthDateFrom, System.DateTime MonthDateTo
-            , bool showManualUpload, bool export, int ProductGroup_Id)
+            , bool sales, bool weighted, int ProductGroup_Id)
         {
             // The table is created before the try block and filled in place by FetchTypedList. It
             // is handed back only on success.
@@ -63,9 +63,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     resultsetFields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
                     // Whatever field is chosen, it is always aliased "CubeItemValue". Callers read
                     // column 2 under one name, whether it holds a sale or a profit value.
-                    if (!export)
+                    if (!weighted)
                     {
-                        if (showManualUpload)
+                        if (sales)
                         {
                             resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
@@ -76,9 +76,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        // In the export (weighted) path, the weighted columns replace the plain ones,
-                        // using the same manual-upload (sales) choice.
-                        if (showManualUpload)
+                        // In the weighted path, the weighted columns replace the plain ones,
+                        // using the same sales choice.
+                        if (sales)
                         {
                             resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
@@ -192,7 +192,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// </summary>
         public static System.Data.DataTable MGRGetMonthProductGroupValueForecastTable_CompanyGroupMember(int CompanyGroupMemberId
             , System.DateTime MonthDateFrom, System.DateTime MonthDateTo
-            , bool showManualUpload, bool export, int ProductGroup_Id)
+            , bool sales, bool weighted, int ProductGroup_Id)
         {
 
             // As in the company version, the table is filled in place and returned only when the
@@ -215,9 +215,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     resultsetFields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
                     resultsetFields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);
                     // The flag-to-column choice matches the company version exactly.
-                    if (!export)
+                    if (!weighted)
                     {
-                        if (showManualUpload)
+                        if (sales)
                         {
                             resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
@@ -228,7 +228,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (showManualUpload)
+                        if (sales)
                         {
                             resultsetFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }

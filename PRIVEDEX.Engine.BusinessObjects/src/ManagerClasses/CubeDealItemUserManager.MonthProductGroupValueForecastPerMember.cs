@@ -32,11 +32,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// <param name="productGroupMemberID"></param>
         /// <param name="beginningDate"></param>
         /// <param name="endingDate"></param>
-        /// <param name="isMonth"></param>
-        /// <param name="isValueForecast"></param>
-        /// <param name="productGroupTypeID">The product group type ID.</param>
+        /// <param name="sales"></param>
+        /// <param name="weighted"></param>
+        /// <param name="productGroupID">The product group ID.</param>
         /// <returns></returns>
-        public static DataTable MGRGetMonthProductGroupValueForecastTable_ProductGroupMember(Int32 productGroupMemberID, DateTime beginningDate, DateTime endingDate, Boolean isMonth, Boolean isValueForecast, Int32 productGroupTypeID)
+        public static DataTable MGRGetMonthProductGroupValueForecastTable_ProductGroupMember(Int32 productGroupMemberID, DateTime beginningDate, DateTime endingDate, Boolean sales, Boolean weighted, Int32 productGroupID)
         {
             // Every failure, including the date check below and any database error, ends in the
             // catch block, so callers get null instead of an exception and cannot tell a bad
@@ -62,14 +62,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     objResultFields.DefineField(ProductGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
 
                     // if it's weighted
-                    if (isValueForecast)
+                    if (weighted)
                     {
                         // if it's sales
-                        if (isMonth)
+                        if (sales)
                         {
                             // The two flags pick exactly one of four columns, all aliased
                             // CubeItemValue so the table shape never changes; for example,
-                            // isValueForecast (weighted) false and isMonth (sales) true sums
+                            // weighted false and sales true sums
                             // UserLineSaleValue.
                             objResultFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
@@ -83,7 +83,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     else
                     {
                         // if it's sales
-                        if (isMonth)
+                        if (sales)
                         {
                             objResultFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.Sum);
                         }
@@ -117,8 +117,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // row matches and an empty table is returned.
                     objProductGroupPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, endingDate));
                     objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, beginningDate));
-                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupTypeID));
-                    // This block admits only deal state 200; the objProductGroupGermiliPredicate
+                    objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupID));
+                    // This block admits only deal state 200; the objProductGroupState100Predicate
                     // block repeats every other condition with deal state 100.
                     objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, 200));
                     objProductGroupPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, false));
@@ -134,14 +134,14 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // second block is combined with it.
                     objRelationPredicateBucket.PredicateExpression.Add(objProductGroupPredicate);
 
-                    SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression objProductGroupGermiliPredicate = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
+                    SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression objProductGroupState100Predicate = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
 
-                    objProductGroupGermiliPredicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, endingDate));
-                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, beginningDate));
-                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupTypeID));
-                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, 100));
-                    objProductGroupGermiliPredicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, false));
-                    objProductGroupGermiliPredicate.AddWithAnd(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null,
+                    objProductGroupState100Predicate.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.LessEqual, endingDate));
+                    objProductGroupState100Predicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.GreaterEqual, beginningDate));
+                    objProductGroupState100Predicate.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupID));
+                    objProductGroupState100Predicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, 100));
+                    objProductGroupState100Predicate.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, false));
+                    objProductGroupState100Predicate.AddWithAnd(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null,
                         EntityFieldFactory.Create(CubeDealItemUserFieldIndex.CubeDealItemUserID), null, SD.LLBLGen.Pro.ORMSupportClasses.SetOperator.In,
                         PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, productGroupMemberID), objJoins, false)
                     );
@@ -149,7 +149,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // The WHERE clause becomes (state 200 block) OR (state 100 block); since all
                     // other conditions are duplicated, this acts like one filter with deal state
                     // 100 or 200.
-                    objRelationPredicateBucket.PredicateExpression.AddWithOr(objProductGroupGermiliPredicate);
+                    objRelationPredicateBucket.PredicateExpression.AddWithOr(objProductGroupState100Predicate);
 
                     // Grouping by month and member name makes the Sum produce one row per pair; for
                     // example, two matching rows with the same CubeMonth and member name and

@@ -1,7 +1,7 @@
 /*
  * Five static report queries on the deal-item cube each build one LLBLGen typed-list fetch with
  * three columns: a month, a label, and a sum. The label is a product name or a company group
- * member name. The summed column is UserLineSaleValue or UserLineProfitValue, chosen by the gross flag. Each
+ * member name. The summed column is UserLineSaleValue or UserLineProfitValue, chosen by the sales flag. Each
  * method checks both month bounds against a 1900-01-01 sentinel and opens its own adapter. It
  * joins only the tables its filter or label needs, then applies the same date window, deal stage
  * 200 and Deleted false conditions, groups by month and label, and sorts by the sum descending.
@@ -30,7 +30,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Sums one company's deal items per month and product name within the date window; filters
         /// directly on the item's CompanyID, so only the product join is needed.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthProductValueActualTable_Company(int CompanyId, DateTime monthStart, DateTime monthEnd, bool gross)
+        public static System.Data.DataTable MGRGetMonthProductValueActualTable_Company(int CompanyId, DateTime monthStart, DateTime monthEnd, bool sales)
         {
             try
             {
@@ -52,8 +52,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                         rsf.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", "");
                         // Both branches write to position 2 under the same name, so callers read
-                        // the "CubeItemValue" column whether gross or net was asked for.
-                        if (gross)
+                        // the "CubeItemValue" column whether the sale or the profit value was asked for.
+                        if (sales)
                         {
                             rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -110,7 +110,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// company group member, reached from the item through its company and the
         /// company-to-member map.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthProductValueActualTable_CompanyGroupMember(int CompanyGroupMemberId, DateTime monthStart, DateTime monthEnd, bool gross)
+        public static System.Data.DataTable MGRGetMonthProductValueActualTable_CompanyGroupMember(int CompanyGroupMemberId, DateTime monthStart, DateTime monthEnd, bool sales)
         {
             try
             {
@@ -122,7 +122,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         ResultsetFields rsf = new ResultsetFields(3);
                         rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                         rsf.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", "");
-                        if (gross)
+                        if (sales)
                         {
                             rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -168,7 +168,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same shape again, but the filter follows the item's product into the product-to-member
         /// map and keeps items whose product belongs to the given product group member.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthProductValueActualTable_ProductGroupMember(int ProductGroupMemberId, DateTime monthStart, DateTime monthEnd, bool gross)
+        public static System.Data.DataTable MGRGetMonthProductValueActualTable_ProductGroupMember(int ProductGroupMemberId, DateTime monthStart, DateTime monthEnd, bool sales)
         {
             try
             {
@@ -180,7 +180,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         ResultsetFields rsf = new ResultsetFields(3);
                         rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                         rsf.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", "");
-                        if (gross)
+                        if (sales)
                         {
                             rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -225,7 +225,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Unlike the other methods, the dates come first and CompanyGroupId last, and the label is
         /// the company group member name, giving one row per month and member of the group.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable(DateTime monthStart, DateTime monthEnd, bool gross, int CompanyGroupId)
+        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable(DateTime monthStart, DateTime monthEnd, bool sales, int CompanyGroupId)
         {
             try
             {
@@ -241,7 +241,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         // Grouping is by member name, not id, so two members of the group with the
                         // same name merge into one row.
                         rsf.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
-                        if (gross)
+                        if (sales)
                         {
                             rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }
@@ -289,7 +289,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Like the company group report above, but restricted to one product; productId comes
         /// first and CompanyGroupId last.
         /// </summary>
-        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable_Product(int productId, DateTime monthStart, DateTime monthEnd, bool gross, int CompanyGroupId)
+        public static System.Data.DataTable MGRGetMonthCompanyGroupValueActualTable_Product(int productId, DateTime monthStart, DateTime monthEnd, bool sales, int CompanyGroupId)
         {
             try
             {
@@ -301,7 +301,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                         ResultsetFields rsf = new ResultsetFields(3);
                         rsf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", "");
                         rsf.DefineField(CompanyGroupMemberFieldIndex.Name, 1, "CubeItemText", "");
-                        if (gross)
+                        if (sales)
                         {
                             rsf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", "", AggregateFunction.Sum);
                         }

@@ -31,12 +31,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
         /// <summary>
         /// Returns per-month, per-product totals over all companies, or null if the period check
-        /// or the query throws. The flags choose the summed column. With newDeal (weighted) true,
-        /// actual (sales) picks the weighted sale value and otherwise the weighted profit. With
-        /// newDeal false, actual picks the sale value and otherwise the profit. A period with no matching rows yields an empty table,
+        /// or the query throws. The flags choose the summed column. With weighted true,
+        /// sales picks the weighted sale value and otherwise the weighted profit. With
+        /// weighted false, sales picks the sale value and otherwise the profit. A period with no matching rows yields an empty table,
         /// not null.
         /// </summary>
-        public static DataTable MGRGetMonthProductValueForecastTable(DateTime periodStart, DateTime periodEnd, bool actual, bool newDeal)
+        public static DataTable MGRGetMonthProductValueForecastTable(DateTime periodStart, DateTime periodEnd, bool sales, bool weighted)
         {
             try
             {
@@ -59,9 +59,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     fields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", string.Empty);
                     // Only the column at index 2 varies. Its alias stays "CubeItemValue", so callers read
                     // the same column name whichever flag combination was passed.
-                    if (newDeal)
+                    if (weighted)
                     {
-                        if (actual)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
@@ -72,7 +72,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (actual)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
@@ -138,7 +138,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Same report as the all-company version, restricted to deal items whose own CompanyID
         /// equals companyId. A companyId with no deal items in range yields an empty table.
         /// </summary>
-        public static DataTable MGRGetMonthProductValueForecastTable_Company(int companyId, DateTime periodStart, DateTime periodEnd, bool actual, bool newDeal)
+        public static DataTable MGRGetMonthProductValueForecastTable_Company(int companyId, DateTime periodStart, DateTime periodEnd, bool sales, bool weighted)
         {
             try
             {
@@ -152,9 +152,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields fields = new ResultsetFields(3);
                     fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", string.Empty);
                     fields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", string.Empty);
-                    if (newDeal)
+                    if (weighted)
                     {
-                        if (actual)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
@@ -165,7 +165,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (actual)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
@@ -225,7 +225,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// groupMemberId. The deal item is joined to its company and from there to the company's
         /// group-map rows.
         /// </summary>
-        public static DataTable MGRGetMonthProductValueForecastTable_CompanyGroupMember(int groupMemberId, DateTime periodStart, DateTime periodEnd, bool actual, bool newDeal)
+        public static DataTable MGRGetMonthProductValueForecastTable_CompanyGroupMember(int groupMemberId, DateTime periodStart, DateTime periodEnd, bool sales, bool weighted)
         {
             try
             {
@@ -239,9 +239,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields fields = new ResultsetFields(3);
                     fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "CalendarDate", string.Empty);
                     fields.DefineField(ProductFieldIndex.Name, 1, "CubeItemText", string.Empty);
-                    if (newDeal)
+                    if (weighted)
                     {
-                        if (actual)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }
@@ -252,7 +252,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (actual)
+                        if (sales)
                         {
                             fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 2, "CubeItemValue", string.Empty, AggregateFunction.Sum);
                         }

@@ -33,9 +33,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// MGRGetNonLoadedActuals is the method to select non-loaded actuals
 		/// </summary>
-		/// <param name="e">The sort expression</param>
+		/// <param name="sortExpression">The sort expression</param>
 		/// <returns>EntityCollection containing all non-loaded actuals</returns>
-		public static EntityCollection MGRGetNonLoadedActuals(ISortExpression e)
+		public static EntityCollection MGRGetNonLoadedActuals(ISortExpression sortExpression)
 		{	
 			// Any failure, whether from building the filter or from the fetch, is rewrapped below
 			// with the method name prefixed to its message.
@@ -57,7 +57,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					// The caller's sort expression is passed through unchanged, and the adapter is
 					// disposed when the using block exits, after the collection has been fetched.
-					return CubeDealItemUserManagerBase.FetchCollectionWithPrefetch((RelationPredicateBucket)l_bucket,e,null,adapter);
+					return CubeDealItemUserManagerBase.FetchCollectionWithPrefetch((RelationPredicateBucket)l_bucket,sortExpression,null,adapter);
 				}
 			}
 			catch(Exception exc)
@@ -76,9 +76,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// </summary>
 		/// <param name="dtMonth">The selected Month</param>
 		/// <param name="dtMonthEnd">The end of selected Month</param>
-		/// <param name="useDBColumnName">To use DBColumnName or not</param>
+		/// <param name="sales">True sums the sale value, false the profit value</param>
 		/// <returns>DataTable containing the Month and the corresponding Summed actual figures</returns>
-		public static DataTable MGRGetMonthValueActualTable(DateTime dtMonth, DateTime dtMonthEnd, bool useDBColumnName)
+		public static DataTable MGRGetMonthValueActualTable(DateTime dtMonth, DateTime dtMonthEnd, bool sales)
 		{
 			#region Do LLBL Dynamic list
 			// Every exception in this block, including the one thrown by the date check, becomes a
@@ -100,7 +100,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// The flag only chooses which entity field feeds MonthTotal: UserLineSaleValue when true,
 					// UserLineProfitValue when false. The result column is named MonthTotal either
 					// way.
-					if(useDBColumnName)
+					if(sales)
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
@@ -131,7 +131,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// The 0 asks for all rows with no limit, and true allows duplicate rows, so no
 					// DISTINCT is applied. The adapter fills auxTable with Date and MonthTotal
 					// columns, and if nothing matches, the table is returned with no rows.
-					adapter.FetchTypedList((IEntityFields2)rf, auxTable, (IRelationPredicateBucket)bucket, 0, sortExpression, true, groupbyclause);								
+					adapter.FetchTypedList((IEntityFields2)rf, auxTable, bucket, 0, sortExpression, true, groupbyclause);								
 
 					return auxTable;
 				}
@@ -150,7 +150,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Computes the same monthly totals as MGRGetMonthValueActualTable, restricted to one
 		/// CompanyID. No join is needed because CompanyID is a column of CubeDealItemUser itself.
 		/// </summary>
-		public static DataTable MGRGetMonthValueActualTable_Company(int CompanyID, DateTime dtMonth, DateTime dtMonthEnd, bool useDBColumnName)
+		public static DataTable MGRGetMonthValueActualTable_Company(int CompanyID, DateTime dtMonth, DateTime dtMonthEnd, bool sales)
 		{
 			#region Do LLBL Dynamic list
 			try
@@ -162,7 +162,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields rf = new ResultsetFields(2);
 					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");
-					if(useDBColumnName)
+					if(sales)
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
@@ -184,7 +184,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					ISortExpression sortExpression = new SortExpression(new SortClause(rf[0], null, SortOperator.Ascending));
 					DataTable auxTable = new DataTable();
-					adapter.FetchTypedList((IEntityFields2)rf, auxTable, (IRelationPredicateBucket)bucket, 0, sortExpression, true, groupbyclause);								
+					adapter.FetchTypedList((IEntityFields2)rf, auxTable, bucket, 0, sortExpression, true, groupbyclause);								
 
 					return auxTable;
 				}
@@ -201,7 +201,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Computes monthly totals for one ProductID. Unlike the company variant it joins Product,
 		/// even though the filter reads ProductID from CubeDealItemUser.
 		/// </summary>
-		public static DataTable MGRGetMonthValueActualTable_Product(int ProductID, DateTime dtMonth, DateTime dtMonthEnd, bool useDBColumnName)
+		public static DataTable MGRGetMonthValueActualTable_Product(int ProductID, DateTime dtMonth, DateTime dtMonthEnd, bool sales)
 		{
 			#region Do LLBL Dynamic list
 			try
@@ -215,7 +215,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields rf = new ResultsetFields(2);
 					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0,"Date");
-					if(useDBColumnName)
+					if(sales)
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
@@ -240,7 +240,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ISortExpression sortExpression = new SortExpression(new SortClause(rf[0], null, SortOperator.Ascending));
 
 					DataTable auxTable = new DataTable();
-					adapter.FetchTypedList((IEntityFields2)rf, auxTable, (IRelationPredicateBucket)bucket, 0, sortExpression, true, groupbyclause);								
+					adapter.FetchTypedList((IEntityFields2)rf, auxTable, bucket, 0, sortExpression, true, groupbyclause);								
 
 					return auxTable;
 				}
@@ -260,7 +260,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// the group through two joins, from the deal item to Company and from there to the group
 		/// map.
 		/// </summary>
-		public static DataTable MGRGetMonthValueActualTable_CompanyGroupMember(int CompanyGroupID, DateTime dtMonth, DateTime dtMonthEnd, bool useDBColumnName)
+		public static DataTable MGRGetMonthValueActualTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime dtMonth, DateTime dtMonthEnd, bool sales)
 		{
 			#region Do LLBL Dynamic list
 			try
@@ -274,7 +274,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields rf = new ResultsetFields(2);
 					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");
-					if(useDBColumnName)
+					if(sales)
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
@@ -291,7 +291,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// company has more than one map row for this member, each of its items is
 					// joined and summed once per row; for example, an item of 100 with two
 					// matching rows adds 200.
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupID));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
 					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					bucket.PredicateExpression.Add(l_IPredicateExpression);					
@@ -303,7 +303,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ISortExpression sortExpression = new SortExpression(new SortClause(rf[0], null, SortOperator.Ascending));
 
 					DataTable auxTable = new DataTable();
-					adapter.FetchTypedList((IEntityFields2)rf, auxTable, (IRelationPredicateBucket)bucket, 0, sortExpression, true, groupbyclause);								
+					adapter.FetchTypedList((IEntityFields2)rf, auxTable, bucket, 0, sortExpression, true, groupbyclause);								
 
 					return auxTable;
 				}
@@ -320,7 +320,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Product group counterpart of the company group method: it joins the deal item to
 		/// Product, then to the product group map, and filters on ProductGroupMemberID.
 		/// </summary>
-		public static DataTable MGRGetMonthValueActualTable_ProductGroupMember(int ProductGroupID, DateTime dtMonth, DateTime dtMonthEnd, bool useDBColumnName)
+		public static DataTable MGRGetMonthValueActualTable_ProductGroupMember(int ProductGroupMemberID, DateTime dtMonth, DateTime dtMonthEnd, bool sales)
 		{
 			#region Do LLBL Dynamic list
 			try
@@ -334,7 +334,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields rf = new ResultsetFields(2);
 					rf.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0,"Date");
-					if(useDBColumnName)
+					if(sales)
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", "", AggregateFunction.Sum);
 					else
 						rf.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", "", AggregateFunction.Sum);
@@ -349,7 +349,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, dtMonthEnd));
 					// An unknown member, or a member with no mapped products, gives an
 					// empty table rather than null.
-					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupID));
+					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupMemberID));
 					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					l_IPredicateExpression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					bucket.PredicateExpression.Add(l_IPredicateExpression);					
@@ -360,7 +360,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ISortExpression sortExpression = new SortExpression(new SortClause(rf[0], null, SortOperator.Ascending));
 
 					DataTable auxTable = new DataTable();
-					adapter.FetchTypedList((IEntityFields2)rf, auxTable, (IRelationPredicateBucket)bucket, 0, sortExpression, true, groupbyclause);								
+					adapter.FetchTypedList((IEntityFields2)rf, auxTable, bucket, 0, sortExpression, true, groupbyclause);								
 					
 					return auxTable;
 				}

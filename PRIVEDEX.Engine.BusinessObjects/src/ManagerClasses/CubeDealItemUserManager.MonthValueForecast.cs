@@ -1,7 +1,7 @@
 /*
  * Builds and runs grouped, summed queries over the CubeDealItemUser entity through an LLBLGen
  * adapter, and returns one DataTable row per CubeMonth in ascending order. Every public method
- * takes the same path. It picks one of four measure fields from the compare and period1 flags,
+ * takes the same path. It picks one of four measure fields from the sales and weighted flags,
  * then builds a filter that keeps rows inside an inclusive CubeDate range with Deleted
  * false and DealStateID 200 or 100, and finally groups, sorts and fetches. The three variants add
  * one more equality test to both OR branches: on CompanyID, on ProductID, or on CompanyGroupMemberID
@@ -30,7 +30,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns totals per month over all matching rows. No exception ever
 		/// leaves this method, so callers must check the result for null.
 		/// </summary>
-		public static DataTable MGRGetMonthValueForecastTable(DateTime startDate, DateTime endDate, bool compare, bool period1)
+		public static DataTable MGRGetMonthValueForecastTable(DateTime startDate, DateTime endDate, bool sales, bool weighted)
 		{
 			try
 			{
@@ -45,20 +45,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// these definitions changes what the rows are grouped and sorted on.
 					ResultsetFields fields = new ResultsetFields(2);
 					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");	
-					// The flags choose which column is summed: period1 (weighted) with compare
-					// (sales) gives the weighted sale value, period1 alone the weighted profit,
-					// compare alone the sale value, and neither the profit. All four are aliased
+					// The flags choose which column is summed: weighted with sales
+					// gives the weighted sale value, weighted alone the weighted profit,
+					// sales alone the sale value, and neither the profit. All four are aliased
 					// "MonthTotal", so callers read the same column name whichever one was picked.
-					if(period1)
+					if(weighted)
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 					}
 					else
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
@@ -122,7 +122,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Runs the same query as the unfiltered overload, narrowed to one company.
 		/// </summary>
-		public static DataTable MGRGetMonthValueForecastTable_Company(int companyID, DateTime startDate, DateTime endDate, bool compare , bool period1)
+		public static DataTable MGRGetMonthValueForecastTable_Company(int companyID, DateTime startDate, DateTime endDate, bool sales , bool weighted)
 		{
 			try
 			{
@@ -134,16 +134,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					ResultsetFields fields = new ResultsetFields(2);
 					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");	
-					if(period1)
+					if(weighted)
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 					}
 					else
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
@@ -194,7 +194,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Runs the same query narrowed to one product ID, with the product test repeated in both
 		/// branches.
 		/// </summary>
-		public static DataTable MGRGetMonthValueForecastTable_Product(int productID, DateTime startDate, DateTime endDate, bool compare , bool period1)
+		public static DataTable MGRGetMonthValueForecastTable_Product(int productID, DateTime startDate, DateTime endDate, bool sales , bool weighted)
 		{
 			try
 			{
@@ -207,16 +207,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields fields = new ResultsetFields(2);
 					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");	
 
-					if(period1)
+					if(weighted)
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 					}
 					else
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
@@ -265,7 +265,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Runs the same query narrowed to companies belonging to one company group member. This needs
 		/// joins because the member ID is not on the cube entity.
 		/// </summary>
-		public static DataTable MGRGetMonthValueForecastTable_CompanyGroupMember(int companyGroupID, DateTime startDate, DateTime endDate, bool compare, bool period1  )
+		public static DataTable MGRGetMonthValueForecastTable_CompanyGroupMember(int companyGroupMemberID, DateTime startDate, DateTime endDate, bool sales, bool weighted  )
 		{
 			try
 			{
@@ -278,16 +278,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields fields = new ResultsetFields(2);
 					fields.DefineField(CubeDealItemUserFieldIndex.CubeMonth, 0, "Date");	
 
-					if(period1)
+					if(weighted)
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 					}
 					else
 					{
-						if(compare)
+						if(sales)
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
 						else
 							fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "MonthTotal", String.Empty, AggregateFunction.Sum);
@@ -305,7 +305,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					expression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
 					// Filters on the joined map table. A company mapped more than once to the same
 					// member has its rows joined, and so summed, once per mapping.
-					expression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupID));
+					expression.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupMemberID));
 					expression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					expression.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -314,7 +314,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					PredicateExpression group2 = new PredicateExpression();
 					group2.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, startDate));
 					group2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, endDate));
-					group2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupID));
+					group2.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupMemberID));
 					group2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));
 					group2.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 

@@ -3,7 +3,7 @@
  * adapter. Each query returns a two-column DataTable holding a grouping key and a summed value.
  * Every method follows the same sequence: reject default dates, open an adapter, define the two
  * result fields, add the entity joins, attach the filter, group by the first field, sort by the
- * sum descending, and fill a new DataTable with FetchTypedList. The isPO flag chooses between the
+ * sum descending, and fill a new DataTable with FetchTypedList. The sales flag chooses between the
  * sale and profit value columns, and every query keeps only rows whose Deleted is false. The
  * methods share no state, and any exception, including the argument check, ends in a null return
  * instead of a thrown error.
@@ -31,7 +31,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         #region Class Member Methods
 
         //This function return a datatable with the value actual for a product in a company and period
-        public static DataTable MGRGetProductGroupValueActualTable_Company(Int32 companyID, DateTime fromPeriod, DateTime toPeriod, bool isPO, int productGroupMemberID)
+        public static DataTable MGRGetProductGroupValueActualTable_Company(Int32 companyID, DateTime fromPeriod, DateTime toPeriod, bool sales, int productGroupID)
         {
             try
             {
@@ -53,9 +53,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     aggregateFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    // isPO true sums UserLineSaleValue, otherwise UserLineProfitValue; both land in
+                    // sales true sums UserLineSaleValue, otherwise UserLineProfitValue; both land in
                     // a column named ValueActual, so callers read one name either way.
-                    if (isPO == true)
+                    if (sales == true)
                     {
                         aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
@@ -77,7 +77,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, fromPeriod));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, toPeriod));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, companyID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupID));
                     // Only rows from DealStateID 200 count toward the sum, together with the
                     // Deleted false test on the next line.
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
@@ -119,7 +119,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
         //This function return a datatable with the value actual for a product and product group member in a company and period
-        public static DataTable MGRGetProductGroupValueActualTable_CompanyGroupMember(Int32 companyGroupMemberID, DateTime fromPeriod, DateTime toPeriod, bool isPO, int productGroupMemberID)
+        public static DataTable MGRGetProductGroupValueActualTable_CompanyGroupMember(Int32 companyGroupMemberID, DateTime fromPeriod, DateTime toPeriod, bool sales, int productGroupID)
         {
             try
             {
@@ -134,7 +134,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     aggregateFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    if (isPO == true)
+                    if (sales == true)
                     {
                         aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
@@ -160,7 +160,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // single-company filter of the previous method; the other predicates are the
                     // same.
                     filter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, companyGroupMemberID));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupID));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 
@@ -193,12 +193,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 
         /// <summary>
-        /// Sums actual values per member of the product group productGroupMemberID, limited to deal
+        /// Sums actual values per member of the product group productGroupID, limited to deal
         /// items whose product also belongs to the product group member
-        /// productGroupMemberProductGroupID. The date rules and null-on-error behaviour are the
+        /// productGroupMemberID. The date rules and null-on-error behaviour are the
         /// same as in the methods above.
         /// </summary>
-        public static DataTable MGRGetProductGroupValueActualTable_ProductGroupMember(Int32 productGroupMemberProductGroupID, DateTime fromPeriod, DateTime toPeriod, bool isPO, int productGroupMemberID)
+        public static DataTable MGRGetProductGroupValueActualTable_ProductGroupMember(Int32 productGroupMemberID, DateTime fromPeriod, DateTime toPeriod, bool sales, int productGroupID)
         {
             try
             {
@@ -213,7 +213,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
                     aggregateFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    if (isPO == true)
+                    if (sales == true)
                     {
                         aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                     }
@@ -239,13 +239,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     IPredicateExpression filter = new PredicateExpression();
                     filter.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, fromPeriod));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, toPeriod));
-                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupMemberID));
+                    filter.AddWithAnd(PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupID, ComparisonOperator.Equal, productGroupID));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
                     filter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                     // Set predicate: ProductID IN (select ProductID from deal items joined through
                     // relationCollection where ProductGroupMember.ProductGroupMemberID equals the
                     // given member ID), and the final false leaves the IN un-negated.
-                    filter.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, SetOperator.In, PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberProductGroupID), relationCollection, false));
+                    filter.AddWithAnd(new FieldCompareSetPredicate(EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, EntityFieldFactory.Create(CubeDealItemUserFieldIndex.ProductID), null, SetOperator.In, PredicateFactory.CompareValue(ProductGroupMemberFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, productGroupMemberID), relationCollection, false));
 
                     relations.PredicateExpression.Add(filter);
 
@@ -275,9 +275,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
         /// <summary>
         /// Sums one value per company over the period across deal state 200 and 100, with
-        /// usePOForecast and isPO together choosing which column is summed.
+        /// weighted and sales together choosing which column is summed.
         /// </summary>
-        public static DataTable MGRGetCompanyValueForecastTable(DateTime fromPeriod, DateTime toPeriod, bool isPO, bool usePOForecast)
+        public static DataTable MGRGetCompanyValueForecastTable(DateTime fromPeriod, DateTime toPeriod, bool sales, bool weighted)
         {
             try
             {
@@ -294,13 +294,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // per company.
                     aggregateFields.DefineField(CompanyFieldIndex.Display, 0, "CompanyName", "");
 
-                    // Four-way choice: usePOForecast (weighted) with isPO (sales) sums the weighted
-                    // sale value, usePOForecast alone the weighted profit, and otherwise the sale
+                    // Four-way choice: weighted with sales sums the weighted
+                    // sale value, weighted alone the weighted profit, and otherwise the sale
                     // or profit value as in the other methods; the output column is named ValueActual in every
                     // case.
-                    if (usePOForecast == true)
+                    if (weighted == true)
                     {
-                        if (isPO == true)
+                        if (sales == true)
                         {
                             aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                         }
@@ -311,7 +311,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     }
                     else
                     {
-                        if (isPO == true)
+                        if (sales == true)
                         {
                             aggregateFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "ValueActual", "", AggregateFunction.Sum);
                         }

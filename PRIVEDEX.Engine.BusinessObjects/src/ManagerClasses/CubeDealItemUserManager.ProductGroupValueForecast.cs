@@ -35,7 +35,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// company CompanyID. Returns two columns, ProductGroupMemberName and TotalValue, or null
         /// if anything fails, including the date check below.
         /// </summary>
-        public static DataTable MGRGetProductGroupValueForecastTable_Company(int CompanyID, DateTime StartPeriodDate, DateTime EndPeriodDate, Boolean LessProductSales, Boolean CompanySales, int ProductGroupID)
+        public static DataTable MGRGetProductGroupValueForecastTable_Company(int CompanyID, DateTime StartPeriodDate, DateTime EndPeriodDate, Boolean Sales, Boolean Weighted, int ProductGroupID)
         {
             try
             {
@@ -56,18 +56,18 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields extFields = new ResultsetFields(2);
                     extFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    // The two flags choose the summed column. CompanySales (weighted) true with
-                    // LessProductSales (sales) true sums UserWeightedLineSaleValue, and true with
+                    // The two flags choose the summed column. Weighted true with
+                    // Sales true sums UserWeightedLineSaleValue, and true with
                     // false sums UserWeightedLineProfitValue. False with true sums
                     // UserLineSaleValue, and false with false sums UserLineProfitValue. Whatever the choice, the column keeps
                     // the alias TotalValue, so callers read one column name.
-                    if (CompanySales)
-                        if (LessProductSales)
+                    if (Weighted)
+                        if (Sales)
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     else
-                        if (LessProductSales)
+                        if (Sales)
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
@@ -146,7 +146,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// mapped to the company group member CompanyGroupMemberID. Returns the same two columns,
         /// or null on any failure.
         /// </summary>
-        public static DataTable MGRGetProductGroupValueForecastTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime StartPeriodDate, DateTime EndPeriodDate, Boolean LessProductSales, Boolean CompanySales, int ProductGroupID)
+        public static DataTable MGRGetProductGroupValueForecastTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime StartPeriodDate, DateTime EndPeriodDate, Boolean Sales, Boolean Weighted, int ProductGroupID)
         {
             try
             {
@@ -162,13 +162,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields extFields = new ResultsetFields(2);
                     extFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    if (CompanySales)
-                        if (LessProductSales)
+                    if (Weighted)
+                        if (Sales)
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     else
-                        if (LessProductSales)
+                        if (Sales)
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
@@ -234,7 +234,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// ProductGroupMemberID. The member restriction is applied through a subquery on product
         /// rather than on the joined member row, and no company filter is applied.
         /// </summary>
-        public static DataTable MGRGetProductGroupValueForecastTable_ProductGroupMember(int ProductGroupMemberID, DateTime StartPeriodDate, DateTime EndPeriodDate, Boolean LessProductSales, Boolean CompanySales, int ProductGroupID)
+        public static DataTable MGRGetProductGroupValueForecastTable_ProductGroupMember(int ProductGroupMemberID, DateTime StartPeriodDate, DateTime EndPeriodDate, Boolean Sales, Boolean Weighted, int ProductGroupID)
         {
             try
             {
@@ -248,13 +248,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     ResultsetFields extFields = new ResultsetFields(2);
                     extFields.DefineField(ProductGroupMemberFieldIndex.Name, 0, "ProductGroupMemberName", "");
 
-                    if (CompanySales)
-                        if (LessProductSales)
+                    if (Weighted)
+                        if (Sales)
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);
                     else
-                        if (LessProductSales)
+                        if (Sales)
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "TotalValue", "", AggregateFunction.Sum);
                         else
                             extFields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "TotalValue", "", AggregateFunction.Sum);

@@ -32,11 +32,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Returns the summed volume per product for the given period range
 		/// </summary>
-		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
+		/// <param name="Sales">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
-		public static DataTable MGRGetProductValueActualTable (DateTime StartPeriod, DateTime EndPeriod, bool IsAmount)
+		public static DataTable MGRGetProductValueActualTable (DateTime StartPeriod, DateTime EndPeriod, bool Sales)
 		{
 			// Everything below runs inside this try, so a caller sees either a filled table
 			// (possibly with no rows) or null, and must tell the two apart.
@@ -59,7 +59,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					// Both branches alias the sum as "Volume", so callers read one column name
 					// whichever value was summed.
-					if (IsAmount==true) {
+					if (Sales==true) {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
@@ -72,7 +72,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					IPredicateExpression predicateExpression = new PredicateExpression();
 					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, (object)StartPeriod));
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					// Only rows with Deleted false are summed; rows flagged true are left
 					// out of every total in this class.
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
@@ -116,11 +116,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per product of one company for the given period range
 		/// </summary>
 		/// <param name="Company_id">Company idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
+		/// <param name="Sales">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
-		public static DataTable MGRGetProductValueActualTable_Company (int Company_id, DateTime StartPeriod, DateTime EndPeriod, bool IsAmount)
+		public static DataTable MGRGetProductValueActualTable_Company (int Company_id, DateTime StartPeriod, DateTime EndPeriod, bool Sales)
 		{
 			try {
 
@@ -132,7 +132,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields Fields = new ResultsetFields(2);
 					Fields.DefineField(ProductFieldIndex.Name,0,"Product", "" );
 
-					if (IsAmount==true) {
+					if (Sales==true) {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
@@ -145,8 +145,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
 					// The company filter works directly on the cube row's CompanyID, so no join to
 					// Company is needed here. An id with no rows yields an empty table, not null.
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, (Int32)Company_id));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CompanyID, ComparisonOperator.Equal, Company_id));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 
@@ -179,11 +179,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per product of one company group member for the given period range
 		/// </summary>
 		/// <param name="CompanyGroupMember_id">Company group member idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
+		/// <param name="Sales">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
-		public static DataTable MGRGetProductValueActualTable_CompanyGroupMember (int CompanyGroupMember_id, DateTime StartPeriod, DateTime EndPeriod, bool IsAmount)
+		public static DataTable MGRGetProductValueActualTable_CompanyGroupMember (int CompanyGroupMember_id, DateTime StartPeriod, DateTime EndPeriod, bool Sales)
 		{
 			try {
 
@@ -195,7 +195,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields Fields = new ResultsetFields(2);
 					Fields.DefineField(ProductFieldIndex.Name,0,"Product", "" );
 
-					if (IsAmount==true) {
+					if (Sales==true) {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
@@ -213,8 +213,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// A row is kept when its company is mapped to the given member. If the map
 					// links that company to the member more than once, the join repeats the row
 					// and the sum counts it again.
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, (Int32)CompanyGroupMember_id));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMember_id));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 
@@ -249,11 +249,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per product of one product group member for the given period range
 		/// </summary>
 		/// <param name="ProductGroupMember_id">Product group member idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
+		/// <param name="Sales">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of product and volume, or null on error</returns>
-		public static DataTable MGRGetProductValueActualTable_ProductGroupMember (int ProductGroupMember_id, DateTime StartPeriod, DateTime EndPeriod, bool IsAmount)
+		public static DataTable MGRGetProductValueActualTable_ProductGroupMember (int ProductGroupMember_id, DateTime StartPeriod, DateTime EndPeriod, bool Sales)
 		{
 			try {
 
@@ -265,7 +265,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					ResultsetFields Fields = new ResultsetFields(2);
 					Fields.DefineField(ProductFieldIndex.Name,0,"Product", "" );
 
-					if (IsAmount==true) {
+					if (Sales==true) {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
@@ -279,8 +279,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					IPredicateExpression predicateExpression = new PredicateExpression();
 					predicateExpression.Add(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, (object)StartPeriod));
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, (object)EndPeriod));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, (Int32)ProductGroupMember_id));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(ProductGroupMemberProductMapFieldIndex.ProductGroupMemberID, ComparisonOperator.Equal, ProductGroupMember_id));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 
@@ -314,11 +314,11 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// Returns the summed volume per company group member of one company group for the given period range
 		/// </summary>
 		/// <param name="CompanyGroup_id">Company group idenitifier</param>
-		/// <param name="IsAmount">if this value is flagged, the sale value is summed instead of the profit</param>
+		/// <param name="Sales">if this value is flagged, the sale value is summed instead of the profit</param>
 		/// <param name="StartPeriod">period to retrieve</param>
 		/// <param name="EndPeriod">previous period to retrieve</param>
 		/// <returns>table of company group member and volume, or null on error</returns>
-		public static DataTable MGRGetCompanyGroupValueActualTable (DateTime StartPeriod, DateTime EndPeriod, bool IsAmount, int CompanyGroup_id)
+		public static DataTable MGRGetCompanyGroupValueActualTable (DateTime StartPeriod, DateTime EndPeriod, bool Sales, int CompanyGroup_id)
 		{
 			try {
 
@@ -332,7 +332,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// that column name rather than "Product".
 					Fields.DefineField(CompanyGroupMemberFieldIndex.Name,0,"Company", "" );
 
-					if (IsAmount==true) {
+					if (Sales==true) {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1,"Volume","", AggregateFunction.Sum);
 					} else {
 						Fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1,"Volume","", AggregateFunction.Sum);
@@ -351,8 +351,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					// The group is filtered through the member's CompanyGroupID. A company mapped
 					// to several members of one group has its rows counted under each of those
 					// members.
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, (Int32)CompanyGroup_id));
-					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, (Int32)200));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CompanyGroupMemberFieldIndex.CompanyGroupID, ComparisonOperator.Equal, CompanyGroup_id));
+					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));
 					predicateExpression.AddWithAnd(PRIVEDEX.Engine.FactoryClasses.PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
 					Filter.PredicateExpression.Add(predicateExpression);
 

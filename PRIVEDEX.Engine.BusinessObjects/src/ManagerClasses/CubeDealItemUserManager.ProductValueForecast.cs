@@ -30,7 +30,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// EvaluationDate the upper bound, both inclusive, so if QuotationDate falls after
 		/// EvaluationDate no row matches and an empty table comes back, not null.
 		/// </summary>
-		public static DataTable MGRGetProductValueForecastTable(DateTime QuotationDate, DateTime EvaluationDate, bool IsBestCharterSelectedForPrimaryValuationDataType, bool IsBestPriceSelectedForPrimaryValuationDataType)
+		public static DataTable MGRGetProductValueForecastTable(DateTime QuotationDate, DateTime EvaluationDate, bool Sales, bool Weighted)
         {
             try
             {
@@ -50,20 +50,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 // DataTable columns take the aliases given here.
                 fields.DefineField(ProductFieldIndex.Name, 0, "Value", "");
        
-                // The two flags choose which column is summed into column 1. Price (weighted) and
-                // charter (sales) both true gives the weighted sale value, and price true with
-                // charter false the weighted profit. Price false picks the unweighted
-                // counterpart by the same charter rule.
-                if (IsBestPriceSelectedForPrimaryValuationDataType == true)
+                // The two flags choose which column is summed into column 1. Weighted and
+                // Sales both true gives the weighted sale value, and Weighted true with
+                // Sales false the weighted profit. Weighted false picks the unweighted
+                // counterpart by the same Sales rule.
+                if (Weighted == true)
                 {
-                    if (IsBestCharterSelectedForPrimaryValuationDataType == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                 }
                 else
                 {
-                    if (IsBestCharterSelectedForPrimaryValuationDataType == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
@@ -123,7 +123,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// deal item's own CompanyID to equal CompanyID. An ID with no deal items gives an empty
         /// table.
         /// </summary>
-        public static DataTable MGRGetProductValueForecastTable_Company(int CompanyID, DateTime QuotationDate, DateTime EvaluationDate, bool IsBestCharterSelectedForPrimaryValuationDataType, bool IsBestPriceSelectedForPrimaryValuationDataType)
+        public static DataTable MGRGetProductValueForecastTable_Company(int CompanyID, DateTime QuotationDate, DateTime EvaluationDate, bool Sales, bool Weighted)
         {
             try
             {
@@ -135,16 +135,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 fields = new ResultsetFields(2);
                 fields.DefineField(ProductFieldIndex.Name, 0, "Value", "");
 
-                if (IsBestPriceSelectedForPrimaryValuationDataType == true)
+                if (Weighted == true)
                 {
-                    if (IsBestCharterSelectedForPrimaryValuationDataType == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                 }
                 else
                 {
-                    if (IsBestCharterSelectedForPrimaryValuationDataType == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
@@ -191,7 +191,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// company. Items of every company mapped to that member are summed together per
         /// product.
         /// </summary>
-        public static DataTable MGRGetProductValueForecastTable_CompanyGroupMember(int CompanyGroupID, DateTime QuotationDate, DateTime EvaluationDate, bool IsBestCharterSelectedForPrimaryValuationDataType, bool IsBestPriceSelectedForPrimaryValuationDataType)
+        public static DataTable MGRGetProductValueForecastTable_CompanyGroupMember(int CompanyGroupMemberID, DateTime QuotationDate, DateTime EvaluationDate, bool Sales, bool Weighted)
         {
             try
             {
@@ -203,16 +203,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 fields = new ResultsetFields(2);
                 fields.DefineField(ProductFieldIndex.Name, 0, "Value", "");
 
-                if (IsBestPriceSelectedForPrimaryValuationDataType == true)
+                if (Weighted == true)
                 {
-                    if (IsBestCharterSelectedForPrimaryValuationDataType == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineSaleValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserWeightedLineProfitValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                 }
                 else
                 {
-                    if (IsBestCharterSelectedForPrimaryValuationDataType == true)
+                    if (Sales == true)
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineSaleValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
                     else
                         fields.DefineField(CubeDealItemUserFieldIndex.UserLineProfitValue, 1, "CubeDealItemUser", "", AggregateFunction.Sum);
@@ -229,7 +229,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 innerfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EvaluationDate));
                 // The group test reads the map table reached by the joins above. Like the company
                 // test in the previous method, it is repeated in both OR groups.
-                innerfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupID));
+                innerfilter.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
                 innerfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 200));                
                 innerfilter.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                 filter.PredicateExpression.Add(innerfilter);
@@ -237,7 +237,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 IPredicateExpression innerfilter1 = new PredicateExpression();
                 innerfilter1.Add(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.GreaterEqual, QuotationDate));
                 innerfilter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.CubeDate, ComparisonOperator.LessEqual, EvaluationDate));
-                innerfilter1.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupID));
+                innerfilter1.AddWithAnd(PredicateFactory.CompareValue(CompanyGroupMemberCompanyMapFieldIndex.CompanyGroupMemberID, ComparisonOperator.Equal, CompanyGroupMemberID));
                 innerfilter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.DealStateID, ComparisonOperator.Equal, 100));                
                 innerfilter1.AddWithAnd(PredicateFactory.CompareValue(CubeDealItemUserFieldIndex.Deleted, ComparisonOperator.Equal, false));
                 filter.PredicateExpression.AddWithOr(innerfilter1);

@@ -382,8 +382,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				// The entity is new and unsaved; a caller typically fills its fields and passes it
 				// to MGRAdd.
-				CubeDealItemUserEntity newEntity = new CubeDealItemUserEntity();
-				return(newEntity);
+				return new CubeDealItemUserEntity();
 			}
 			catch(Exception ex)
 			{
@@ -404,8 +403,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// The adapter is used only for this one fetch and is disposed on return; the
 					// returned entity stays usable afterwards.
-					CubeDealItemUserEntity response = CubeDealItemUserManagerBase.Fetch(e, adapter);
-					return (response);
+					return CubeDealItemUserManagerBase.Fetch(e, adapter);
 				}
 			}
 			catch(Exception ex)

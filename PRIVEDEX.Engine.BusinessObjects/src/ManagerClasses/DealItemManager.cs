@@ -426,32 +426,32 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
         /// <summary>
         /// Is called when updating a database entry in the database
         /// </summary>
-        /// <param name="e">
+        /// <param name="previousVersion">
         /// The previous version
         /// </param>
-        /// <param name="e2">
+        /// <param name="newVersion">
         /// The new version
         /// </param>
         /// <param name="unitOfWork">
         /// The transaction to perform the action on
         /// </param>
-        static void MGRUpdate(DealItemEntity e, DealItemEntity e2, ref UnitOfWork2 unitOfWork) {
-            // Applies the change between the stored line e and the new line e2 to the deal.
+        static void MGRUpdate(DealItemEntity previousVersion, DealItemEntity newVersion, ref UnitOfWork2 unitOfWork) {
+            // Applies the change between the stored line previousVersion and the new line newVersion to the deal.
             // Example: a line moving from sale 200, cost 100, profit 100 to sale 260, cost 100,
             // profit 160 adds 60 to the deal's sale and profit and 0 to its cost.
             try {
                 // Before image for the log, read by the stored line's DealID and not changed.
-                var deal = DealManager.MGRGetEntityWithM1Entities(e.DealID);
+                var deal = DealManager.MGRGetEntityWithM1Entities(previousVersion.DealID);
 
-                // The totals are adjusted on the deal named by the new version e2.
-                var currentDeal = DealManager.MGRGetEntityWithM1Entities(e2.DealID);
+                // The totals are adjusted on the deal named by newVersion.
+                var currentDeal = DealManager.MGRGetEntityWithM1Entities(newVersion.DealID);
 
                 // Only the difference is added, so an unchanged line leaves the totals as they are
                 // but still refreshes margin, weighted values, LastChanged and CubeRecalcRequired
                 // below.
-                currentDeal.DealSaleValue = currentDeal.DealSaleValue + (e2.LineSaleValue - e.LineSaleValue);
-                currentDeal.DealCostValue = currentDeal.DealCostValue + (e2.LineCostValue - e.LineCostValue);
-                currentDeal.DealProfitValue = currentDeal.DealProfitValue + (e2.LineProfitValue - e.LineProfitValue);
+                currentDeal.DealSaleValue = currentDeal.DealSaleValue + (newVersion.LineSaleValue - previousVersion.LineSaleValue);
+                currentDeal.DealCostValue = currentDeal.DealCostValue + (newVersion.LineCostValue - previousVersion.LineCostValue);
+                currentDeal.DealProfitValue = currentDeal.DealProfitValue + (newVersion.LineProfitValue - previousVersion.LineProfitValue);
 
                 // Same zero-sale guard and formula as OnAdd; sale 1260, cost 900 gives 360 / 1260,
                 // about 0.2857.
@@ -474,19 +474,19 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                 DealManager.MGRUpdate(currentDeal);
 
                 // The product name in the log comes from the new version's ProductID.
-                var product = ProductManager.MGRGetEntity(e2.ProductID);
+                var product = ProductManager.MGRGetEntity(newVersion.ProductID);
 
                 // A change in unit sale price or line margin writes one entry of type 210 that
                 // carries both the old and the new values of each.
-                if (e.UnitSaleValue != e2.UnitSaleValue || e.LineMargin != e2.LineMargin) {
+                if (previousVersion.UnitSaleValue != newVersion.UnitSaleValue || previousVersion.LineMargin != newVersion.LineMargin) {
                     var newLog1 = LogActionManager.MGRCreateNew(deal, currentDeal);
 
                     newLog1.LogActionTypeID = 210;
                     newLog1.ActionDetails = "Product Name: " + product.Name +
-                        ", Original Unit Sale Price: " + e.UnitSaleValue.ToString() +
-                        ", Original Line Margin: " + e.LineMargin.ToString("P") +
-                        ", New Unit Sale Price: " + e2.UnitSaleValue.ToString() +
-                        ", New Line Margin: " + e2.LineMargin.ToString("P") +
+                        ", Original Unit Sale Price: " + previousVersion.UnitSaleValue.ToString() +
+                        ", Original Line Margin: " + previousVersion.LineMargin.ToString("P") +
+                        ", New Unit Sale Price: " + newVersion.UnitSaleValue.ToString() +
+                        ", New Line Margin: " + newVersion.LineMargin.ToString("P") +
                         ".";
 
                     LogActionManager.MGRAdd(newLog1);
@@ -494,13 +494,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
 
                 // Quantity is checked separately from the test above, so an edit that changes both
                 // quantity and price writes two entries, one of type 210 and one of type 220.
-                if (e.Quantity != e2.Quantity) {
+                if (previousVersion.Quantity != newVersion.Quantity) {
                     var newLog2 = LogActionManager.MGRCreateNew(deal, currentDeal);
 
                     newLog2.LogActionTypeID = 220;
                     newLog2.ActionDetails = "Product Name: " + product.Name +
-                        ", Original Quantity: " + e.Quantity.ToString() +
-                        ", New Quantity: " + e2.Quantity.ToString() +
+                        ", Original Quantity: " + previousVersion.Quantity.ToString() +
+                        ", New Quantity: " + newVersion.Quantity.ToString() +
                         ".";
 
                     LogActionManager.MGRAdd(newLog2);
@@ -604,8 +604,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
             // Returns a new, unsaved entity with default field values; nothing touches the
             // database.
             try {
-                DealItemEntity entity = new DealItemEntity();
-                return entity;
+                return new DealItemEntity();
             }
             catch (Exception ex) {
                 throw new Exception("DealItemManager-MGRCreateNew: " + ex.Message);

@@ -196,8 +196,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					uow.AddForSave(e, true);
 
 					// Argument order matters here. The helper's first parameter receives the
-					// stored copy p and its second receives the edited e, so inside the helper e
-					// means before and p means after. Example: a stored Name "A" and an edited
+					// stored copy p and its second receives the edited e, so inside the helper
+					// storedDeal means before and editedDeal means after. Example: a stored Name "A" and an edited
 					// Name "B" give the text "Name: A, New: B."
 					Set_LogActionConfiguration(p, e, ref uow);
 
@@ -368,7 +368,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				WeightingEntity w = WeightingManager.MGRGetEntity(e.WeightingID);				
 
 				// Create new record instance for tracking records
-				LogActionEntity r = LogActionManager.MGRCreateNew() as LogActionEntity;
+				LogActionEntity r = LogActionManager.MGRCreateNew();
 					r.Deleted = false;
 					// The row is linked to the deal by object rather than by DealID, so that when
 					// both are saved in the same unit of work the log row can take the key the new
@@ -439,55 +439,55 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 		/// <summary>
 		/// Compares the stored deal with the edited one and queues one audit row for each kind of
-		/// change. Callers pass the stored copy as e and the edited deal as p, so e is before and p
+		/// change. Callers pass the stored copy as storedDeal and the edited deal as editedDeal, so storedDeal is before and editedDeal
 		/// is after throughout. The checks run independently in a fixed order, so one update can
 		/// produce several rows: a name change plus a later deal date gives a 130 row and a 181
-		/// row. MGRCreateNew(e, p) builds each row from both deals, and this method then sets only
+		/// row. MGRCreateNew(storedDeal, editedDeal) builds each row from both deals, and this method then sets only
 		/// the type and the details text.
 		/// </summary>
-		private static void Set_LogActionConfiguration(DealEntity e, DealEntity p, ref SD.LLBLGen.Pro.ORMSupportClasses.UnitOfWork2 uow)
+		private static void Set_LogActionConfiguration(DealEntity storedDeal, DealEntity editedDeal, ref SD.LLBLGen.Pro.ORMSupportClasses.UnitOfWork2 uow)
 		{
 			try
 			{
 				LogActionEntity r;
-				if (e.CompanyID != p.CompanyID)
+				if (storedDeal.CompanyID != editedDeal.CompanyID)
 				{
 					// The new company's display text is fetched by the edited CompanyID, while the
 					// old text comes from the stored copy's Company_Display.
-					CompanyEntity f = CompanyManager.MGRGetEntity(p.CompanyID);
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					CompanyEntity f = CompanyManager.MGRGetEntity(editedDeal.CompanyID);
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 120;
-						r.ActionDetails = "Company: " + e.Company_Display + 
+						r.ActionDetails = "Company: " + storedDeal.Company_Display + 
 											  ", New: " + f.Display + ".";
 					LogActionManager.MGRAdd(r, ref uow);
 				}
 				// C# string inequality is ordinal and case-sensitive, so "abc" changed to "ABC"
 				// counts as a change. A null on one side and text on the other also counts as a
 				// change.
-				if (e.Name != p.Name)
+				if (storedDeal.Name != editedDeal.Name)
 				{
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 130;
-						r.ActionDetails = "Name: " + e.Name + 
-											  ", New: " + p.Name + ".";
+						r.ActionDetails = "Name: " + storedDeal.Name + 
+											  ", New: " + editedDeal.Name + ".";
 					LogActionManager.MGRAdd(r, ref uow);
 				}
 				// Only the new note goes into the details text; the old note isn't recorded.
-				if (e.Note != p.Note)
+				if (storedDeal.Note != editedDeal.Note)
 				{
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 150;
-						r.ActionDetails = "Note: New: " + p.Note + ".";
+						r.ActionDetails = "Note: New: " + editedDeal.Note + ".";
 					LogActionManager.MGRAdd(r, ref uow);
 				}
-				// The new stage name is fetched by p.StageID. Type 160 is what scenario 3 of the
+				// The new stage name is fetched by editedDeal.StageID. Type 160 is what scenario 3 of the
 				// open-deal queries searches for.
-				if (e.StageID != p.StageID)
+				if (storedDeal.StageID != editedDeal.StageID)
 				{
-					StageEntity t = StageManager.MGRGetEntity(p.StageID);
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					StageEntity t = StageManager.MGRGetEntity(editedDeal.StageID);
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 160;
-						r.ActionDetails = "Stage: " + e.Stage_Name + 
+						r.ActionDetails = "Stage: " + storedDeal.Stage_Name + 
 											  ", New: " + t.Name + ".";							
 					LogActionManager.MGRAdd(r, ref uow);
 				}
@@ -496,21 +496,21 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// 20 before and 50 after writes 170; 50 before and 20 after writes 171. If two
 				// different weightings have equal values, neither branch runs and no weighting row
 				// is written.
-				if (e.Weighting_Weighting < p.Weighting_Weighting)
+				if (storedDeal.Weighting_Weighting < editedDeal.Weighting_Weighting)
 				{
-					WeightingEntity w = WeightingManager.MGRGetEntity(p.WeightingID);
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					WeightingEntity w = WeightingManager.MGRGetEntity(editedDeal.WeightingID);
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 170;
-						r.ActionDetails = "Weighting: " + e.Weighting_Display + 
+						r.ActionDetails = "Weighting: " + storedDeal.Weighting_Display + 
 											  ", New: " + w.Display + ".";
 					LogActionManager.MGRAdd(r, ref uow);
 				}
-				if (e.Weighting_Weighting > p.Weighting_Weighting)
+				if (storedDeal.Weighting_Weighting > editedDeal.Weighting_Weighting)
 				{
-					WeightingEntity w = WeightingManager.MGRGetEntity(p.WeightingID);
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					WeightingEntity w = WeightingManager.MGRGetEntity(editedDeal.WeightingID);
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 171;
-						r.ActionDetails = "Weighting: " + e.Weighting_Display + 
+						r.ActionDetails = "Weighting: " + storedDeal.Weighting_Display + 
 											  ", New: " + w.Display + ".";
 					LogActionManager.MGRAdd(r, ref uow);
 				}
@@ -518,20 +518,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// date earlier writes 180 (scenario 5) and moving it later writes 181 (scenario
 				// 4). Both texts show only the day, so a change of time alone produces a row whose
 				// old and new dates read the same.
-				if (e.DealDate < p.DealDate)
+				if (storedDeal.DealDate < editedDeal.DealDate)
 				{
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 180;
-						r.ActionDetails = "Date: " + e.DealDate.ToString("dd-MMM-yyyy") + 
-											  ", New: " + p.DealDate.ToString("dd-MMM-yyyy") + ".";
+						r.ActionDetails = "Date: " + storedDeal.DealDate.ToString("dd-MMM-yyyy") + 
+											  ", New: " + editedDeal.DealDate.ToString("dd-MMM-yyyy") + ".";
 					LogActionManager.MGRAdd(r, ref uow);
 				}
-				if (e.DealDate > p.DealDate)
+				if (storedDeal.DealDate > editedDeal.DealDate)
 				{
-					r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+					r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 181;
-						r.ActionDetails = "Date: " + e.DealDate.ToString("dd-MMM-yyyy") + 
-											  ", New: " + p.DealDate.ToString("dd-MMM-yyyy") + ".";
+						r.ActionDetails = "Date: " + storedDeal.DealDate.ToString("dd-MMM-yyyy") + 
+											  ", New: " + editedDeal.DealDate.ToString("dd-MMM-yyyy") + ".";
 					LogActionManager.MGRAdd(r, ref uow);
 				}
 				// State changes branch on the stored state. When moving from 100, the new state
@@ -539,48 +539,48 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// 193, which are the types the won, lost and qualified queries join on. A change
 				// from 100 to any other value writes nothing, and when the stored state isn't 100,
 				// any change writes one row of type 199.
-				if (e.DealStateID != p.DealStateID)
+				if (storedDeal.DealStateID != editedDeal.DealStateID)
 				{
-					if (e.DealStateID == 100)
+					if (storedDeal.DealStateID == 100)
 					{
-						if (p.DealStateID == 200)
+						if (editedDeal.DealStateID == 200)
 						{
-							// Only one of the four tests on p.DealStateID can be true, so at most
+							// Only one of the four tests on editedDeal.DealStateID can be true, so at most
 							// one row is queued in this block.
-							LogActionEntity r200 = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+							LogActionEntity r200 = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 							r200.LogActionTypeID = 190;
 							r200.ActionDetails = "Changed State from Open to Closed.";
 							LogActionManager.MGRAdd(r200, ref uow);
 						}
-						if (p.DealStateID == 300)
+						if (editedDeal.DealStateID == 300)
 						{
-							LogActionEntity r300 = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+							LogActionEntity r300 = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 							r300.LogActionTypeID = 191;
 								// The edited deal's LostNote is appended. If it is null,
 								// concatenation treats it as empty, which gives "Lost Overall, ."
-								r300.ActionDetails = "Lost Overall, " + p.LostNote + ".";
+								r300.ActionDetails = "Lost Overall, " + editedDeal.LostNote + ".";
 							LogActionManager.MGRAdd(r300, ref uow);
 						}
-						if (p.DealStateID == 301)
+						if (editedDeal.DealStateID == 301)
 						{
-							LogActionEntity r301 = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+							LogActionEntity r301 = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 							r301.LogActionTypeID = 192;
-								r301.ActionDetails = "Lost Delays, " + p.LostNote + ".";
+								r301.ActionDetails = "Lost Delays, " + editedDeal.LostNote + ".";
 							LogActionManager.MGRAdd(r301, ref uow);
 						}
-						if (p.DealStateID == 400)
+						if (editedDeal.DealStateID == 400)
 						{
-							LogActionEntity r400 = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+							LogActionEntity r400 = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 							r400.LogActionTypeID = 193;
-								r400.ActionDetails = "Lost Competition, " + p.LostNote + ".";
+								r400.ActionDetails = "Lost Competition, " + editedDeal.LostNote + ".";
 							LogActionManager.MGRAdd(r400, ref uow);
 						}
 					}
 					else
 					{
-						r = LogActionManager.MGRCreateNew(e, p) as LogActionEntity;
+						r = LogActionManager.MGRCreateNew(storedDeal, editedDeal);
 						r.LogActionTypeID = 199;
-						r.ActionDetails = "Changed State from " + e.DealState_Name + " to " + DealStateManagerBase.Fetch(p.DealStateID).Name + ".";
+						r.ActionDetails = "Changed State from " + storedDeal.DealState_Name + " to " + DealStateManagerBase.Fetch(editedDeal.DealStateID).Name + ".";
 						LogActionManager.MGRAdd(r, ref uow);
 					}
 				}
@@ -609,8 +609,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			// Returns a new, unsaved entity; nothing is read from or written to the database.
 			try
 			{
-				DealEntity newEntity = new DealEntity();
-				return newEntity;
+				return new DealEntity();
 			}
 			catch(Exception ex)
 			{
@@ -631,8 +630,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// return.
 				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
-					DealEntity tmpEntity = DealManagerBase.Fetch(e, adapter);
-					return tmpEntity;
+					return DealManagerBase.Fetch(e, adapter);
 				}
 			}
 			catch(Exception err)
@@ -1768,13 +1766,13 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Retrieves open Deals matching a selection scenario together with all related M1 entities as well.
 		/// </summary>
-		public static EntityCollection MGRGetCollectionOpenWhereWithM1Entities(int db, DateTime d, ISortExpression s)
+		public static EntityCollection MGRGetCollectionOpenWhereWithM1Entities(int scenario, DateTime d, ISortExpression s)
 		{
-			// Open deals narrowed by scenario db at date d. Scenario 2 keeps deals whose
+			// Open deals narrowed by the given scenario at date d. Scenario 2 keeps deals whose
 			// creation audit row (type 100) is dated after d. Scenarios 1 and 3 to 9 join the audit
 			// table and need a row of one kind dated on or before d: 1 uses type 100, 3 uses 160,
 			// 4 uses 181, 5 uses 180, 6 uses 171, 7 uses 170, 8 uses a weighting changed to
-			// "Uncertain" and 9 a weighting changed to "Lost". Any other db, such as 0 or 10, returns all open
+			// "Uncertain" and 9 a weighting changed to "Lost". Any other scenario, such as 0 or 10, returns all open
 			// deals with no date limit.
 			try
 			{
@@ -1795,20 +1793,20 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					// Tested before the range; its test is strictly after d, the opposite direction
 					// to the audit-date tests.
-					if (db == 2)
+					if (scenario == 2)
 					{
 						// Deals created after the date: their creation audit row (type 100) is dated after d
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.LogActionTypeID == 100);
 						selection.AddWithAnd(PredicateFactory.CompareValue(LogActionFieldIndex.ActionDate, ComparisonOperator.GreaterThan, d));
 					}
-					else if (db >= 1 && db <= 9)
+					else if (scenario >= 1 && scenario <= 9)
 					{
 						// Deals with a logged action of the requested kind
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						// Value 2 can't reach this switch. Every other value from 1 to 9 adds
 						// exactly one condition.
-						switch (db)
+						switch (scenario)
 						{
 							case 1: selection.AddWithAnd(LogActionFields.LogActionTypeID == 100); break;
 							case 3: selection.AddWithAnd(LogActionFields.LogActionTypeID == 160); break;
@@ -2043,10 +2041,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Retrieves a Summary of Open Deals matching a selection scenario.
 		/// </summary>
-		public static EntityCollection MGRGetCollectionOpenWhereSummary(int db, DateTime d)
+		public static EntityCollection MGRGetCollectionOpenWhereSummary(int scenario, DateTime d)
 		{
-			// Summary form of MGRGetCollectionOpenWhereWithM1Entities with the same db mapping,
-			// written as separate if blocks. Because db holds one value, at most one block runs,
+			// Summary form of MGRGetCollectionOpenWhereWithM1Entities with the same scenario mapping,
+			// written as separate if blocks. Because scenario holds one value, at most one block runs,
 			// and values outside 1 to 9 leave only the open, not-deleted base selection.
 			try
 			{
@@ -2067,7 +2065,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					#region Conditions
 					// Scenario 1: Get all deals that been active at a date
-					if (db == 1)
+					if (scenario == 1)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.LogActionTypeID == 100);
@@ -2076,7 +2074,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 1: Get all deals that been active at a date
 
 					// Scenario 2: Get all deals created after a specific date 
-					if (db == 2)
+					if (scenario == 2)
 					{
 						// Scenario 2 tests the creation audit row (type 100), strictly after d.
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
@@ -2085,7 +2083,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 2: Get all deals created after a specific date 
  
 					// Scenario 3: All deals that reatched... stage: X at a date
-					if (db == 3)
+					if (scenario == 3)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.LogActionTypeID == 160);
@@ -2094,7 +2092,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 3: All deals that reatched... stage: X at a date
 
 					// Scenario 4: All deals that became Establish at a date
-					if (db == 4)
+					if (scenario == 4)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.LogActionTypeID == 181);
@@ -2103,7 +2101,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 4: All deals that became Establish at a date
 
 					// Scenario 5: All deals that resched Shortlist at a date
-					if (db == 5)
+					if (scenario == 5)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.LogActionTypeID == 180);
@@ -2112,7 +2110,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 5: All deals that resched Shortlist at a date
 
 					// Scenario 6: All deals that reatched... ENv: c at a date
-					if (db == 6)
+					if (scenario == 6)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.LogActionTypeID == 171);
@@ -2121,7 +2119,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 6: All deals that reatched... ENv: c at a date
 
 					// Scenario 7: All deals that reatched... ENv: X at a date
-					if (db == 7)
+					if (scenario == 7)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.LogActionTypeID == 170);
@@ -2130,7 +2128,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 7: All deals that reatched... ENv: X at a date
 								
 					// Scenario 8: All deals that reatched... W8ing: uncertain at a date
-					if (db == 8)
+					if (scenario == 8)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						// Scenarios 8 and 9 test the weighting the audit row changed to instead of
@@ -2141,7 +2139,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}// eof Scenario 8: All deals that reatched... W8ing: uncertain at a date
 								
 					// Scenario 9: All deals that reatched... W8ing: Lost at a date
-					if (db == 9)
+					if (scenario == 9)
 					{
 						filter.Relations.Add(DealEntity.Relations.LogActionEntityUsingDealID);
 						selection.AddWithAnd(LogActionFields.AfterWeighting == "Lost");

@@ -436,8 +436,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			// once it is passed to MGRAdd or queued with its unit-of-work overload.
 			try
 			{
-				LogActionEntity entity = new LogActionEntity();
-				return entity;
+				return new LogActionEntity();
 			}
 			catch (Exception ex)
 			{
@@ -464,8 +463,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         	// object and later changes need one of the write methods to be stored.
         	using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
         	{
-					LogActionEntity entity = Fetch(logActionID, adapter);
-					return entity;
+					return Fetch(logActionID, adapter);
 				}
 
 				#endregion
@@ -1328,12 +1326,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         /// Creates a new LogActionEntity object.
         /// </summary>
         /// <param name="deal">The Deal base on which the new log action is to be created.</param>
-        /// <param name="myDBDeal">The Deal that has been modified compared to the base deal..</param>
+        /// <param name="editedDeal">The Deal that has been modified compared to the base deal..</param>
         /// <returns>The created LogActionEntity object</returns>
-        public static LogActionEntity MGRCreateNew(DealEntity deal, DealEntity myDBDeal)
+        public static LogActionEntity MGRCreateNew(DealEntity deal, DealEntity editedDeal)
         {
             // Builds, but does not save, an entry describing one change to a deal: deal is the
-            // state before the change and myDBDeal the state after; pass the result to MGRAdd to
+            // state before the change and editedDeal the state after; pass the result to MGRAdd to
             // store it.
             try
             {
@@ -1342,10 +1340,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 entity.Deleted = false;
                 // The deal key comes from the after state; the two arguments are assumed to
                 // describe the same deal and their keys are never compared.
-                entity.DealID = myDBDeal.DealID;
+                entity.DealID = editedDeal.DealID;
                 // Local machine time at the moment the entry is built, not the moment it is saved.
                 entity.ActionDate = System.DateTime.Now;
-                // Before fields are copied from deal and after fields from myDBDeal using the same
+                // Before fields are copied from deal and after fields from editedDeal using the same
                 // source properties in the same order, so each pair compares like with like.
                 entity.BeforeStage = deal.Stage_Name;
                 entity.BeforeSaleValue = deal.DealSaleValue;
@@ -1357,16 +1355,16 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 entity.BeforeWeightedSaleValue = deal.WeightedSaleValue;
                 entity.BeforeWeightedCostValue = deal.WeightedCostValue;
                 entity.BeforeWeightedProfitValue = deal.WeightedProfitValue;
-                entity.AfterStage = myDBDeal.Stage_Name;
-                entity.AfterSaleValue = myDBDeal.DealSaleValue;
-                entity.AfterCostValue = myDBDeal.DealCostValue;
-                entity.AfterMargin = myDBDeal.Margin;
-                entity.AfterProfitValue = myDBDeal.DealProfitValue;
-                entity.AfterWeighting = myDBDeal.Weighting_Display;
-                entity.AfterDealDate = myDBDeal.DealDate;
-                entity.AfterWeightedSaleValue = myDBDeal.WeightedSaleValue;
-                entity.AfterWeightedCostValue = myDBDeal.WeightedCostValue;
-                entity.AfterWeightedProfitValue = myDBDeal.WeightedProfitValue;
+                entity.AfterStage = editedDeal.Stage_Name;
+                entity.AfterSaleValue = editedDeal.DealSaleValue;
+                entity.AfterCostValue = editedDeal.DealCostValue;
+                entity.AfterMargin = editedDeal.Margin;
+                entity.AfterProfitValue = editedDeal.DealProfitValue;
+                entity.AfterWeighting = editedDeal.Weighting_Display;
+                entity.AfterDealDate = editedDeal.DealDate;
+                entity.AfterWeightedSaleValue = editedDeal.WeightedSaleValue;
+                entity.AfterWeightedCostValue = editedDeal.WeightedCostValue;
+                entity.AfterWeightedProfitValue = editedDeal.WeightedProfitValue;
                 // All six change flags start false so that equal values leave both flags of a pair
                 // cleared.
                 entity.IsSaleValueIncreased = false;
@@ -1379,36 +1377,36 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 // Strict comparisons mean at most one flag of each pair is set and equal values
                 // set neither; a sale value going from 1000 to 1200 sets IsSaleValueIncreased and
                 // leaves IsSaleValueDecreased false.
-                if (deal.DealSaleValue < myDBDeal.DealSaleValue)
+                if (deal.DealSaleValue < editedDeal.DealSaleValue)
                 {
                     entity.IsSaleValueIncreased = true;
                 }
 
-                if (deal.DealSaleValue > myDBDeal.DealSaleValue)
+                if (deal.DealSaleValue > editedDeal.DealSaleValue)
                 {
                     entity.IsSaleValueDecreased = true;
                 }
 
                 // Profit compares DealProfitValue, not the weighted profit; 300 before and 250
                 // after sets only IsProfitValueDecreased.
-                if (deal.DealProfitValue < myDBDeal.DealProfitValue)
+                if (deal.DealProfitValue < editedDeal.DealProfitValue)
                 {
                     entity.IsProfitValueIncreased = true;
                 }
 
-                if (deal.DealProfitValue > myDBDeal.DealProfitValue)
+                if (deal.DealProfitValue > editedDeal.DealProfitValue)
                 {
                     entity.IsProfitValueDecreased = true;
                 }
 
                 // Margin is compared the same way; stage, weighting, deal date and the weighted
                 // values are recorded but raise no flags.
-                if (deal.Margin < myDBDeal.Margin)
+                if (deal.Margin < editedDeal.Margin)
                 {
                     entity.IsMarginIncreased = true;
                 }
 
-                if (deal.Margin > myDBDeal.Margin)
+                if (deal.Margin > editedDeal.Margin)
                 {
                     entity.IsMarginDecreased = true;
                 }
@@ -1419,7 +1417,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
             }
             catch (Exception ex)
             {
-                // A null deal or myDBDeal fails on its first property read and surfaces here as a
+                // A null deal or editedDeal fails on its first property read and surfaces here as a
                 // plain Exception with this prefix.
                 throw new Exception("An error occurred while creating a new object: " + ex.Message);
             }

@@ -388,8 +388,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
         {
             try
             {
-                LogActionTypeEntity newLogActionTypeEntity = new LogActionTypeEntity();
-                return newLogActionTypeEntity;
+                return new LogActionTypeEntity();
             }
             catch (Exception ex)
             {
@@ -412,8 +411,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                 {
                     // The base manager reads the row by its key with this adapter; the adapter is
                     // disposed when the using block exits, after the entity is returned.
-                    LogActionTypeEntity localEntity = LogActionTypeManagerBase.Fetch(LogActionTypeID, da);
-                    return localEntity;
+                    return LogActionTypeManagerBase.Fetch(LogActionTypeID, da);
                 }
             }
             catch (Exception ex)

@@ -499,8 +499,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			// Returns a new, unsaved group with no key; it is written only when passed to MGRAdd.
 			try
 			{
-				ProductGroupEntity e = new ProductGroupEntity();
-				return e;
+				return new ProductGroupEntity();
 			}
 			catch(System.Exception ex)
 			{
@@ -523,8 +522,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// Whatever Fetch returns for a missing key is returned unchanged to the
 					// caller.
-					ProductGroupEntity foundEntity = BusinessObjects.ManagerBaseClasses.ProductGroupManagerBase.Fetch(e, adapter);
-					return foundEntity;
+					return BusinessObjects.ManagerBaseClasses.ProductGroupManagerBase.Fetch(e, adapter);
 				}
 			}
 			catch(System.Exception ex)

@@ -379,8 +379,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
                     // The primary-key read is delegated to the base class with this method's
                     // adapter. No prefetch path is used, so the result's ProductGroup is not
                     // loaded by this call.
-                    ProductGroupMemberEntity productGroupMember = ManagerBaseClasses.ProductGroupMemberManagerBase.Fetch(productGroupMemberID, adapter);
-                    return productGroupMember;
+                    return ManagerBaseClasses.ProductGroupMemberManagerBase.Fetch(productGroupMemberID, adapter);
                 }
             }
             catch (Exception ex)

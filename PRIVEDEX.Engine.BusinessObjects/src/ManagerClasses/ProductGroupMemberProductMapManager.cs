@@ -55,7 +55,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// A new adapter is created on every call and disposed by the using block, so this
 				// call's connection never outlives the method. The result of LLBLAdapter.GetNew is
 				// cast to the concrete DataAccessAdapter that the later calls take.
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					// A fresh unit of work collects the save and anything the add hook queues, so
 					// that all of it is written in a single transaction by the Commit below.
@@ -126,7 +126,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					// A new unit of work lets the hook's actions and the delete share one
 					// transaction.
@@ -183,7 +183,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					// This unit of work holds the save and anything the update hook adds, so both
 					// are committed in one transaction.
@@ -255,7 +255,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					UnitOfWork2 uow = new UnitOfWork2();
 					// This is a soft delete: the row stays, and only the Deleted flag changes; the
@@ -308,7 +308,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					UnitOfWork2 uow = new UnitOfWork2();
 					// Clearing the flag reverses MGRMarkDeleted. The row shows up again in the
@@ -411,8 +411,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				// The entity is new and unsaved. Passing it to MGRAdd inserts it, and because
 				// MGRAdd queues it with refetch, the stored values, including any the database
 				// generated, are on it after that commit.
-				ProductGroupMemberProductMapEntity entityToReturn = new ProductGroupMemberProductMapEntity();			
-				return entityToReturn;
+				return new ProductGroupMemberProductMapEntity();
 			}
 			catch (Exception ex)
 			{
@@ -429,13 +428,12 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					// The entity is fetched by primary key only, with no related records. Its
 					// Product and ProductGroupMember are not loaded here;
 					// MGRGetEntityWithM1Entities loads them.
-					ProductGroupMemberProductMapEntity entityToReturn = ProductGroupMemberProductMapManagerBase.Fetch(id, adapter);
-					return entityToReturn;
+					return ProductGroupMemberProductMapManagerBase.Fetch(id, adapter);
 				}
 			}
 			catch (Exception ex)
@@ -452,7 +450,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					// The root of the prefetch path is the map's entity type, which matches the
 					// entity fetched below, so the nodes added next hang off that entity.
@@ -554,7 +552,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					// The factory tells the collection which entity type to create for each
 					// fetched row.
@@ -584,7 +582,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 
 					// The collection is filled while the adapter is still open. The entities are
 					// already loaded when the using block disposes the adapter.
-					return ManagerBase.FetchCollection(entityCollectionToReturn, relationPredicateBucket,0, sortClauses, (DataAccessAdapter)adapter);
+					return ManagerBase.FetchCollection(entityCollectionToReturn, relationPredicateBucket,0, sortClauses, adapter);
 				}
 			}
 			catch (Exception ex)
@@ -659,7 +657,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					EntityCollection entityCollectionToReturn = new EntityCollection(new ProductGroupMemberProductMapEntityFactory());
 					IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
@@ -685,7 +683,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					relationPredicateBucket.PredicateExpression.Add(filter);
 
 					// Returns the filled collection with no related records loaded.
-					return ManagerBase.FetchCollection(entityCollectionToReturn, relationPredicateBucket,0, sortClauses, (DataAccessAdapter)adapter);
+					return ManagerBase.FetchCollection(entityCollectionToReturn, relationPredicateBucket,0, sortClauses, adapter);
 				}
 			}
 			catch (Exception ex)
@@ -758,7 +756,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					EntityCollection entityCollectionToReturn = new EntityCollection(new ProductGroupMemberProductMapEntityFactory());
 					IRelationPredicateBucket relationPredicateBucket = new RelationPredicateBucket();
@@ -784,7 +782,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 					}
 					relationPredicateBucket.PredicateExpression.Add(filter);
 
-					return ManagerBase.FetchCollection(entityCollectionToReturn, relationPredicateBucket,0, sortClauses, (DataAccessAdapter)adapter);
+					return ManagerBase.FetchCollection(entityCollectionToReturn, relationPredicateBucket,0, sortClauses, adapter);
 				}
 			}
 			catch (Exception ex)
@@ -859,7 +857,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					// The prefetch root is the map's entity type, so the nodes below are loaded
 					// for every fetched link.
@@ -977,7 +975,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					PrefetchPath2 prefetch = new PrefetchPath2((int)PRIVEDEX.Engine.EntityType.ProductGroupMemberProductMapEntity);
 					
@@ -1094,7 +1092,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
 					PrefetchPath2 prefetch = new PrefetchPath2((int)PRIVEDEX.Engine.EntityType.ProductGroupMemberProductMapEntity);
 					
@@ -1177,7 +1175,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
                     // One prefetch path is shared by whichever branch runs.
                     PrefetchPath2 prefetch = new PrefetchPath2((int)PRIVEDEX.Engine.EntityType.ProductGroupMemberProductMapEntity);
@@ -1269,7 +1267,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		{
 			try
 			{
-				using(DataAccessAdapter adapter = (DataAccessAdapter)PRIVEDEX.Engine.BusinessObjects.Utilities.LLBLAdapter.GetNew())
+				using(DataAccessAdapter adapter = PRIVEDEX.Engine.BusinessObjects.Utilities.LLBLAdapter.GetNew())
 				{
 					// The collection is typed by the link factory, although only its first item is
 					// used.

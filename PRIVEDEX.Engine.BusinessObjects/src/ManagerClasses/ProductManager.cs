@@ -292,22 +292,22 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				// The group list is read when the hook runs, before anything is committed. Only
 				// groups returned at this point get a link to the new product.
-				EntityCollection tmpICGroups = ProductGroupManager.MGRGetCollectionAll(null);
-				foreach(ProductGroupEntity group in tmpICGroups.Items)
+				EntityCollection productGroups = ProductGroupManager.MGRGetCollectionAll(null);
+				foreach(ProductGroupEntity group in productGroups.Items)
 				{
 					// Looks up the member through the unique constraint on group ID plus name, so
 					// each group contributes at most one "*" member to link to.
-					ProductGroupMemberEntity tmpICGroupMember = ProductGroupMemberManagerBase.FetchUsingUniqueConstraintProductGroupIDName(group.ProductGroupID, "*");
+					ProductGroupMemberEntity productGroupMember = ProductGroupMemberManagerBase.FetchUsingUniqueConstraintProductGroupIDName(group.ProductGroupID, "*");
 					// The map is created through its own manager rather than with new, keeping
 					// that manager's creation path.
-					ProductGroupMemberProductMapEntity icGroupMemberPatientMap = ProductGroupMemberProductMapManager.MGRCreateNew();
-					icGroupMemberPatientMap.Product = e;
-					icGroupMemberPatientMap.ProductGroupMember = tmpICGroupMember; 
+					ProductGroupMemberProductMapEntity productGroupMemberProductMap = ProductGroupMemberProductMapManager.MGRCreateNew();
+					productGroupMemberProductMap.Product = e;
+					productGroupMemberProductMap.ProductGroupMember = productGroupMember; 
 					// New links start out active.
-					icGroupMemberPatientMap.Deleted = false;
+					productGroupMemberProductMap.Deleted = false;
 					// The map is queued into the same unit of work by reference, so it commits or
 					// fails together with the product being added.
-					ProductGroupMemberProductMapManager.MGRAdd(icGroupMemberPatientMap, ref p_unitOfWork);
+					ProductGroupMemberProductMapManager.MGRAdd(productGroupMemberProductMap, ref p_unitOfWork);
 				}
 			}
 			catch(Exception ex)
@@ -383,9 +383,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Retrieves a single entity of type ProductEntity with the requested primary key field values. 
 		/// </summary>
-		/// <param name="keyValue5">Private key value of this entity type.</param>
+		/// <param name="productID">Private key value of this entity type.</param>
 		/// <returns>Instance of the requested entity (passed as parameter), or null if entity not found</returns>
-		public static ProductEntity MGRGetEntity(int keyValue5)
+		public static ProductEntity MGRGetEntity(int productID)
 		{
 			try
 			{
@@ -393,8 +393,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// Delegates to the Fetch method the class declares for a key value. The
 					// adapter is disposed once the result is returned.
-					ProductEntity tmpEntity = ProductManager.Fetch(keyValue5, adapter); 
-					return tmpEntity;
+					return ProductManager.Fetch(productID, adapter);
 				}
 			}
 			catch(Exception ex)
@@ -407,9 +406,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 		/// <summary>
 		/// Retrieves a single entity of type ProductEntity with the requested primary key field values. Prefetches all related M:1 (one-to-one) entities inside this instance also.
 		/// </summary>
-		/// <param name="keyValue5">Private key value of this entity type.</param>
+		/// <param name="productID">Private key value of this entity type.</param>
 		/// <returns>Instance of the requested entity (passed as parameter), or null if entity not found</returns>
-		public static ProductEntity MGRGetEntityWithM1Entities(int keyValue5)
+		public static ProductEntity MGRGetEntityWithM1Entities(int productID)
 		{
 			try
 			{
@@ -417,7 +416,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// The entity is built with only its key set, and the fetch below fills in the
 					// remaining fields.
-					ProductEntity tmpEntity = new ProductEntity(keyValue5);
+					ProductEntity tmpEntity = new ProductEntity(productID);
 					// No nodes are added to this path, so only the product row itself is loaded.
 					PrefetchPath2 path = new PrefetchPath2((int)EntityType.ProductEntity);
 					// M:1 relation not found. Is not contained in the prefetch path.

@@ -346,8 +346,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				// The entity is new and unsaved and is not in any unit of work; it reaches the
 				// database only when passed to MGRAdd.
-				StageEntity newEntity = new StageEntity();
-				return newEntity;
+				return new StageEntity();
 			}
 			catch(Exception ex)
 			{
@@ -368,10 +367,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				using(DataAccessAdapter adapter = LLBLAdapter.GetNew())
 				{
-					// The base Fetch result is cast to StageEntity, so a cast failure is wrapped
+					// The base Fetch already returns a StageEntity; any failure is wrapped
 					// and rethrown like any other error.
-					StageEntity e = (StageEntity) Fetch(id, adapter);
-					return e;
+					return Fetch(id, adapter);
 				}
 			}
 			catch(Exception ex)

@@ -337,8 +337,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	        // MGRAdd.
 	        try
 	        {
-	            SystemEntity system = new SystemEntity();
-	            return system;
+	            return new SystemEntity();
 	        }
 	        catch (Exception ex)
 	        {
@@ -361,8 +360,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 	            {
 	 	            // Loads the record by primary key through SystemManagerBase, without any
 	 	            // related records.
-	 	            SystemEntity systemEntity = SystemManagerBase.Fetch(systemID, adapter);
-	                return systemEntity;
+	 	            return SystemManagerBase.Fetch(systemID, adapter);
 	            }
 	        }
 	        catch(Exception ex)

@@ -341,8 +341,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 				{
 					// The base Fetch runs on this method's own adapter, which is disposed before
 					// the caller gets the entity.
-					TargetEntity entity = TargetManagerBase.Fetch(id, adapter);
-					return entity;
+					return TargetManagerBase.Fetch(id, adapter);
 				}
 			}
 			catch(Exception ex)

@@ -275,8 +275,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses
 			{
 				// The new entity is unsaved and has no key. It reaches the database only through
 				// MGRAdd.
-				PRIVEDEX.Engine.EntityClasses.WeightingEntity entity = new PRIVEDEX.Engine.EntityClasses.WeightingEntity();
-				return entity;
+				return new PRIVEDEX.Engine.EntityClasses.WeightingEntity();
 			}
 			catch (Exception ex) 
 			{
