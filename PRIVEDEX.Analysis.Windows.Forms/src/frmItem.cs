@@ -290,10 +290,10 @@ namespace PRIVEDEX.Analysis.Windows.Forms
    this.cmbPieCompanyGroup.TabIndex = 7;
    this.cmbPieCompanyGroup.UseThemes = false;
    this.cmbPieCompanyGroup.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
-   // A new pie company group only redraws the pie, through frmItem_cmbGrps_SelectedIndexChanged.
+   // A new pie company group only redraws the pie, through cmbPieCompanyGroup_SelectedIndexChanged.
    // The combo starts disabled, and frmItem_analyseGroupMemberRadio_checkedChanged enables it only
    // while rbPieCompanyGroup is checked.
-   this.cmbPieCompanyGroup.SelectedIndexChanged += new System.EventHandler(this.frmItem_cmbGrps_SelectedIndexChanged);
+   this.cmbPieCompanyGroup.SelectedIndexChanged += new System.EventHandler(this.cmbPieCompanyGroup_SelectedIndexChanged);
    // 
    // lblPieCompanyGroup
    // 
@@ -383,7 +383,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
    this.cmbPieProductGroup.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
    // A new pie product group only redraws the pie. cmdInitiatePie reads this combo's SelectedValue
    // only when rbPieProductGroup is checked and a value is selected.
-   this.cmbPieProductGroup.SelectedIndexChanged += new System.EventHandler(this.frmItem_cmbGrp2s_SelectedIndexChanged);
+   this.cmbPieProductGroup.SelectedIndexChanged += new System.EventHandler(this.cmbPieProductGroup_SelectedIndexChanged);
    // 
    // rbPieProductGroup
    // 
@@ -837,7 +837,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
    // Changing the analysis company group rebuilds the pie group lists and the item list, then
    // redraws both charts. The combo starts disabled; frmItem_pieRadioButtons_checkedChanged
    // enables it while rbAnalyseCompanyGroup is checked.
-   this.cmbAnalyseCompanyGroup.SelectedIndexChanged += new System.EventHandler(this.frmItem_pieCmbRowGrps_SelectedIndexChanged);
+   this.cmbAnalyseCompanyGroup.SelectedIndexChanged += new System.EventHandler(this.cmbAnalyseCompanyGroup_SelectedIndexChanged);
    // 
    // lblAnalyseCompanyGroup
    // 
@@ -922,7 +922,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
    this.cmbAnalyseProductGroup.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
    // Changing the analysis product group rebuilds the pie group lists and the item list, then
    // redraws both charts, the same as the company group combo.
-   this.cmbAnalyseProductGroup.SelectedIndexChanged += new System.EventHandler(this.frmItem_pieCmbCol2Grps_SelectedIndexChanged);
+   this.cmbAnalyseProductGroup.SelectedIndexChanged += new System.EventHandler(this.cmbAnalyseProductGroup_SelectedIndexChanged);
    // 
    // rbAnalyseProductGroup
    // 
@@ -965,7 +965,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
    this.cmbAnalyseItem.VisualStyle = Janus.Windows.UI.VisualStyle.Office2003;
    // A new item selection redraws both charts. cmdSetItems sets SelectedIndex while rebinding, so
    // reloading the list can trigger this redraw as well.
-   this.cmbAnalyseItem.SelectedIndexChanged += new System.EventHandler(this.frmItem_pieCmbSegments_SelectedIndexChanged);
+   this.cmbAnalyseItem.SelectedIndexChanged += new System.EventHandler(this.cmbAnalyseItem_SelectedIndexChanged);
    // 
    // btnRefresh
    // 
@@ -2129,7 +2129,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 				{
 					// SelectedIndexChanged is wired on these combos, so a change of index here can
 					// rebuild the pie group lists and items and redraw through
-					// frmItem_pieCmbRowGrps_SelectedIndexChanged.
+					// cmbAnalyseCompanyGroup_SelectedIndexChanged.
 					this.cmbAnalyseCompanyGroup.SelectedIndex = 0;
 				}
 				ISortExpression ProductGroupSort = new SortExpression ( PRIVEDEX_ENGINE.FactoryClasses.SortClauseFactory.Create ( PRIVEDEX_ENGINE.ProductGroupFieldIndex.Name , SortOperator.Ascending ) );
@@ -2476,7 +2476,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// because they exclude the selected group, then the items, since members belong to that
 		/// group, and only then are both charts redrawn.
 		/// </summary>
-		private void frmItem_pieCmbRowGrps_SelectedIndexChanged ( object sender , System.EventArgs e )
+		private void cmbAnalyseCompanyGroup_SelectedIndexChanged ( object sender , System.EventArgs e )
 		{
 			cmdSetColumn2Groups ( );
 			cmdSetItems ( );
@@ -2488,7 +2488,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// Handler for the analysis product group combo. It follows the same order as the company
 		/// group handler, for the same reasons.
 		/// </summary>
-		private void frmItem_pieCmbCol2Grps_SelectedIndexChanged ( object sender , System.EventArgs e )
+		private void cmbAnalyseProductGroup_SelectedIndexChanged ( object sender , System.EventArgs e )
 		{
 			cmdSetColumn2Groups ( );
 			cmdSetItems ( );
@@ -2575,19 +2575,19 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		/// Handler for the item combo. A new company, product or member changes every query, so
 		/// both charts are redrawn.
 		/// </summary>
-		private void frmItem_pieCmbSegments_SelectedIndexChanged ( object sender , System.EventArgs e )
+		private void cmbAnalyseItem_SelectedIndexChanged ( object sender , System.EventArgs e )
 		{
 			cmdInitiateGraph ( );
 
 			cmdInitiatePie ( );
 		}
 
-		private void frmItem_cmbGrps_SelectedIndexChanged ( object sender , System.EventArgs e )
+		private void cmbPieCompanyGroup_SelectedIndexChanged ( object sender , System.EventArgs e )
 		{
 			cmdInitiatePie ( );
 		}
 
-		private void frmItem_cmbGrp2s_SelectedIndexChanged ( object sender , System.EventArgs e )
+		private void cmbPieProductGroup_SelectedIndexChanged ( object sender , System.EventArgs e )
 		{
 			cmdInitiatePie ( );
 		}

@@ -566,9 +566,9 @@ namespace PRIVEDEX.Administration.Windows.Controls
 		/// Adds format conditions to a row. To use get column index
 		/// </summary>
 
-		public void CTLGridAddFormatCondition(int colIndex, object value, Color color, bool nvalue, bool applyToRow)
+		public void CTLGridAddFormatCondition(int colIndex, object value, Color color, bool bold, bool strike)
 		{
-			grdRecords.CTLAddFormatCondition(colIndex, value, color, nvalue, applyToRow);
+			grdRecords.CTLAddFormatCondition(colIndex, value, color, bold, strike);
 		}
 
 		/// <summary>

@@ -140,7 +140,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 		/// </summary>
 		public void ReportBuildDataSet() {
 			string ReportType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 1, Constants.FIELDDELIMITDEFAULT);
-			string DealContractID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+			string ReportTypeID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
 			string DisplayBy = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 3, Constants.FIELDDELIMITDEFAULT);
 			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 4, Constants.FIELDDELIMITDEFAULT);
 			string ObjectType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 5, Constants.FIELDDELIMITDEFAULT);
@@ -149,21 +149,21 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 			string DateStart = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 8, Constants.FIELDDELIMITDEFAULT);
 			string DateEnd = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 9, Constants.FIELDDELIMITDEFAULT);
 			DataTable oDT = new DataTable();
-			// The flags are derived from the options. DisplayBy WEIGHTED gives ActualYN true and any
-			// other value gives false. ViewCriteria SALES gives AggregateYN true. For example,
-			// DisplayBy FORECAST with ViewCriteria SALES calls a Forecast query with AggregateYN true and
-			// ActualYN false.
-			bool ActualYN = false;
-			bool AggregateYN = false;
+			// The flags are derived from the options. DisplayBy WEIGHTED gives WeightedYN true and any
+			// other value gives false. ViewCriteria SALES gives SalesYN true. For example,
+			// DisplayBy FORECAST with ViewCriteria SALES calls a Forecast query with SalesYN true and
+			// WeightedYN false.
+			bool WeightedYN = false;
+			bool SalesYN = false;
 			if (DisplayBy == Constants.WEIGHTED) {
-				ActualYN = true;
+				WeightedYN = true;
 			} else {
-				ActualYN = false;
+				WeightedYN = false;
 			}
 			if (ViewCriteria == Constants.SALES) {
-				AggregateYN = true;
+				SalesYN = true;
 			} else {
-				AggregateYN = false;
+				SalesYN = false;
 			}
 			// Each branch only assigns oDT and never returns early. A combination that matches no
 			// branch leaves the empty DataTable created above, so no rows are added. Within each
@@ -172,33 +172,33 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 			if (ReportType == Constants.TOTAL) {
 				if (ObjectType == Constants.PRODUCT) {
 					if (DisplayBy == Constants.ACTUAL) {
-						// Report type TOTAL never reads DealContractID. ObjectID is converted only
+						// Report type TOTAL never reads ReportTypeID. ObjectID is converted only
 						// for the group object types PRODUCTGROUP and COMPANYGROUP, so for PRODUCT and COMPANY field 6 may
 						// be blank.
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.COMPANY) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.PRODUCTGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 				if (ObjectType == Constants.COMPANYGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable(Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
@@ -207,18 +207,18 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 			if (ReportType == Constants.COMPANY) {
 				if (ObjectType == Constants.PRODUCT) {
 					if (DisplayBy == Constants.ACTUAL) {
-						// DealContractID must hold an integer here. A non-numeric string throws
+						// ReportTypeID must hold an integer here. A non-numeric string throws
 						// FormatException before the query runs.
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_Company(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_Company(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.PRODUCTGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_Company(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_Company(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_Company(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
@@ -227,78 +227,78 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 			if (ReportType == Constants.PRODUCT) {
 				if (ObjectType == Constants.COMPANY) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_Product(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_Product(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.COMPANYGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_Product(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_Product(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_Product(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
 			// The two group report types, COMPANYGROUP and PRODUCTGROUP, cover all four object types. In both,
-			// DealContractID is passed as the group member's ID.
+			// ReportTypeID is passed as the group member's ID.
 			if (ReportType == Constants.COMPANYGROUP) {
 				if (ObjectType == Constants.PRODUCT) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.COMPANY) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.PRODUCTGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 				if (ObjectType == Constants.COMPANYGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_CompanyGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
 			if (ReportType == Constants.PRODUCTGROUP) {
 				if (ObjectType == Constants.PRODUCT) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthProductValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.COMPANY) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN);
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN);
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN);
 					}
 				}
 				if (ObjectType == Constants.COMPANYGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthCompanyGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 				if (ObjectType == Constants.PRODUCTGROUP) {
 					if (DisplayBy == Constants.ACTUAL) {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueActualTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, Convert.ToInt32(ObjectID));
 					} else {
-						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(DealContractID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), AggregateYN, ActualYN, Convert.ToInt32(ObjectID));
+						oDT = CubeDealItemUserManager.MGRGetMonthProductGroupValueForecastTable_ProductGroupMember(Convert.ToInt32(ReportTypeID), Convert.ToDateTime(DateStart), Convert.ToDateTime(DateEnd), SalesYN, WeightedYN, Convert.ToInt32(ObjectID));
 					}
 				}
 			}
@@ -327,7 +327,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 		/// </summary>
 		public void ReportBuildTitle() {
 			string ReportType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 1, Constants.FIELDDELIMITDEFAULT);
-			string DealContractID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
+			string ReportTypeID = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 2, Constants.FIELDDELIMITDEFAULT);
 			string DisplayBy = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 3, Constants.FIELDDELIMITDEFAULT);
 			string ViewCriteria = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 4, Constants.FIELDDELIMITDEFAULT);
 			string ObjectType = PRIVEDEXFunction.GetDelimitedField(this.ReportOptions, 5, Constants.FIELDDELIMITDEFAULT);
@@ -340,19 +340,19 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 			if (ReportType == Constants.PRODUCT) {
 				// The owner is looked up by the ID in field 2, matched to the report type. Report
 				// type TOTAL adds no name, so the title then starts with the display-mode label.
-				ProductEntity oPE = ProductManager.MGRGetEntity(Convert.ToInt32(DealContractID));
+				ProductEntity oPE = ProductManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
 				_ReportTitle = _ReportTitle + oPE.Name + @" - ";
 			}
 			if (ReportType == Constants.COMPANY) {
-				CompanyEntity oCE = CompanyManager.MGRGetEntity(Convert.ToInt32(DealContractID));
+				CompanyEntity oCE = CompanyManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
 				_ReportTitle = _ReportTitle + oCE.Display + @" - ";
 			}
 			if (ReportType == Constants.PRODUCTGROUP) {
-				ProductGroupMemberEntity oPGME = ProductGroupMemberManager.MGRGetEntity(Convert.ToInt32(DealContractID));
+				ProductGroupMemberEntity oPGME = ProductGroupMemberManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
 				_ReportTitle = _ReportTitle + oPGME.Name + @" - ";
 			}
 			if (ReportType == Constants.COMPANYGROUP) {
-				CompanyGroupMemberEntity oCGME = CompanyGroupMemberManager.MGRGetEntity(Convert.ToInt32(DealContractID));
+				CompanyGroupMemberEntity oCGME = CompanyGroupMemberManager.MGRGetEntity(Convert.ToInt32(ReportTypeID));
 				_ReportTitle = _ReportTitle + oCGME.Name + @" - ";
 			}
 			// The three DisplayBy values have distinct labels. Any other value adds none, although
@@ -366,7 +366,7 @@ namespace PRIVEDEX.Analysis.Reports.Generators {
 			if (DisplayBy == Constants.WEIGHTED) {
 				_ReportTitle = _ReportTitle + @" (Forecast)";
 			}
-			// Any value other than SALES is labelled Margin, matching AggregateYN being false in
+			// Any value other than SALES is labelled Margin, matching SalesYN being false in
 			// ReportBuildDataSet.
 			if (ViewCriteria == Constants.SALES) {
 				_ReportTitle = _ReportTitle + @" (Value)";

@@ -416,8 +416,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Always returns a new, empty collection, so this entity reports no related entities
 			// depending on it, whatever its own collections hold.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary> Gets a collection of related entities referenced by this entity which are depend on by this entity. (e.g. if this entity is a OrderEntity,
@@ -426,8 +425,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
 			// Also always empty, so no entity is reported as one that this company depends on.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary> Returns all related entity collections of this entity in an arraylist.</summary>

@@ -194,16 +194,14 @@ namespace PRIVEDEX.Engine.EntityClasses
 		/// <returns>Collection with 0 or more IEntity2 objects, referenced by this entity</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 GetDependingRelatedEntities()
 		{
-			PRIVEDEX.Engine.HelperClasses.EntityCollection toReturn = new PRIVEDEX.Engine.HelperClasses.EntityCollection();
-			return toReturn;
+			return new PRIVEDEX.Engine.HelperClasses.EntityCollection();
 		}
 
 		/// <summary>Gets a collection of related entities referenced by this entity which this entity depends on (this entity is the FK side of their PK fields).</summary>
 		/// <returns>Collection with 0 or more IEntity2 objects, referenced by this entity</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 GetDependentRelatedEntities()
 		{
-			PRIVEDEX.Engine.HelperClasses.EntityCollection toReturn = new PRIVEDEX.Engine.HelperClasses.EntityCollection();
-			return toReturn;
+			return new PRIVEDEX.Engine.HelperClasses.EntityCollection();
 		}
 
 		/// <summary>Gets a list of all entity collections stored as member variables in this entity. </summary>

@@ -326,9 +326,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override ArrayList GetMemberEntityCollections()
 		{
 			// The entity has no collection members, so this list is always empty.
-			ArrayList toReturn = new ArrayList();
-
-			return toReturn;
+			return new ArrayList();
 		}
 		
 

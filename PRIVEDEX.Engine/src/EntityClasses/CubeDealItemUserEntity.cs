@@ -1221,9 +1221,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
 			// This entity holds no collections of child entities, so the result is always empty.
-			IEntityCollection2 toReturn = new EntityCollection();
-			
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary>Gets a collection of related entities referenced by this entity which this entity depends on (these entities are the PK side of this entity's FK fields). These entities will have to be persisted before this entity during a recursive save.</summary>
@@ -1262,8 +1260,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override System.Collections.ArrayList GetMemberEntityCollections()
 		{
 			// Always empty, since this entity holds no entity collections.
-			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
-			return toReturn;
+			return new System.Collections.ArrayList();
 		}
 
 

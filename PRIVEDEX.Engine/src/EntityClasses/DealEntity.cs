@@ -595,8 +595,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Always returns a new, empty collection, so no related entity is reported as
 			// depending on a deal.
-			IEntityCollection2 collectionToReturn = new EntityCollection();
-			return collectionToReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary>Gets a collection with the related entities this entity depends on.</summary>

@@ -28,7 +28,6 @@ using PRIVEDEX.Engine.FactoryClasses;
 using PRIVEDEX.Engine.HelperClasses;
 using PRIVEDEX.Engine.RelationClasses;
 
-using ___f = global::StringDecoder;
 namespace PRIVEDEX.Engine.EntityClasses
 {
 	/// <summary>
@@ -126,7 +125,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		
 		
 		/// <summary>CTor</summary>
-		public DealItemEntity():base(___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
+		public DealItemEntity():base(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
 		{
 			// Every constructor goes through InitClassEmpty, so each instance starts marked new,
 			// with no related entities and a fields object. The base constructor receives the same
@@ -136,7 +135,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		
 		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public DealItemEntity(IEntityFields2 fields):base(___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
+		public DealItemEntity(IEntityFields2 fields):base(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
 		{
 			// The caller must supply a fields object laid out for this entity type, because the
 			// typed properties index it by DealItemFieldIndex.
@@ -145,7 +144,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		
 		/// <summary>CTor</summary>
 		/// <param name="validator">Validator object for this entity.</param>
-		public DealItemEntity(IValidator validator):base(___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
+		public DealItemEntity(IValidator validator):base(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
 		{
 			// The validator is stored exactly as given. A null is passed on to the base Validator
 			// property unchanged.
@@ -154,7 +153,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 				
 		/// <summary>CTor</summary>
 		/// <param name="dealItemID">PK value for DealItem which data should be fetched into this DealItem object</param>
-		public DealItemEntity(System.Int32 dealItemID):base(___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
+		public DealItemEntity(System.Int32 dealItemID):base(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
 		{
 			// The key is written only after initialization, so it goes through SetNewFieldValue
 			// and raises DealItemIDChanged. The entity stays marked new, and this constructor
@@ -166,7 +165,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		/// <summary>CTor</summary>
 		/// <param name="dealItemID">PK value for DealItem which data should be fetched into this DealItem object</param>
 		/// <param name="validator">The custom validator object for this DealItemEntity</param>
-		public DealItemEntity(System.Int32 dealItemID, IValidator validator):base(___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
+		public DealItemEntity(System.Int32 dealItemID, IValidator validator):base(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᑦ"))
 		{
 			// Same order as the single-argument key constructor: initialize with the given
 			// validator first, then store the key through the property so the change event fires.
@@ -182,11 +181,11 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Each key read here must match the key written for the same member in GetObjectData.
 			// SerializationInfo.GetValue throws SerializationException for a name it cannot find.
-			_cubeDealItemUser = (EntityCollection)info.GetValue(___f.DecodeString("ᓈᓌᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
-			_dealCollectionViaCubeDealItemUser = (EntityCollection)info.GetValue(___f.DecodeString("ᓈᓍᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
-			_companyCollectionViaCubeDealItemUser = (EntityCollection)info.GetValue(___f.DecodeString("ᓈᓌᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
-			_productCollectionViaCubeDealItemUser = (EntityCollection)info.GetValue(___f.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
-			_deal = (DealEntity)info.GetValue(___f.DecodeString("ᓈᓍᓎᓊᓕᑦ"), typeof(DealEntity));
+			_cubeDealItemUser = (EntityCollection)info.GetValue(StringDecoder.DecodeString("ᓈᓌᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
+			_dealCollectionViaCubeDealItemUser = (EntityCollection)info.GetValue(StringDecoder.DecodeString("ᓈᓍᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
+			_companyCollectionViaCubeDealItemUser = (EntityCollection)info.GetValue(StringDecoder.DecodeString("ᓈᓌᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
+			_productCollectionViaCubeDealItemUser = (EntityCollection)info.GetValue(StringDecoder.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), typeof(EntityCollection));
+			_deal = (DealEntity)info.GetValue(StringDecoder.DecodeString("ᓈᓍᓎᓊᓕᑦ"), typeof(DealEntity));
 			// Event subscriptions do not survive serialization, so the AfterSave handler must be
 			// attached again to each related entity once it is read back. A null reference only
 			// means no deal was set when the object was written.
@@ -194,7 +193,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			{
 				_deal.AfterSave+=new EventHandler(OnEntityAfterSave);
 			}
-			_product = (ProductEntity)info.GetValue(___f.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᑦ"), typeof(ProductEntity));
+			_product = (ProductEntity)info.GetValue(StringDecoder.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᑦ"), typeof(ProductEntity));
 			if(_product!=null)
 			{
 				_product.AfterSave+=new EventHandler(OnEntityAfterSave);
@@ -215,21 +214,21 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// is silently ignored. The deal and product branches go through the public Deal and
 			// Product setters, so the link is made from the related entity's side rather than
 			// assigned here.
-			if(propertyName==___f.DecodeString("ᒭᓎᓊᓕᑦ"))
+			if(propertyName==StringDecoder.DecodeString("ᒭᓎᓊᓕᑦ"))
 			{
 				this.Deal = (DealEntity)entity;
 			}
-			else if(propertyName==___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"))
 			{
 				this.Product = (ProductEntity)entity;
 			}
-			else if(propertyName==___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
 			{
 				// The getter creates the 1:n collection on first use, so this works on a freshly
 				// built entity.
 				this.CubeDealItemUser.Add((CubeDealItemUserEntity)entity);
 			}
-			else if(propertyName==___f.DecodeString("ᒭᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒭᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
 			{
 				// The m:n collections are read-only to callers. The flag is lifted only around
 				// this single Add and restored right after it.
@@ -237,7 +236,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 				this.DealCollectionViaCubeDealItemUser.Add((DealEntity)entity);
 				DealCollectionViaCubeDealItemUser.IsReadOnly=true;
 			}
-			else if(propertyName==___f.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
 			{
 				// Same temporary lifting of the read-only flag as the deal collection, for one
 				// added company.
@@ -245,7 +244,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 				this.CompanyCollectionViaCubeDealItemUser.Add((CompanyEntity)entity);
 				CompanyCollectionViaCubeDealItemUser.IsReadOnly=true;
 			}
-			else if(propertyName==___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
 			{
 				// Same temporary lifting of the read-only flag, for one added product.
 				ProductCollectionViaCubeDealItemUser.IsReadOnly=false;
@@ -263,17 +262,17 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// SetupSyncDeal or SetupSyncProduct and then reports the change through
 			// OnRelatedEntitySet. Only the deal, product and 1:n summary keys have branches; the
 			// m:n collections and any other name are ignored.
-			if(propertyName==___f.DecodeString("ᒭᓎᓊᓕᑦ"))
+			if(propertyName==StringDecoder.DecodeString("ᒭᓎᓊᓕᑦ"))
 			{
 				SetupSyncDeal(entity);
 				OnRelatedEntitySet(entity, propertyName);
 			}
-			else if(propertyName==___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"))
 			{
 				SetupSyncProduct(entity);
 				OnRelatedEntitySet(entity, propertyName);
 			}
-			else if(propertyName==___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
 			{
 				// Adds the IEntity2 as given, without the cast used in SetRelatedEntityProperty.
 				this.CubeDealItemUser.Add(entity);
@@ -289,17 +288,17 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// The desetup calls pass signalRelatedEntity false, so the related entity is not
 			// signalled from here. They pass resetFKFields true, so DealID or ProductID is reset
 			// together with the link.
-			if(propertyName==___f.DecodeString("ᒭᓎᓊᓕᑦ"))
+			if(propertyName==StringDecoder.DecodeString("ᒭᓎᓊᓕᑦ"))
 			{
 				DesetupSyncDeal(false, true);
 				OnRelatedEntityUnset(entity, propertyName);
 			}
-			else if(propertyName==___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"))
 			{
 				DesetupSyncProduct(false, true);
 				OnRelatedEntityUnset(entity, propertyName);
 			}
-			else if(propertyName==___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
+			else if(propertyName==StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"))
 			{
 				// Only this branch uses signalRelatedEntityManyToOne, passing it straight to the
 				// base removal of one summary row.
@@ -312,8 +311,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
 			// Always returns a new, empty collection; nothing is added to it.
-			IEntityCollection2 toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary>Gets a collection of IEntity2 objects which represent the entities this entity depends on. (these entities hold FK fields to this entity)</summary>
@@ -349,12 +347,12 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Keys here must stay identical to those read by the deserialization constructor.
 			// Members are written even when null, so the reader always finds every key.
-			info.AddValue(___f.DecodeString("ᓈᓌᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _cubeDealItemUser);
-			info.AddValue(___f.DecodeString("ᓈᓍᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _dealCollectionViaCubeDealItemUser);
-			info.AddValue(___f.DecodeString("ᓈᓌᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _companyCollectionViaCubeDealItemUser);
-			info.AddValue(___f.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _productCollectionViaCubeDealItemUser);
-			info.AddValue(___f.DecodeString("ᓈᓍᓎᓊᓕᑦ"), _deal);
-			info.AddValue(___f.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᑦ"), _product);
+			info.AddValue(StringDecoder.DecodeString("ᓈᓌᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _cubeDealItemUser);
+			info.AddValue(StringDecoder.DecodeString("ᓈᓍᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _dealCollectionViaCubeDealItemUser);
+			info.AddValue(StringDecoder.DecodeString("ᓈᓌᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _companyCollectionViaCubeDealItemUser);
+			info.AddValue(StringDecoder.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), _productCollectionViaCubeDealItemUser);
+			info.AddValue(StringDecoder.DecodeString("ᓈᓍᓎᓊᓕᑦ"), _deal);
+			info.AddValue(StringDecoder.DecodeString("ᓈᓙᓛᓘᓍᓞᓌᓝᑦ"), _product);
 			// The base writes its own state after this entity's members.
 			base.GetObjectData(info, context);
 		}
@@ -381,8 +379,8 @@ namespace PRIVEDEX.Engine.EntityClasses
 			// and the intermediate table their aliases. The second join continues from the summary
 			// rows to the deal. The predicate then keeps only this entity's DealItemID, so the
 			// result is the deals reached through this item's rows.
-			bucket.Relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, ___f.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
-			bucket.Relations.Add(CubeDealItemUserEntity.Relations.DealEntityUsingDealID, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
+			bucket.Relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, StringDecoder.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
+			bucket.Relations.Add(CubeDealItemUserEntity.Relations.DealEntityUsingDealID, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
 			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(DealItemFieldIndex.DealItemID), null, ComparisonOperator.Equal, this.DealItemID));
 			return bucket;
 		}
@@ -394,8 +392,8 @@ namespace PRIVEDEX.Engine.EntityClasses
 
 			// Same join shape as the deal variant, with the second join ending at the company
 			// through CompanyID.
-			bucket.Relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, ___f.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
-			bucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
+			bucket.Relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, StringDecoder.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
+			bucket.Relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
 			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(DealItemFieldIndex.DealItemID), null, ComparisonOperator.Equal, this.DealItemID));
 			return bucket;
 		}
@@ -407,8 +405,8 @@ namespace PRIVEDEX.Engine.EntityClasses
 
 			// Same join shape as the deal variant, with the second join ending at the product
 			// through ProductID.
-			bucket.Relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, ___f.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
-			bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
+			bucket.Relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, StringDecoder.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
+			bucket.Relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
 			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(EntityFieldFactory.Create(DealItemFieldIndex.DealItemID), null, ComparisonOperator.Equal, this.DealItemID));
 			return bucket;
 		}
@@ -782,31 +780,31 @@ namespace PRIVEDEX.Engine.EntityClasses
 			customPropertyHashtable = new Hashtable();
 			// One new, empty Hashtable is added per field name. Hashtable.Add throws
 			// ArgumentException on a duplicate key, so each field key must appear only once.
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"),customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᒲᒭᑦ"),customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"),customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒭᓎᓕᓎᓝᓎᓍᑦ"),customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"),customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒮᓡᓝᓎᓛᓗᓊᓕᒻᓎᓏᑦ"),customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"),customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᒭᑦ"),customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"),customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒲᒭᑦ"),customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒾᓗᓒᓝᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒾᓗᓒᓝᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒾᓗᓒᓝᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒾᓗᓒᓝᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒾᓗᓒᓝᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒾᓗᓒᓝᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒵᓒᓗᓎᒼᓊᓕᓎᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒵᓒᓗᓎᒬᓘᓜᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒵᓒᓗᓎᒹᓛᓘᓏᓒᓝᒿᓊᓕᓞᓎᑦ"), customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒺᓞᓊᓗᓝᓒᓝᓢᑦ"), customPropertyHashtable);
 			customPropertyHashtable = new Hashtable();
-			_fieldsCustomProperties.Add(___f.DecodeString("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), customPropertyHashtable);
+			_fieldsCustomProperties.Add(StringDecoder.DecodeString("ᒵᓒᓗᓎᒶᓊᓛᓐᓒᓗᑦ"), customPropertyHashtable);
 		}
 		#endregion
 
@@ -825,7 +823,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 				_deal.NameChanged -= new EventHandler(OnDeal_NameChanged);
 				// The int array names DealID as the foreign key field the base may reset when
 				// resetFKFields is true.
-				base.PerformDesetupSyncRelatedEntity( _deal, ___f.DecodeString("ᒭᓎᓊᓕᑦ"), Relations.DealEntityUsingDealID, true, signalRelatedEntity, ___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"), resetFKFields, new int[] { (int)DealItemFieldIndex.DealID } );
+				base.PerformDesetupSyncRelatedEntity( _deal, StringDecoder.DecodeString("ᒭᓎᓊᓕᑦ"), Relations.DealEntityUsingDealID, true, signalRelatedEntity, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"), resetFKFields, new int[] { (int)DealItemFieldIndex.DealID } );
 				_deal = null;
 			}
 		}
@@ -840,7 +838,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			if(relatedEntity!=null)
 			{
 				_deal = (DealEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _deal, ___f.DecodeString("ᒭᓎᓊᓕᑦ"), Relations.DealEntityUsingDealID, true);
+				base.PerformSetupSyncRelatedEntity( _deal, StringDecoder.DecodeString("ᒭᓎᓊᓕᑦ"), Relations.DealEntityUsingDealID, true);
 				// Subscribes after the base setup, then raises Deal_NameChanged once right away,
 				// so listeners see the new deal's name without waiting for it to change.
 				_deal.NameChanged += new EventHandler(OnDeal_NameChanged);
@@ -859,7 +857,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 				// subscriptions made in SetupSyncProduct.
 				_product.NameChanged -= new EventHandler(OnProduct_NameChanged);
 				_product.UnitCostChanged -= new EventHandler(OnProduct_UnitCostChanged);
-				base.PerformDesetupSyncRelatedEntity( _product, ___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), Relations.ProductEntityUsingProductID, true, signalRelatedEntity, ___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"), resetFKFields, new int[] { (int)DealItemFieldIndex.ProductID } );
+				base.PerformDesetupSyncRelatedEntity( _product, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), Relations.ProductEntityUsingProductID, true, signalRelatedEntity, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"), resetFKFields, new int[] { (int)DealItemFieldIndex.ProductID } );
 				_product = null;
 			}
 		}
@@ -874,7 +872,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 			if(relatedEntity!=null)
 			{
 				_product = (ProductEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _product, ___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), Relations.ProductEntityUsingProductID, true);
+				base.PerformSetupSyncRelatedEntity( _product, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), Relations.ProductEntityUsingProductID, true);
 				_product.NameChanged += new EventHandler(OnProduct_NameChanged);
 				OnProduct_NameChanged(this, new System.EventArgs());
 				_product.UnitCostChanged += new EventHandler(OnProduct_UnitCostChanged);
@@ -920,7 +918,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Builds a new element on every read for the 1:n path to the summary rows, keyed by
 			// the same fixed name used in SetRelatedEntityProperty.
-			get { return new PrefetchPathElement2(new EntityCollection(new CubeDealItemUserEntityFactory()), Relations.CubeDealItemUserEntityUsingDealItemID, 6, 4, 0, null, null, null, null, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.OneToMany);}
+			get { return new PrefetchPathElement2(new EntityCollection(new CubeDealItemUserEntityFactory()), Relations.CubeDealItemUserEntityUsingDealItemID, 6, 4, 0, null, null, null, null, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.OneToMany);}
 		}
 
 		/// <summary>Gets the 'PrefetchPathDealCollectionViaCubeDealItemUser' prefetch path. This prefetch path will navigate from DealItemEntity to DealCollection using a many:m relation.</summary>
@@ -934,11 +932,11 @@ namespace PRIVEDEX.Engine.EntityClasses
 				// tempRelation gets aliases and serves as the element's own relation. The separate
 				// collection holds the two-step join through the summary rows to the deal, and its
 				// intermediate alias matches the one set on tempRelation.
-				tempRelation.SetAliases(string.Empty, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"));
-				relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, ___f.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
-				relations.Add(CubeDealItemUserEntity.Relations.DealEntityUsingDealID, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
+				tempRelation.SetAliases(string.Empty, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"));
+				relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, StringDecoder.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
+				relations.Add(CubeDealItemUserEntity.Relations.DealEntityUsingDealID, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new DealEntityFactory()), tempRelation, 6, 5, 0, null, null, relations, null, ___f.DecodeString("ᒭᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new DealEntityFactory()), tempRelation, 6, 5, 0, null, null, relations, null, StringDecoder.DecodeString("ᒭᓎᓊᓕᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.ManyToMany);
 			}
 		}
 
@@ -952,11 +950,11 @@ namespace PRIVEDEX.Engine.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				IEntityRelation tempRelation = Relations.CubeDealItemUserEntityUsingDealItemID;
 				// Same construction as the deal path, with the second join ending at the company.
-				tempRelation.SetAliases(string.Empty, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"));
-				relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, ___f.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
-				relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
+				tempRelation.SetAliases(string.Empty, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"));
+				relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, StringDecoder.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
+				relations.Add(CubeDealItemUserEntity.Relations.CompanyEntityUsingCompanyID, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new CompanyEntityFactory()), tempRelation, 6, 0, 0, null, null, relations, null, ___f.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new CompanyEntityFactory()), tempRelation, 6, 0, 0, null, null, relations, null, StringDecoder.DecodeString("ᒬᓘᓖᓙᓊᓗᓢᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.ManyToMany);
 			}
 		}
 
@@ -970,11 +968,11 @@ namespace PRIVEDEX.Engine.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				IEntityRelation tempRelation = Relations.CubeDealItemUserEntityUsingDealItemID;
 				// Same construction as the deal path, with the second join ending at the product.
-				tempRelation.SetAliases(string.Empty, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"));
-				relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, ___f.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
-				relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID, ___f.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
+				tempRelation.SetAliases(string.Empty, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"));
+				relations.Add(DealItemEntity.Relations.CubeDealItemUserEntityUsingDealItemID, StringDecoder.DecodeString("ᓈᓈᒭᓎᓊᓕᒲᓝᓎᓖᒮᓗᓝᓒᓝᓢᓈᓈᑦ"), StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), JoinHint.None);
+				relations.Add(CubeDealItemUserEntity.Relations.ProductEntityUsingProductID, StringDecoder.DecodeString("ᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᓈᑦ"), string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new ProductEntityFactory()), tempRelation, 6, 10, 0, null, null, relations, null, ___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new ProductEntityFactory()), tempRelation, 6, 10, 0, null, null, relations, null, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᒬᓘᓕᓕᓎᓌᓝᓒᓘᓗᒿᓒᓊᒬᓞᓋᓎᒭᓎᓊᓕᒲᓝᓎᓖᒾᓜᓎᓛᑦ"), RelationType.ManyToMany);
 			}
 		}
 
@@ -984,7 +982,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathDeal
 		{
 			// A direct n:1 path: one relation on DealID and no join collection.
-			get { return new PrefetchPathElement2(new EntityCollection(new DealEntityFactory()), Relations.DealEntityUsingDealID, 6, 5, 0, null, null, null, null, ___f.DecodeString("ᒭᓎᓊᓕᑦ"), RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new DealEntityFactory()), Relations.DealEntityUsingDealID, 6, 5, 0, null, null, null, null, StringDecoder.DecodeString("ᒭᓎᓊᓕᑦ"), RelationType.ManyToOne);}
 		}
 
 		/// <summary>Gets the 'PrefetchPathProduct' prefetch path. This prefetch path will navigate from DealItemEntity to Product.</summary>
@@ -992,7 +990,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathProduct
 		{
 			// A direct n:1 path on ProductID, built like the deal path.
-			get { return new PrefetchPathElement2(new EntityCollection(new ProductEntityFactory()), Relations.ProductEntityUsingProductID, 6, 10, 0, null, null, null, null, ___f.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new ProductEntityFactory()), Relations.ProductEntityUsingProductID, 6, 10, 0, null, null, null, null, StringDecoder.DecodeString("ᒹᓛᓘᓍᓞᓌᓝᑦ"), RelationType.ManyToOne);}
 		}
 
 
@@ -1242,7 +1240,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 				if(_cubeDealItemUser==null)
 				{
 					_cubeDealItemUser = new PRIVEDEX.Engine.HelperClasses.EntityCollection(new PRIVEDEX.Engine.FactoryClasses.CubeDealItemUserEntityFactory());
-					_cubeDealItemUser.SetContainingEntityInfo(this, ___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
+					_cubeDealItemUser.SetContainingEntityInfo(this, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
 				}
 				return _cubeDealItemUser;
 			}
@@ -1320,14 +1318,14 @@ namespace PRIVEDEX.Engine.EntityClasses
 					{
 						if(_deal != null)
 						{
-							_deal.UnsetRelatedEntity(this, ___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
+							_deal.UnsetRelatedEntity(this, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
 						}
 					}
 					else
 					{
 						// A non-null deal is linked from its own side through SetRelatedEntity
 						// with a fixed key; _deal is not assigned directly here.
-						value.SetRelatedEntity(this, ___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
+						value.SetRelatedEntity(this, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
 					}
 				}
 			}
@@ -1351,12 +1349,12 @@ namespace PRIVEDEX.Engine.EntityClasses
 					{
 						if(_product != null)
 						{
-							_product.UnsetRelatedEntity(this, ___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
+							_product.UnsetRelatedEntity(this, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
 						}
 					}
 					else
 					{
-						value.SetRelatedEntity(this, ___f.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
+						value.SetRelatedEntity(this, StringDecoder.DecodeString("ᒭᓎᓊᓕᒲᓝᓎᓖᑦ"));
 					}
 				}
 			}

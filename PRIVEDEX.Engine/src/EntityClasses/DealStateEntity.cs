@@ -197,16 +197,14 @@ namespace PRIVEDEX.Engine.EntityClasses
 		/// <returns>Collection with 0 or more IEntity objects, referenced by this entity</returns>
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
-			IEntityCollection2 toReturn = new PRIVEDEX.Engine.HelperClasses.EntityCollection();
-			return toReturn;
+			return new PRIVEDEX.Engine.HelperClasses.EntityCollection();
 		}
 
 		/// <summary>Gets a collection of related entities referenced by this entity which this entity depends on (the FK fields of this entity point to them). These entities will have to be persisted AFTER this entity during a recursive save.</summary>
 		/// <returns>Collection with 0 or more IEntity objects, referenced by this entity</returns>
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
-			IEntityCollection2 toReturn = new PRIVEDEX.Engine.HelperClasses.EntityCollection();
-			return toReturn;
+			return new PRIVEDEX.Engine.HelperClasses.EntityCollection();
 		}
 
 		/// <summary>Gets a List of all entity collections stored as member variables in this entity. </summary>

@@ -485,8 +485,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// No one-to-many collections exist on this entity, so a new, empty list is returned on
 			// every call.
-			ArrayList toReturn = new ArrayList();
-			return toReturn;
+			return new ArrayList();
 		}
 
 

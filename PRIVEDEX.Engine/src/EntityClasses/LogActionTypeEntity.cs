@@ -236,8 +236,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
 			// A new empty collection on every call; no related entity is gathered.
-			IEntityCollection2 toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary>Gets a collection of the related entities which depend on this entity. None are gathered here, so the collection is empty.</summary>
@@ -245,8 +244,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
 			// Also always a new empty collection.
-			IEntityCollection2 toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		

@@ -647,8 +647,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Always returns a new, empty collection. So this method never hands a save any
 			// related entity to process after this one.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary>Returns the related entities which have to be saved *before* this entity. This entity has none.</summary>
@@ -657,8 +656,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Also always new and empty. So no related entity is reported as needing a save before
 			// this one.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary> Retrieves all related entities which are referenced by this entity using a relation of type '1:n'. Don't use this method directly, use the append methods instead.</summary>

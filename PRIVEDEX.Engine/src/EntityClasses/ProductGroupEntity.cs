@@ -227,15 +227,13 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// Builds and returns a new empty collection on every call; the member collection is
 			// not placed in it.
-			var toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary> Gets all related data objects, but does not perform a fetch for any not yet fetched related data objects.</summary>
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
-			var toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 		
 		/// <summary> Returns all related member entity collections in an arraylist.</summary>

@@ -308,8 +308,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
 			// Always returns an empty collection; no related entity is listed here.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets an entity collection of all entities which are directly depending on this entity, or optionally, directly and indirectly related entities.</summary>

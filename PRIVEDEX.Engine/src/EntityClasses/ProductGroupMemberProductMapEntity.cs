@@ -211,8 +211,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		/// <returns>IEntityCollection List with all entities which are dependent on this one. (for deleting)</returns>
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
-			IEntityCollection2 toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary>Gets a list of all entities related to this entity through a m:1 or m:m relation (This entity holds the FK's or an interjection table is used)</summary>
@@ -235,8 +234,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		/// <returns>New collection.</returns>
 		public override System.Collections.ArrayList GetMemberEntityCollections()
 		{
-			ArrayList toReturn = new ArrayList();
-			return toReturn;
+			return new ArrayList();
 		}
 
 #if !CF

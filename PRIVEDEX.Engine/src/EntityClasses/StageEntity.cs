@@ -197,16 +197,14 @@ namespace PRIVEDEX.Engine.EntityClasses
 		/// <returns>An empty collection.</returns>
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary>Gets a collection of the related entities which depend on this entity. The collection returned is empty.</summary>
 		/// <returns>An empty collection.</returns>
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets all member entity collections of this entity.</summary>

@@ -209,8 +209,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
 			// A new, empty collection on every call, since this entity has no relations.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets a collection of related entities referenced by this entity which this entity depends on.</summary>
@@ -218,8 +217,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
 			// Also always new and empty. Nothing is related to this entity.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets an ArrayList of all entity collections stored as member variables in this entity.</summary>
@@ -227,8 +225,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override ArrayList GetMemberEntityCollections()
 		{
 			// Empty because this class holds no entity collections as members.
-			ArrayList toReturn = new ArrayList();
-			return toReturn;
+			return new ArrayList();
 		}
 
 		/// <summary>ISerializable member. Does custom serialization so event handlers do not get serialized.</summary>

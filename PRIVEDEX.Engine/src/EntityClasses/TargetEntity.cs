@@ -201,8 +201,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependingRelatedEntities()
 		{
 			// Freshly created and empty on each call, since this entity has no relations.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets a collection of related entities referenced by this entity which this entity depends on.</summary>
@@ -210,8 +209,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
 			// Likewise always a new, empty collection.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets an ArrayList of all entity collections stored as member variables in this entity.</summary>
@@ -219,8 +217,7 @@ namespace PRIVEDEX.Engine.EntityClasses
 		public override ArrayList GetMemberEntityCollections()
 		{
 			// Empty because no entity collections are held as members.
-			ArrayList toReturn = new ArrayList();
-			return toReturn;
+			return new ArrayList();
 		}
 
 		/// <summary>ISerializable member. Does custom serialization so event handlers do not get serialized.</summary>

@@ -268,16 +268,14 @@ namespace PRIVEDEX.Engine.EntityClasses
 		{
 			// A new, empty collection on every call, so no related entity is put ahead of or after
 			// this one when deleting.
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets a collection of related entities referenced by this entity which this entity depends on (so these entities have to be deleted first)</summary>
 		/// <returns>Collection with 0 or more IEntity2 objects, referenced by this entity.</returns>
 		public override IEntityCollection2 GetDependentRelatedEntities()
 		{
-			EntityCollection toReturn = new EntityCollection();
-			return toReturn;
+			return new EntityCollection();
 		}
 
 		/// <summary> Gets all related data objects, stored in member variables of this entity. 

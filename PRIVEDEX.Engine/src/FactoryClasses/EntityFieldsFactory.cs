@@ -149,9 +149,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <returns>array with all entityFieldIDs inside.</returns>
 		internal static IEntityFieldCore[] CreateFields(string entityName)
 		{
-			IEntityFieldCore[] toReturn = null;
-			
-			return toReturn;
+			return null;
 		}
 
 

@@ -17,352 +17,352 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of LogActionTypeEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(LogActionTypeFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(LogActionTypeFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
-			// Expression1 reaches the constructor ahead of Expression2 and nothing here reorders
+			// lowerBound reaches the constructor ahead of upperBound and nothing here reorders
 			// them, so it is the lower bound. Under standard SQL BETWEEN, bounds 10 and 20 match
 			// 10, 15 and 20, while 20 then 10 match no row. The caseSensitive flag is handed on
 			// unchanged.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of LogActionTypeEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(LogActionTypeFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(LogActionTypeFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// A literal null as the fourth argument resolves to this overload, because a bool
 			// parameter cannot take null. The alias is forwarded as given, so it has to name a
 			// table alias that the surrounding query declares; otherwise the condition refers to
 			// an alias the query does not have.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of LogActionTypeEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(LogActionTypeFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(LogActionTypeFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// The alias comes before the case flag, in the order the library constructor expects.
 			// The null second argument leaves the predicate without persistence information of its
 			// own, so it holds only the field, the two bounds, the alias and the flag.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object lowerBound, object upperBound)
 		{
 			// Both bounds are typed object, so a boxed int and a DateTime both compile, and a
 			// mismatch with the column type only surfaces when the query runs. Equal bounds turn
 			// the range into an exact match: bounds 5 and 5 select only the value 5.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// The flag only matters when the field and the bounds hold text. With bounds "a" and
 			// "m", the value "m" matches but "ma" does not, because "ma" sorts after "m" and the
 			// inclusive upper end covers only the exact value.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// When the product entity appears twice in one query, as in a self-join, the alias
 			// decides which occurrence the range applies to. This method does not check the alias;
 			// it is passed to the constructor exactly as received.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// The two bounds share the type object, so swapping them by mistake still compiles.
 			// Swapped numeric bounds such as 20 then 10 then describe a range that no value can
 			// satisfy.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object lowerBound, object upperBound)
 		{
 			// The return type is the concrete FieldBetweenPredicate rather than IPredicate, so
 			// callers can use members of that class without a cast. Every call constructs a new
 			// predicate from the given field index and bounds.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// The only difference from the three-argument product group form is the case flag.
 			// This method compares nothing itself; it only passes the flag to the new predicate's
 			// constructor.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// The alias string goes through unchanged and is not compared with any query here. A
 			// misspelt alias is therefore not detected by this method, and only the query that
 			// later uses the predicate can expose it.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// This is the full form for product group fields: field, lower bound, upper bound,
 			// alias, case flag. Every argument is forwarded one to one, so the predicate's
 			// behaviour is whatever the library constructor makes of these five values.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object lowerBound, object upperBound)
 		{
 			// For a column holding both date and time, an upper bound at midnight includes only
 			// that instant of the last day, because BETWEEN is inclusive. Later times on that day
 			// fall outside the range.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// The case flag only changes results for text columns. For bounds "a" and "z" on a
 			// text field, whether "B" counts as inside depends on how the comparison treats letter
 			// case, which is what the flag requests.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// A literal null as the fourth argument selects this alias overload rather than the
 			// bool one. Give the alias of the product group member occurrence the range should
 			// restrict when that entity is joined more than once.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// The alias and the case flag combine independently: the alias chooses which table
 			// occurrence the range applies to, and the flag governs only how text bounds are
 			// compared for that occurrence.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberProductMapEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object lowerBound, object upperBound)
 		{
-			// Expression1 is passed before Expression2 and acts as the lower bound. With decimal
+			// lowerBound is passed before upperBound and acts as the lower bound. With decimal
 			// bounds 0.5 and 1.5, the values 0.5, 1 and 1.5 all satisfy the condition, while 1.6
 			// does not.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberProductMapEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// The flag is passed straight through to the constructor; with numeric bounds on a
 			// mapping field it has no text to compare, so the range works out as it does in the
 			// three-argument form.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberProductMapEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// Each call builds a new predicate, so two aliased predicates for the same field
 			// index, one per join occurrence, can sit side by side in a filter without sharing
 			// state.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of ProductGroupMemberProductMapEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ProductGroupMemberProductMapFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// All five inputs are forwarded in the constructor's order. Because both bounds are
 			// typed object, the compiler cannot catch a bound whose type does not suit the column.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of StageEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object lowerBound, object upperBound)
 		{
 			// The stage field's range is closed at both ends: bounds 1 and 3 accept 1, 2 and 3. To
 			// leave out an end value, narrow the bound yourself, for example 1 and 2 for whole
 			// numbers.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of StageEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// The case flag is the only addition to the three-argument stage form. Callers that
 			// leave it out get whatever default the library constructor applies when no flag is
 			// given.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of StageEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// The alias must match the name the query gives to this stage occurrence. The method
 			// itself never reads the alias; it only hands it to the predicate constructor.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of StageEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(StageFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// This is the combined alias and case form for stage fields; the argument order, alias
 			// before flag, follows the constructor it calls, so swapping the two does not compile
 			// because their types differ.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of SystemEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object lowerBound, object upperBound)
 		{
 			// No validation happens here: the bounds are neither compared with each other nor
 			// checked against the field type before the predicate is created.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of SystemEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// For text bounds "A" and "C", a value "b" may or may not fall inside depending on
 			// case handling; the flag passed here is what asks for case-sensitive or
 			// case-insensitive evaluation.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of SystemEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// Passing null literally as the fourth argument resolves to this overload. The alias
 			// then ties the range to one named occurrence of the system entity in the query.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of SystemEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(SystemFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// Alias and flag are forwarded after the two bounds in exactly the order received, so
 			// this predicate differs from the simpler forms only in those two stored values.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of TargetEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object lowerBound, object upperBound)
 		{
 			// Bounds 100 and 200 select the target values from 100 up to and including 200.
 			// Reversing them to 200 and 100 compiles and runs but matches nothing under standard
 			// SQL BETWEEN.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of TargetEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// The flag is forwarded unchanged. Its effect appears only when the target field holds
 			// text and the bounds are strings.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of TargetEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// The alias names the occurrence of the target entity that the range applies to, as
 			// needed when that entity joins to itself. Nothing here checks that the alias exists.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of TargetEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(TargetFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// This is the complete target form. Bounds, alias and flag pass one to one into the
 			// library constructor, with null in the persistence-information position as in every
 			// other method here.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of WeightingEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object Expression1, object Expression2)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object lowerBound, object upperBound)
 		{
 			// Equal weighting bounds make an equality test: bounds 3 and 3 select only rows whose
 			// value is 3, since both ends of BETWEEN are inclusive.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of WeightingEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object Expression1, object Expression2, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object lowerBound, object upperBound, bool caseSensitive)
 		{
 			// Identical to the three-argument weighting form apart from the case flag, which
 			// matters only when the field holds text and the bounds are strings.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, caseSensitive);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of WeightingEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object Expression1, object Expression2, string alias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object lowerBound, object upperBound, string alias)
 		{
 			// A literal null as the fourth argument selects this alias overload. The alias should
 			// be the one the query uses for the weighting occurrence being filtered.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias);
 		}
 		/// <summary>Creates a new FieldBetweenPredicate object filtering on the given field of WeightingEntity, using a BETWEEN operator, with the expressions supplied as the rVals for to and from.</summary>
 		/// <param name="alias">Alias of the entity the field belongs to.</param>
 		/// <param name="caseSensitive">Flag to indicate if casesensitive or not casesensitive evaluation should occur.</param>
 		/// <returns>Ready to use IPredicate implementing object.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object Expression1, object Expression2, string alias, bool caseSensitive)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(WeightingFieldIndex field, object lowerBound, object upperBound, string alias, bool caseSensitive)
 		{
 			// This is the last BETWEEN form: all five arguments reach the constructor unchanged,
 			// and a new predicate is returned for the caller to combine with other conditions.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, Expression1, Expression2, alias, caseSensitive);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(field), null, lowerBound, upperBound, alias, caseSensitive);
 		}
 
 		/// <summary>Creates a new FieldLikePredicate object filtering on the given field of CompanyEntity, use a LIKE query using the expression passed in as the rVal to determine the LIKE clause behavior.</summary>

@@ -21,8 +21,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// Uses the parameterless constructor, so the target builds its own fields instead of
 			// taking them from the caller.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn = new PRIVEDEX.Engine.EntityClasses.TargetEntity();
-			return entityToReturn;
+			return new PRIVEDEX.Engine.EntityClasses.TargetEntity();
 		}
 
 		/// <summary>Creates a new TargetEntity object using the passed in IEntityFields object</summary>
@@ -32,8 +31,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The field set goes straight to the constructor, and nothing here checks that it has
 			// the TargetEntity layout from CreateFields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn = new PRIVEDEX.Engine.EntityClasses.TargetEntity(fields);
-			return entityToReturn;
+			return new PRIVEDEX.Engine.EntityClasses.TargetEntity(fields);
 		}
 
 		/// <summary>Creates a new IEntityFields object which has the structure of this entity.

@@ -21,8 +21,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// Uses the parameterless constructor, so the weighting builds its own fields instead
 			// of taking them from the caller.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn = new PRIVEDEX.Engine.EntityClasses.WeightingEntity();
-			return entityToReturn;
+			return new PRIVEDEX.Engine.EntityClasses.WeightingEntity();
 		}
 
 		/// <summary>Creates a new WeightingEntity object using the passed in IEntityFields object</summary>
@@ -32,8 +31,7 @@ namespace PRIVEDEX.Engine.FactoryClasses
 		{
 			// The field set goes straight to the constructor, and nothing here checks that it has
 			// the WeightingEntity layout from CreateFields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn = new PRIVEDEX.Engine.EntityClasses.WeightingEntity(fields);
-			return entityToReturn;
+			return new PRIVEDEX.Engine.EntityClasses.WeightingEntity(fields);
 		}
 
 		/// <summary>Creates a new IEntityFields object which has the structure of this entity.

@@ -58,7 +58,7 @@ namespace PRIVEDEX.Engine.HelperClasses
 					}
 				case "System.Int32":
 					{
-						return (int)0;
+						return 0;
 					}
 				case "System.Int16":
 					{

@@ -515,13 +515,13 @@ namespace PRIVEDEX.Generic.Windows.Controls
             }
         }
 
-        public void CTLAddMenuTypePicker(string LabelText, string TypeCSVPath, string ControlName) {
+        public void CTLAddMenuTypePicker(string LabelText, string SelectedItem, string ControlName) {
             try {
                 ctlInputMenuTypePicker ctlInputMenuTypePicker = new ctlInputMenuTypePicker();
 
                 ctlInputMenuTypePicker.CTLLabelText = LabelText;
-                // The TypeCSVPath argument is passed to the picker as its initially selected item.
-                ctlInputMenuTypePicker.CTLSelectedItem = TypeCSVPath;
+                // The SelectedItem argument is passed to the picker as its initially selected item.
+                ctlInputMenuTypePicker.CTLSelectedItem = SelectedItem;
 
                 ctlInputMenuTypePicker.Name = ControlName;
                 ctlInputMenuTypePicker.Location = new Point(8, this.m_intTop);

@@ -30,8 +30,8 @@ namespace PRIVEDEX.Generic.Windows.Controls
         /// Both limits default to zero, so until CTLMinimumValue and CTLMaximumValue are set, only
         /// 0 passes validation.
         /// </summary>
-        private double dblMinimum = (double) 0.0;
-        private double dblMaximum = (double) 0.0;
+        private double dblMinimum = 0.0;
+        private double dblMaximum = 0.0;
 
         public ctlInputDouble()
         {

@@ -26,7 +26,7 @@ namespace PRIVEDEX.Generic.Windows.Controls
         /// This flag is stored and returned by CTLIsRequired only. Nothing else in this class reads
         /// it, so it has no effect on validation.
         /// </summary>
-        private bool blnRconditionalHide = false;
+        private bool blnIsRequired = false;
 
         public ctlInputLabel()
         {
@@ -86,11 +86,11 @@ namespace PRIVEDEX.Generic.Windows.Controls
         {
             get
             {
-                return this.blnRconditionalHide;
+                return this.blnIsRequired;
             }
             set
             {
-                this.blnRconditionalHide = value;
+                this.blnIsRequired = value;
             }
         }
 
