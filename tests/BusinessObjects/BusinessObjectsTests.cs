@@ -4,6 +4,7 @@ using System.Linq;
 using PRIVEDEX.Engine.BusinessObjects.ManagerClasses;
 using PRIVEDEX.Engine.Cubes;
 using PRIVEDEX.Engine.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 using Xunit;
 
 namespace PRIVEDEX.Tests.BusinessObjects
@@ -71,6 +72,28 @@ namespace PRIVEDEX.Tests.BusinessObjects
 			Assert.Equal(1, stored.CubeRecalcRequired);
 			var types = LogActionManager.MGRGetCollectionForDeal(deal.DealID, null).Items.Cast<LogActionEntity>().Select(l => l.LogActionTypeID).OrderBy(t => t).ToArray();
 			Assert.Equal(new[] { 100, 200, 200, 220, 230 }, types);
+		}
+
+		[Fact]
+		public void ALineCountsInADealOnlyOnceSavedAndMovesItsValuesWhenMovedToAnotherDeal()
+		{
+			var company = Company("Move Co");
+			var p = Product("Move Product");
+			var from = Deal(company, 100, June2024.AddDays(5));
+			var to = Deal(company, 100, June2024.AddDays(6));
+			var uncommitted = new UnitOfWork2();
+			var queued = DealItemManager.MGRCreateNew();
+			queued.DealID = from.DealID; queued.ProductID = p.ProductID; queued.Quantity = 1;
+			queued.UnitSaleValue = 50; queued.LineSaleValue = 50;
+			DealItemManager.MGRAdd(queued, ref uncommitted);
+			Assert.Equal(0, DealManager.MGRGetEntity(from.DealID).DealSaleValue, 6);
+
+			var line = DealItemManager.MGRGetEntity(Item(from, p, 2, 100, 60).DealItemID);
+			line.DealID = to.DealID;
+			DealItemManager.MGRUpdate(line);
+			Assert.Equal(0, DealManager.MGRGetEntity(from.DealID).DealSaleValue, 6);
+			Assert.Equal(200, DealManager.MGRGetEntity(to.DealID).DealSaleValue, 6);
+			Assert.Equal(80, DealManager.MGRGetEntity(to.DealID).DealProfitValue, 6);
 		}
 
 		[Fact]

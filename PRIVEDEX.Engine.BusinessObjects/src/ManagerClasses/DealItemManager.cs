@@ -378,9 +378,9 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                 currentDeal.LastChanged = DateTime.Now;
                 currentDeal.CubeRecalcRequired = 1;
 
-                // Saves the adjusted deal through the DealManager.MGRUpdate overload that takes no
-                // unit of work.
-                DealManager.MGRUpdate(currentDeal);
+                // Queues the adjusted deal on the line's unit of work, so the deal and the line
+                // are written together or not at all.
+                DealManager.MGRUpdate(currentDeal, ref unitOfWork);
 
                 // The product is read only for its Name in the log text.
                 var product = ProductManager.MGRGetEntity(e.ProductID);
@@ -400,9 +400,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                     ", Line Margin: " + e.LineMargin.ToString("P") +
                     ".";
 
-                // Written after the deal update above, so a failure here comes after the deal has
-                // already been handed on.
-                LogActionManager.MGRAdd(newLog);
+                // Queued on the same unit of work as the deal update above.
+                LogActionManager.MGRAdd(newLog, ref unitOfWork);
             }
             catch (Exception ex) {
                 // The (pr) tag marks errors from this hook; the calling MGRAdd wraps the message
@@ -440,10 +439,17 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
             // Example: a line moving from sale 200, cost 100, profit 100 to sale 260, cost 100,
             // profit 160 adds 60 to the deal's sale and profit and 0 to its cost.
             try {
+                // A line moved to another deal leaves the old deal's totals and joins the new one's.
+                if (previousVersion.DealID != newVersion.DealID) {
+                    OnMarkDeleted(previousVersion, ref unitOfWork);
+                    OnAdd(newVersion, ref unitOfWork);
+                    return;
+                }
+
                 // Before image for the log, read by the stored line's DealID and not changed.
                 var deal = DealManager.MGRGetEntityWithM1Entities(previousVersion.DealID);
 
-                // The totals are adjusted on the deal named by newVersion.
+                // The totals are adjusted on the same deal, named by newVersion.
                 var currentDeal = DealManager.MGRGetEntityWithM1Entities(newVersion.DealID);
 
                 // Only the difference is added, so an unchanged line leaves the totals as they are
@@ -470,8 +476,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                 currentDeal.LastChanged = DateTime.Now;
                 currentDeal.CubeRecalcRequired = 1;
 
-                // Saved through the same DealManager overload as in OnAdd.
-                DealManager.MGRUpdate(currentDeal);
+                // Queued on the unit of work, as in OnAdd.
+                DealManager.MGRUpdate(currentDeal, ref unitOfWork);
 
                 // The product name in the log comes from the new version's ProductID.
                 var product = ProductManager.MGRGetEntity(newVersion.ProductID);
@@ -489,7 +495,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                         ", New Line Margin: " + newVersion.LineMargin.ToString("P") +
                         ".";
 
-                    LogActionManager.MGRAdd(newLog1);
+                    LogActionManager.MGRAdd(newLog1, ref unitOfWork);
                 }
 
                 // Quantity is checked separately from the test above, so an edit that changes both
@@ -503,7 +509,7 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                         ", New Quantity: " + newVersion.Quantity.ToString() +
                         ".";
 
-                    LogActionManager.MGRAdd(newLog2);
+                    LogActionManager.MGRAdd(newLog2, ref unitOfWork);
                 }
             }
             catch (Exception ex) {
@@ -553,8 +559,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                 currentDeal.LastChanged = DateTime.Now;
                 currentDeal.CubeRecalcRequired = 1;
 
-                // Saved through the same DealManager overload as in OnAdd.
-                DealManager.MGRUpdate(currentDeal);
+                // Queued on the unit of work, as in OnAdd.
+                DealManager.MGRUpdate(currentDeal, ref unitOfWork);
 
                 var product = ProductManager.MGRGetEntity(e.ProductID);
                 var newLog = LogActionManager.MGRCreateNew(deal, currentDeal);
@@ -568,8 +574,8 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerClasses {
                     ", Line Margin: " + e.LineMargin.ToString("P") +
                     ".";
 
-                // Written after the deal update, as in OnAdd.
-                LogActionManager.MGRAdd(newLog);
+                // Queued after the deal update, as in OnAdd.
+                LogActionManager.MGRAdd(newLog, ref unitOfWork);
             }
             catch (Exception ex) {
                 // Tagged (pr); the calling MGRMarkDeleted wraps the message again.
