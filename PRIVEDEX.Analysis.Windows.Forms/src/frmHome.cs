@@ -1807,7 +1807,8 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		}
 		
 		/// <summary>
-		/// A mouse-down on a pie slice opens frmItem for that slice, except for the combined slice.
+		/// A left mouse-down on a pie slice opens frmItem for that slice, except for the combined slice;
+		/// the right button is left to the chart's context menu.
 		/// The slice's AxisLabel is the lookup key: a company by display value, a product by name,
 		/// or a group member by group id and name, with the group taken from the combo text. The
 		/// remaining options and the raw picker dates are copied onto the new form, which opens
@@ -1816,7 +1817,7 @@ namespace PRIVEDEX.Analysis.Windows.Forms
 		private void chtBreakdown_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			Dundas.Charting.WinControl.HitTestResult hitResult = chtBreakdown.HitTest((int)(e.X), (int)(e.Y));
-			if (hitResult.ChartElementType == Dundas.Charting.WinControl.ChartElementType.DataPoint)
+			if (e.Button == System.Windows.Forms.MouseButtons.Left && hitResult.ChartElementType == Dundas.Charting.WinControl.ChartElementType.DataPoint)
 			{
 				Dundas.Charting.WinControl.DataPoint point = chtBreakdown.Series[0].Points[hitResult.PointIndex];
 				if (point.AxisLabel != StringDecoder.DecodeString("ᒸᓝᓑᓎᓛᑦ"))

@@ -25,9 +25,9 @@ namespace PRIVEDEX.Tests.Analysis
 		static string[] Labels(Series s) { return s.Points.Select(p => p.AxisLabel).ToArray(); }
 		static double[] Values(Series s) { return s.Points.Select(p => p.YValues[0]).ToArray(); }
 
-		static void Click(Control c, int x, int y)
+		static void Click(Control c, int x, int y, MouseButtons button = MouseButtons.Left)
 		{
-			typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
 		}
 
 		[Fact]
@@ -52,6 +52,9 @@ namespace PRIVEDEX.Tests.Analysis
 			Chart pie = AnalysisData.Field<Chart>(home, "chtBreakdown");
 			Point hit = Enumerable.Range(0, pie.Width * pie.Height).Select(i => new Point(i % pie.Width, i / pie.Width))
 				.First(p => { var r = pie.HitTest(p.X, p.Y); return r.ChartElementType == ChartElementType.DataPoint && r.PointIndex == 1; });
+			Click(pie, hit.X, hit.Y, MouseButtons.Right);
+			Application.DoEvents();
+			Assert.DoesNotContain(data.Main.MdiChildren, f => f.GetType().Name == "frmItem");
 			Click(pie, hit.X, hit.Y);
 			Application.DoEvents();
 			Form item = data.Main.MdiChildren.Single(f => f.GetType().Name == "frmItem");
