@@ -39,10 +39,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		{
 			// The field is static but is assigned in an instance constructor. It therefore stays
 			// null until the first subclass instance is built, and every later construction
-			// replaces it with another ascending sort on CompanyGroupID. Static methods that read
+			// replaces it with another ascending sort on CompanyGroupMemberID. Static methods that read
 			// it, such as FetchCompanyGroupMemberCollection, get either null or this sort,
 			// depending on whether any manager instance has been created before the call.
-			defaultSorter = new SortExpression(ManagerFactories.SortClauseFactory.Create(CompanyGroupFieldIndex.CompanyGroupID, SortOperator.Ascending));
+			defaultSorter = new SortExpression(ManagerFactories.SortClauseFactory.Create(CompanyGroupMemberFieldIndex.CompanyGroupMemberID, SortOperator.Ascending));
 		}
 		#endregion
 

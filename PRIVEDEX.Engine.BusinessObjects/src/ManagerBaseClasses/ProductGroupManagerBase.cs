@@ -31,10 +31,10 @@ namespace PRIVEDEX.Engine.BusinessObjects.ManagerBaseClasses
 		protected ProductGroupManagerBase()
 		{
             // Every construction of this class or a subclass reassigns the static defaultSorter to
-            // an ascending sort on Name. Before the first construction it is still null, and
-            // FetchProductGroupMemberCollection passes whatever value it holds at the moment of
-            // the call.
-            defaultSorter = new SortExpression(SortClauseFactory.Create(ProductGroupFieldIndex.Name, SortOperator.Ascending));
+            // an ascending sort on the member's Name. Before the first construction it is still
+            // null, and FetchProductGroupMemberCollection passes whatever value it holds at the
+            // moment of the call.
+            defaultSorter = new SortExpression(SortClauseFactory.Create(ProductGroupMemberFieldIndex.Name, SortOperator.Ascending));
 		}
 		#endregion
 
