@@ -110,8 +110,12 @@ namespace PRIVEDEX.Engine.DatabaseSpecific
 				for(int i=0; i < parameters.Length; i++)
 				{
 					// A null parameters array throws at the loop header before any connection is
-					// opened, and the finally block still disposes the command.
-					cmdToExecute.Parameters.Add(parameters[i]);
+					// opened, and the finally block still disposes the command. Null entries are
+					// skipped, as in the retrieval methods.
+					if(parameters[i] != null)
+					{
+						cmdToExecute.Parameters.Add(parameters[i]);
+					}
 				}
 				// Opening comes after all parameters are attached, so a failure while adding them
 				// never opens a connection in this call.
